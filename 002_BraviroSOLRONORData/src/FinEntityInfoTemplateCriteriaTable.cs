@@ -1,0 +1,41 @@
+using System.Data;
+using Braviro.SOLRONOR.Data.Base;
+
+namespace Braviro.SOLRONOR.Data
+{
+	/// <summary>
+	/// Typed wrapper over the generated base table; a new instance gets the base columns and
+	/// primary key from the base constructor.
+	/// </summary>
+	public class FinEntityInfoTemplateCriteriaTable :FinEntityInfoTemplateCriteriaTableBase
+	{
+
+		public FinEntityInfoTemplateCriteriaTable()
+		{
+		}
+		public FinEntityInfoTemplateCriteriaTable(DataTable dt):base(dt)
+		{
+
+		}
+		/// <summary>
+		/// تبدیل شی به شیء مورد مظر
+		/// </summary>
+		/// <param name="dt"></param>
+		/// <returns></returns>
+		public static explicit operator FinEntityInfoTemplateCriteriaTable(DataTable dt)
+		{
+			// Wraps the given table through the base constructor, which reinitialises the shared
+			// static column descriptors on every call.
+			return new FinEntityInfoTemplateCriteriaTable(dt);
+		}
+		/// <summary>
+		/// تبدیل شی به دیتاتیبل
+		/// </summary>
+		/// <param name="dt"></param>
+		/// <returns></returns>
+		public static explicit operator DataTable(FinEntityInfoTemplateCriteriaTable dt)
+		{
+			return dt.ADODataTable;
+		}
+	}
+}

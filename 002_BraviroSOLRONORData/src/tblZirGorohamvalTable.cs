@@ -1,0 +1,41 @@
+using System.Data;
+using Braviro.SOLRONOR.Data.Base;
+
+namespace Braviro.SOLRONOR.Data
+{
+	/// <summary>
+	/// Typed wrapper over the generated base table; a new instance gets the base columns and
+	/// primary key.
+	/// </summary>
+	public class tblZirGorohamvalTable :tblZirGorohamvalTableBase
+	{
+
+		public tblZirGorohamvalTable()
+		{
+		}
+		public tblZirGorohamvalTable(DataTable dt):base(dt)
+		{
+
+		}
+		/// <summary>
+		/// تبدیل شی به شیء مورد مظر
+		/// </summary>
+		/// <param name="dt"></param>
+		/// <returns></returns>
+		public static explicit operator tblZirGorohamvalTable(DataTable dt)
+		{
+			// Wraps the given table through the base constructor, which reinitialises the shared
+			// static column descriptors.
+			return new tblZirGorohamvalTable(dt);
+		}
+		/// <summary>
+		/// تبدیل شی به دیتاتیبل
+		/// </summary>
+		/// <param name="dt"></param>
+		/// <returns></returns>
+		public static explicit operator DataTable(tblZirGorohamvalTable dt)
+		{
+			return dt.ADODataTable;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Data;
+using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
+using MGS.Data;
+using MGS.Data.DataTable;
+using MGS.Data.General;
+using MGS.Data.Builder;
+using MGS.Data.Generator;
+using MGS.Data.Schema;
+using MGS.Infra.Tiers;
+using MGS.Infra.Tiers.Database;
+using Braviro.SOLDAVIO.Data;
+
+namespace Braviro.SOLDAVIO.BizFacadeLayer
+{
+    [DataTableType(typeof(Braviro.SOLDAVIO.Data.ProdSheetPaperUsageHTable))]
+    public class ProdSheetPaperUsageHBFL : BusinessFacadeLayerBase , IProdSheetPaperUsageHBFL
+    {
+
+        #region GetProdSheetPaperUsage
+        /// <summary>
+        /// Header rows for the given date and shift. The date is compared as its culture-dependent
+        /// short string. The base class performs the lookup on the header table.
+        /// </summary>
+        public DataTable GetProdSheetPaperUsage(DateTime m_ReportDate, int m_ShiftID)
+        {
+            DataTable dt = new DataTable();
+            Criteria c1 = Criteria.EqualCriteria(Data.Base.ProdSheetPaperUsageHTableBase.ProdSheetPaperUsageDate.ColumnName, m_ReportDate.ToShortDateString());
+            Criteria c2 = Criteria.EqualCriteria(Data.Base.ProdSheetPaperUsageHTableBase.StaffShiftID.ColumnName, m_ShiftID);
+            Criteria c3 = Criteria.AndCriteria(c1, c2);
+            dt = (DataTable)base.GetByCriteria(c3);
+            return dt;
+        } 
+        #endregion
+    }
+}

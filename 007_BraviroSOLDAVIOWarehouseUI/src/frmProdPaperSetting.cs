@@ -1,0 +1,296 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+using FENLEREN.Data;
+using FENLEREN.Infra.Tiers;
+using FENLEREN.Infra.Tiers.Common;
+using FENLEREN.Infra.UI;
+using FENLEREN.Infra.Contexts;
+using FENLEREN.Infra.Utils;
+using FENLEREN.Infra.UI.Controls;
+using FENLEREN.Infra.UI.Common;
+using FENLEREN.Infra.UI.Reports;
+using FENLEREN.Infra.UI.Utils;
+using FENLEREN.Infra.Common.Utils.Xml;
+using FENLEREN.Infra.Common.Utils;	
+using FENLEREN.Security.Common;
+using FENLEREN.Security.Common.Data;
+
+using Braviro.SOLDAVIO.Data;
+using Braviro.SOLDAVIO.Data.Base;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
+using Braviro.SOLDAVIO.WarehouseUI.Grid_Manager;
+using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
+using SOLDAVIO2k10.DAL.TableAdapters;
+
+
+
+namespace Braviro.SOLDAVIO.WarehouseUI
+{
+    public partial class frmProdPaperSetting : BaseForm
+    {
+        /// <summary>
+        /// Stays null until the form's Load event runs Initialize, so nothing may use it earlier.
+        /// </summary>
+        private DataBindManager _BindManager;
+        private FENLEREN.Infra.UI.Controls.TabControl tbctrlSetting;
+        private System.Windows.Forms.TabPage tbWhouse;
+        private FENLEREN.Infra.UI.Controls.GroupBox grpProdSetting;
+        private FENLEREN.Infra.UI.Controls.Label lblWareProdWastage;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdWastage;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdPackaging;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdCut;
+        private FENLEREN.Infra.UI.Controls.Label lblWareProdPackageRowArticle;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdPackageRawArticle;
+        private FENLEREN.Infra.UI.Controls.Label lblWareProdPaperProduct;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdPaperProduct;
+        private FENLEREN.Infra.UI.Controls.Label lblWareProdPaper;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdPaper;
+        private FENLEREN.Infra.UI.Controls.Label lblWareProdRowArticle;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdRawArticle;
+        private System.Windows.Forms.TabPage tbCollorPrint;
+        private FENLEREN.Infra.UI.Controls.GroupBox groupBox1;
+        private System.Windows.Forms.TabPage tbFloot;
+        private FENLEREN.Infra.UI.Controls.GroupBox groupBox2;
+        private FENLEREN.Infra.UI.Controls.Label label12;
+        private System.Windows.Forms.TabPage tbWestageSetting;
+        private FENLEREN.Infra.UI.Controls.GroupBox groupBox3;
+        private FENLEREN.Infra.UI.Controls.Ultra.Grid.UltraGrid gridRows;
+        private FENLEREN.Infra.UI.Controls.Ultra.Grid.UltraGrid GridWestage;
+        private FENLEREN.Infra.UI.Controls.Label lblProdPaperSettingsPrintColorCount;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdPaperSettingsPrintColorCount;
+        private System.Windows.Forms.TabPage tbTitles;
+        private FENLEREN.Infra.UI.Controls.GroupBox groupBox4;
+        private FENLEREN.Infra.UI.Controls.Label lblStaffID;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbStaffID;
+        private FENLEREN.Infra.UI.Controls.Label lblProdSetResponsible5;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdSetResponsible5;
+        private FENLEREN.Infra.UI.Controls.Label lblProdSetResponsible3;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdSetResponsible3;
+        private FENLEREN.Infra.UI.Controls.Label lblProdSetResponsible4;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdSetResponsible4;
+        private FENLEREN.Infra.UI.Controls.Label lblProdSetResponsible2;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdSetResponsible2;
+        private FENLEREN.Infra.UI.Controls.Label lblProdSetResponsible1;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdSetResponsible1;
+        private FENLEREN.Infra.UI.Controls.Label lblProdSetResponsible;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbProdSetResponsible;
+        private System.Windows.Forms.Label lblAuthorizedWastagePercent;
+        private FENLEREN.Infra.UI.Controls.TextBox txtAuthorizedWastagePercent;
+        private System.Windows.Forms.TabPage tbWhouseContact;
+        private System.Windows.Forms.GroupBox grpCantactIdSetting;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdRawArticle;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdPackage;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdPackageRawArticle;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdPaperProduct;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdPaper;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdWastage;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWarePackageing;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbContactIDWareProdCut;
+        private System.Windows.Forms.TabPage tabMeasurementUnit;
+        private System.Windows.Forms.GroupBox grpMeasurment;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbMeasurementUnitID;
+        private FENLEREN.Infra.UI.Controls.Label label10;
+        private FENLEREN.Infra.UI.Controls.UltraNavigator ultraNavigator1;
+        private System.Windows.Forms.TabPage tbWater;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbWHWaterArticle;
+        private FENLEREN.Infra.UI.Controls.Label label11;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbGlueWastageWHArticle;
+        private System.Windows.Forms.Label label13;
+        private FENLEREN.Infra.UI.Controls.Label lblWareProdPackage;
+        private FENLEREN.Infra.UI.Controls.ComboBox cmbWareProdPackage;
+        private System.Windows.Forms.ImageList imlButtons;
+        private System.Windows.Forms.Button btnExit;
+        private FENLEREN.Infra.UI.Controls.Label label1;
+        private FENLEREN.Infra.UI.Controls.Label label2;
+        private FENLEREN.Infra.UI.Controls.Label label3;
+        private FENLEREN.Infra.UI.Controls.Label label4;
+        private FENLEREN.Infra.UI.Controls.Label label5;
+        private FENLEREN.Infra.UI.Controls.Label label6;
+        private System.Windows.Forms.TabPage tbWestageArticle;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbProductWastageWHArticle;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbSliterWastageWHArticleChop;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbHotmeltWastageWHArticle;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbLaminetWastageWHArticle;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbChopWastageWHArticle;
+        private FENLEREN.Infra.UI.Controls.Label label7;
+        private FENLEREN.Infra.UI.Controls.Label label9;
+        private FENLEREN.Infra.UI.Controls.Label label14;
+        private FENLEREN.Infra.UI.Controls.Label label15;
+        private FENLEREN.Infra.UI.Controls.Label label16;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbLaminetWastageWHArticleChop;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbLaminetWastageWHArticleSarRole;
+        private FENLEREN.Infra.UI.Controls.Label label17;
+        private FENLEREN.Infra.UI.Controls.Label label8;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbChopWastageWHArticleSarRole;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbChopWastageWHArticleChop;
+        private FENLEREN.Infra.UI.Controls.Label label18;
+        private FENLEREN.Infra.UI.Controls.Label label19;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbSliterWastageWHArticleTrim;
+        private FENLEREN.Infra.UI.Controls.Label label21;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbSliterWastageWHArticleLaminet;
+        private FENLEREN.Infra.UI.Controls.Label label20;
+        private FENLEREN.Infra.UI.Controls.Label label22;
+        private FENLEREN.Infra.UI.Controls.Label label23;
+        private FENLEREN.Infra.UI.Controls.Label label24;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbSliterWastageWHArticleOther;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbSliterWastageWHArticleSliter;
+        private FENLEREN.Infra.UI.Controls.LookupCombo cmbSliterWastageWHArticleHotmelt;
+        private System.ComponentModel.IContainer components = null;
+
+        public frmProdPaperSetting()
+        {
+            InitializeComponent();
+        }
+
+        private void frmProdPaperSetting_Load(object sender, EventArgs e)
+        {
+            // Binding runs at load rather than in the constructor, after InitializeComponent has
+            // created every control that Initialize registers.
+            Initialize();
+        }
+
+        /// <summary>
+        /// The order of steps matters. Controls, service, relations and grids must all be
+        /// registered before LoadData, which comes last.
+        /// </summary>
+        private void Initialize()
+        {
+            // The screen edits a single existing settings record. Adding, deleting and moving
+            // between records are switched off in the navigator.
+            ultraNavigator1.AllowAdd = false;
+            ultraNavigator1.AllowDelete = false;
+            ultraNavigator1.ShowNavigation = false;
+
+            _BindManager = new DataBindManager();
+            // The text box gets its bound column in code before it is registered with the bind
+            // manager.
+            txtAuthorizedWastagePercent.DataMember = ProdPaperSettingsTableBase.AuthorizedWastagePercent.ColumnName;
+
+            // Combo setup runs before the combos are handed to the bind manager. Filling them with
+            // data waits until the service exists.
+            InitComboes();
+
+            // Each registered control becomes part of the record that the bind manager loads and
+            // validates. A control left out here is neither shown from nor saved to the settings
+            // record.
+            _BindManager.Controls.Add(cmbWareProdCut);
+            _BindManager.Controls.Add(cmbWareProdPackageRawArticle);
+            _BindManager.Controls.Add(cmbWareProdPackage);
+            _BindManager.Controls.Add(cmbWareProdPackaging);
+            _BindManager.Controls.Add(cmbWareProdPaper);
+            _BindManager.Controls.Add(cmbWareProdPaperProduct);
+            _BindManager.Controls.Add(cmbWareProdRawArticle);
+            _BindManager.Controls.Add(cmbWareProdWastage);
+            _BindManager.Controls.Add(cmbProdPaperSettingsPrintColorCount);
+            _BindManager.Controls.Add(cmbStaffID);
+            _BindManager.Controls.Add(cmbProdSetResponsible5);
+            _BindManager.Controls.Add(cmbProdSetResponsible4);
+            _BindManager.Controls.Add(cmbProdSetResponsible3);
+            _BindManager.Controls.Add(cmbProdSetResponsible2);
+            _BindManager.Controls.Add(cmbProdSetResponsible1);
+            _BindManager.Controls.Add(cmbProdSetResponsible);
+            _BindManager.Controls.Add(txtAuthorizedWastagePercent);
+
+            _BindManager.Controls.Add(cmbContactIDWareProdCut);
+            _BindManager.Controls.Add(cmbContactIDWareProdPackageRawArticle);
+            _BindManager.Controls.Add(cmbContactIDWareProdPackage);
+            _BindManager.Controls.Add(cmbContactIDWarePackageing);
+            _BindManager.Controls.Add(cmbContactIDWareProdPaper);
+            _BindManager.Controls.Add(cmbContactIDWareProdPaperProduct);
+            _BindManager.Controls.Add(cmbContactIDWareProdRawArticle);
+            _BindManager.Controls.Add(cmbContactIDWareProdWastage);
+            
+            _BindManager.Controls.Add(cmbMeasurementUnitID);
+            _BindManager.Controls.Add(cmbWHWaterArticle);
+            _BindManager.Controls.Add(cmbGlueWastageWHArticle);
+            _BindManager.Controls.Add(cmbChopWastageWHArticle);
+            _BindManager.Controls.Add(cmbChopWastageWHArticleSarRole);
+            _BindManager.Controls.Add(cmbChopWastageWHArticleChop);
+
+            _BindManager.Controls.Add(cmbLaminetWastageWHArticle);
+            _BindManager.Controls.Add(cmbLaminetWastageWHArticleSarRole);
+            _BindManager.Controls.Add(cmbLaminetWastageWHArticleChop);
+            _BindManager.Controls.Add(cmbHotmeltWastageWHArticle);
+
+            _BindManager.Controls.Add(cmbSliterWastageWHArticleChop);
+            _BindManager.Controls.Add(cmbSliterWastageWHArticleLaminet);
+            _BindManager.Controls.Add(cmbSliterWastageWHArticleTrim);
+            _BindManager.Controls.Add(cmbSliterWastageWHArticleHotmelt);
+            _BindManager.Controls.Add(cmbSliterWastageWHArticleSliter);
+            _BindManager.Controls.Add(cmbSliterWastageWHArticleOther);
+
+            _BindManager.Controls.Add(cmbProductWastageWHArticle);
+
+
+            // The service must be assigned before the relations are added. Those relations are
+            // attached through this same Service property.
+            _BindManager.Service = new ProdPaperSettingsBFL();
+            // The validation hook is attached before any data is loaded or saved, so every save
+            // goes through it.
+            _BindManager.BeforeValidateData += new ValidateDataEventHandler(_Bindmanager_BeforeValidateData);
+            Fillcomboes();
+
+            // Child flute coefficient rows are linked to the settings record through their
+            // ProdPaperSettingsID column. The Identity column copies that column's name and data
+            // type, so the keys match.
+            FacadeRelation rel_ProdPaperFlutCoff = new FacadeRelation(
+                new ProdPaperFlutCoffBFL(),
+                new Identity(new DataColumn(ProdPaperFlutCoffTableBase.ProdPaperSettingsID.ColumnName,
+                             ProdPaperFlutCoffTableBase.ProdPaperSettingsID.DataType)));
+            // Wastage setting rows are linked to the settings record through their
+            // ProdPaperSettingsID column, in the same way as the flute rows.
+            FacadeRelation rel_ProdPaperWestageSettings = new FacadeRelation(
+                new ProdPaperWestageSettingsBFL(),
+                new Identity(new DataColumn(ProdPaperWestageSettingsTableBase.ProdPaperSettingsID.ColumnName,
+                             ProdPaperWestageSettingsTableBase.ProdPaperSettingsID.DataType)));
+
+
+            // Registering the relations on the service lets the child tables load and save
+            // together with the settings record.
+            _BindManager.Service.Relations.Add(rel_ProdPaperFlutCoff);
+            _BindManager.Service.Relations.Add(rel_ProdPaperWestageSettings);
+
+
+
+            // Each grid is given its relation before it is initialised and registered. It then
+            // shows only the child rows of the loaded settings record.
+            gridRows.Relation = rel_ProdPaperFlutCoff;
+            GridWestage.Relation = rel_ProdPaperWestageSettings; 
+
+
+            InitGridAll();
+
+
+
+            // Grids join the bind manager after their columns have been set up by InitGridAll.
+            _BindManager.Grids.Add(gridRows);
+            _BindManager.Grids.Add(GridWestage);
+            
+ 
+            // The navigator is attached before loading, with the restrictions already set on it
+            // above.
+            _BindManager.Navigator = ultraNavigator1;
+
+
+            // This call comes last so that the first load fills every registered control and both
+            // related grids.
+            _BindManager.LoadData(null, null);
+        }
+
+        /// <summary>
+        /// Sets up the flute grid first and then fills its flute type values, which need the grid's
+        /// columns to exist. The wastage grid is set up after that.
+        /// </summary>
+        private void InitGridAll()
+        {
+            IniGridFloot();
+            FillFlootTypeOfGridFloot();
+
+            InitGridWestage(); 
+        }
+    }
+}
