@@ -10,7 +10,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 	/// ViewName resolve both from this attribute, so renaming the class or attribute changes them.
 	/// </summary>
 	[EntityDescriptor("InventoryInfo", "InventoryInfo", "Braviro.SOLDAVIO", ViewName="v_InventoryInfo", SequenceName="AutoIncrement")]
-	public class InventoryInfoTableBase : DataTableBase
+	public partial class InventoryInfoTableBase : DataTableBase
 	{
 		public static DataColumnBase	InventoryID;
 		public static DataColumnBase	WarePeriodID;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using MGS.Data;
-using MGS.Data.Objects;
 namespace Braviro.SOLDAVIO.Data.Base
 {
 	/// <summary>

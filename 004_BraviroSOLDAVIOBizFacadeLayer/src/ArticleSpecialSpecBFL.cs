@@ -1,24 +1,21 @@
 using System;
 
 using MGS.Data;
-using MGS.Data.Exceptions;
 using MGS.Data.Helper;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
-using MGS.Infra.Tiers.Exceptions;
 
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizLogicLayer;
-using Braviro.SOLDAVIO.Data.Helpers;
 
 namespace Braviro.SOLDAVIO.BizFacadeLayer
 {
     /// <summary>
     /// BizFacade Layer Class For "ArticleSpecialSpec" Object
     /// </summary>
-    [DataTableType(typeof(Braviro.WELNOVO.Data.ArticleSpecialSpecTable))]
+    [DataTableType(typeof(Braviro.SOLDAVIO.Data.ArticleSpecialSpecTable))]
     public class ArticleSpecialSpecBFL : BusinessFacadeLayerBase, Braviro.SOLDAVIO.BizFacadeLayer.Interfaces.IArticleSpecialSpecBFL
     {
 

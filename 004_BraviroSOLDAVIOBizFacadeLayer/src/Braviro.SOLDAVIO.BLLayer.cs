@@ -7,7 +7,6 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
     using Braviro.SOLDAVIO.BizLogicLayer;
     using Braviro.SOLDAVIO.Data;
     using Braviro.SOLDAVIO.Data.Base;
-    using Braviro.SOLDAVIO.Data.Custom;
     using System.Data;
     using System.Data.SqlClient;
 

@@ -1,9 +1,7 @@
 using System;
 
 using MGS.Data;
-using MGS.Data.Exceptions;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Exceptions;
 
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;

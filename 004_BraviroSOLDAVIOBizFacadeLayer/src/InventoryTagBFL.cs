@@ -4,8 +4,6 @@ using System.Data;
 
 using MGS.Data;
 using MGS.Data.Helper;
-using MGS.Data.Loader;
-using MGS.Data.Schema.Base;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
 

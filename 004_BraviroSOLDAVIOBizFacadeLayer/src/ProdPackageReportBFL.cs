@@ -1,7 +1,5 @@
 using MGS.Data;
 using MGS.Data.Helper;
-using MGS.Data.Loader;
-using MGS.Data.Schema.Base;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
 

@@ -1,7 +1,6 @@
 using System;
 
 using MGS.Data;
-using MGS.Data.Loader;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;

@@ -1,5 +1,4 @@
 using MGS.Data;
-using MGS.Data.Loader;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;

@@ -1,13 +1,7 @@
 using System.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using MGS.Data;
-using MGS.Data.DataTable;
-using MGS.Data.General;
-using MGS.Data.Builder;
-using MGS.Data.Generator;
-using MGS.Data.Schema;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Database;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.BizLogicLayer;
 

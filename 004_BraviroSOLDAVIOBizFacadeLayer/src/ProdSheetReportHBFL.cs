@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using MGS.Data;
-using MGS.Data.Design;
 using MGS.Data.Helper;
-using MGS.Infra.Resources;
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizLogicLayer;

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 
 using MGS.Data;
-using MGS.Data.Exceptions;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Exceptions;
 
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;

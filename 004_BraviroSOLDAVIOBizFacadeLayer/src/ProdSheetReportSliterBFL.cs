@@ -3,9 +3,7 @@ using System.Data;
 
 using MGS.Data;
 using MGS.Data.Helper;
-using MGS.Data.Exceptions;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Exceptions;
 
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;

@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using MGS.Data;
-using MGS.Data.Design;
 using MGS.Data.Helper;
-using MGS.Data.Schema;
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
-using MGS.Infra.Resources;
 
 namespace Braviro.SOLDAVIO.BizFacadeLayer
 {

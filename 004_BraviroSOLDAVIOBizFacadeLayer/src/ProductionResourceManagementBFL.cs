@@ -1,5 +1,4 @@
 using MGS.Data;
-using MGS.Data.Design;
 using MGS.Data.Helper;
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;

@@ -3,7 +3,6 @@ using System.Data;
 using MGS.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizLogicLayer;
-using Braviro.SOLDAVIO.Data.Views;
 using Braviro.SOLDAVIO.Data;
 using MGS.Infra.Tiers;
 using MGS.Data.Helper;

@@ -3,7 +3,6 @@ using MGS.Data.Helper;
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizLogicLayer;
-using Braviro.SOLDAVIO.Data.Views;
 using Braviro.SOLDAVIO.Data;
 
 namespace Braviro.SOLDAVIO.BizFacadeLayer

@@ -1,7 +1,6 @@
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizLogicLayer;
-using Braviro.SOLDAVIO.Data.Views;
 using MGS.Data;
 using Braviro.SOLDAVIO.Data;
 

@@ -4,7 +4,6 @@ using MGS.Data;
 using MGS.Infra.Tiers;
 
 using Braviro.SOLDAVIO.Data;
-using Braviro.SOLDAVIO.Data.DataSet;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizLogicLayer;

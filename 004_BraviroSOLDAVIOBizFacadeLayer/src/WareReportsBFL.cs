@@ -4,7 +4,6 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
     using Braviro.SOLDAVIO.BizLogicLayer;
     using Braviro.SOLDAVIO.Data;
     using Braviro.SOLDAVIO.Data.Base;
-    using Braviro.SOLDAVIO.Data.Custom;
     using MGS.Data;
     using MGS.Data.Helper;
     using MGS.Infra.Tiers;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using MGS.Data;
-using MGS.Data.Design;
 using MGS.Data.Helper;
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;

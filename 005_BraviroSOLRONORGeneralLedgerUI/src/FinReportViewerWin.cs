@@ -18,7 +18,6 @@ using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Security;
 using MGS.Security.Common;
-using MGS.Data.Exceptions;
 using MGS.Infra.UI.Utils;
 using MGS.Security.WinUI;
 using Microsoft.Reporting.WinForms;

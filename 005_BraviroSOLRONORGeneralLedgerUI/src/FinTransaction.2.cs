@@ -7,22 +7,17 @@ using System.Data.SqlClient;
 
 using MGS.Infra.UI;
 using MGS.Data;
-using MGS.Data.Base;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Collections;
 using MGS.Infra.UI.Utils;
 using MGS.Infra.UI.Controls.Ultra;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Controls;
-using MGS.Report;
 
 using Braviro.SOLRONOR.Data.RView;
 using Braviro.SOLRONOR.Data.Common;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.BizFacadeLayer;
 
-using MG.Security.Common.Share;
-using MG.Security.Common.BizFacadeLayer;
 
 #endregion
 namespace Braviro.SOLRONOR.GeneralLedgerUI

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using MGS.Data;
-using MGS.Infra.Enums;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra;

@@ -5,7 +5,6 @@ using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Messages;
 using MGS.Infra.UI;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Rules;
 using MGS.Data;
 using MGS.Infra.UI.Utils;
 using MGS.Infra.UI.Controls.Ultra.Grid;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using MGS.Infra.UI;
 using MGS.Infra.UI.Utils;
-using MGS.Infra.UI.Constants;
 
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;

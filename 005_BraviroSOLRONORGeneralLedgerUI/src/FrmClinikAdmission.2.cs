@@ -20,7 +20,6 @@ using Braviro.QUARERIO.SharedGeneralLedger;
 using System.Net.Sockets;
 using MGS.Infra.Common.Utils;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using MG.Security.Common.Share;
 using MGS.Infra.UI.Controls;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;

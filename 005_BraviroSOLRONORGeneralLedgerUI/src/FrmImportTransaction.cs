@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Janus.Windows.GridEX;
-using MGS.Infra.Common.Utils.Converters;
 using MGS.Infra.Tiers;
 using MGS.Infra.UI.Messages;
 using Braviro.SOLRONOR.Data;

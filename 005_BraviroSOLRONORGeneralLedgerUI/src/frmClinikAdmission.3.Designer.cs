@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 
-using DundasWinChart;
 
 using MGS.Security.Common;
 using System.Data.SqlTypes;

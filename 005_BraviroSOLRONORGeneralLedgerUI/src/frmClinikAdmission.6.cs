@@ -21,7 +21,6 @@ using Braviro.QUARERIO.SharedGeneralLedger;
 using TabControl = MGS.Infra.UI.Controls.TabControl;
 using MessageBox = MGS.Infra.UI.Messages.MessageBox;
 
-using Kavenegar;
 
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI

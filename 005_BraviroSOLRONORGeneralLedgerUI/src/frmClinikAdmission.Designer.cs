@@ -6,7 +6,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     using Janus.Windows.EditControls;
     using Janus.Windows.GridEX;
     using Janus.Windows.GridEX.EditControls;
-    using Kavenegar;
     using MGS.Data;
     using MGS.Data.Helper;
     using MGS.Infra.Common.Utils;
@@ -23,7 +22,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     using Braviro.SOLRONOR.Common.Message;
     using Braviro.SOLRONOR.Data.Base;
     using Braviro.QUARERIO.SharedGeneralLedger;
-    using SHCtrl;
 
     public partial class frmClinikAdmission : BaseForm
     {

@@ -18,13 +18,6 @@ using MGS.Infra.UI.Controls;
 using MGS.Security.Common;
 using MGS.Infra.UI.Messages;
 using MGS.Infra.UI.Utils;
-using MGS.Infra.UI.Controls.Utils;
-using MGS.Infra.UI.Controls.ShiftControl.Helpers.Lookup;
-using MGS.Infra.UI.Controls.ShiftControl.Support.ReportServices; 
-using MGS.Infra.UI.Controls.ShiftControl.Views.Layouts;
-using MGS.Infra.UI.Controls.ShiftControl.Helpers.Enum;
-using MGS.Infra.UI.Controls.ShiftControl.Views.Editors;
-using MGS.Infra.UI.Controls.ShiftControl.Helpers.DataObject;
 using MGS.Infra.UI.Controls;
 using Janus.Windows.GridEX;
 

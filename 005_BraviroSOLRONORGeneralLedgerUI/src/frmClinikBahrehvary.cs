@@ -13,7 +13,6 @@ using System.Data;
 using MGS.Infra.UI.Utils;
 using Braviro.SOLRONOR.Data;
 using Braviro.QUARERIO.Data.Base;
-using MGS.Security.Common.Share.Object;
 using MGS.Infra.UI.Controls;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.BizFacadeLayer;

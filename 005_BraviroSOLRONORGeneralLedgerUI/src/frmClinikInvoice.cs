@@ -8,12 +8,10 @@ using MGS.Data;
 using MGS.Security.Common;
 using MGS.Security.Common.Share;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.BusinessRuleLayer;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Braviro.SOLRONOR.Common;
 using MGS.Infra.UI;
-using MGS.Infra.Tiers.Base;
 using MGS.Infra.UI.Utils;
 namespace Braviro.SOLRONOR.GeneralLedgerUI
 {

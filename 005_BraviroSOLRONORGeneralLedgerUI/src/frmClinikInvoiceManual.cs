@@ -18,8 +18,6 @@ using Braviro.SOLRONOR.Data.Base;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Print;
 using System;
 using System.Windows.Forms;
 namespace Braviro.SOLRONOR.GeneralLedgerUI

@@ -9,8 +9,6 @@ using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MGS.Infra.UI.IAdpter;
-using MGS.Infra.UI.PresentationControllers;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.Data;

@@ -12,7 +12,6 @@ using Braviro.SOLRONOR.Data;
 using System.Data.SqlClient;
 using MGS.Infra.UI.Controls;
 using Braviro.SOLRONOR.Data.Base;
-using MGS.Infra.UI.Controls.Ultra.Calendar;
 using Braviro.QUARERIO.SharedGeneralLedger.Data;
 using Braviro.SOLRONOR.Common;
 

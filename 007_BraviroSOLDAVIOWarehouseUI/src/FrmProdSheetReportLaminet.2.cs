@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using MGS.Infra.UI.Controls.Data;
 using MGS.Infra.UI.Utils;
 using Braviro.General.Exceptions;
 using Braviro.General.UtilProject;
@@ -18,7 +17,6 @@ using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using MGS.Data;
-using MGS.Infra.UI.Utils.Grid;
 using MGS.Data.Helper;
 
 

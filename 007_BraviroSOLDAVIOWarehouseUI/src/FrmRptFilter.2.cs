@@ -17,7 +17,6 @@ using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra;
 using MGS.Infra.UI.Messages;
 using MGS.Infra.Tiers;
-using MGS.Infra.Tiers.Exceptions;
 using MGS.Infra.Tiers.Interfaces;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Utils;

@@ -4,11 +4,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using FENLEREN.Data;
-    using FENLEREN.Infra.UI.Messages.Base;
-    using FENLEREN.Infra.UI.Messages;
-    using FENLEREN.Security.Common.Base;
-    using FENLEREN.Security.Common;
+    using MGS.Data;
+    using MGS.Infra.UI.Messages;
+    using MGS.Security.Common;
 
     using Braviro.General.BizFacadeLayer;
     using Braviro.General.BizFacadeLayer.Interfaces;
@@ -22,11 +20,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
     using Janus.Windows.GridEX;
 
-    using SHCtrl;
 
-    using FENLEREN.Infra.Contexts;
-    using FENLEREN.Infra.UI.Utils;
-    using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+    using MGS.Infra.Contexts;
+    using MGS.Infra.UI.Utils;
+    using MGS.Infra.UI.Controls.Ultra.Grid;
 
     public partial class FrmRptFilter : BaseForm
     {

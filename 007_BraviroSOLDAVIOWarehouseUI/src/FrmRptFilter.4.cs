@@ -11,7 +11,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     using Braviro.SOLDAVIO.Data;
     using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Components;
     using System.Data.SqlClient;
     using Janus.Windows.EditControls;
     using MGS.Infra.UI.Controls.Ultra;

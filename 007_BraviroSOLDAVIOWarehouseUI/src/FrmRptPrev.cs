@@ -8,12 +8,7 @@ using MGS.Infra.UI.Messages;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra;
 using MGS.Data;
-using MGS.Infra.UI.Utils.ShellTestUtil;
-using MGS.Security.BizLogicLayer;
-using MGS.Infra.UI.Data;
-using MGS.Infra.UI.DataFilter;
 using MGS.Infra.UI.Utils;
-using MGS.Infra.UI.Messages.FGUI;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
 using Braviro.SOLDAVIO.WarehouseUI.UTILITIES;
 namespace Braviro.SOLDAVIO.WarehouseUI

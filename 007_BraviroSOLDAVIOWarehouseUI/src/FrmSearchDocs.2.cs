@@ -9,7 +9,6 @@ using MGS.Security.Common;
 using System.Dynamic;
 using MGS.Infra.UI.Messages;
 using System.Data.SqlClient;
-using MGS.Security.Data;
 using MGS.Infra.Contexts;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLDAVIO.BizFacadeLayer;

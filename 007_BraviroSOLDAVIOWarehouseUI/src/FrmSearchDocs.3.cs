@@ -13,7 +13,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.UI.CalendarCombo;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data.Base;
-using MGS.Query;
 using Braviro.General.Helper;
 using SHAR.Controls.Helper;
 using Janus.Windows.GridEX.EditControls;

@@ -1,4 +1,3 @@
-using MGS.Infra.UI.Base;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Messages;
 using Braviro.SOLDAVIO.BizFacadeLayer.Bases;

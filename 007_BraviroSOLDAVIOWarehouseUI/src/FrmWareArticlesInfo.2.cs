@@ -12,7 +12,6 @@ using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Enumeration;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MGS.Infra.UI.Tools;
 using MGS.Infra.UI.Utils;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;

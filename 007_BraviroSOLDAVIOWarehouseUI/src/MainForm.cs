@@ -23,7 +23,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer.ProductionMangment;
 using Braviro.General.DocAction;
 using Braviro.General.Helper;
 using Financial;
-using MGS.Infra.Utils;
 using Janus.Windows.GridEX;
 using Braviro.SOLDAVIO.WarehouseUI.backup_DB;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.General;

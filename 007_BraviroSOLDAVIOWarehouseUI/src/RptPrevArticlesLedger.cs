@@ -4,15 +4,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using FENLEREN.Data.Helper;
-using FENLEREN.Infra.UI;
-using FENLEREN.Infra.UI.Controls;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Data.Helper;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.General;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Control = System.Windows.Forms.Control;
-using EditType = FENLEREN.Infra.UI.Controls.Ultra.Grid.EditType;
+using EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType;
 using Microsoft.Reporting.WinForms;
 
 namespace Braviro.SOLDAVIO.WarehouseUI

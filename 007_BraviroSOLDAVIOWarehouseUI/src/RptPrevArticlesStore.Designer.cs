@@ -1,7 +1,3 @@
-using MGS.Infra.UI.Controls.Ultra.EditBox;
-using MGS.Infra.UI.Controls.Ultra.TreeEditor;
-using MGS.Infra.UI.Controls.Ultra.ComboEditor;
-using MGS.Infra.UI.Controls.Ultra.DateTimeEditor;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 
 namespace Braviro.SOLDAVIO.WarehouseUI

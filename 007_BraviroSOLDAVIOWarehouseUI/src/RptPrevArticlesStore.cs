@@ -9,8 +9,6 @@ using System.Collections.Generic;
 
 using Janus.Windows.GridEX;
 using MGS.Infra.UI;
-using MGS.Infra.UI.BindControls;
-using MGS.Infra.UI.InitControls;
 using MGS.Infra.Tiers;
 
 using MGS.Security.Common;

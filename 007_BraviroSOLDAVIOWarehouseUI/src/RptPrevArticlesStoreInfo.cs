@@ -8,15 +8,8 @@ using System.Windows.Forms;
 using System.Drawing;
  
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MGS.Infra.UI.Controls.Ultra.Editors;
-using MGS.Infra.UI.Controls.Tier;
-using MGS.Infra.UI.Controls.Buttons;
-using MGS.Infra.UI.Controls.Ultra.TreeList;
-using MGS.Infra.UI.Controls.Ultra.ExTree;
-using MGS.Infra.UI.Controls.ExTree;
  
 using MGS.Infra.UI.Utils;
-using MGS.Infra.UI.FormManager;
 using MGS.Infra.Contexts;
 using MGS.Infra.Common;
 

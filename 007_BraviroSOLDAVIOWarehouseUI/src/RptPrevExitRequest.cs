@@ -1,15 +1,11 @@
 using Microsoft.Reporting.WinForms;
 using MGS.Data;
 using MGS.Infra.Contexts;
-using MGS.Infra.BindingSourceHelpers;
-using MGS.Infra.SessionManager;
 using MGS.Infra.Tiers;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MGS.Infra.UI.FilterOperators;
 using MGS.Infra.UI.Messages;
-using MGS.Security.BizLogicLayer;
 using MGS.Security.Common;
 using Braviro.General;
 using Braviro.QUARERIO.SharedGeneralLedger;
@@ -20,8 +16,6 @@ using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.Data.Views;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Context;
-using Stimulsoft.Report.Engine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,15 +24,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MGS.Data.Helper;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.CrossTab.Core;
 using Stimulsoft.Base;
-using MGS.Infra.DesignBase;
 using MGS.Infra.Common.Utils;
-using MGS.Infra.DesignBase.Controls;
-using MGS.Infra.Management.ViewsHandlers;
-using SHCtrl;
 namespace Braviro.SOLDAVIO.WarehouseUI
 {
     /// <summary>

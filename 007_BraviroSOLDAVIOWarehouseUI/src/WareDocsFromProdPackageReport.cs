@@ -4,11 +4,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     using System.Collections;
     using System.Data;
     using Janus.Windows.GridEX;
-    using FENLEREN.Data;
-    using FENLEREN.Infra.Common.Utils;
-    using FENLEREN.Infra.Tiers;
-    using FENLEREN.Infra.UI.Messages;
-    using FENLEREN.Infra.UI.Utils;
+    using MGS.Data;
+    using MGS.Infra.Common.Utils;
+    using MGS.Infra.Tiers;
+    using MGS.Infra.UI.Messages;
+    using MGS.Infra.UI.Utils;
     using Braviro.SOLDAVIO.BizFacadeLayer;
     using Braviro.SOLDAVIO.Data;
     using Braviro.SOLDAVIO.Data.Base;

@@ -1,13 +1,9 @@
 using Janus.Windows.GridEX;
-using FENLEREN.Infra.UI.Controls.Ultra;
-using FENLEREN.Infra.UI.Messages;
-using FENLEREN.Infra.UI.Utils;
-using FENLEREN.Infra.Utils;
-using FENLEREN.Security.BizLogicLayer;
-using FENLEREN.Security.Common;
-using FENLEREN.Security.Data;
-using FENLEREN.Security.WinUI;
-using FENLEREN.Security.WinUI.Security;
+using MGS.Infra.UI.Controls.Ultra;
+using MGS.Infra.UI.Messages;
+using MGS.Infra.UI.Utils;
+using MGS.Security.Common;
+using MGS.Security.WinUI;
 using Braviro.General.Setting;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.Data.Base;
@@ -336,9 +332,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             WareDocsBFL benefit = new WareDocsBFL();
             // The result of the save picks the message. Both outcomes use the same icon.
             if (benefit.SaveEnterAndExitAndWastageForProdSheetReportDocs(listDT, cardexListForDT, prodReportTable))
-                FENLEREN.Infra.UI.Messages.MessageBox.ShowMessage(@".عملیات با موفقیت انجام شد", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage(@".عملیات با موفقیت انجام شد", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             else
-                FENLEREN.Infra.UI.Messages.MessageBox.ShowMessage(@".انجام عملیات ناموفق بود ", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage(@".انجام عملیات ناموفق بود ", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
 
     }

@@ -6,8 +6,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using MGS.Data.Helper;
 using MGS.Infra.Tiers;
-using MGS.Infra.UI.Controls.DateControls;
-using MGS.Security.Data;
 using Braviro.General;
 using Braviro.QUARERIO.SharedGeneralLedger.ImportExport;
 using Utility = MGS.Infra.UI.Utils.Utility;

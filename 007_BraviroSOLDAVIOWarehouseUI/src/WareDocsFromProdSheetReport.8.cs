@@ -4,17 +4,16 @@ using System.Windows.Forms;
 using System.Collections;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using FENLEREN.Infra.Common.Utils;
-using FENLEREN.Infra.Contexts;
-using FENLEREN.Infra.UI.Controls;
-using FENLEREN.Infra.UI.Controls.Ultra;
-using FENLEREN.Infra.UI.Messages;
-using FENLEREN.Security.BizLogicLayer;
-using FENLEREN.Security.Common;
+using MGS.Infra.Common.Utils;
+using MGS.Infra.Contexts;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra;
+using MGS.Infra.UI.Messages;
+using MGS.Security.Common;
 using Braviro.General;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
-using MessageBox = FENLEREN.Infra.UI.Messages.MessageBox;
+using MessageBox = MGS.Infra.UI.Messages.MessageBox;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

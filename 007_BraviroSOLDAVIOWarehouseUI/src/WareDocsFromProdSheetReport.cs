@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 
-using FENLEREN.Infra.UI;
+using MGS.Infra.UI;
 
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;

@@ -1,7 +1,7 @@
 using Janus.Windows.GridEX;
-using FENLEREN.Infra.Tiers.Interfaces;
-using FENLEREN.Infra.UI;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.Tiers.Interfaces;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 namespace Braviro.SOLDAVIO.WarehouseUI
 {
     partial class frmGenCities
@@ -35,14 +35,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGenCities));
             Janus.Windows.GridEX.GridEXLayout GridCities_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
-            this.lblCities = new FENLEREN.Infra.UI.Controls.Label();
+            this.lblCities = new MGS.Infra.UI.Controls.Label();
             this.btnExit = new System.Windows.Forms.Button();
             this.imlButtons = new System.Windows.Forms.ImageList(this.components);
-            this.lblCountries = new FENLEREN.Infra.UI.Controls.Label();
-            this.grpCities = new FENLEREN.Infra.UI.Controls.GroupBox();
-            this.cmbCountryID = new FENLEREN.Infra.UI.Controls.ComboBox();
-            this.GridCities = new FENLEREN.Infra.UI.Controls.Ultra.Grid.UltraGrid();
-            this.gridEditor1 = new FENLEREN.Infra.UI.Controls.GridEditor();
+            this.lblCountries = new MGS.Infra.UI.Controls.Label();
+            this.grpCities = new MGS.Infra.UI.Controls.GroupBox();
+            this.cmbCountryID = new MGS.Infra.UI.Controls.ComboBox();
+            this.GridCities = new MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid();
+            this.gridEditor1 = new MGS.Infra.UI.Controls.GridEditor();
             this.btnPrint = new System.Windows.Forms.Button();
             this.grpCities.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridCities)).BeginInit();
@@ -137,7 +137,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbCountryID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbCountryID.FarsiName = "";
             this.cmbCountryID.FormattingEnabled = true;
-            this.cmbCountryID.Language = FENLEREN.Infra.UI.KeyboardLanguages.English;
+            this.cmbCountryID.Language = MGS.Infra.UI.KeyboardLanguages.English;
             this.cmbCountryID.Location = new System.Drawing.Point(9, 17);
             this.cmbCountryID.Name = "cmbCountryID";
             this.cmbCountryID.NullDisplayText = "--انتخاب از ليست--";
@@ -232,14 +232,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         #endregion
 
-        private FENLEREN.Infra.UI.Controls.Label lblCities;
+        private MGS.Infra.UI.Controls.Label lblCities;
         private System.Windows.Forms.Button btnExit;
-        private FENLEREN.Infra.UI.Controls.Label lblCountries;
-        private FENLEREN.Infra.UI.Controls.GroupBox grpCities;
-        private FENLEREN.Infra.UI.Controls.GridEditor gridEditor1;
-        private FENLEREN.Infra.UI.Controls.Ultra.Grid.UltraGrid GridCities;
+        private MGS.Infra.UI.Controls.Label lblCountries;
+        private MGS.Infra.UI.Controls.GroupBox grpCities;
+        private MGS.Infra.UI.Controls.GridEditor gridEditor1;
+        private MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid GridCities;
         private System.Windows.Forms.ImageList imlButtons;
-        private FENLEREN.Infra.UI.Controls.ComboBox cmbCountryID;
+        private MGS.Infra.UI.Controls.ComboBox cmbCountryID;
         private System.Windows.Forms.Button btnPrint;
 
     }

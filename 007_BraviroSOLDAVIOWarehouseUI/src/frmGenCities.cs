@@ -1,12 +1,12 @@
-using FENLEREN.Data;
-using FENLEREN.Infra.Tiers.Interfaces;
-using FENLEREN.Infra.UI;
-using FENLEREN.Infra.UI.Utils;
+using MGS.Data;
+using MGS.Infra.Tiers.Interfaces;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Utils;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using System;
 using System.Windows.Forms;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Janus.Windows.GridEX;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
@@ -134,7 +134,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
             // The grid stays empty until a country is picked. Each pick replaces the filter and
             // reloads only that country's cities.
-            GridBindManager.Service.Criteria = FENLEREN.Data.Criteria.EqualCriteria(GenCitiesTableBase.CountryID.ColumnName,
+            GridBindManager.Service.Criteria = MGS.Data.Criteria.EqualCriteria(GenCitiesTableBase.CountryID.ColumnName,
                                                                                cmbCountryID.SelectedValue);
             GridBindManager.LoadData();
 

@@ -5,7 +5,6 @@ using Janus.Windows.GridEX;
 using MGS.Infra.Tiers.Interfaces;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MGS.Infra.UI.InfpPanels;
 using MGS.Infra.UI.Messages;
 using Braviro.General;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Controls.Ultra;
-using MGS.Security.BizLogicLayer;
 using MGS.Security.Common;
 using MGS.Data;
 using MGS.Data.Helper;

@@ -12,7 +12,6 @@ using System.ComponentModel;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
-using MGS.Infra.UI.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;

@@ -1,7 +1,6 @@
 using System;
 using MGS.Infra.UI.Utils;
 using System.Data;
-using MGS.Infra.UI.Profiles;
 using MGS.Infra.UI;
 using System.Windows.Forms;
 using MGS.Infra.UI.Messages;

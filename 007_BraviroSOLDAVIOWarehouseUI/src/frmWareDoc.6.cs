@@ -7,8 +7,6 @@ using MGS.Infra.Contexts;
 using MGS.Infra.UI.Messages;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
-using MGS.Infra.UI.Customization;
-using MGS.Infra.UI.Customization._Internal;
 
 using Braviro.SOLDAVIO.UI.Less.Base;
 using Braviro.SOLDAVIO.Data.Base;
@@ -16,7 +14,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Base;
 
 using MGS.Data;
-using MGS.Error;
 using MGS.Security.WinUI;
 using MessageBox = MGS.Infra.UI.Messages.MessageBox;
 namespace Braviro.SOLDAVIO.WarehouseUI

@@ -13,7 +13,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Janus.Windows.GridEX;
 using MGS.Infra.Tiers;
 using MGS.Infra.UI.Messages;
-using MG.Security.Common.Share;
 using Janus.Windows.GridEX.EditControls;
 using ColumnDescriptor = MGS.Infra.UI.Controls.ColumnDescriptor;
 

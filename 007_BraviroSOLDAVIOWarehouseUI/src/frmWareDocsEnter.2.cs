@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Microsoft.Reporting.WinForms;
 using MGS.Data;
-using MGS.Data.SqlClient;
-using MGS.Data.OleDb;
 using MGS.Infra.Common;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Messages;
@@ -13,7 +11,6 @@ using MGS.Infra.UI.Utils;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
 using MGS.Infra.Contexts;
-using MGS.Security.BizLogicLayer;
 using MGS.Security.Common;
 
 using Braviro.SOLDAVIO.Data;
@@ -516,7 +513,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			// when adding and when editing. If there is no accounting document yet, no date limit
 			// applies.
 			DateTime? accDocDate = accDocSrv.GetLastAccDocDate((long)e.Row[WareDocsTable.WHID.ColumnName]);
-			DateTime warDocDate = (System.DateTime)e.Row[Braviro.SOLDAVIO.Data.Base.WareDocsTable.WHDocDate.ColumnName] ;
+			DateTime warDocDate = (System.DateTime)e.Row[Braviro.SOLDAVIO.Data.Base.WareDocsTableBase.WHDocDate.ColumnName] ;
 			if (accDocDate != null)
 			{
 				if(accDocDate>warDocDate )

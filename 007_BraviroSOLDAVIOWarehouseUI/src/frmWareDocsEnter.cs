@@ -2,16 +2,16 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using FENLEREN.Security.Common;
-using FENLEREN.Infra.Tiers.Interfaces;
-using FENLEREN.Data;
-using FENLEREN.Infra.UI.Utils;
-using FENLEREN.Infra.UI;
-using FENLEREN.Infra.UI.Controls.Enumeration;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
-using FENLEREN.Infra.Tiers;
-using FENLEREN.Infra.UI.Messages;
-using FENLEREN.Data.Helper;
+using MGS.Security.Common;
+using MGS.Infra.Tiers.Interfaces;
+using MGS.Data;
+using MGS.Infra.UI.Utils;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls.Enumeration;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.Tiers;
+using MGS.Infra.UI.Messages;
+using MGS.Data.Helper;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
@@ -39,28 +39,28 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 		#region Designer
 
-		private FENLEREN.Infra.UI.Controls.GroupBox groupBox1;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocReferNo;
-		private FENLEREN.Infra.UI.Controls.TextBox txtWHDocReferNo;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocTruckCode;
-		private FENLEREN.Infra.UI.Controls.TextBox txtWHDocTruckCode;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocCargoCode;
-		private FENLEREN.Infra.UI.Controls.TextBox txtWHDocCargoCode;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocNo;
-		private FENLEREN.Infra.UI.Controls.TextBox txtWHDocNo;
-		private FENLEREN.Infra.UI.Controls.Label lblWHContactID;
-		private FENLEREN.Infra.UI.Controls.ComboBox cmbWHContactID;
-		private FENLEREN.Infra.UI.Controls.Ultra.Grid.UltraGrid gridRows;
-		private FENLEREN.Infra.UI.Controls.TextBox txtWHDocComment;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocDate;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocComment;
-		private FENLEREN.Infra.UI.Controls.Label lblWareExitRequestType;
-		private FENLEREN.Infra.UI.Controls.DateTimePicker dtWHDocDate;
-		private FENLEREN.Infra.UI.Controls.Label lblWHID;
-		private FENLEREN.Infra.UI.Controls.Label lblWHDocContactName;
-		private FENLEREN.Infra.UI.Controls.TextBox txtWHDocContactName;
-		private FENLEREN.Infra.UI.Controls.ComboBox cmbWMinnorDocsID;
-		private FENLEREN.Infra.UI.Controls.UltraNavigator ulNgatorWareDocs;
+		private MGS.Infra.UI.Controls.GroupBox groupBox1;
+		private MGS.Infra.UI.Controls.Label lblWHDocReferNo;
+		private MGS.Infra.UI.Controls.TextBox txtWHDocReferNo;
+		private MGS.Infra.UI.Controls.Label lblWHDocTruckCode;
+		private MGS.Infra.UI.Controls.TextBox txtWHDocTruckCode;
+		private MGS.Infra.UI.Controls.Label lblWHDocCargoCode;
+		private MGS.Infra.UI.Controls.TextBox txtWHDocCargoCode;
+		private MGS.Infra.UI.Controls.Label lblWHDocNo;
+		private MGS.Infra.UI.Controls.TextBox txtWHDocNo;
+		private MGS.Infra.UI.Controls.Label lblWHContactID;
+		private MGS.Infra.UI.Controls.ComboBox cmbWHContactID;
+		private MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid gridRows;
+		private MGS.Infra.UI.Controls.TextBox txtWHDocComment;
+		private MGS.Infra.UI.Controls.Label lblWHDocDate;
+		private MGS.Infra.UI.Controls.Label lblWHDocComment;
+		private MGS.Infra.UI.Controls.Label lblWareExitRequestType;
+		private MGS.Infra.UI.Controls.DateTimePicker dtWHDocDate;
+		private MGS.Infra.UI.Controls.Label lblWHID;
+		private MGS.Infra.UI.Controls.Label lblWHDocContactName;
+		private MGS.Infra.UI.Controls.TextBox txtWHDocContactName;
+		private MGS.Infra.UI.Controls.ComboBox cmbWMinnorDocsID;
+		private MGS.Infra.UI.Controls.UltraNavigator ulNgatorWareDocs;
 		private System.Windows.Forms.ImageList imlButtons;
 		private System.Windows.Forms.Button btnExit;
 		private Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse ucWHID;
@@ -156,18 +156,18 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 			#region RelationShip
 
-			FENLEREN.Data.Identity WHDocID = new FENLEREN.Data.Identity(
+			MGS.Data.Identity WHDocID = new MGS.Data.Identity(
 				new System.Data.DataColumn(
 				WarehouseCardexTableBase.WHDocID.ColumnName,
 				WarehouseCardexTableBase.WHDocID.DataType));
 			WarehouseCardexBFL WCrd = new WarehouseCardexBFL();
-			WCrd.OrderBy = new FENLEREN.Data.OrderBy();
-			WCrd.OrderBy.Add(new FENLEREN.Data.OrderByItem(WarehouseCardexTableBase.WHCardexSequence.ColumnName, FENLEREN.Data.OrderingType.Ascending));
+			WCrd.OrderBy = new MGS.Data.OrderBy();
+			WCrd.OrderBy.Add(new MGS.Data.OrderByItem(WarehouseCardexTableBase.WHCardexSequence.ColumnName, MGS.Data.OrderingType.Ascending));
 
 			// Cardex rows are linked to the header by WHDocID and read in ascending
 			// WHCardexSequence. The fractional GRIDROW values from InsertNewRows and GetGridRowVal
 			// therefore decide the row order.
-			FENLEREN.Infra.Tiers.FacadeRelation Frel = new FENLEREN.Infra.Tiers.FacadeRelation(WCrd, WHDocID);
+			MGS.Infra.Tiers.FacadeRelation Frel = new MGS.Infra.Tiers.FacadeRelation(WCrd, WHDocID);
 			
 			_Bindmanager.Service.Relations.Add(Frel);
 
@@ -189,7 +189,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 		// Only documents whose main code equals WMianDocsType are loaded. The criteria must be set
 		// before LoadData below.
-		_Bindmanager.Service.Criteria = FENLEREN.Data.Criteria.EqualCriteria(WareDocsTableBase.WMainDocCode.ColumnName, WMianDocsType);
+		_Bindmanager.Service.Criteria = MGS.Data.Criteria.EqualCriteria(WareDocsTableBase.WMainDocCode.ColumnName, WMianDocsType);
 
 			#region LoadData
 
@@ -449,8 +449,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			col.LookupValueDataMember =FinAccCentersTableBase.FinAccCenterID.ColumnName;
 			col.LookupViewType = LookupViewTypes.FlatView;
 			col.Service = new FinAccCentersBFL() ;
-			col.LookupColumns.Add(new FENLEREN.Infra.UI.Controls.ColumnDescriptor(FinAccCentersTableBase.FinAccCenterCode.ColumnName,"کد مرکز",40,HorizontalAlignment.Center,SearchOperator.EqualTo));
-			col.LookupColumns.Add(new FENLEREN.Infra.UI.Controls.ColumnDescriptor(FinAccCentersTableBase.FinAccCenterPersianName.ColumnName,"نام مرکز",40,HorizontalAlignment.Center,SearchOperator.EqualTo));
+			col.LookupColumns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(FinAccCentersTableBase.FinAccCenterCode.ColumnName,"کد مرکز",40,HorizontalAlignment.Center,SearchOperator.EqualTo));
+			col.LookupColumns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(FinAccCentersTableBase.FinAccCenterPersianName.ColumnName,"نام مرکز",40,HorizontalAlignment.Center,SearchOperator.EqualTo));
 
 
 
@@ -510,7 +510,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 			OrderByItem cmbSectorTitleOrder = new OrderByItem(WareDocsMinnorTypeTableBase.WMinnorDocsName.ColumnName,OrderingType.Ascending);
 
-		cmbWMinnorDocsID.Criteria = FENLEREN.Data.Criteria.EqualCriteria(WareDocsMinnorTypeTableBase.WMainDocCode.ColumnName,WMianDocsType);
+		cmbWMinnorDocsID.Criteria = MGS.Data.Criteria.EqualCriteria(WareDocsMinnorTypeTableBase.WMainDocCode.ColumnName,WMianDocsType);
 			
 			cmbWMinnorDocsID.Service.OrderBy = new OrderBy();
 			cmbWMinnorDocsID.Service.OrderBy.Add(cmbSectorTitleOrder);
@@ -880,28 +880,28 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.imlButtons = new System.Windows.Forms.ImageList(this.components);
 			this.btnExit = new System.Windows.Forms.Button();
 			this.btnPrint = new System.Windows.Forms.Button();
-			this.ulNgatorWareDocs = new FENLEREN.Infra.UI.Controls.UltraNavigator();
-			this.groupBox1 = new FENLEREN.Infra.UI.Controls.GroupBox();
-			this.lblWHDocReferNo = new FENLEREN.Infra.UI.Controls.Label();
-			this.txtWHDocReferNo = new FENLEREN.Infra.UI.Controls.TextBox();
-			this.lblWHDocTruckCode = new FENLEREN.Infra.UI.Controls.Label();
-			this.txtWHDocTruckCode = new FENLEREN.Infra.UI.Controls.TextBox();
-			this.lblWHDocCargoCode = new FENLEREN.Infra.UI.Controls.Label();
-			this.txtWHDocCargoCode = new FENLEREN.Infra.UI.Controls.TextBox();
-			this.lblWHDocNo = new FENLEREN.Infra.UI.Controls.Label();
-			this.txtWHDocNo = new FENLEREN.Infra.UI.Controls.TextBox();
-			this.lblWHContactID = new FENLEREN.Infra.UI.Controls.Label();
-			this.cmbWHContactID = new FENLEREN.Infra.UI.Controls.ComboBox();
-			this.gridRows = new FENLEREN.Infra.UI.Controls.Ultra.Grid.UltraGrid();
-			this.txtWHDocComment = new FENLEREN.Infra.UI.Controls.TextBox();
-			this.lblWHDocDate = new FENLEREN.Infra.UI.Controls.Label();
-			this.lblWHDocComment = new FENLEREN.Infra.UI.Controls.Label();
-			this.lblWareExitRequestType = new FENLEREN.Infra.UI.Controls.Label();
-			this.dtWHDocDate = new FENLEREN.Infra.UI.Controls.DateTimePicker();
-			this.lblWHID = new FENLEREN.Infra.UI.Controls.Label();
-			this.lblWHDocContactName = new FENLEREN.Infra.UI.Controls.Label();
-			this.txtWHDocContactName = new FENLEREN.Infra.UI.Controls.TextBox();
-			this.cmbWMinnorDocsID = new FENLEREN.Infra.UI.Controls.ComboBox();
+			this.ulNgatorWareDocs = new MGS.Infra.UI.Controls.UltraNavigator();
+			this.groupBox1 = new MGS.Infra.UI.Controls.GroupBox();
+			this.lblWHDocReferNo = new MGS.Infra.UI.Controls.Label();
+			this.txtWHDocReferNo = new MGS.Infra.UI.Controls.TextBox();
+			this.lblWHDocTruckCode = new MGS.Infra.UI.Controls.Label();
+			this.txtWHDocTruckCode = new MGS.Infra.UI.Controls.TextBox();
+			this.lblWHDocCargoCode = new MGS.Infra.UI.Controls.Label();
+			this.txtWHDocCargoCode = new MGS.Infra.UI.Controls.TextBox();
+			this.lblWHDocNo = new MGS.Infra.UI.Controls.Label();
+			this.txtWHDocNo = new MGS.Infra.UI.Controls.TextBox();
+			this.lblWHContactID = new MGS.Infra.UI.Controls.Label();
+			this.cmbWHContactID = new MGS.Infra.UI.Controls.ComboBox();
+			this.gridRows = new MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid();
+			this.txtWHDocComment = new MGS.Infra.UI.Controls.TextBox();
+			this.lblWHDocDate = new MGS.Infra.UI.Controls.Label();
+			this.lblWHDocComment = new MGS.Infra.UI.Controls.Label();
+			this.lblWareExitRequestType = new MGS.Infra.UI.Controls.Label();
+			this.dtWHDocDate = new MGS.Infra.UI.Controls.DateTimePicker();
+			this.lblWHID = new MGS.Infra.UI.Controls.Label();
+			this.lblWHDocContactName = new MGS.Infra.UI.Controls.Label();
+			this.txtWHDocContactName = new MGS.Infra.UI.Controls.TextBox();
+			this.cmbWMinnorDocsID = new MGS.Infra.UI.Controls.ComboBox();
 			this.ucWHID = new Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse();
 			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.gridRows)).BeginInit();
@@ -1035,7 +1035,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.txtWHDocReferNo.DataMember = "";
 			this.txtWHDocReferNo.DefaultValue = "";
 			this.txtWHDocReferNo.FarsiName = "";
-			this.txtWHDocReferNo.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.txtWHDocReferNo.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.txtWHDocReferNo.Location = new System.Drawing.Point(17, 93);
 			this.txtWHDocReferNo.MaxLength = 10;
 			this.txtWHDocReferNo.Name = "txtWHDocReferNo";
@@ -1064,7 +1064,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.txtWHDocTruckCode.DataMember = "";
 			this.txtWHDocTruckCode.DefaultValue = "";
 			this.txtWHDocTruckCode.FarsiName = "";
-			this.txtWHDocTruckCode.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.txtWHDocTruckCode.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.txtWHDocTruckCode.Location = new System.Drawing.Point(17, 122);
 			this.txtWHDocTruckCode.MaxLength = 20;
 			this.txtWHDocTruckCode.Name = "txtWHDocTruckCode";
@@ -1095,7 +1095,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.txtWHDocCargoCode.DataMember = "";
 			this.txtWHDocCargoCode.DefaultValue = "";
 			this.txtWHDocCargoCode.FarsiName = "";
-			this.txtWHDocCargoCode.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.txtWHDocCargoCode.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.txtWHDocCargoCode.Location = new System.Drawing.Point(346, 122);
 			this.txtWHDocCargoCode.MaxLength = 20;
 			this.txtWHDocCargoCode.Name = "txtWHDocCargoCode";
@@ -1124,7 +1124,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.txtWHDocNo.DataMember = "";
 			this.txtWHDocNo.DefaultValue = "";
 			this.txtWHDocNo.FarsiName = "";
-			this.txtWHDocNo.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.txtWHDocNo.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.txtWHDocNo.Location = new System.Drawing.Point(17, 35);
 			this.txtWHDocNo.MaxLength = 20;
 			this.txtWHDocNo.Name = "txtWHDocNo";
@@ -1157,7 +1157,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.cmbWHContactID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbWHContactID.FarsiName = "";
 			this.cmbWHContactID.FormattingEnabled = true;
-			this.cmbWHContactID.Language = FENLEREN.Infra.UI.KeyboardLanguages.NonActive;
+			this.cmbWHContactID.Language = MGS.Infra.UI.KeyboardLanguages.NonActive;
 			this.cmbWHContactID.Location = new System.Drawing.Point(346, 64);
 			this.cmbWHContactID.Name = "cmbWHContactID";
 			this.cmbWHContactID.NullDisplayText = "--انتخاب از ليست--";
@@ -1203,7 +1203,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.txtWHDocComment.DataMember = "";
 			this.txtWHDocComment.DefaultValue = "";
 			this.txtWHDocComment.FarsiName = "";
-			this.txtWHDocComment.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.txtWHDocComment.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.txtWHDocComment.Location = new System.Drawing.Point(17, 151);
 			this.txtWHDocComment.MaxLength = 255;
 			this.txtWHDocComment.Name = "txtWHDocComment";
@@ -1262,7 +1262,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.dtWHDocDate.CutCopyMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
 			this.dtWHDocDate.DataMember = "";
 			this.dtWHDocDate.FarsiName = "";
-			this.dtWHDocDate.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.dtWHDocDate.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.dtWHDocDate.HidePromptOnLeave = false;
 			this.dtWHDocDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Default;
 			this.dtWHDocDate.Location = new System.Drawing.Point(17, 64);
@@ -1317,7 +1317,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.txtWHDocContactName.DataMember = "";
 			this.txtWHDocContactName.DefaultValue = "";
 			this.txtWHDocContactName.FarsiName = "";
-			this.txtWHDocContactName.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
+			this.txtWHDocContactName.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
 			this.txtWHDocContactName.Location = new System.Drawing.Point(346, 93);
 			this.txtWHDocContactName.MaxLength = 50;
 			this.txtWHDocContactName.Name = "txtWHDocContactName";
@@ -1336,7 +1336,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.cmbWMinnorDocsID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbWMinnorDocsID.FarsiName = "";
 			this.cmbWMinnorDocsID.FormattingEnabled = true;
-			this.cmbWMinnorDocsID.Language = FENLEREN.Infra.UI.KeyboardLanguages.NonActive;
+			this.cmbWMinnorDocsID.Language = MGS.Infra.UI.KeyboardLanguages.NonActive;
 			this.cmbWMinnorDocsID.Location = new System.Drawing.Point(346, 437);
 			this.cmbWMinnorDocsID.Name = "cmbWMinnorDocsID";
 			this.cmbWMinnorDocsID.NullDisplayText = "--انتخاب از ليست--";
@@ -1352,8 +1352,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.ucWHID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.ucWHID.EditLock = false;
 			this.ucWHID.FarsiName = null;
-			this.ucWHID.FocusStyle = FENLEREN.Infra.UI.ControlFocusStyle.Simple;
-			this.ucWHID.Language = FENLEREN.Infra.UI.KeyboardLanguages.NonActive;
+			this.ucWHID.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Simple;
+			this.ucWHID.Language = MGS.Infra.UI.KeyboardLanguages.NonActive;
 			this.ucWHID.Location = new System.Drawing.Point(346, 35);
 			this.ucWHID.Name = "ucWHID";
 			this.ucWHID.Required = true;

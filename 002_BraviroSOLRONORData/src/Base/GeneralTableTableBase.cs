@@ -1,8 +1,5 @@
 using System.Data;
-using MGS.Core;
 using MGS.Data;
-using MGS.Data.SqlClient;
-using MGS.Data.Interfaces;
 using Braviro.SOLRONOR.Data;
 
 namespace Braviro.SOLRONOR.Data.Base

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using MGS.Core;
 using MGS.Data;
-using MGS.Data.SqlClient;
-using MGS.Data.Interfaces;
 using Braviro.SOLRONOR.Data;
 
 namespace Braviro.SOLRONOR.Data.Base

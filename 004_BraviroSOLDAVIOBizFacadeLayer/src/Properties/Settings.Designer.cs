@@ -16,7 +16,7 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=dbserver.example;Initial Catalog=SOLDAVIO2;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=SOLDAVIO;Uid=braviro;Pwd=braviro;CharSet=utf8mb4")]
         public string SOLDAVIO2ConnectionString {
             get {
                 return ((string)(this["SOLDAVIO2ConnectionString"]));

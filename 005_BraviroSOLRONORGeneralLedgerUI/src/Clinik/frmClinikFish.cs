@@ -1,6 +1,5 @@
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
-using MGS.Infra.Util;
 using Braviro.SOLRONOR.BizFacadeLayer.Clinik;
 using Braviro.SOLRONOR.BizFacadeLayer.GeneralLedger;
 using Braviro.SOLRONOR.BizFacadeLayer.Hokm;
@@ -16,7 +15,6 @@ using Braviro.QUARERIO.SharedGeneralLedger;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TestStimul;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
 {

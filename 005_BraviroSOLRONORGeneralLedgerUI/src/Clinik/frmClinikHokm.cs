@@ -5,17 +5,13 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 
 using MGS.Data;
-using MGS.Data.Base;
-using MGS.Data.Provider;
 using MGS.Infra.Tiers.Interfaces;
 using MGS.Infra.Tiers;
 
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Messages;
-using MGS.Infra.UI.Utils.Forms;
 using MGS.Infra.UI.Utils;
-using MGS.Infra.UI.Grid;
 
 using Braviro.QUARERIO.SharedGeneralLedger;
 

@@ -7,7 +7,6 @@ using System.Data;
 using Stimulsoft.Report.Dictionary;
 using System.Globalization;
 using System.Threading;
-using Kavenegar;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
 {

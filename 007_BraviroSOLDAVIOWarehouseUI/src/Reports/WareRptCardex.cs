@@ -4,11 +4,11 @@ using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using FENLEREN.Infra.UI.Controls.Ultra;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Controls.Ultra;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.General;
-using FENLEREN.Data;
+using MGS.Data;
 using System.Drawing;
 
 

@@ -4,8 +4,8 @@ using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using FENLEREN.Infra.UI.Controls.Ultra;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Controls.Ultra;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.SOLDAVIO.Data.Base;
 
 
@@ -58,7 +58,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
         protected override DataTable GetDataByObject(object _object)
         {
             WareReportsBFL bfl = new WareReportsBFL();
-            FENLEREN.Data.Criteria c = CreateCriteriaFromFilterParameters();
+            MGS.Data.Criteria c = CreateCriteriaFromFilterParameters();
             // The criteria come only from the dictionary entries, so a report with no country set
             // goes out with no country filter.
             return bfl.GetCities(c);

@@ -3,7 +3,7 @@ using System.Data;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.Data;
 
@@ -78,7 +78,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
         protected override DataTable GetDataByObject(object _object)
         {
             WareReportsBFL bfl = new WareReportsBFL();
-            FENLEREN.Data.Criteria criteria = CreateCriteriaFromFilterParameters();
+            MGS.Data.Criteria criteria = CreateCriteriaFromFilterParameters();
 
             // All filtering is done through the criteria built from the dictionary. An unset
             // contact list means no filter on contacts.

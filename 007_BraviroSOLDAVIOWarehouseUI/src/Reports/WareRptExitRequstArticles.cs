@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.General.Controls;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;

@@ -1,7 +1,7 @@
 #region Using
 
 using System.Data;
-using FENLEREN.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;

@@ -10,7 +10,6 @@ using MGS.Data;
 using MGS.Infra.Common.Utils;
 using MGS.Infra.Contexts;
 using MGS.Infra.Tiers;
-using MGS.Security.BizLogicLayer;
 using MGS.Security.Common;
 using MGS.Security.WinUI;
 using MGS.Infra.UI.Controls.Ultra.Grid;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using MGS.Data;
 using MGS.Data.Helper;
-using MGS.Security.BizLogicLayer;
 using MGS.Infra.Tiers;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Messages;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MGS.Infra.Contexts;
-using MGS.Infra.UI.Controls.Ultra.Editors;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Janus.Windows.GridEX;
 using MGS.Data;

@@ -1,4 +1,3 @@
-using MGS.Security.BizLogicLayer;
 using MGS.Data;
 namespace Braviro.General.DocAction
 {

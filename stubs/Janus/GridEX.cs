@@ -1,0 +1,894 @@
+// Stand-in for the Janus GridEX grid control. It keeps its own model - the bound DataView, the
+// root table's columns, the current row, the ticked rows - so that rows, cells, totals and the
+// current row work before the grid is shown; a DataGridView inside it shows that model and
+// turns the user's actions into the grid's events.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Janus.Windows.GridEX
+{
+    public class GridEX : Control
+    {
+        private readonly DataGridView view;
+        private readonly GridEXTable rootTable;
+        private object dataSource;
+        private string dataMember = "";
+        private DataView data;
+        private int position = -1;
+        private GridEXColumn currentColumn;
+        private bool syncing;
+        private bool layoutDirty;
+        private string groupSort;
+        private readonly Dictionary<DataRow, bool> checkedRows = new Dictionary<DataRow, bool>();
+        private readonly Dictionary<DataRow, Dictionary<string, object>> unbound = new Dictionary<DataRow, Dictionary<string, object>>();
+        private readonly Dictionary<DataRow, Dictionary<string, GridEXFormatStyle>> styles = new Dictionary<DataRow, Dictionary<string, GridEXFormatStyle>>();
+        private InheritableBoolean allowEdit = InheritableBoolean.True;
+        private InheritableBoolean allowAddNew = InheritableBoolean.False;
+        private InheritableBoolean allowDelete = InheritableBoolean.False;
+        private SelectionMode selectionMode = SelectionMode.SingleSelection;
+        private Control customEditControl;
+        private GridEXRow customEditRow;
+        private GridEXColumn customEditColumn;
+
+        public GridEX()
+        {
+            rootTable = new GridEXTable { GridEX = this };
+            view = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                VirtualMode = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                RowHeadersWidth = 24,
+            };
+            Controls.Add(view);
+            view.CurrentCellChanged += View_CurrentCellChanged;
+            view.SelectionChanged += View_SelectionChanged;
+            view.CellBeginEdit += View_CellBeginEdit;
+            view.CellValidating += View_CellValidating;
+            view.CellValueChanged += View_CellValueChanged;
+            view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+            view.CellValueNeeded += View_CellValueNeeded;
+            view.CellValuePushed += View_CellValuePushed;
+            view.CellFormatting += View_CellFormatting;
+            view.CellPainting += View_CellPainting;
+            view.RowPrePaint += View_RowPrePaint;
+            view.RowValidating += View_RowValidating;
+            view.CellDoubleClick += View_CellDoubleClick;
+            view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
+            view.DataError += (s, e) => e.ThrowException = false;
+            view.DoubleClick += (s, e) => OnDoubleClick(e);
+            view.Click += (s, e) => OnClick(e);
+            view.KeyDown += (s, e) => OnKeyDown(e);
+            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyPress += (s, e) => OnKeyPress(e);
+            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseUp += (s, e) => OnMouseUp(e);
+            view.Sorted += (s, e) => SyncPositionFromView();
+        }
+
+        #region events
+
+        public event RowLoadEventHandler FormattingRow;
+        public event RowLoadEventHandler LoadingRow;
+        public event EventHandler SelectionChanged;
+        public event EventHandler CurrentCellChanged;
+        public event CurrentCellChangingEventHandler CurrentCellChanging;
+        public event InitCustomEditEventHandler InitCustomEdit;
+        public event EndCustomEditEventHandler EndCustomEdit;
+        public event ColumnActionEventHandler CellUpdated;
+        public event ColumnActionEventHandler CellValueChanged;
+        public event UpdatingCellEventHandler UpdatingCell;
+        public event EditingCellEventHandler EditingCell;
+        public event DrawGridAreaEventHandler DrawGridArea;
+        public event CancelEventHandler AddingRecord;
+        public event ColumnActionEventHandler ColumnHeaderClick;
+        public event RowActionEventHandler RowDoubleClick;
+
+        #endregion
+
+        #region data
+
+        /// <summary>A DataTable, DataView or DataSet (with DataMember); DBNull or null unbinds.</summary>
+        public virtual object DataSource
+        {
+            get { return dataSource; }
+            set { SetDataBinding(value, dataMember); }
+        }
+
+        public virtual string DataMember
+        {
+            get { return dataMember; }
+            set { SetDataBinding(dataSource, value); }
+        }
+
+        public virtual void SetDataBinding(object dataSource, string dataMember)
+        {
+            if (dataSource == DBNull.Value) dataSource = null;
+            this.dataSource = dataSource;
+            this.dataMember = dataMember ?? "";
+            if (data != null) data.ListChanged -= Data_ListChanged;
+            data = ResolveView(dataSource, this.dataMember);
+            checkedRows.Clear();
+            unbound.Clear();
+            styles.Clear();
+            if (data != null)
+            {
+                data.ListChanged += Data_ListChanged;
+                if (rootTable.Columns.Count == 0) BuildColumns(false);
+                ApplyGroups();
+            }
+            position = data != null && data.Count > 0 ? 0 : -1;
+            ApplyEditFlags();
+            syncing = true;
+            try
+            {
+                view.DataSource = null;
+                RebuildLayout();
+                view.DataSource = data;
+            }
+            finally { syncing = false; }
+            PushPosition();
+        }
+
+        private static DataView ResolveView(object source, string member)
+        {
+            if (source is DataView) return (DataView)source;
+            if (source is DataTable) return ((DataTable)source).DefaultView;
+            DataSet ds = source as DataSet;
+            if (ds != null)
+            {
+                if (!string.IsNullOrEmpty(member) && ds.Tables.Contains(member)) return ds.Tables[member].DefaultView;
+                return ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
+            }
+            IListSource ls = source as IListSource;
+            if (ls != null) return ls.GetList() as DataView;
+            return null;
+        }
+
+        /// <summary>The bound view (rows in display order), or null.</summary>
+        internal DataView View { get { return data; } }
+
+        /// <summary>Recreates the root table's columns (and with all, the child tables) from the data.</summary>
+        public void RetrieveStructure()
+        {
+            RetrieveStructure(false);
+        }
+
+        public void RetrieveStructure(bool all)
+        {
+            BuildColumns(all);
+            RebuildLayout();
+        }
+
+        private void BuildColumns(bool all)
+        {
+            rootTable.Columns.Clear();
+            rootTable.ChildTables.Clear();
+            rootTable.Groups.Clear();
+            if (data == null) return;
+            DataTable table = data.Table;
+            rootTable.Key = table.TableName;
+            rootTable.DataMember = table.TableName;
+            foreach (DataColumn dc in table.Columns)
+                rootTable.Columns.Add(new GridEXColumn(dc.ColumnName) { Caption = dc.Caption, DataMember = dc.ColumnName, ColumnType = dc.DataType == typeof(bool) ? ColumnType.CheckBox : ColumnType.Text });
+            foreach (DataRelation relation in table.ChildRelations)
+            {
+                GridEXTable child = new GridEXTable { Key = relation.RelationName, DataMember = relation.RelationName };
+                foreach (DataColumn dc in relation.ChildTable.Columns)
+                    child.Columns.Add(new GridEXColumn(dc.ColumnName) { Caption = dc.Caption, DataMember = dc.ColumnName });
+                rootTable.ChildTables.Add(child);
+            }
+        }
+
+        private void Data_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            int count = data.Count;
+            if (position >= count) position = count - 1;
+            if (position < 0 && count > 0) position = 0;
+        }
+
+        internal void RefreshView()
+        {
+            Data_ListChanged(this, null);
+            view.Invalidate();
+        }
+
+        internal void RefreshRow(GridEXRow row)
+        {
+            if (row.Position >= 0 && row.Position < view.Rows.Count) view.InvalidateRow(row.Position);
+        }
+
+        #endregion
+
+        #region rows
+
+        public GridEXTable RootTable { get { return rootTable; } }
+
+        public GridEXTable CurrentTable { get { return rootTable; } }
+
+        /// <summary>The root table followed by its child tables.</summary>
+        public GridEXTableCollection Tables
+        {
+            get
+            {
+                GridEXTableCollection tables = new GridEXTableCollection { rootTable };
+                tables.AddRange(rootTable.ChildTables);
+                return tables;
+            }
+        }
+
+        /// <summary>The number of rows, the record being added included.</summary>
+        public int RowCount { get { return data == null ? 0 : data.Count; } }
+
+        /// <summary>The number of saved or pending records (the row being added not counted).</summary>
+        public int RecordCount
+        {
+            get
+            {
+                if (data == null) return 0;
+                int n = 0;
+                foreach (DataRowView r in data) if (!r.IsNew) n++;
+                return n;
+            }
+        }
+
+        /// <summary>The current row's position; -1 when there is none.</summary>
+        public int Row
+        {
+            get { return position; }
+            set { MoveTo(value); }
+        }
+
+        /// <summary>The current row, or null when the grid has none.</summary>
+        public GridEXRow GetRow()
+        {
+            return GetRow(position);
+        }
+
+        /// <summary>The row at this position, or null when there is none.</summary>
+        public GridEXRow GetRow(int index)
+        {
+            if (data == null || index < 0) return null;
+            if (index < data.Count)
+            {
+                DataRowView r = data[index];
+                return new GridEXRow(this, r, index, r.IsNew ? RowType.NewRecord : RowType.Record);
+            }
+            return null;
+        }
+
+        public GridEXRow[] GetRows()
+        {
+            List<GridEXRow> rows = new List<GridEXRow>();
+            for (int i = 0; i < RowCount; i++)
+            {
+                GridEXRow r = GetRow(i);
+                if (r.RowType == RowType.Record) rows.Add(r);
+            }
+            return rows.ToArray();
+        }
+
+        /// <summary>The rows ticked in the selector (ActAsSelector) column.</summary>
+        public GridEXRow[] GetCheckedRows()
+        {
+            List<GridEXRow> rows = new List<GridEXRow>();
+            for (int i = 0; i < RowCount; i++)
+                if (IsChecked(data[i].Row)) rows.Add(GetRow(i));
+            return rows.ToArray();
+        }
+
+        /// <summary>A row whose cells hold the totals of the columns that have an AggregateFunction.</summary>
+        public GridEXRow GetTotalRow()
+        {
+            return new GridEXRow(this, null, -1, RowType.TotalRow);
+        }
+
+        /// <summary>The selected rows: the rows picked on the display, else the current row.</summary>
+        public GridEXSelectedItemCollection SelectedItems
+        {
+            get
+            {
+                List<GridEXSelectedItem> items = new List<GridEXSelectedItem>();
+                if (data != null && view.DataSource == data && view.Rows.Count > 0)
+                {
+                    SortedSet<int> picked = new SortedSet<int>();
+                    foreach (DataGridViewRow r in view.SelectedRows) picked.Add(r.Index);
+                    foreach (DataGridViewCell c in view.SelectedCells) picked.Add(c.RowIndex);
+                    foreach (int i in picked)
+                    {
+                        GridEXRow row = GetRow(i);
+                        if (row != null) items.Add(new GridEXSelectedItem(row));
+                    }
+                }
+                if (items.Count == 0 && GetRow() != null) items.Add(new GridEXSelectedItem(GetRow()));
+                return new GridEXSelectedItemCollection(items);
+            }
+        }
+
+        public bool MoveTo(int index)
+        {
+            if (data == null || index < 0 || index >= data.Count) return false;
+            if (index != position)
+            {
+                position = index;
+                PushPosition();
+                SelectionChanged?.Invoke(this, EventArgs.Empty);
+            }
+            return true;
+        }
+
+        public bool MoveTo(GridEXRow row)
+        {
+            return row != null && MoveTo(row.Position);
+        }
+
+        public bool MoveFirst() { return MoveTo(0); }
+
+        public bool MoveLast() { return MoveTo(RowCount - 1); }
+
+        public object GetValue(string key)
+        {
+            GridEXRow row = GetRow();
+            return row == null ? null : row.Cells[key].Value;
+        }
+
+        public void SetValue(string key, object value)
+        {
+            GridEXRow row = GetRow();
+            if (row != null) row.Cells[key].Value = value;
+        }
+
+        /// <summary>Deletes the selected records.</summary>
+        public void Delete()
+        {
+            List<DataRowView> rows = new List<DataRowView>();
+            foreach (GridEXSelectedItem item in SelectedItems)
+                if (item.GetRow().RowView != null) rows.Add(item.GetRow().RowView);
+            foreach (DataRowView r in rows) r.Delete();
+            RefreshView();
+        }
+
+        /// <summary>Commits the cell being edited and the records being edited to the data.</summary>
+        public void UpdateData()
+        {
+            if (view.IsCurrentCellInEditMode) view.EndEdit();
+            if (data == null) return;
+            for (int i = 0; i < data.Count; i++)
+                if (data[i].IsEdit || data[i].IsNew) data[i].EndEdit();
+        }
+
+        /// <summary>Moves to the first row from startRow on (direction 1) or back (-1) matching the condition.</summary>
+        public bool Find(GridEXFilterCondition condition, int startRow, int direction)
+        {
+            int step = direction < 0 ? -1 : 1;
+            for (int i = startRow; i >= 0 && i < RowCount; i += step)
+            {
+                object v = GetRow(i).Cells[condition.Column].Value;
+                if (ValuesEqual(v, condition.Value1)) return MoveTo(i);
+            }
+            return false;
+        }
+
+        private static bool ValuesEqual(object a, object b)
+        {
+            if (a == null || a == DBNull.Value || b == null || b == DBNull.Value)
+                return (a == null || a == DBNull.Value) && (b == null || b == DBNull.Value);
+            if (Equals(a, b)) return true;
+            try { return Convert.ToDecimal(a) == Convert.ToDecimal(b); }
+            catch (Exception) { return a.ToString() == b.ToString(); }
+        }
+
+        /// <summary>The column's aggregate over the grid's records (Sum/Average as decimal).</summary>
+        public object GetTotal(GridEXColumn column, AggregateFunction function)
+        {
+            decimal sum = 0;
+            int count = 0;
+            object best = null;
+            for (int i = 0; i < RowCount; i++)
+            {
+                if (data[i].IsNew) continue;
+                if (function == AggregateFunction.Count) { count++; continue; }
+                object v = GetRow(i).Cells[column].Value;
+                if (v == null || v == DBNull.Value) continue;
+                count++;
+                if (function == AggregateFunction.Sum || function == AggregateFunction.Average)
+                    sum += Convert.ToDecimal(v);
+                else if (best == null || Compare(v, best) * (function == AggregateFunction.Max ? 1 : -1) > 0)
+                    best = v;
+            }
+            switch (function)
+            {
+                case AggregateFunction.Sum: return sum;
+                case AggregateFunction.Average: return count == 0 ? (object)DBNull.Value : sum / count;
+                case AggregateFunction.Count: return count;
+                case AggregateFunction.Max:
+                case AggregateFunction.Min: return best ?? DBNull.Value;
+                default: return null;
+            }
+        }
+
+        private static int Compare(object a, object b)
+        {
+            if (a is IConvertible && b is IConvertible && !(a is string) && !(a is DateTime))
+                return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b));
+            return Comparer<object>.Default.Compare(a, b);
+        }
+
+        internal bool IsChecked(DataRow row)
+        {
+            bool value;
+            return checkedRows.TryGetValue(row, out value) && value;
+        }
+
+        internal void SetChecked(DataRow row, bool value)
+        {
+            checkedRows[row] = value;
+        }
+
+        internal object GetUnbound(DataRow row, string key)
+        {
+            Dictionary<string, object> values;
+            object value;
+            return unbound.TryGetValue(row, out values) && values.TryGetValue(key, out value) ? value : null;
+        }
+
+        internal void SetUnbound(DataRow row, string key, object value)
+        {
+            Dictionary<string, object> values;
+            if (!unbound.TryGetValue(row, out values)) unbound[row] = values = new Dictionary<string, object>();
+            values[key] = value;
+        }
+
+        internal GridEXFormatStyle GetCellStyle(DataRow row, string key)
+        {
+            Dictionary<string, GridEXFormatStyle> values;
+            GridEXFormatStyle value;
+            return styles.TryGetValue(row, out values) && values.TryGetValue(key, out value) ? value : null;
+        }
+
+        internal void SetCellStyle(DataRow row, string key, GridEXFormatStyle style)
+        {
+            Dictionary<string, GridEXFormatStyle> values;
+            if (!styles.TryGetValue(row, out values)) styles[row] = values = new Dictionary<string, GridEXFormatStyle>();
+            values[key] = style;
+        }
+
+        /// <summary>The text a cell shows: its value-list text, else the value with FormatString.</summary>
+        internal string FormatValue(GridEXColumn column, object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            if (column.ValueList.Count > 0)
+            {
+                GridEXValueListItem item = column.ValueList.GetValueListItem(value);
+                if (item != null) return item.Text;
+            }
+            IFormattable f = value as IFormattable;
+            if (f != null && !string.IsNullOrEmpty(column.FormatString)) return f.ToString(column.FormatString, null);
+            return value.ToString();
+        }
+
+        #endregion
+
+        #region current column
+
+        public GridEXColumn CurrentColumn
+        {
+            get
+            {
+                if (view.CurrentCell != null && view.Columns[view.CurrentCell.ColumnIndex].Tag is GridEXColumn)
+                    return (GridEXColumn)view.Columns[view.CurrentCell.ColumnIndex].Tag;
+                return currentColumn;
+            }
+            set
+            {
+                currentColumn = value;
+                PushPosition();
+            }
+        }
+
+        /// <summary>The current column's index in the root table's columns.</summary>
+        public int Col
+        {
+            get { return CurrentColumn == null ? -1 : rootTable.Columns.IndexOf(CurrentColumn); }
+            set { CurrentColumn = value >= 0 && value < rootTable.Columns.Count ? rootTable.Columns[value] : null; }
+        }
+
+        /// <summary>The text box of the cell being edited, or null.</summary>
+        public TextBox EditTextBox { get { return view.EditingControl as TextBox; } }
+
+        #endregion
+
+        #region settings
+
+        public InheritableBoolean AllowEdit
+        {
+            get { return allowEdit; }
+            set { allowEdit = value; ApplyEditFlags(); }
+        }
+
+        public InheritableBoolean AllowAddNew
+        {
+            get { return allowAddNew; }
+            set { allowAddNew = value; ApplyEditFlags(); }
+        }
+
+        public InheritableBoolean AllowDelete
+        {
+            get { return allowDelete; }
+            set { allowDelete = value; ApplyEditFlags(); }
+        }
+
+        public SelectionMode SelectionMode
+        {
+            get { return selectionMode; }
+            set { selectionMode = value; view.MultiSelect = value == SelectionMode.MultipleSelection; }
+        }
+
+        private void ApplyEditFlags()
+        {
+            view.ReadOnly = allowEdit == InheritableBoolean.False;
+            view.AllowUserToAddRows = allowAddNew == InheritableBoolean.True && data != null;
+            view.AllowUserToDeleteRows = allowDelete == InheritableBoolean.True;
+        }
+
+        public InheritableBoolean TotalRow { get; set; }
+        public FilterMode FilterMode { get; set; }
+        public GroupMode GroupMode { get; set; }
+        public GroupTotals GroupTotals { get; set; }
+        public NewRowPosition NewRowPosition { get; set; }
+        public EnterKeyBehavior EnterKeyBehavior { get; set; }
+        public TabKeyBehavior TabKeyBehavior { get; set; }
+        public bool AutomaticSort { get; set; } = true;
+        public bool ColumnAutoResize { get; set; }
+        public bool AutoEdit { get; set; }
+        public bool AllowColumnDrag { get; set; }
+        public bool GroupByBoxVisible { get; set; }
+        public bool AlternatingColors { get; set; }
+        public int FrozenColumns { get; set; }
+        public VisualStyle VisualStyle { get; set; }
+        public BorderStyle BorderStyle { get; set; }
+        public GridEXLayout DesignTimeLayout { get; set; }
+        public string BuiltInTextsData { get; set; }
+        public GridEXVisualStyleAreas VisualStyleAreas { get; } = new GridEXVisualStyleAreas();
+        public GridEXFormatStyle FilterRowFormatStyle { get; } = new GridEXFormatStyle();
+        public GridEXFormatStyle AlternatingRowFormatStyle { get; } = new GridEXFormatStyle();
+        public GridEXFormatStyle SelectedFormatStyle { get; } = new GridEXFormatStyle();
+
+        #endregion
+
+        #region layout
+
+        /// <summary>Called when columns change; the display is rebuilt now or when it is created.</summary>
+        internal void LayoutChanged()
+        {
+            if (IsHandleCreated) RebuildLayout();
+            else layoutDirty = true;
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (layoutDirty) RebuildLayout();
+            PushPosition();
+        }
+
+        protected override void OnContextMenuChanged(EventArgs e)
+        {
+            base.OnContextMenuChanged(e);
+            view.ContextMenu = ContextMenu;
+        }
+
+        /// <summary>Sorts the rows by the group columns so each group's rows stand together.</summary>
+        internal void ApplyGroups()
+        {
+            if (data == null) return;
+            List<string> keys = new List<string>();
+            foreach (GridEXGroup g in rootTable.Groups)
+                if (g.Column != null && data.Table.Columns.Contains(g.Column.DataMember))
+                    keys.Add("[" + g.Column.DataMember + "]" + (g.SortOrder == SortOrder.Descending ? " DESC" : ""));
+            string sort = string.Join(", ", keys);
+            if (keys.Count > 0) data.Sort = sort;
+            else if (groupSort != null && data.Sort == groupSort) data.Sort = "";
+            groupSort = keys.Count > 0 ? data.Sort : null;
+        }
+
+        private void RebuildLayout()
+        {
+            layoutDirty = false;
+            bool wasSyncing = syncing;
+            syncing = true;
+            try
+            {
+                if (view.IsCurrentCellInEditMode) view.CancelEdit();
+                view.Columns.Clear();
+                DataTable table = data == null ? null : data.Table;
+                foreach (GridEXColumn column in rootTable.Columns)
+                {
+                    if (!column.Visible) continue;
+                    bool check = column.ActAsSelector || (column.ColumnType == ColumnType.CheckBox && column.ValueList.Count == 0);
+                    DataGridViewColumn c = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    c.Name = column.Key;
+                    c.HeaderText = column.Caption;
+                    c.Width = Math.Max(column.Width, 5);
+                    c.Tag = column;
+                    DataColumn dc = column.ActAsSelector ? null : column.BoundColumn(table);
+                    if (dc != null) c.DataPropertyName = dc.ColumnName;
+                    c.ReadOnly = !column.Selectable || (dc != null && dc.ReadOnly);
+                    c.SortMode = column.AllowSort && !check ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+                    c.DefaultCellStyle.Alignment = Align(column.TextAlignment);
+                    c.HeaderCell.Style.Alignment = Align(column.HeaderAlignment);
+                    if (!string.IsNullOrEmpty(column.FormatString)) c.DefaultCellStyle.Format = column.FormatString;
+                    view.Columns.Add(c);
+                }
+                if (AlternatingColors) view.AlternatingRowsDefaultCellStyle.BackColor = AlternatingRowFormatStyle.BackColor;
+            }
+            finally { syncing = wasSyncing; }
+            PushPosition();
+        }
+
+        private static DataGridViewContentAlignment Align(TextAlignment alignment)
+        {
+            switch (alignment)
+            {
+                case TextAlignment.Center: return DataGridViewContentAlignment.MiddleCenter;
+                case TextAlignment.Far: return DataGridViewContentAlignment.MiddleRight;
+                case TextAlignment.Near: return DataGridViewContentAlignment.MiddleLeft;
+                default: return DataGridViewContentAlignment.NotSet;
+            }
+        }
+
+        private static GridEXColumn ColumnOf(DataGridViewColumn c)
+        {
+            return c == null ? null : c.Tag as GridEXColumn;
+        }
+
+        /// <summary>Shows the model's current row (and current column) on the display.</summary>
+        private void PushPosition()
+        {
+            if (syncing || data == null || view.DataSource != data || position < 0 || position >= view.Rows.Count || view.Columns.Count == 0) return;
+            syncing = true;
+            try
+            {
+                int col = view.CurrentCell != null ? view.CurrentCell.ColumnIndex : -1;
+                if (currentColumn != null && view.Columns.Contains(currentColumn.Key)) col = view.Columns[currentColumn.Key].Index;
+                if (col < 0 || !view.Columns[col].Visible) col = 0;
+                if (view.CurrentCell == null || view.CurrentCell.RowIndex != position || view.CurrentCell.ColumnIndex != col)
+                    view.CurrentCell = view[col, position];
+            }
+            catch (InvalidOperationException) { }
+            catch (ArgumentException) { }
+            finally { syncing = false; }
+        }
+
+        private void SyncPositionFromView()
+        {
+            if (syncing || view.CurrentCell == null) return;
+            position = view.CurrentCell.RowIndex;
+        }
+
+        #endregion
+
+        #region display events
+
+        private void View_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (syncing || view.CurrentCell == null) return;
+            int old = position;
+            position = view.CurrentCell.RowIndex;
+            currentColumn = ColumnOf(view.Columns[view.CurrentCell.ColumnIndex]);
+            CurrentCellChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private void View_SelectionChanged(object sender, EventArgs e)
+        {
+            if (syncing) return;
+            SyncPositionFromView();
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private GridEXRow RowAt(int index)
+        {
+            if (data != null && index >= 0 && index < data.Count) return GetRow(index);
+            return new GridEXRow(this, null, index, RowType.NewRecord);
+        }
+
+        private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column == null) return;
+            position = e.RowIndex;
+            GridEXRow row = RowAt(e.RowIndex);
+            object value = row.RowView == null ? null : row.Cells[column].Value;
+            EditingCellEventArgs editing = new EditingCellEventArgs(column, value);
+            EditingCell?.Invoke(this, editing);
+            if (editing.Cancel)
+            {
+                e.Cancel = true;
+                return;
+            }
+            if (InitCustomEdit == null) return;
+            InitCustomEditEventArgs init = new InitCustomEditEventArgs(row, column, value, '\0');
+            InitCustomEdit(this, init);
+            if (init.EditControl == null) return;
+            e.Cancel = true;
+            ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
+        }
+
+        private void ShowCustomEdit(Control editor, GridEXRow row, GridEXColumn column, int colIndex, int rowIndex)
+        {
+            EndCustomEditing(true);
+            customEditControl = editor;
+            customEditRow = row;
+            customEditColumn = column;
+            Rectangle cell = view.GetCellDisplayRectangle(colIndex, rowIndex, false);
+            editor.Location = new Point(view.Left + cell.Left, view.Top + cell.Top);
+            editor.Width = Math.Max(editor.Width, cell.Width);
+            Controls.Add(editor);
+            editor.BringToFront();
+            editor.Leave += CustomEdit_Leave;
+            editor.KeyDown += CustomEdit_KeyDown;
+            editor.Focus();
+        }
+
+        private void CustomEdit_Leave(object sender, EventArgs e) { EndCustomEditing(true); }
+
+        private void CustomEdit_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) EndCustomEditing(true);
+            else if (e.KeyCode == Keys.Escape) EndCustomEditing(false);
+        }
+
+        /// <summary>Ends a custom edit: EndCustomEdit gives the value to write (unless cancelled).</summary>
+        private void EndCustomEditing(bool commit)
+        {
+            Control editor = customEditControl;
+            if (editor == null) return;
+            customEditControl = null;
+            editor.Leave -= CustomEdit_Leave;
+            editor.KeyDown -= CustomEdit_KeyDown;
+            if (commit)
+            {
+                EndCustomEditEventArgs end = new EndCustomEditEventArgs(customEditRow, customEditColumn, editor, customEditRow.Cells[customEditColumn].Value);
+                EndCustomEdit?.Invoke(this, end);
+                if (!end.CancelUpdate && end.ValueSet)
+                {
+                    object value = end.Value;
+                    DataColumn dc = customEditRow.RowView == null ? null : customEditColumn.BoundColumn(customEditRow.RowView.Row.Table);
+                    if (dc != null && dc.DataType != typeof(string) && value is string && ((string)value).Length == 0) value = DBNull.Value;
+                    try { customEditRow.Cells[customEditColumn].Value = value; }
+                    catch (ArgumentException) { }
+                    catch (FormatException) { }
+                    catch (InvalidCastException) { }
+                    CellUpdated?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
+                }
+            }
+            Controls.Remove(editor);
+            view.Focus();
+        }
+
+        private void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column == null) return;
+            if (CurrentCellChanging != null)
+            {
+                CurrentCellChangingEventArgs changing = new CurrentCellChangingEventArgs(RowAt(e.RowIndex), column);
+                CurrentCellChanging(this, changing);
+                if (changing.Cancel) { e.Cancel = true; return; }
+            }
+            if (!view.IsCurrentCellInEditMode || UpdatingCell == null) return;
+            GridEXRow row = RowAt(e.RowIndex);
+            UpdatingCellEventArgs updating = new UpdatingCellEventArgs(column, row.RowView == null ? null : row.Cells[column].Value, e.FormattedValue);
+            UpdatingCell(this, updating);
+            if (updating.Cancel)
+            {
+                view.CancelEdit();
+                e.Cancel = true;
+            }
+        }
+
+        private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (syncing || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column != null) CellUpdated?.Invoke(this, new ColumnActionEventArgs(column));
+        }
+
+        private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (!view.IsCurrentCellDirty || view.CurrentCell == null) return;
+            if (view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            GridEXColumn column = ColumnOf(view.Columns[view.CurrentCell.ColumnIndex]);
+            if (column != null) CellValueChanged?.Invoke(this, new ColumnActionEventArgs(column));
+        }
+
+        private void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column == null || data == null || e.RowIndex >= data.Count) return;
+            e.Value = GetRow(e.RowIndex).Cells[column].Value;
+        }
+
+        private void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column == null || data == null || e.RowIndex >= data.Count) return;
+            GetRow(e.RowIndex).Cells[column].Value = e.Value;
+        }
+
+        private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column == null) return;
+            if (column.ValueList.Count > 0 && !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                GridEXValueListItem item = column.ValueList.GetValueListItem(e.Value);
+                if (item != null)
+                {
+                    e.Value = item.Text;
+                    e.FormattingApplied = true;
+                }
+            }
+            if (data != null && e.RowIndex < data.Count)
+            {
+                GridEXFormatStyle style = GetCellStyle(data[e.RowIndex].Row, column.Key);
+                if (style != null)
+                {
+                    if (!style.BackColor.IsEmpty) e.CellStyle.BackColor = style.BackColor;
+                    if (!style.ForeColor.IsEmpty) e.CellStyle.ForeColor = style.ForeColor;
+                    if (style.Font != null) e.CellStyle.Font = style.Font;
+                }
+            }
+        }
+
+        private void View_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count) return;
+            if (LoadingRow != null) LoadingRow(this, new RowLoadEventArgs(GetRow(e.RowIndex)));
+            if (FormattingRow != null) FormattingRow(this, new RowLoadEventArgs(GetRow(e.RowIndex)));
+        }
+
+        private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (DrawGridArea == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column == null || column.OwnerDrawnMode == ColumnOwnerDrawnMode.None) return;
+            DrawGridAreaEventArgs draw = new DrawGridAreaEventArgs(e, RowAt(e.RowIndex), column, e.CellStyle.Font ?? Font);
+            DrawGridArea(this, draw);
+            if (draw.Handled) e.Handled = true;
+        }
+
+        private void View_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (AddingRecord == null || data == null || e.RowIndex < 0 || e.RowIndex >= data.Count || !data[e.RowIndex].IsNew) return;
+            position = e.RowIndex;
+            CancelEventArgs adding = new CancelEventArgs();
+            AddingRecord(this, adding);
+            if (adding.Cancel) e.Cancel = true;
+        }
+
+        private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || data == null || e.RowIndex >= data.Count) return;
+            RowDoubleClick?.Invoke(this, new RowActionEventArgs(GetRow(e.RowIndex)));
+        }
+
+        private void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
+            if (column != null) ColumnHeaderClick?.Invoke(this, new ColumnActionEventArgs(column));
+        }
+
+        #endregion
+    }
+}

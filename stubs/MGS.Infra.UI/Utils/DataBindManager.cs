@@ -1,0 +1,600 @@
+// Stand-in for the outside MGS.Infra.UI.Utils bind managers: DataBindManager (one record of a
+// business facade shown in bound controls, with its detail rows in grids) and GridBindManager (all
+// records in one grid). They read and write through the facade (MGS.Infra.Tiers) and raise the
+// events a form uses to stamp, check or veto each command.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using MGS.Data;
+using MGS.Infra.Tiers;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MessageBox = MGS.Infra.UI.Messages.MessageBox;
+
+namespace MGS.Infra.UI.Utils
+{
+    public delegate void CommandExecEventHandler(object sender, CommandExecEventArgs e);
+    public delegate void ValidateDataEventHandler(object sender, ValidateDataEventArgs e);
+    public delegate void EditModeChangedEventHandler(object sender, EditModeChangedEventArgs e);
+
+    /// <summary>A command about to run (Cancel stops it) or just run, with the row it acts on.</summary>
+    public class CommandExecEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public CommandExecEventArgs(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service)
+        {
+            Command = command;
+            Row = row;
+            Service = service;
+        }
+
+        public CommandExecTypes Command { get; private set; }
+        public DataRow Row { get; private set; }
+        /// <summary>The facade of the row's table: the header's, or a detail relation's.</summary>
+        public BusinessFacadeLayerBase Service { get; private set; }
+    }
+
+    /// <summary>A save being checked; IsValid = false stops it.</summary>
+    public class ValidateDataEventArgs : EventArgs
+    {
+        public ValidateDataEventArgs(DataRow row) { Row = row; IsValid = true; }
+        public DataRow Row { get; private set; }
+        public bool IsValid { get; set; }
+    }
+
+    public class EditModeChangedEventArgs : EventArgs
+    {
+        public EditModeChangedEventArgs(EditModeStyle editMode) { EditMode = editMode; }
+        public EditModeStyle EditMode { get; private set; }
+    }
+
+    public interface IDataRowNavigator
+    {
+        DataRowBase CurrentRow { get; }
+    }
+
+    internal static class Values
+    {
+        /// <summary>Two cell values are the same when both are empty or both read the same.</summary>
+        public static bool Same(object a, object b)
+        {
+            if (a == null || a == DBNull.Value) return b == null || b == DBNull.Value;
+            if (b == null || b == DBNull.Value) return false;
+            return Convert.ToString(a, CultureInfo.InvariantCulture).Trim() == Convert.ToString(b, CultureInfo.InvariantCulture).Trim();
+        }
+    }
+
+    /// <summary>The current record, read and written by column name.</summary>
+    internal class BoundRow : DataRowBase
+    {
+        public BoundRow(DataRow row) : base(row) { }
+    }
+
+    /// <summary>
+    /// The engine shared by both managers: the facade's records, the current one, the edit mode and
+    /// the commands. Browse (None) → AddNew/Edit → SaveChanges or Cancel → browse.
+    /// </summary>
+    public abstract class BindManagerBase : IDataRowNavigator
+    {
+        private EditModeStyle _editMode = EditModeStyle.None;
+        private NavigatorBase _navigator;
+        protected int _position = -1;
+
+        public BusinessFacadeLayerBase Service { get; set; }
+
+        public event CommandExecEventHandler BeforeCommandExec;
+        public event CommandExecEventHandler AfterCommandExec;
+        public event ValidateDataEventHandler BeforeValidateData;
+        public event ValidateDataEventHandler AfterValidateData;
+        public event EditModeChangedEventHandler EditModeChanged;
+
+        public EditModeStyle EditMode
+        {
+            get { return _editMode; }
+        }
+
+        public NavigatorBase Navigator
+        {
+            get { return _navigator; }
+            set
+            {
+                if (_navigator != null && _navigator != value) _navigator.BindingManager = null;
+                _navigator = value;
+                if (_navigator != null) _navigator.BindingManager = this;
+            }
+        }
+
+        /// <summary>The records read by the last load (the facade's Data).</summary>
+        public DataTable Table
+        {
+            get { return Service == null || Service.Data == null ? null : (DataTable)Service.Data; }
+        }
+
+        public int Position
+        {
+            get { return CurrentDataRow == null ? -1 : _position; }
+        }
+
+        protected internal virtual DataRow CurrentDataRow
+        {
+            get
+            {
+                DataTable t = Table;
+                if (t == null || _position < 0 || _position >= t.Rows.Count) return null;
+                DataRow r = t.Rows[_position];
+                return r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Detached ? null : r;
+            }
+        }
+
+        /// <summary>The current record, or null when there is none.</summary>
+        public DataRowBase CurrentRow
+        {
+            get { DataRow r = CurrentDataRow; return r == null ? null : new BoundRow(r); }
+        }
+
+        /// <summary>True when there is no current record.</summary>
+        public bool EOF
+        {
+            get { return CurrentDataRow == null; }
+        }
+
+        protected void SetEditMode(EditModeStyle mode)
+        {
+            if (_editMode == mode) return;
+            _editMode = mode;
+            OnEditModeChanged();
+            EditModeChanged?.Invoke(this, new EditModeChangedEventArgs(mode));
+        }
+
+        protected bool Before(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service = null)
+        {
+            var e = new CommandExecEventArgs(command, row, service ?? Service);
+            BeforeCommandExec?.Invoke(this, e);
+            return !e.Cancel;
+        }
+
+        protected void After(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service = null)
+        {
+            AfterCommandExec?.Invoke(this, new CommandExecEventArgs(command, row, service ?? Service));
+        }
+
+        public void LoadData() { LoadData(null, null); }
+
+        public void LoadData(Criteria criteria) { LoadData(criteria, null); }
+
+        /// <summary>
+        /// Reads the facade's records. A criteria or order given here replaces the facade's own;
+        /// with none, the facade's Criteria and OrderBy apply (so a later Requery repeats them).
+        /// </summary>
+        public void LoadData(Criteria criteria, OrderBy orderBy)
+        {
+            if (criteria != null) Service.Criteria = criteria;
+            if (orderBy != null) Service.OrderBy = orderBy;
+            Load(null);
+        }
+
+        /// <summary>Reads the records again and stays on the same record when it is still there.</summary>
+        public void Requery()
+        {
+            DataRow r = CurrentDataRow;
+            Load(r == null ? null : KeyOf(r));
+        }
+
+        private void Load(object[] stayOn)
+        {
+            if (!Before(CommandExecTypes.Load, null)) return;
+            SetEditMode(EditModeStyle.None);
+            Service.Data = Service.GetByCriteria(Service.Criteria, Service.OrderBy);
+            DataTable t = Table;
+            _position = t.Rows.Count > 0 ? 0 : -1;
+            if (stayOn != null)
+            {
+                int i = IndexOfKey(stayOn);
+                if (i >= 0) _position = i;
+            }
+            OnLoaded();
+            After(CommandExecTypes.Load, CurrentDataRow);
+        }
+
+        private object[] KeyOf(DataRow r)
+        {
+            DataColumn[] key = r.Table.PrimaryKey;
+            if (key == null || key.Length == 0) return null;
+            return key.Select(c => r[c]).ToArray();
+        }
+
+        private int IndexOfKey(object[] values)
+        {
+            DataTable t = Table;
+            DataColumn[] key = t.PrimaryKey;
+            if (values == null || key == null || key.Length != values.Length) return -1;
+            for (int i = 0; i < t.Rows.Count; i++)
+            {
+                if (t.Rows[i].RowState == DataRowState.Deleted) continue;
+                bool same = true;
+                for (int k = 0; k < key.Length && same; k++)
+                    same = Values.Same(t.Rows[i][key[k]], values[k]);
+                if (same) return i;
+            }
+            return -1;
+        }
+
+        /// <summary>Adds a new record: it takes the columns' defaults and what the handlers stamp.</summary>
+        public void AddNew()
+        {
+            if (Service == null || _editMode != EditModeStyle.None) return;
+            if (Service.Data == null) Service.Data = Service.CreateData();
+            DataTable t = Table;
+            DataRow row = t.NewRow();
+            if (!Before(CommandExecTypes.AddNew, row)) return;
+            t.Rows.Add(row);
+            _position = t.Rows.IndexOf(row);
+            SetEditMode(EditModeStyle.Add);
+            OnAdded(row);
+            After(CommandExecTypes.AddNew, row);
+            OnStamped(row);
+        }
+
+        public void Edit()
+        {
+            DataRow row = CurrentDataRow;
+            if (_editMode != EditModeStyle.None || (row == null && RequiresRowToEdit)) return;
+            if (!Before(CommandExecTypes.Edit, row)) return;
+            SetEditMode(EditModeStyle.Edit);
+            After(CommandExecTypes.Edit, row);
+        }
+
+        protected virtual bool RequiresRowToEdit { get { return true; } }
+
+        /// <summary>
+        /// Writes the added or edited record (and its detail rows) in one transaction. The handlers
+        /// of BeforeCommandExec, BeforeValidateData and AfterValidateData can stop it, and so can an
+        /// empty required control. Returns true when saved.
+        /// </summary>
+        public bool SaveChanges()
+        {
+            if (_editMode == EditModeStyle.None) return true;
+            DataRow row = CurrentDataRow;
+            if (!ReadInput(row)) return false;
+            if (!Before(CommandExecTypes.Save, row)) return false;
+            var v = new ValidateDataEventArgs(row);
+            BeforeValidateData?.Invoke(this, v);
+            if (!v.IsValid || !CheckRequired()) return false;
+            AfterValidateData?.Invoke(this, v);
+            if (!v.IsValid) return false;
+            try
+            {
+                Service.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.ShowMessage(ex);
+                return false;
+            }
+            SetEditMode(EditModeStyle.None);
+            if (row != null && row.RowState != DataRowState.Detached) _position = Table.Rows.IndexOf(row);
+            OnSaved();
+            After(CommandExecTypes.Save, CurrentDataRow);
+            return true;
+        }
+
+        /// <summary>Deletes the current record (and its detail rows) at once.</summary>
+        public bool Delete()
+        {
+            DataRow row = CurrentDataRow;
+            if (row == null || _editMode != EditModeStyle.None) return false;
+            if (!Before(CommandExecTypes.Delete, row)) return false;
+            row.Delete();
+            try
+            {
+                Service.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                Table.RejectChanges();
+                MessageBox.ShowMessage(ex);
+                return false;
+            }
+            ClampPosition();
+            OnMoved();
+            After(CommandExecTypes.Delete, CurrentDataRow);
+            return true;
+        }
+
+        /// <summary>Drops the changes of the added or edited record and goes back to browsing.</summary>
+        public void Cancel()
+        {
+            if (_editMode == EditModeStyle.None) return;
+            if (!Before(CommandExecTypes.Cancel, CurrentDataRow)) return;
+            bool added = _editMode == EditModeStyle.Add;
+            Table.RejectChanges();
+            foreach (FacadeRelation rel in Service.Relations)
+                if (rel.RelatedService.Data != null) ((DataTable)rel.RelatedService.Data).RejectChanges();
+            if (added) _position = Table.Rows.Count - 1;
+            ClampPosition();
+            SetEditMode(EditModeStyle.None);
+            OnMoved();
+            After(CommandExecTypes.Cancel, CurrentDataRow);
+        }
+
+        private void ClampPosition()
+        {
+            DataTable t = Table;
+            int n = t == null ? 0 : t.Rows.Count;
+            if (_position >= n) _position = n - 1;
+            if (n == 0) _position = -1;
+            else if (_position < 0) _position = 0;
+        }
+
+        public void MoveFirst() { MoveTo(0); }
+        public void MoveLast() { MoveTo(Table == null ? -1 : Table.Rows.Count - 1); }
+        public void MoveNext() { MoveTo(_position + 1); }
+        public void MovePrevious() { MoveTo(_position - 1); }
+
+        /// <summary>Goes to the record whose key columns hold the identity's values.</summary>
+        public bool MoveByID(Identity id)
+        {
+            DataTable t = Table;
+            if (t == null) return false;
+            for (int i = 0; i < t.Rows.Count; i++)
+            {
+                if (t.Rows[i].RowState == DataRowState.Deleted) continue;
+                if (id.Columns.All(c => t.Columns.Contains(c.ColumnName) && Values.Same(t.Rows[i][c.ColumnName], c.Value)))
+                    return MoveTo(i);
+            }
+            return false;
+        }
+
+        public bool MoveTo(int index)
+        {
+            DataTable t = Table;
+            if (t == null || _editMode != EditModeStyle.None || index < 0 || index >= t.Rows.Count) return false;
+            if (!Before(CommandExecTypes.Move, CurrentDataRow)) return false;
+            _position = index;
+            OnMoved();
+            After(CommandExecTypes.Move, CurrentDataRow);
+            return true;
+        }
+
+        protected virtual void OnEditModeChanged() { }
+        protected virtual void OnLoaded() { OnMoved(); }
+        protected virtual void OnMoved() { }
+        protected virtual void OnAdded(DataRow row) { OnMoved(); }
+        protected virtual void OnStamped(DataRow row) { }
+        protected virtual void OnSaved() { OnMoved(); }
+        protected virtual bool ReadInput(DataRow row) { return true; }
+        protected virtual bool CheckRequired() { return true; }
+
+        protected void RaiseAfter(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service)
+        {
+            After(command, row, service);
+        }
+    }
+
+    /// <summary>
+    /// Shows the current record of Service in the bound Controls (each by its DataMember) and the
+    /// record's detail rows in Grids (each through its Relation, one of Service.Relations).
+    /// Controls are locked while browsing and open while adding or editing.
+    /// </summary>
+    public class DataBindManager : BindManagerBase
+    {
+        private readonly List<IControl> _controls = new List<IControl>();
+        private readonly List<UltraGrid> _grids = new List<UltraGrid>();
+        private readonly Dictionary<IControl, object> _shown = new Dictionary<IControl, object>();
+
+        public List<IControl> Controls { get { return _controls; } }
+        public List<UltraGrid> Grids { get { return _grids; } }
+
+        protected override void OnEditModeChanged()
+        {
+            bool locked = EditMode == EditModeStyle.None;
+            foreach (IControl c in _controls) c.EditLock = locked;
+            foreach (UltraGrid g in _grids) g.EditLock = locked;
+        }
+
+        protected override void OnMoved()
+        {
+            foreach (IControl c in _controls) c.EditLock = EditMode == EditModeStyle.None;
+            ShowRow(CurrentDataRow, false);
+            LoadDetails(CurrentDataRow);
+        }
+
+        protected override void OnAdded(DataRow row)
+        {
+            ShowRow(row, true);
+            LoadDetails(row);
+        }
+
+        protected override void OnStamped(DataRow row)
+        {
+            // Values the AddNew handlers stamped on the new record show in its controls.
+            foreach (IControl c in _controls)
+                if (HasColumn(row, c) && !row.IsNull(c.DataMember))
+                {
+                    c.SetValue(row[c.DataMember]);
+                    _shown[c] = c.GetValue();
+                }
+        }
+
+        private static bool HasColumn(DataRow row, IControl c)
+        {
+            return row != null && !string.IsNullOrEmpty(c.DataMember) && row.Table.Columns.Contains(c.DataMember);
+        }
+
+        /// <summary>
+        /// Puts the record's values into the controls. For a new record, a resetable control whose
+        /// column is empty shows its default value instead, which is saved like typed input.
+        /// </summary>
+        private void ShowRow(DataRow row, bool reset)
+        {
+            _shown.Clear();
+            foreach (IControl c in _controls)
+            {
+                c.ClearError();
+                if (!HasColumn(row, c))
+                {
+                    if (row == null && c.Resetable) c.Reset();
+                    continue;
+                }
+                c.SetValue(row[c.DataMember]);
+                _shown[c] = c.GetValue();
+                if (reset && row.IsNull(c.DataMember) && c.Resetable) c.Reset();
+            }
+        }
+
+        /// <summary>
+        /// Writes into the record the controls whose value the user changed since it was shown, so
+        /// values the handlers or the form wrote into the record stay.
+        /// </summary>
+        protected override bool ReadInput(DataRow row)
+        {
+            if (row == null) return true;
+            foreach (UltraGrid g in _grids) g.UpdateData();
+            foreach (IControl c in _controls)
+            {
+                if (!HasColumn(row, c) || c is MGS.Infra.UI.Controls.Label) continue;
+                object v = c.GetValue();
+                object was;
+                if (_shown.TryGetValue(c, out was) && Values.Same(was, v)) continue;
+                try
+                {
+                    row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException)
+                {
+                    c.SetError(ex.Message);
+                    MessageBox.ShowMessage("مقدار " + (c.FarsiName ?? c.DataMember) + " معتبر نيست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    c.Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        internal static object ToColumnValue(DataColumn col, object v)
+        {
+            if (v == null || v == DBNull.Value || (v is string && ((string)v).Length == 0 && col.DataType != typeof(string)))
+                return DBNull.Value;
+            if (col.DataType == typeof(string)) return Convert.ToString(v, CultureInfo.InvariantCulture);
+            if (col.DataType == typeof(bool) && v is string) return (string)v == "1" || ((string)v).ToLower() == "true";
+            return Convert.ChangeType(v, col.DataType, CultureInfo.InvariantCulture);
+        }
+
+        protected override bool CheckRequired()
+        {
+            foreach (IControl c in _controls)
+            {
+                if (!c.Required || !c.Visible) continue;
+                object v = c.GetValue();
+                if (v == null || v == DBNull.Value || (v is string && ((string)v).Trim().Length == 0))
+                {
+                    string name = string.IsNullOrEmpty(c.FarsiName) ? c.DataMember : c.FarsiName;
+                    c.SetError(name + " بايد وارد شود");
+                    MessageBox.ShowMessage("لطفا " + name + " را وارد کنيد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    c.Focus();
+                    return false;
+                }
+                c.ClearError();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the detail rows of the record for each relation of Service (an empty table for a
+        /// new record) and shows them in the grid that has that relation.
+        /// </summary>
+        private void LoadDetails(DataRow master)
+        {
+            if (Service == null) return;
+            foreach (FacadeRelation rel in Service.Relations)
+            {
+                BusinessFacadeLayerBase detail = rel.RelatedService;
+                DataTableBase data;
+                if (master == null || master.RowState == DataRowState.Added || !master.Table.Columns.Contains(rel.MasterColumnName))
+                    data = detail.CreateData();
+                else
+                {
+                    Criteria c = Criteria.EqualCriteria(rel.DetailColumnName, master[rel.MasterColumnName]);
+                    if (detail.Criteria != null) c = Criteria.AndCriteria(detail.Criteria, c);
+                    data = detail.GetByCriteria(c, detail.OrderBy);
+                }
+                detail.Data = data;
+                DataTable t = (DataTable)data;
+                FacadeRelation relation = rel;
+                t.TableNewRow += (s, e) => NewDetailRow(relation, e.Row);
+                foreach (UltraGrid g in _grids)
+                    if (g.Relation == rel || (g.Relation != null && g.Relation.RelatedService == detail))
+                        g.SetDataSource(t);
+            }
+        }
+
+        /// <summary>A row started in a detail grid gets the record's key and the handlers' stamps.</summary>
+        private void NewDetailRow(FacadeRelation rel, DataRow row)
+        {
+            DataRow master = CurrentDataRow;
+            if (master != null && master.Table.Columns.Contains(rel.MasterColumnName) && row.Table.Columns.Contains(rel.DetailColumnName)
+                && !master.IsNull(rel.MasterColumnName))
+                row[rel.DetailColumnName] = master[rel.MasterColumnName];
+            if (Before(CommandExecTypes.InitNewRow, row, rel.RelatedService))
+                RaiseAfter(CommandExecTypes.InitNewRow, row, rel.RelatedService);
+        }
+    }
+
+    /// <summary>All records of Service in one grid, edited in place and saved together.</summary>
+    public class GridBindManager : BindManagerBase
+    {
+        private UltraGrid _grid;
+
+        public UltraGrid Grid
+        {
+            get { return _grid; }
+            set { _grid = value; if (_grid != null) _grid.EditLock = EditMode == EditModeStyle.None; }
+        }
+
+        protected override bool RequiresRowToEdit { get { return false; } }
+
+        protected override void OnEditModeChanged()
+        {
+            if (_grid != null) _grid.EditLock = EditMode == EditModeStyle.None;
+        }
+
+        protected override void OnLoaded()
+        {
+            if (_grid == null) return;
+            _grid.SetDataSource(Table);
+            _grid.EditLock = EditMode == EditModeStyle.None;
+        }
+
+        protected override void OnMoved()
+        {
+            DataRow r = CurrentDataRow;
+            if (_grid != null && r != null) _grid.MoveToDataRow(r);
+        }
+
+        protected internal override DataRow CurrentDataRow
+        {
+            get
+            {
+                DataRow r = _grid == null ? null : _grid.CurrentDataRow;
+                return r != null && r.Table == Table && r.RowState != DataRowState.Deleted ? r : base.CurrentDataRow;
+            }
+        }
+
+        protected override void OnAdded(DataRow row) { OnMoved(); }
+
+        protected override void OnSaved() { }
+
+        protected override bool ReadInput(DataRow row)
+        {
+            if (_grid != null)
+            {
+                _grid.UpdateData();
+                DataRow r = _grid.CurrentDataRow;
+                if (r != null && r.Table == Table) _position = Table.Rows.IndexOf(r);
+            }
+            return true;
+        }
+    }
+}
