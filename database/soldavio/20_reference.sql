@@ -132,6 +132,7 @@ INSERT INTO GeneralTable (GeneralID, GeneralType, GeneralCode, GeneralName, Gene
  (160003, 160, 3, 'شمارش دوم', NULL),
  (160004, 160, 4, 'تعیین تکلیف شده', NULL),
  (160005, 160, 5, 'اعمال شده', NULL),
+ (160006, 160, 6, 'اعمال ریالی شده', NULL),
  -- 170: document status (DocStatusType)
  (170000, 170, 0, 'پیش نویس', NULL),
  (170001, 170, 1, 'تایید شده', NULL),

@@ -4,7 +4,7 @@ DELIMITER $$
 -- Key lists reach the report procedures as the XML text WareDocsBFL.SeializeKeys builds, e.g.
 -- '<Root> <Records WHID="5"/> <Records WHID="7"/> </Root>'. Returns 1 when p_value is one of the
 -- values of attribute p_attr in the list, or when the list is NULL, empty or holds no such
--- attribute (no filter).
+-- attribute (no filter). A plain comma list ("2", "3,5") is read as the list of values.
 CREATE OR REPLACE FUNCTION SFN_InXmlList(p_list LONGTEXT, p_attr VARCHAR(64), p_value VARCHAR(100))
 RETURNS TINYINT DETERMINISTIC
 BEGIN
@@ -12,6 +12,10 @@ BEGIN
     DECLARE v_end INT;
     DECLARE v_item VARCHAR(100);
     DECLARE v_tag VARCHAR(80) DEFAULT CONCAT(p_attr, '="');
+    IF p_list IS NOT NULL AND TRIM(p_list) <> '' AND LOCATE('<', p_list) = 0 THEN
+        -- a plain comma list ("2" or "3,5")
+        RETURN FIND_IN_SET(TRIM(p_value), REPLACE(p_list, ' ', '')) > 0;
+    END IF;
     IF p_list IS NULL OR LOCATE(v_tag, p_list) = 0 THEN
         RETURN 1;
     END IF;
@@ -48,10 +52,14 @@ BEGIN
 END$$
 
 -- Progress of an inventory count (GeneralTable type 160): 0 not started, 1 tags issued,
--- 2 first count, 3 second count, 4 decided (confirmed quantities set), 5 applied to the stock.
+-- 2 first count, 3 second count, 4 measured (confirmed quantities set), 5 applied to the stock,
+-- 6 applied in value as well.
 CREATE OR REPLACE FUNCTION SFN_GetInventoryStatus(p_InventoryID BIGINT)
 RETURNS SMALLINT READS SQL DATA
 BEGIN
+    IF EXISTS (SELECT 1 FROM InventoryInfo WHERE InventoryID = p_InventoryID AND InventoryIsApprovedCurrency = 1) THEN
+        RETURN 6;
+    END IF;
     IF EXISTS (SELECT 1 FROM InventoryInfo WHERE InventoryID = p_InventoryID AND InventoryIsApproved = 1) THEN
         RETURN 5;
     END IF;
@@ -84,6 +92,18 @@ BEGIN
       AND (p_WHID IS NULL OR p_WHID = 0 OR d.WHID = p_WHID)
       AND (p_Date IS NULL OR d.WHDocDate <= p_Date);
     RETURN COALESCE(v_qty, 0);
+END$$
+
+-- 1 when the article belongs to one of the categories in the GenCatID key list, or the list is
+-- empty.
+CREATE OR REPLACE FUNCTION SFN_ArticleInCats(p_list LONGTEXT, p_WHArticleID BIGINT)
+RETURNS TINYINT READS SQL DATA
+BEGIN
+    IF p_list IS NULL OR LOCATE('GenCatID="', p_list) = 0 THEN
+        RETURN 1;
+    END IF;
+    RETURN EXISTS (SELECT 1 FROM WareArticlesCat k
+                   WHERE k.WHArticleID = p_WHArticleID AND SFN_InXmlList(p_list, 'GenCatID', k.GenCatID) = 1);
 END$$
 
 DELIMITER ;

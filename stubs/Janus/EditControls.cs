@@ -8,8 +8,12 @@ namespace Janus.Windows.EditControls
 {
     public enum ButtonStyle { Normal, Button }
 
-    public class UIGroupBox : GroupBox
+    public class UIGroupBox : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
+
         public Janus.Windows.UI.VisualStyle VisualStyle { get; set; }
     }
 

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Janus.Windows.GridEX
 {
-    public class GridEX : Control
+    public class GridEX : Control, ISupportInitialize
     {
         private readonly DataGridView view;
         private readonly GridEXTable rootTable;
@@ -23,6 +23,8 @@ namespace Janus.Windows.GridEX
         private bool syncing;
         private bool layoutDirty;
         private string groupSort;
+        private readonly HashSet<DataRow> formattedRows = new HashSet<DataRow>();
+        private bool formatting;
         private readonly Dictionary<DataRow, bool> checkedRows = new Dictionary<DataRow, bool>();
         private readonly Dictionary<DataRow, Dictionary<string, object>> unbound = new Dictionary<DataRow, Dictionary<string, object>>();
         private readonly Dictionary<DataRow, Dictionary<string, GridEXFormatStyle>> styles = new Dictionary<DataRow, Dictionary<string, GridEXFormatStyle>>();
@@ -61,13 +63,13 @@ namespace Janus.Windows.GridEX
             view.CellFormatting += View_CellFormatting;
             view.CellPainting += View_CellPainting;
             view.RowPrePaint += View_RowPrePaint;
-            view.RowValidating += View_RowValidating;
+            view.RowLeave += View_RowLeave;
             view.CellDoubleClick += View_CellDoubleClick;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.DataError += (s, e) => e.ThrowException = false;
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.Click += (s, e) => OnClick(e);
-            view.KeyDown += (s, e) => OnKeyDown(e);
+            view.KeyDown += View_KeyDown;
             view.KeyUp += (s, e) => OnKeyUp(e);
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
@@ -118,6 +120,7 @@ namespace Janus.Windows.GridEX
             if (data != null) data.ListChanged -= Data_ListChanged;
             data = ResolveView(dataSource, this.dataMember);
             checkedRows.Clear();
+            formattedRows.Clear();
             unbound.Clear();
             styles.Clear();
             if (data != null)
@@ -137,7 +140,12 @@ namespace Janus.Windows.GridEX
             }
             finally { syncing = false; }
             PushPosition();
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
 
         private static DataView ResolveView(object source, string member)
         {
@@ -191,14 +199,22 @@ namespace Janus.Windows.GridEX
 
         private void Data_ListChanged(object sender, ListChangedEventArgs e)
         {
-            int count = data.Count;
+            if (e.ListChangedType == ListChangedType.Reset) formattedRows.Clear();
+            else if (e.ListChangedType == ListChangedType.ItemChanged && !formatting && e.NewIndex >= 0 && e.NewIndex < data.Count)
+                formattedRows.Remove(data[e.NewIndex].Row);
+            ClampPosition();
+        }
+
+        private void ClampPosition()
+        {
+            int count = data == null ? 0 : data.Count;
             if (position >= count) position = count - 1;
             if (position < 0 && count > 0) position = 0;
         }
 
         internal void RefreshView()
         {
-            Data_ListChanged(this, null);
+            ClampPosition();
             view.Invalidate();
         }
 
@@ -334,6 +350,27 @@ namespace Janus.Windows.GridEX
         public bool MoveFirst() { return MoveTo(0); }
 
         public bool MoveLast() { return MoveTo(RowCount - 1); }
+
+        public bool MoveNext() { return MoveTo(position + 1); }
+
+        public bool MovePrevious() { return MoveTo(position - 1); }
+
+        public bool MoveToRowIndex(int index) { return MoveTo(index); }
+
+        /// <summary>Makes the record being added current, starting one when there is none.</summary>
+        public void MoveToNewRecord()
+        {
+            if (data == null) return;
+            for (int i = 0; i < data.Count; i++)
+                if (data[i].IsNew)
+                {
+                    MoveTo(i);
+                    return;
+                }
+            if (allowAddNew != InheritableBoolean.True || !data.AllowNew) return;
+            data.AddNew();
+            MoveTo(data.Count - 1);
+        }
 
         public object GetValue(string key)
         {
@@ -502,6 +539,19 @@ namespace Janus.Windows.GridEX
             set { CurrentColumn = value >= 0 && value < rootTable.Columns.Count ? rootTable.Columns[value] : null; }
         }
 
+        /// <summary>EditOn while a cell is being edited, else EditOff.</summary>
+        public EditMode EditMode
+        {
+            get { return view.IsCurrentCellInEditMode || customEditControl != null ? EditMode.EditOn : EditMode.EditOff; }
+        }
+
+        /// <summary>Puts the current cell in edit mode with its text selected.</summary>
+        public void SelectCurrentCellText()
+        {
+            if (!view.IsCurrentCellInEditMode && view.CurrentCell != null) view.BeginEdit(true);
+            else if (EditTextBox != null) EditTextBox.SelectAll();
+        }
+
         /// <summary>The text box of the cell being edited, or null.</summary>
         public TextBox EditTextBox { get { return view.EditingControl as TextBox; } }
 
@@ -536,7 +586,6 @@ namespace Janus.Windows.GridEX
         private void ApplyEditFlags()
         {
             view.ReadOnly = allowEdit == InheritableBoolean.False;
-            view.AllowUserToAddRows = allowAddNew == InheritableBoolean.True && data != null;
             view.AllowUserToDeleteRows = allowDelete == InheritableBoolean.True;
         }
 
@@ -556,6 +605,8 @@ namespace Janus.Windows.GridEX
         public int FrozenColumns { get; set; }
         public VisualStyle VisualStyle { get; set; }
         public BorderStyle BorderStyle { get; set; }
+        public ScrollBars ScrollBars { get; set; }
+        public GridEXEditorsControlStyle EditorsControlStyle { get; } = new GridEXEditorsControlStyle();
         public GridEXLayout DesignTimeLayout { get; set; }
         public string BuiltInTextsData { get; set; }
         public GridEXVisualStyleAreas VisualStyleAreas { get; } = new GridEXVisualStyleAreas();
@@ -684,15 +735,18 @@ namespace Janus.Windows.GridEX
             if (syncing || view.CurrentCell == null) return;
             int old = position;
             position = view.CurrentCell.RowIndex;
+            if (position != old) SelectionChanged?.Invoke(this, EventArgs.Empty);
             currentColumn = ColumnOf(view.Columns[view.CurrentCell.ColumnIndex]);
             CurrentCellChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Raised for the user's moves: a new current row, or a change of a multiple selection.</summary>
         private void View_SelectionChanged(object sender, EventArgs e)
         {
             if (syncing) return;
+            int old = position;
             SyncPositionFromView();
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            if (position != old || view.MultiSelect) SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private GridEXRow RowAt(int index)
@@ -851,11 +905,19 @@ namespace Janus.Windows.GridEX
             }
         }
 
+        /// <summary>LoadingRow and FormattingRow run once when a row is first shown, and again after
+        /// the row's data is changed from outside those handlers.</summary>
         private void View_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count) return;
-            if (LoadingRow != null) LoadingRow(this, new RowLoadEventArgs(GetRow(e.RowIndex)));
-            if (FormattingRow != null) FormattingRow(this, new RowLoadEventArgs(GetRow(e.RowIndex)));
+            if (formatting || data == null || e.RowIndex < 0 || e.RowIndex >= data.Count) return;
+            if (!formattedRows.Add(data[e.RowIndex].Row)) return;
+            formatting = true;
+            try
+            {
+                if (LoadingRow != null) LoadingRow(this, new RowLoadEventArgs(GetRow(e.RowIndex)));
+                if (FormattingRow != null) FormattingRow(this, new RowLoadEventArgs(GetRow(e.RowIndex)));
+            }
+            finally { formatting = false; }
         }
 
         private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -868,13 +930,42 @@ namespace Janus.Windows.GridEX
             if (draw.Handled) e.Handled = true;
         }
 
-        private void View_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        /// <summary>Down (or Enter) on the last row adds a new record there when AllowAddNew is set.</summary>
+        private void View_KeyDown(object sender, KeyEventArgs e)
         {
-            if (AddingRecord == null || data == null || e.RowIndex < 0 || e.RowIndex >= data.Count || !data[e.RowIndex].IsNew) return;
+            OnKeyDown(e);
+            if (e.Handled || allowAddNew != InheritableBoolean.True || data == null || !data.AllowNew || view.IsCurrentCellInEditMode) return;
+            if (e.KeyCode != Keys.Down && e.KeyCode != Keys.Enter) return;
+            if (position != data.Count - 1 && data.Count > 0) return;
+            if (data.Count > 0 && data[position].IsNew) return;
+            data.AddNew();
+            MoveTo(data.Count - 1);
+            e.Handled = true;
+        }
+
+        /// <summary>Leaving a new record: AddingRecord may fill it or veto it (the record is then
+        /// dropped); otherwise it is committed to the table.</summary>
+        private void View_RowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count || !data[e.RowIndex].IsNew) return;
+            DataRowView row = data[e.RowIndex];
             position = e.RowIndex;
             CancelEventArgs adding = new CancelEventArgs();
-            AddingRecord(this, adding);
-            if (adding.Cancel) e.Cancel = true;
+            AddingRecord?.Invoke(this, adding);
+            if (adding.Cancel)
+            {
+                row.CancelEdit();
+                return;
+            }
+            try
+            {
+                row.EndEdit();
+            }
+            catch (DataException ex)
+            {
+                row.CancelEdit();
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

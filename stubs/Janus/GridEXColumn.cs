@@ -479,6 +479,11 @@ namespace Janus.Windows.GridEX
         public VisualStyle TreeGliphsStyle { get; set; }
     }
 
+    public class GridEXEditorsControlStyle
+    {
+        public ButtonAppearance ButtonAppearance { get; set; }
+    }
+
     /// <summary>The designer's saved layout text; kept, not interpreted.</summary>
     public class GridEXLayout
     {

@@ -29,12 +29,14 @@ namespace MGS.Data
             return new FreeDataRow(row);
         }
 
+        // Rows convert both ways: typed rows are passed where a DataRow is taken, and table rows
+        // are assigned to DataRowBase variables.
         public static implicit operator DataRow(DataRowBase r)
         {
             return r.row;
         }
 
-        public static explicit operator DataRowBase(DataRow r)
+        public static implicit operator DataRowBase(DataRow r)
         {
             return new DataRowBase(r);
         }
@@ -48,11 +50,6 @@ namespace MGS.Data
         public FreeDataRow(DataRow row)
         {
             this.row = row;
-        }
-
-        public FreeDataRow(DataRowBase row)
-            : this((DataRow)row)
-        {
         }
 
         public object this[string column]

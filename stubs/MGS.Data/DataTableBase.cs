@@ -11,9 +11,6 @@ namespace MGS.Data
             : base(columnName, dataType)
         {
         }
-
-        /// <summary>True for the column the generated code marks as the key.</summary>
-        public bool IsKey { get; set; }
     }
 
     public abstract class DataTableBase
@@ -38,7 +35,6 @@ namespace MGS.Data
         {
             var col = new DataColumnBase(name, type);
             col.AllowDBNull = allowDBNull;
-            col.IsKey = isKey;
             if (defaultValue != null)
                 col.DefaultValue = defaultValue;
             // New rows get temporary negative keys until the database gives the real one.

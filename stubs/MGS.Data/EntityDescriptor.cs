@@ -12,12 +12,10 @@ namespace MGS.Data
         {
             TableName = tableName;
             EntityName = entityName;
-            SchemaTag = schemaTag;
         }
 
         public string TableName { get; private set; }
         public string EntityName { get; private set; }
-        public string SchemaTag { get; private set; }
         public string ViewName { get; set; }
         /// <summary>"AutoIncrement": the key is filled by the database on insert.</summary>
         public string SequenceName { get; set; }
@@ -38,11 +36,6 @@ namespace MGS.Data
         public string SelectSource
         {
             get { return string.IsNullOrEmpty(ViewName) ? TableName : ViewName; }
-        }
-
-        public bool IsAutoIncrement
-        {
-            get { return string.Equals(SequenceName, "AutoIncrement", StringComparison.OrdinalIgnoreCase); }
         }
     }
 

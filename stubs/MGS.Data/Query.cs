@@ -61,7 +61,7 @@ namespace MGS.Data
         }
 
         /// <summary>"ORDER BY ..." text, or "" when empty.</summary>
-        public string ToSql()
+        internal string ToSql()
         {
             if (Count == 0)
                 return "";
@@ -70,7 +70,7 @@ namespace MGS.Data
         }
     }
 
-    public enum QueryKind
+    internal enum QueryKind
     {
         Select,
         Update,
@@ -90,10 +90,10 @@ namespace MGS.Data
             OrderBy = orderBy;
         }
 
-        public QueryKind Kind { get; private set; }
+        internal QueryKind Kind { get; private set; }
         /// <summary>Table, view or table-function call; or the procedure name.</summary>
-        public string Source { get; private set; }
-        public QueryParameterCollection Parameters { get; private set; }
+        internal string Source { get; private set; }
+        internal QueryParameterCollection Parameters { get; private set; }
         public Criteria Criteria { get; set; }
         public OrderBy OrderBy { get; set; }
 

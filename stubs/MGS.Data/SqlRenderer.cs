@@ -18,11 +18,6 @@ namespace MGS.Data
             this.command = command;
         }
 
-        public MySqlCommand Command
-        {
-            get { return command; }
-        }
-
         /// <summary>A plain column name quoted; an expression as it is.</summary>
         public static string Column(string name)
         {

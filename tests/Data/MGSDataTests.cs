@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
+using Braviro.SOLDAVIO.BizFacadeLayer;
 using MGS.Data;
 using MGS.Data.Helper;
 using MySqlConnector;
@@ -77,11 +77,11 @@ namespace Braviro.Tests.Data
         [Fact]
         public void SqlServerStatementsRunAfterAdaptation()
         {
-            // 004 WarehouseInfoBFL: text with a SqlClient parameter.
-            object name = Helper.ExecuteScalar(Conn, CommandType.Text,
-                "Select [CountryName] From [dbo].[GenCountries] WITH (NOLOCK) Where CountryCode=@Code",
-                new SqlParameter("@Code", "T3"));
-            Assert.Equal("Oman", name);
+            // 004 InventoryInfoBFL: "SELECT [dbo].[SFN_GetInventoryStatus] (@InventoryID)" with a SqlClient parameter.
+            Helper.ExecuteNonQuery(Conn, CommandType.Text, "DELETE FROM InventoryTag WHERE InventoryID = 990001;" +
+                "INSERT INTO InventoryTag (InventoryID, WHContactID, WHID, WHArticleID, InventoryTagNo) VALUES (990001, 1, 1, 1, 1)");
+            Assert.Equal(1, new InventoryInfoBFL().GetInventoryStatus(990001L));
+            Assert.Equal(0, new InventoryInfoBFL().GetInventoryStatus(990002L));
             // 004 select lists: TOP, ISNULL and string concatenation with +.
             Query q = Query.SelectQuery("GenCountries", new QueryParameterCollection
                 {

@@ -14,16 +14,16 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         /// This adapter only reads. It builds a single select command, and no insert, update or
         /// delete command is ever assigned to the adapter here.
         /// </summary>
-        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::MySqlConnector.MySqlDataAdapter _adapter;
         
-        private global::System.Data.SqlClient.SqlConnection _connection;
+        private global::MySqlConnector.MySqlConnection _connection;
         
         /// <summary>
         /// While null, the commands run outside any transaction.
         /// </summary>
-        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        private global::MySqlConnector.MySqlTransaction _transaction;
         
-        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::MySqlConnector.MySqlCommand[] _commandCollection;
 
         /// <summary>
         /// Decides whether Fill empties the target table before loading. The constructor sets it to
@@ -40,7 +40,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
             // The adapter is created lazily with its table mapping only. SelectCommand stays unset
             // until Fill or GetData assigns it.
             get {
@@ -53,7 +53,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        internal global::MySqlConnector.MySqlConnection Connection {
             // The first read creates a connection from application settings if none was assigned.
             get {
                 if ((this._connection == null)) {
@@ -79,7 +79,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
                 // use, so queries follow the assigned connection.
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        internal global::MySqlConnector.MySqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -121,7 +121,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -144,7 +144,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::MySqlConnector.MySqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             // "Table" is the name DataAdapter.Fill gives to the first result set it reads. This is
             // what ties the mapping below to the rows of the select command.
@@ -325,7 +325,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::System.Data.SqlClient.SqlConnection();
+            this._connection = new global::MySqlConnector.MySqlConnection();
             // The connection string is read once, when the connection is first created. Later
             // changes to the setting don't affect an instance that already has its connection.
             this._connection.ConnectionString = Braviro.SOLRONOR.GeneralLedgerUI.Properties.Settings.Default.DALVINIAConnectionString;
@@ -336,8 +336,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         private void InitCommandCollection() {
             // The array length must grow with any new query, because the Connection and
             // Transaction setters walk every element.
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::MySqlConnector.MySqlCommand[1];
+            this._commandCollection[0] = new global::MySqlConnector.MySqlCommand();
             // This reads the Connection property, so a connection is created from settings here if
             // none exists yet.
             this._commandCollection[0].Connection = this.Connection;
@@ -374,7 +374,7 @@ WHERE        (AdmissionId = @AdmissionId)";
             // The parameter is positional. Fill and GetData set Parameters[0], so another
             // parameter inserted ahead of it would receive the admission id instead. It is a
             // non-nullable 8-byte BigInt input, and the long passed by callers matches it.
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AdmissionId", global::System.Data.SqlDbType.BigInt, 8, global::System.Data.ParameterDirection.Input, 0, 0, "AdmissionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@AdmissionId", global::MySqlConnector.MySqlDbType.Int64));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

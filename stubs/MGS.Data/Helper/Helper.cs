@@ -57,11 +57,6 @@ namespace MGS.Data.Helper
             return WithProcedure(null, tx.Connection, tx, spName, parameterValues, c => c.ExecuteNonQuery());
         }
 
-        /// <summary>Runs the procedure on an open connection (and transaction, if any).</summary>
-        public static int ExecuteNonQuery(MySqlConnection connection, MySqlTransaction transaction, string spName, params object[] parameterValues)
-        {
-            return WithProcedure(null, connection, transaction, spName, parameterValues, c => c.ExecuteNonQuery());
-        }
 
         public static object ExecuteScalar(string connectionString, string spName, params object[] parameterValues)
         {

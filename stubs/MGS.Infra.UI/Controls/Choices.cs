@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MGS.Data;
 using MGS.Infra.Tiers;
+using MGS.Infra.Tiers.Interfaces;
 
 namespace MGS.Infra.UI.Controls
 {
@@ -25,7 +26,7 @@ namespace MGS.Infra.UI.Controls
 
         private ErrorProvider _error;
         private bool _editLock;
-        private BusinessFacadeLayerBase _service;
+        private IBusinessFacadeLayerBase _service;
         private Criteria _criteria;
         private bool _dirty;
         private bool _filling;
@@ -42,7 +43,7 @@ namespace MGS.Infra.UI.Controls
         public string NullDisplayText { get; set; }
 
         /// <summary>Business facade the items are read from; the list refills when it changes.</summary>
-        public BusinessFacadeLayerBase Service
+        public IBusinessFacadeLayerBase Service
         {
             get { return _service; }
             set { _service = value; _dirty = true; if (value == null) Clear(); }
@@ -58,6 +59,17 @@ namespace MGS.Infra.UI.Controls
         {
             get { return _editLock; }
             set { _editLock = value; Enabled = !value; }
+        }
+
+        /// <summary>The selected item; for a list read from Service, its text with value 0.</summary>
+        public new ComboItem SelectedItem
+        {
+            get
+            {
+                object item = base.SelectedItem;
+                if (item == null || item is ComboItem) return (ComboItem)item;
+                return new ComboItem(GetItemText(item), 0);
+            }
         }
 
         public new object SelectedValue
@@ -101,9 +113,11 @@ namespace MGS.Infra.UI.Controls
             if (!_dirty || _filling || _service == null) return;
             _dirty = false;
             _filling = true;
+            // A combo not yet on a form still binds its list.
+            if (BindingContext == null) BindingContext = new BindingContext();
             try
             {
-                DataTable t = BindHelper.Fetch(_service, _criteria, null).Copy();
+                DataTable t = (DataTable)_service.GetByCriteria(_criteria, _service.OrderBy);
                 if (ShowNull)
                 {
                     DataRow r = t.NewRow();
@@ -168,7 +182,7 @@ namespace MGS.Infra.UI.Controls
         public string NullDisplayText { get { return _combo.NullDisplayText; } set { _combo.NullDisplayText = value; } }
         public string DisplayMember { get { return _combo.DisplayMember; } set { _combo.DisplayMember = value; } }
         public string ValueMember { get { return _combo.ValueMember; } set { _combo.ValueMember = value; } }
-        public BusinessFacadeLayerBase Service { get { return _combo.Service; } set { _combo.Service = value; } }
+        public IBusinessFacadeLayerBase Service { get { return _combo.Service; } set { _combo.Service = value; } }
         public Criteria Criteria { get { return _combo.Criteria; } set { _combo.Criteria = value; } }
         public object SelectedValue { get { return _combo.SelectedValue; } set { _combo.SelectedValue = value; } }
 
@@ -228,8 +242,4 @@ namespace MGS.Infra.UI.Controls
     {
         public bool Mirrored { get { return RightToLeftLayout; } set { RightToLeftLayout = value; } }
     }
-
-    public class Panel : System.Windows.Forms.Panel { }
-
-    public class Button : System.Windows.Forms.Button { }
 }

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MGS.Data;
 using MGS.Infra.Tiers;
+using MGS.Infra.Tiers.Interfaces;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MessageBox = MGS.Infra.UI.Messages.MessageBox;
@@ -23,7 +24,7 @@ namespace MGS.Infra.UI.Utils
     /// <summary>A command about to run (Cancel stops it) or just run, with the row it acts on.</summary>
     public class CommandExecEventArgs : System.ComponentModel.CancelEventArgs
     {
-        public CommandExecEventArgs(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service)
+        public CommandExecEventArgs(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service)
         {
             Command = command;
             Row = row;
@@ -33,7 +34,7 @@ namespace MGS.Infra.UI.Utils
         public CommandExecTypes Command { get; private set; }
         public DataRow Row { get; private set; }
         /// <summary>The facade of the row's table: the header's, or a detail relation's.</summary>
-        public BusinessFacadeLayerBase Service { get; private set; }
+        public IBusinessFacadeLayerBase Service { get; private set; }
     }
 
     /// <summary>A save being checked; IsValid = false stops it.</summary>
@@ -82,7 +83,7 @@ namespace MGS.Infra.UI.Utils
         private NavigatorBase _navigator;
         protected int _position = -1;
 
-        public BusinessFacadeLayerBase Service { get; set; }
+        public IBusinessFacadeLayerBase Service { get; set; }
 
         public event CommandExecEventHandler BeforeCommandExec;
         public event CommandExecEventHandler AfterCommandExec;
@@ -148,14 +149,14 @@ namespace MGS.Infra.UI.Utils
             EditModeChanged?.Invoke(this, new EditModeChangedEventArgs(mode));
         }
 
-        protected bool Before(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service = null)
+        protected bool Before(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service = null)
         {
             var e = new CommandExecEventArgs(command, row, service ?? Service);
             BeforeCommandExec?.Invoke(this, e);
             return !e.Cancel;
         }
 
-        protected void After(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service = null)
+        protected void After(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service = null)
         {
             AfterCommandExec?.Invoke(this, new CommandExecEventArgs(command, row, service ?? Service));
         }
@@ -188,6 +189,7 @@ namespace MGS.Infra.UI.Utils
             SetEditMode(EditModeStyle.None);
             Service.Data = Service.GetByCriteria(Service.Criteria, Service.OrderBy);
             DataTable t = Table;
+            AllowEmpty(t);
             _position = t.Rows.Count > 0 ? 0 : -1;
             if (stayOn != null)
             {
@@ -196,6 +198,16 @@ namespace MGS.Infra.UI.Utils
             }
             OnLoaded();
             After(CommandExecTypes.Load, CurrentDataRow);
+        }
+
+        /// <summary>
+        /// A record being added starts empty and is filled from the controls before it is saved, so
+        /// only the key columns refuse empty values in memory; the database checks the rest.
+        /// </summary>
+        internal static void AllowEmpty(DataTable t)
+        {
+            foreach (DataColumn c in t.Columns)
+                if (Array.IndexOf(t.PrimaryKey, c) < 0) c.AllowDBNull = true;
         }
 
         private object[] KeyOf(DataRow r)
@@ -227,6 +239,7 @@ namespace MGS.Infra.UI.Utils
             if (Service == null || _editMode != EditModeStyle.None) return;
             if (Service.Data == null) Service.Data = Service.CreateData();
             DataTable t = Table;
+            AllowEmpty(t);
             DataRow row = t.NewRow();
             if (!Before(CommandExecTypes.AddNew, row)) return;
             t.Rows.Add(row);
@@ -367,7 +380,7 @@ namespace MGS.Infra.UI.Utils
         protected virtual bool ReadInput(DataRow row) { return true; }
         protected virtual bool CheckRequired() { return true; }
 
-        protected void RaiseAfter(CommandExecTypes command, DataRow row, BusinessFacadeLayerBase service)
+        protected void RaiseAfter(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service)
         {
             After(command, row, service);
         }
@@ -399,6 +412,12 @@ namespace MGS.Infra.UI.Utils
             foreach (IControl c in _controls) c.EditLock = EditMode == EditModeStyle.None;
             ShowRow(CurrentDataRow, false);
             LoadDetails(CurrentDataRow);
+        }
+
+        protected override void OnSaved()
+        {
+            foreach (ISavedAware c in _controls.OfType<ISavedAware>()) c.RecordSaved(CurrentDataRow);
+            OnMoved();
         }
 
         protected override void OnAdded(DataRow row)
@@ -510,7 +529,7 @@ namespace MGS.Infra.UI.Utils
             if (Service == null) return;
             foreach (FacadeRelation rel in Service.Relations)
             {
-                BusinessFacadeLayerBase detail = rel.RelatedService;
+                IBusinessFacadeLayerBase detail = rel.RelatedService;
                 DataTableBase data;
                 if (master == null || master.RowState == DataRowState.Added || !master.Table.Columns.Contains(rel.MasterColumnName))
                     data = detail.CreateData();
@@ -522,6 +541,7 @@ namespace MGS.Infra.UI.Utils
                 }
                 detail.Data = data;
                 DataTable t = (DataTable)data;
+                AllowEmpty(t);
                 FacadeRelation relation = rel;
                 t.TableNewRow += (s, e) => NewDetailRow(relation, e.Row);
                 foreach (UltraGrid g in _grids)

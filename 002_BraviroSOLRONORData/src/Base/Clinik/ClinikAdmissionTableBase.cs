@@ -8,7 +8,7 @@ namespace Braviro.SOLRONOR.Data.Base
 	/// Maps this class to the ClinikAdmission entity of the clinic database.
 	/// </summary>
 	[EntityDescriptor("ClinikAdmission", "ClinikAdmission",
-		@"Braviro.SOLRONOR", ViewName = "V_ClinikAdmissionInfo", SequenceName = "AutoIncrement")]
+		@"Braviro.SOLRONOR", ViewName = "V_ClinikAdmission", SequenceName = "AutoIncrement")]
 	public class ClinikAdmissionTableBase : DataTableBase
 	{
 		#region Entity Descriptor and Initial Fields
@@ -158,6 +158,7 @@ namespace Braviro.SOLRONOR.Data.Base
 		public static DataColumnBase SexualityType;
 		public static DataColumnBase BankPayment;
 		public static DataColumnBase Comment;
+		public static DataColumnBase CustomerTelOffice;
 		#endregion
 		#region Methods
 		public ClinikAdmissionTableBase()
@@ -329,6 +330,7 @@ namespace Braviro.SOLRONOR.Data.Base
 			SexualityType = MGS.Data.DataTableBase.AddDataColumn(true, "SexualityType", typeof(Int16), null, 2, false);
 			BankPayment = MGS.Data.DataTableBase.AddDataColumn(true, "BankPayment", typeof(Decimal), null, 9, false);
 			Comment = MGS.Data.DataTableBase.AddDataColumn(true, "Comment", typeof(String), null, 250, false);
+			CustomerTelOffice = MGS.Data.DataTableBase.AddDataColumn(true, "CustomerTelOffice", typeof(String), null, 250, false);
 		}
 		private void AddDataColumnTable()
 		{
@@ -478,6 +480,7 @@ namespace Braviro.SOLRONOR.Data.Base
 			this.Columns.Add(SexualityType);
 			this.Columns.Add(BankPayment);
 			this.Columns.Add(Comment);
+			this.Columns.Add(CustomerTelOffice);
 			this.PrimaryKey = new DataColumnBase[]{AdmissionId};
 			CustomizeTable();
 		}
@@ -2117,6 +2120,17 @@ namespace Braviro.SOLRONOR.Data.Base
 				set
 				{
 					base[ClinikAdmissionTableBase.Comment.ColumnName] = value;
+				}
+			}
+			public String CustomerTelOffice
+			{
+				get
+				{
+					return (String)base[ClinikAdmissionTableBase.CustomerTelOffice.ColumnName];
+				}
+				set
+				{
+					base[ClinikAdmissionTableBase.CustomerTelOffice.ColumnName] = value;
 				}
 			}
 		}

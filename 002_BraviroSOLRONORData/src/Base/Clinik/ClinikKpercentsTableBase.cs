@@ -12,7 +12,7 @@ namespace Braviro.SOLRONOR.Data.Base
 	public class ClinikKpercentsTableBase : DataTableBase
 	{
 		#region Entity Descriptor and Initial Fields
-		public static DataColumnBase ClinikKpercentsId;
+		public static DataColumnBase KpercentId;
 		public static DataColumnBase ClinikKMasterId;
 		public static DataColumnBase KAnesthesiaPercentCountAfter;
 		public static DataColumnBase KAnesthesiaPercentPrice;
@@ -52,7 +52,7 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		private static void InitDataColumns()
 		{
-			ClinikKpercentsId = MGS.Data.DataTableBase.AddDataColumn(false, "ClinikKpercentsId", typeof(Int64), null, 8, true);
+			KpercentId = MGS.Data.DataTableBase.AddDataColumn(false, "KpercentId", typeof(Int64), null, 8, true);
 			ClinikKMasterId = MGS.Data.DataTableBase.AddDataColumn(true, "ClinikKMasterId", typeof(Int64), null, 8, false);
 			KAnesthesiaPercentCountAfter = MGS.Data.DataTableBase.AddDataColumn(true, "KAnesthesiaPercentCountAfter", typeof(Decimal), null, 9, false);
 			KAnesthesiaPercentPrice = MGS.Data.DataTableBase.AddDataColumn(true, "KAnesthesiaPercentPrice", typeof(Decimal), null, 9, false);
@@ -70,7 +70,7 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		private void AddDataColumnTable()
 		{
-			this.Columns.Add(ClinikKpercentsId);
+			this.Columns.Add(KpercentId);
 			this.Columns.Add(ClinikKMasterId);
 			this.Columns.Add(KAnesthesiaPercentCountAfter);
 			this.Columns.Add(KAnesthesiaPercentPrice);
@@ -85,7 +85,7 @@ namespace Braviro.SOLRONOR.Data.Base
 			this.Columns.Add(KDoctorPercentPriceAfter);
 			this.Columns.Add(KpercentDate);
 			this.Columns.Add(KpercentDescription);
-			this.PrimaryKey = new DataColumnBase[]{ClinikKpercentsId};
+			this.PrimaryKey = new DataColumnBase[]{KpercentId};
 			CustomizeTable();
 		}
 		protected virtual void CustomizeTable()
@@ -120,15 +120,15 @@ namespace Braviro.SOLRONOR.Data.Base
 			public ClinikKpercentsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
-			public Int64 ClinikKpercentsId
+			public Int64 KpercentId
 			{
 				get
 				{
-					return (Int64)base[ClinikKpercentsTableBase.ClinikKpercentsId.ColumnName];
+					return (Int64)base[ClinikKpercentsTableBase.KpercentId.ColumnName];
 				}
 				set
 				{
-					base[ClinikKpercentsTableBase.ClinikKpercentsId.ColumnName] = value;
+					base[ClinikKpercentsTableBase.KpercentId.ColumnName] = value;
 				}
 			}
 			public Int64 ClinikKMasterId

@@ -8,7 +8,7 @@ namespace Braviro.SOLRONOR.Data.Base
 	/// Maps this class to the ClinikReceipt entity of the clinic database.
 	/// </summary>
 	[EntityDescriptor("ClinikReceipt", "ClinikReceipt",
-		@"Braviro.SOLRONOR", ViewName = "V_ClinikReceiptInfo", SequenceName = "AutoIncrement")]
+		@"Braviro.SOLRONOR", ViewName = "V_ClinikReceipt", SequenceName = "AutoIncrement")]
 	public class ClinikReceiptTableBase : DataTableBase
 	{
 		#region Entity Descriptor and Initial Fields

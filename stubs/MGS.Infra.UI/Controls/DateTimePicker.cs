@@ -1,0 +1,142 @@
+// Stand-in for the outside MGS.Infra.UI DateTimePicker: a Persian (solar) date box. The user types
+// and sees "yyyy/MM/dd" in the solar calendar (Value); the program and the database read and write
+// the same day as a Gregorian DateTime (GregorianValue), converted with PersianCalendar.
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace MGS.Infra.UI.Controls
+{
+    public class DateTimePicker : UserControl, IControl
+    {
+        private static readonly PersianCalendar Solar = new PersianCalendar();
+        private readonly MaskedTextBox _box = new MaskedTextBox();
+        private ErrorProvider _error;
+        private bool _editLock;
+        private TimeSpan _time;
+
+        public event EventHandler Changed;
+
+        public DateTimePicker()
+        {
+            _box.Dock = DockStyle.Fill;
+            _box.Mask = "0000/00/00";
+            _box.TextMaskFormat = MaskFormat.IncludeLiterals;
+            _box.RightToLeft = RightToLeft.No;
+            _box.TextChanged += (s, e) => Changed?.Invoke(this, EventArgs.Empty);
+            _box.KeyDown += (s, e) => OnKeyDown(e);
+            Controls.Add(_box);
+            Height = _box.Height;
+            Value = ToSolar(DateTime.Today);
+        }
+
+        public string DataMember { get; set; }
+        public string FarsiName { get; set; }
+        public ControlFocusStyle FocusStyle { get; set; }
+        public KeyboardLanguages Language { get; set; }
+        public bool Required { get; set; }
+        public bool Resetable { get; set; }
+        public object DefaultValue { get; set; }
+        public bool ChangeFocusColor { get; set; }
+        /// <summary>Keeps the time of day of GregorianValue as well as the date.</summary>
+        public bool TimeControlEnable { get; set; }
+        public bool SolarValue { get; set; }
+
+        public bool AllowPromptAsInput { get { return _box.AllowPromptAsInput; } set { _box.AllowPromptAsInput = value; } }
+        public bool AsciiOnly { get { return _box.AsciiOnly; } set { _box.AsciiOnly = value; } }
+        public bool BeepOnError { get { return _box.BeepOnError; } set { _box.BeepOnError = value; } }
+        public MaskFormat CutCopyMaskFormat { get { return _box.CutCopyMaskFormat; } set { _box.CutCopyMaskFormat = value; } }
+        public bool HidePromptOnLeave { get { return _box.HidePromptOnLeave; } set { _box.HidePromptOnLeave = value; } }
+        public InsertKeyMode InsertKeyMode { get { return _box.InsertKeyMode; } set { _box.InsertKeyMode = value; } }
+        public string Mask { get { return _box.Mask; } set { _box.Mask = value; } }
+        public char PromptChar { get { return _box.PromptChar; } set { _box.PromptChar = value; } }
+        public bool RejectInputOnFirstFailure { get { return _box.RejectInputOnFirstFailure; } set { _box.RejectInputOnFirstFailure = value; } }
+        public bool ResetOnPrompt { get { return _box.ResetOnPrompt; } set { _box.ResetOnPrompt = value; } }
+        public bool ResetOnSpace { get { return _box.ResetOnSpace; } set { _box.ResetOnSpace = value; } }
+        public bool SkipLiterals { get { return _box.SkipLiterals; } set { _box.SkipLiterals = value; } }
+        public MaskFormat TextMaskFormat { get { return _box.TextMaskFormat; } set { _box.TextMaskFormat = value; } }
+
+        public bool EditLock
+        {
+            get { return _editLock; }
+            set { _editLock = value; _box.ReadOnly = value; }
+        }
+
+        /// <summary>The solar date shown, "yyyy/MM/dd"; "" when the box holds no whole valid date.</summary>
+        public string Value
+        {
+            get
+            {
+                DateTime d;
+                return TryParseSolar(_box.Text, out d) ? ToSolar(d) : "";
+            }
+            set
+            {
+                DateTime d;
+                _box.Text = TryParseSolar(value, out d) ? ToSolar(d) : "";
+            }
+        }
+
+        /// <summary>The shown day in the Gregorian calendar; DateTime.MinValue when the box is empty.</summary>
+        public DateTime GregorianValue
+        {
+            get
+            {
+                DateTime d;
+                if (!TryParseSolar(_box.Text, out d)) return DateTime.MinValue;
+                return TimeControlEnable ? d + _time : d;
+            }
+            set
+            {
+                if (value < Solar.MinSupportedDateTime) { _box.Text = ""; return; }
+                _time = value.TimeOfDay;
+                _box.Text = ToSolar(value);
+            }
+        }
+
+        /// <summary>"yyyy/MM/dd" of the day in the solar calendar.</summary>
+        public static string ToSolar(DateTime d)
+        {
+            return string.Format(CultureInfo.InvariantCulture, "{0:0000}/{1:00}/{2:00}",
+                Solar.GetYear(d), Solar.GetMonth(d), Solar.GetDayOfMonth(d));
+        }
+
+        /// <summary>Reads "yyyy/MM/dd" (or "yyyy/M/d") in the solar calendar; false when it is no valid day.</summary>
+        public static bool TryParseSolar(string text, out DateTime date)
+        {
+            date = DateTime.MinValue;
+            if (string.IsNullOrEmpty(text)) return false;
+            string[] parts = text.Trim().Split('/');
+            int y, m, d;
+            if (parts.Length != 3 || !int.TryParse(parts[0].Trim(), out y) || !int.TryParse(parts[1].Trim(), out m)
+                || !int.TryParse(parts[2].Trim(), out d)) return false;
+            if (y < 1 || y > 9377 || m < 1 || m > 12 || d < 1 || d > Solar.GetDaysInMonth(y, m)) return false;
+            date = Solar.ToDateTime(y, m, d, 0, 0, 0, 0);
+            return true;
+        }
+
+        public object GetValue()
+        {
+            DateTime d = GregorianValue;
+            return d == DateTime.MinValue ? (object)DBNull.Value : d;
+        }
+
+        public void SetValue(object value)
+        {
+            if (value == null || value == DBNull.Value) _box.Text = "";
+            else if (value is DateTime) GregorianValue = (DateTime)value;
+            else Value = value.ToString();
+        }
+
+        /// <summary>Shows DefaultValue, or today when there is none.</summary>
+        public void Reset()
+        {
+            if (DefaultValue is DateTime || (DefaultValue is string && ((string)DefaultValue).Length > 0)) SetValue(DefaultValue);
+            else GregorianValue = DateTime.Today;
+        }
+
+        void IControl.Focus() { _box.Focus(); }
+        public void SetError(string message) { Module.SetErrorProviderMessage(this, ref _error, message); }
+        public void ClearError() { Module.ClearErrorProviderMessage(this, ref _error); }
+    }
+}

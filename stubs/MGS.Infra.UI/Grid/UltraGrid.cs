@@ -1,0 +1,179 @@
+// Stand-in for the outside MGS grid (MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid/UltraGridColumn):
+// the Janus GridEX with a flat column list, a data table source, the detail relation a
+// DataBindManager fills it through, and an edit lock the manager opens while adding or editing.
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using MGS.Infra.Tiers;
+using MGS.Infra.Tiers.Interfaces;
+
+namespace MGS.Infra.UI.Controls.Ultra.Grid
+{
+    public class UltraGrid : GridEX
+    {
+        private readonly UltraGridColumnCollection _columns;
+        private InheritableBoolean _allowEdit = InheritableBoolean.True;
+        private InheritableBoolean _allowAddNew = InheritableBoolean.True;
+        private InheritableBoolean _allowDelete = InheritableBoolean.True;
+        private bool _editLock;
+
+        public UltraGrid()
+        {
+            _columns = new UltraGridColumnCollection(this);
+            Apply();
+        }
+
+        /// <summary>The root table's columns.</summary>
+        public UltraGridColumnCollection Columns { get { return _columns; } }
+
+        /// <summary>The detail relation whose rows this grid shows under a DataBindManager.</summary>
+        public FacadeRelation Relation { get; set; }
+
+        /// <summary>While locked the grid is read-only whatever AllowEdit/AllowAddNew/AllowDelete say.</summary>
+        public bool EditLock
+        {
+            get { return _editLock; }
+            set { _editLock = value; Apply(); }
+        }
+
+        public new InheritableBoolean AllowEdit
+        {
+            get { return _allowEdit; }
+            set { _allowEdit = value; Apply(); }
+        }
+
+        public new InheritableBoolean AllowAddNew
+        {
+            get { return _allowAddNew; }
+            set { _allowAddNew = value; Apply(); }
+        }
+
+        public new InheritableBoolean AllowDelete
+        {
+            get { return _allowDelete; }
+            set { _allowDelete = value; Apply(); }
+        }
+
+        private void Apply()
+        {
+            base.AllowEdit = _editLock ? InheritableBoolean.False : _allowEdit;
+            base.AllowAddNew = _editLock ? InheritableBoolean.False : _allowAddNew;
+            base.AllowDelete = _editLock ? InheritableBoolean.False : _allowDelete;
+        }
+
+        public bool SelfSecuritySupport { get; set; }
+        public string AddPermissionName { get; set; }
+        public string UpdatePermissionName { get; set; }
+        public string DeletePermissionName { get; set; }
+
+        public void SetDataSource(DataTable table)
+        {
+            DataSource = table;
+            Apply();
+        }
+
+        public DataTable GetDataSource()
+        {
+            if (DataSource is DataView) return ((DataView)DataSource).Table;
+            return DataSource as DataTable;
+        }
+
+        /// <summary>The record behind the current row, or null.</summary>
+        internal DataRow CurrentDataRow
+        {
+            get
+            {
+                GridEXRow r = GetRow();
+                DataRowView v = r == null ? null : r.DataRow as DataRowView;
+                return v == null ? null : v.Row;
+            }
+        }
+
+        internal void MoveToDataRow(DataRow row)
+        {
+            for (int i = 0; i < RowCount; i++)
+            {
+                DataRowView v = GetRow(i).DataRow as DataRowView;
+                if (v != null && v.Row == row) { MoveTo(i); return; }
+            }
+        }
+    }
+
+    public class UltraGridColumnCollection : System.Collections.Generic.IEnumerable<UltraGridColumn>
+    {
+        private readonly UltraGrid _grid;
+
+        internal UltraGridColumnCollection(UltraGrid grid) { _grid = grid; }
+
+        private GridEXColumnCollection Root { get { return _grid.RootTable.Columns; } }
+
+        public int Count { get { return Root.Count; } }
+
+        public UltraGridColumn this[int index] { get { return Root[index] as UltraGridColumn; } }
+
+        public UltraGridColumn this[string key] { get { return Root[key] as UltraGridColumn; } }
+
+        public UltraGridColumn Add(UltraGridColumn column)
+        {
+            Root.Add(column);
+            if (column.EditType == EditType.CheckBox) column.ColumnType = ColumnType.CheckBox;
+            return column;
+        }
+
+        public void Clear() { Root.Clear(); }
+
+        public void RemoveAt(int index) { Root.Remove(Root[index]); }
+
+        /// <summary>The position of the column with this key, or -1.</summary>
+        public int ThisKeyPosition(string key)
+        {
+            GridEXColumn c = Root[key];
+            return c == null ? -1 : Root.IndexOf(c);
+        }
+
+        public UltraGridColumn GetColumnInPosition(int position)
+        {
+            return position < 0 || position >= Root.Count ? null : Root[position] as UltraGridColumn;
+        }
+
+        public System.Collections.Generic.IEnumerator<UltraGridColumn> GetEnumerator()
+        {
+            foreach (GridEXColumn c in Root)
+                if (c is UltraGridColumn) yield return (UltraGridColumn)c;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraGridColumn : GridEXColumn
+    {
+        private readonly ColumnDescriptorCollection _lookupColumns = new ColumnDescriptorCollection();
+
+        public UltraGridColumn() { }
+
+        public EditType EditType { get; set; }
+        public EditType FilterEditType { get; set; }
+        public bool Required { get; set; }
+        public bool LeftReadingOrder { get; set; }
+        public bool HasSearch { get; set; }
+        public bool FullScreenMode { get; set; }
+        public string Mask { get; set; }
+        public AggregateFunction TotalFormatMode { get; set; }
+
+        // A lookup column: the cell holds ValueMember of Service's rows and shows TextMember.
+        public IBusinessFacadeLayerBase Service { get; set; }
+        public ColumnDescriptorCollection LookupColumns { get { return _lookupColumns; } }
+        public string ValueMember { get; set; }
+        public string TextMember { get; set; }
+        public string CodeMember { get; set; }
+        public string DisplayMember { get; set; }
+        public string LookupValueDataMember { get; set; }
+        public string LookupTextDataMember { get; set; }
+        public string LookupCodeDataMember { get; set; }
+        public int LookupWidth { get; set; }
+        public string CellToolTipText { get; set; }
+        public string HeaderToolTip { get; set; }
+        public LookupViewTypes LookupViewType { get; set; }
+    }
+}

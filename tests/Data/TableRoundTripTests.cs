@@ -1,0 +1,42 @@
+using System;
+using System.Data;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.Data;
+using Braviro.SOLDAVIO.Data.Base;
+using MGS.Data;
+using Xunit;
+
+namespace Braviro.Tests.Data
+{
+    [Collection("db")]
+    public class TableRoundTripTests
+    {
+        [Fact]
+        public void WarehouseRowIsInsertedFoundUpdatedAndDeleted()
+        {
+            var bfl = new WarehouseInfoBFL();
+            MGS.Data.Helper.Helper.ExecuteNonQuery(DbFixture.ConnectionString, CommandType.Text, "DELETE FROM WarehouseInfo WHERE WHCode = 'TST1'");
+            WarehouseInfoTableBase.WarehouseInfoDataRowBase row = new WarehouseInfoTable().NewRow();
+            row.WHContactID = 1;
+            row.WHCode = "TST1";
+            row.WHName = "انبار آزمون";
+            row.WHType = 1;
+            Assert.Equal(1, bfl.Insert(new FreeDataRow(row)));
+
+            // 004's own lookup (SQL text with a SqlClient parameter) finds the key the insert got.
+            long id = bfl.FindWHId("TST1");
+            Assert.Equal(row.WHID, id);
+            DataTable found = (DataTable)bfl.GetByCriteria(Criteria.EqualCriteria(WarehouseInfoTableBase.WHID.ColumnName, id));
+            Assert.Equal("انبار آزمون", found.Rows[0][WarehouseInfoTableBase.WHName.ColumnName]);
+
+            found.Rows[0][WarehouseInfoTableBase.WHName.ColumnName] = "انبار دوم";
+            bfl.Update(found.Rows[0]);
+            var key = new Identity(new DataColumn(WarehouseInfoTableBase.WHID.ColumnName, typeof(long)));
+            key.Columns[0].Value = id;
+            Assert.Equal("انبار دوم", bfl.GetByID(key)[WarehouseInfoTableBase.WHName.ColumnName]);
+
+            bfl.Delete(key);
+            Assert.Equal(0L, bfl.FindWHId("TST1"));
+        }
+    }
+}
