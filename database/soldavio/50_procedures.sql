@@ -1128,4 +1128,261 @@ BEGIN
     DEALLOCATE PREPARE rs_stmt;
 END$$
 
+-- Glue used in a shift on a day, per article (ProdSheetGlueUsageBFL, FrmRptFilterProd).
+CREATE OR REPLACE PROCEDURE PRC_rpt_SumOfProdSheetGlue(IN p_StaffShiftID BIGINT, IN p_ProdDate DATETIME)
+BEGIN
+    SELECT v.WHArticleID, a.GenArticleCode, a.WHArticleName,
+           SUM(v.ProdSheetGlueDGetWarehouse) AS ProdSheetGlueDGetWarehouse,
+           SUM(v.ProdSheetGlueDUsage) AS ProdSheetGlueDUsage,
+           SUM(v.ProdSheetGlueDRemainBefore) AS ProdSheetGlueDRemainBefore,
+           SUM(v.ProdSheetGlueDRemainAfter) AS ProdSheetGlueDRemainAfter
+    FROM v_ProdSheetGlueUsageDView v JOIN WareArticlesInfo a ON a.WHArticleID = v.WHArticleID
+    WHERE (COALESCE(p_StaffShiftID, 0) = 0 OR v.StaffShiftID = p_StaffShiftID)
+      AND DATE(v.ProdSheetGlueHDate) = DATE(p_ProdDate)
+    GROUP BY v.WHArticleID, a.GenArticleCode, a.WHArticleName
+    ORDER BY a.GenArticleCode;
+END$$
+
+-- Paper used in a shift on a day, per article.
+CREATE OR REPLACE PROCEDURE PRC_rpt_SumOfProdSheetPaper(IN p_StaffShiftID BIGINT, IN p_ProdDate DATETIME)
+BEGIN
+    SELECT v.WHArticleID, a.GenArticleCode, a.WHArticleName,
+           SUM(v.ProdSheetPaperUsageDTotalUsage) AS ProdSheetPaperUsageDTotalUsage,
+           SUM(v.ProdSheetPaperUsageDFirstWastage) AS ProdSheetPaperUsageDFirstWastage,
+           SUM(v.ProdSheetPaperUsageDEndWastage) AS ProdSheetPaperUsageDEndWastage,
+           SUM(v.ProdSheetPaperUsageDGetWarehouse) AS ProdSheetPaperUsageDGetWarehouse,
+           SUM(v.ProdSheetPaperUsageDAreaUsage) AS ProdSheetPaperUsageDAreaUsage
+    FROM v_ProdSheetPaperUsageDView v JOIN WareArticlesInfo a ON a.WHArticleID = v.WHArticleID
+    WHERE (COALESCE(p_StaffShiftID, 0) = 0 OR v.StaffShiftID = p_StaffShiftID)
+      AND DATE(v.ProdSheetPaperUsageDate) = DATE(p_ProdDate)
+    GROUP BY v.WHArticleID, a.GenArticleCode, a.WHArticleName
+    ORDER BY a.GenArticleCode;
+END$$
+
+-- Control of a shift's usage (ProdSheetHotmeltAUsageDBFL, ProdSheetPaperUsageDBFL): per article,
+-- the paper and glue the usage sheets record against the quantity the warehouse issued that day.
+CREATE OR REPLACE PROCEDURE Sp_Rpt_ProdSheetControlUsage(IN p_StaffShiftID BIGINT, IN p_ReportDate DATETIME)
+BEGIN
+    SELECT u.WHArticleID, a.GenArticleCode, a.WHArticleName,
+           SUM(u.UsedQty) AS UsedQty, SUM(u.TakenQty) AS TakenQty,
+           (SELECT SUM(c.WHCardexValueExit) FROM WarehouseCardex c JOIN WareDocs d ON d.WHDocID = c.WHDocID
+            WHERE c.WHArticleID = u.WHArticleID AND DATE(d.WHDocDate) = DATE(p_ReportDate)) AS IssuedQty
+    FROM (SELECT v.WHArticleID, v.ProdSheetPaperUsageDTotalUsage AS UsedQty, v.ProdSheetPaperUsageDGetWarehouse AS TakenQty
+          FROM v_ProdSheetPaperUsageDView v
+          WHERE (COALESCE(p_StaffShiftID, 0) = 0 OR v.StaffShiftID = p_StaffShiftID) AND DATE(v.ProdSheetPaperUsageDate) = DATE(p_ReportDate)
+          UNION ALL
+          SELECT g.WHArticleID, g.ProdSheetGlueDUsage, g.ProdSheetGlueDGetWarehouse
+          FROM v_ProdSheetGlueUsageDView g
+          WHERE (COALESCE(p_StaffShiftID, 0) = 0 OR g.StaffShiftID = p_StaffShiftID) AND DATE(g.ProdSheetGlueHDate) = DATE(p_ReportDate)) u
+    JOIN WareArticlesInfo a ON a.WHArticleID = u.WHArticleID
+    GROUP BY u.WHArticleID, a.GenArticleCode, a.WHArticleName
+    ORDER BY a.GenArticleCode;
+END$$
+
+-- Print, laminate and slitter reports with their article usage; ProdSheetStaffShiftsInfoID is the
+-- shift record of the report's shift and day.
+CREATE OR REPLACE PROCEDURE PRC_RPT_ProdSheetReportChop(IN p_ID BIGINT)
+BEGIN
+    SELECT r.*, u.ProdSheetReportChopAID, u.WHArticleID AS UsageWHArticleID, u.GenArticleCode AS UsageGenArticleCode,
+           u.WHArticleName AS UsageWHArticleName, u.ProdSheetReportChopAUsageValue, u.ProdSheetReportChopAUsageRate,
+           (SELECT MIN(s.ProdSheetStaffShiftsInfoID) FROM ProdSheetStaffShiftsInfo s
+            WHERE s.StaffShiftID = r.StaffShiftID AND DATE(s.ProdSheetStaffShiftsInfoDate) = DATE(r.ProdSheetReportChopDate)) AS ProdSheetStaffShiftsInfoID
+    FROM v_ProdSheetReportChop r LEFT JOIN V_ProdSheetReportChopArticle u ON u.ProdSheetReportChopID = r.ProdSheetReportChopID
+    WHERE r.ProdSheetReportChopID = p_ID;
+END$$
+
+CREATE OR REPLACE PROCEDURE PRC_RPT_ProdSheetReportLaminet(IN p_ID BIGINT)
+BEGIN
+    SELECT r.*,
+           (SELECT MIN(s.ProdSheetStaffShiftsInfoID) FROM ProdSheetStaffShiftsInfo s
+            WHERE s.StaffShiftID = r.StaffShiftID AND DATE(s.ProdSheetStaffShiftsInfoDate) = DATE(r.ProdSheetRptHDate)) AS ProdSheetStaffShiftsInfoID
+    FROM v_ProdSheetReportLaminetH r
+    WHERE r.ProdSheetRptHID = p_ID;
+END$$
+
+CREATE OR REPLACE PROCEDURE PRC_RPT_ProdSheetReportSliter(IN p_ID BIGINT)
+BEGIN
+    SELECT r.*, u.ProdSheetReportSliterAID, u.WHArticleID AS UsageWHArticleID, u.GenArticleCode AS UsageGenArticleCode,
+           u.WHArticleName AS UsageWHArticleName, u.ProdSheetReportSliterAUsageValue, u.ProdSheetReportSliterAUsageRate,
+           (SELECT MIN(s.ProdSheetStaffShiftsInfoID) FROM ProdSheetStaffShiftsInfo s
+            WHERE s.StaffShiftID = r.StaffShiftID AND DATE(s.ProdSheetStaffShiftsInfoDate) = DATE(r.ProdSheetReportSliterDate)) AS ProdSheetStaffShiftsInfoID
+    FROM v_ProdSheetReportSliter r LEFT JOIN V_ProdSheetReportSliterArticle u ON u.ProdSheetReportSliterID = r.ProdSheetReportSliterID
+    WHERE r.ProdSheetReportSliterID = p_ID;
+END$$
+
+-- Renumbers a production order; p_Error gets the reason when it cannot (number unknown or taken).
+CREATE OR REPLACE PROCEDURE Sp_ProductionOrders_ChangePorder(IN p_ProdOrderNo VARCHAR(20), IN p_ProdOrderNoNew VARCHAR(20), OUT p_Error VARCHAR(255))
+BEGIN
+    SET p_Error = NULL;
+    IF NOT EXISTS (SELECT 1 FROM ProductionOrders WHERE ProdOrderNo = p_ProdOrderNo) THEN
+        SET p_Error = CONCAT('سفارش ', p_ProdOrderNo, ' یافت نشد');
+    ELSEIF EXISTS (SELECT 1 FROM ProductionOrders WHERE ProdOrderNo = p_ProdOrderNoNew) THEN
+        SET p_Error = CONCAT('شماره سفارش ', p_ProdOrderNoNew, ' تکراری است');
+    ELSE
+        UPDATE ProductionOrders SET ProdOrderNo = p_ProdOrderNoNew WHERE ProdOrderNo = p_ProdOrderNo;
+    END IF;
+END$$
+
+CREATE OR REPLACE PROCEDURE Sp_ProductionOrders2_ChangePorder(IN p_ProdOrderNo VARCHAR(20), IN p_ProdOrderNoNew VARCHAR(20), OUT p_Error VARCHAR(255))
+BEGIN
+    SET p_Error = NULL;
+    IF NOT EXISTS (SELECT 1 FROM ProductionOrders2 WHERE ProdOrderNo = p_ProdOrderNo) THEN
+        SET p_Error = CONCAT('سفارش ', p_ProdOrderNo, ' یافت نشد');
+    ELSEIF EXISTS (SELECT 1 FROM ProductionOrders2 WHERE ProdOrderNo = p_ProdOrderNoNew) THEN
+        SET p_Error = CONCAT('شماره سفارش ', p_ProdOrderNoNew, ' تکراری است');
+    ELSE
+        UPDATE ProductionOrders2 SET ProdOrderNo = p_ProdOrderNoNew WHERE ProdOrderNo = p_ProdOrderNo;
+    END IF;
+END$$
+
+-- Unit price of a board (ArticleSpecialSpecBFL): the average receipt prices of its papers; a
+-- three-layer board uses the top, first flute and bottom papers, five layers all five.
+CREATE OR REPLACE PROCEDURE Sp_CalcUnitPrice(IN p_UpLayer BIGINT, IN p_Flut1 BIGINT, IN p_MidLayer BIGINT, IN p_Flut2 BIGINT,
+                                             IN p_DownLayer BIGINT, IN p_LayerCount SMALLINT, IN p_ProdOrderType SMALLINT)
+BEGIN
+    SELECT SUM(COALESCE(
+             (SELECT SUM(c.WHCardexValueEnter * c.WHCardexPriceEnter) / NULLIF(SUM(c.WHCardexValueEnter), 0)
+              FROM WarehouseCardex c WHERE c.WHArticleID = l.id AND c.WHCardexValueEnter > 0 AND c.WHCardexPriceEnter IS NOT NULL), 0)) AS UnitPrice
+    FROM (SELECT p_UpLayer AS id UNION ALL SELECT p_Flut1 UNION ALL SELECT p_DownLayer
+          UNION ALL SELECT IF(p_LayerCount >= 5, p_MidLayer, NULL) UNION ALL SELECT IF(p_LayerCount >= 5, p_Flut2, NULL)) l
+    WHERE l.id IS NOT NULL;
+END$$
+
+-- Accounting prices of the cardex (WarehouseCardexAccBFL): runs the moving average cost of each
+-- article of a warehouse over the period up to p_DateTo and records it per cardex line in
+-- WarehouseCardexAcc; returns the lines priced.
+CREATE OR REPLACE PROCEDURE PRC_CardexAccRun(IN p_WarePeriodID BIGINT, IN p_WHID BIGINT, IN p_DateTo DATETIME, IN p_Articles LONGTEXT)
+BEGIN
+    DECLARE v_done INT DEFAULT 0;
+    DECLARE v_id BIGINT;
+    DECLARE v_art BIGINT;
+    DECLARE v_in DOUBLE;
+    DECLARE v_out DOUBLE;
+    DECLARE v_price DOUBLE;
+    DECLARE v_prev BIGINT DEFAULT NULL;
+    DECLARE v_qty DOUBLE DEFAULT 0;
+    DECLARE v_avg DOUBLE DEFAULT 0;
+    DECLARE v_seq INT DEFAULT 0;
+    DECLARE cur CURSOR FOR
+        SELECT c.WHCardexID, c.WHArticleID, COALESCE(c.WHCardexValueEnter, 0), COALESCE(c.WHCardexValueExit, 0), c.WHCardexPriceEnter
+        FROM WarehouseCardex c JOIN WareDocs d ON d.WHDocID = c.WHDocID
+        WHERE d.WarePeriodID = p_WarePeriodID AND d.WHID = p_WHID
+          AND (p_DateTo IS NULL OR d.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
+          AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1
+        ORDER BY c.WHArticleID, d.WHDocDate, d.WHDocSequence, c.WHCardexSequence, c.WHCardexID;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_done = 1;
+    DELETE a FROM WarehouseCardexAcc a JOIN WarehouseCardex c ON c.WHCardexID = a.WHCardexID JOIN WareDocs d ON d.WHDocID = c.WHDocID
+    WHERE d.WarePeriodID = p_WarePeriodID AND d.WHID = p_WHID AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1;
+    OPEN cur;
+    rd: LOOP
+        FETCH cur INTO v_id, v_art, v_in, v_out, v_price;
+        IF v_done = 1 THEN LEAVE rd; END IF;
+        IF v_prev IS NULL OR v_prev <> v_art THEN
+            SET v_prev = v_art, v_qty = 0, v_avg = 0;
+        END IF;
+        IF v_in > 0 THEN
+            SET v_avg = IF(v_qty + v_in <> 0, (GREATEST(v_qty, 0) * v_avg + v_in * COALESCE(v_price, v_avg)) / (GREATEST(v_qty, 0) + v_in), v_avg);
+        END IF;
+        SET v_qty = v_qty + v_in - v_out, v_seq = v_seq + 1;
+        INSERT INTO WarehouseCardexAcc (WhAccCardexID, WHCardexID, WhAccCardexSequence, WhAccCardexCurrentPrice, WHAccCardexValueEnter, WHAccCardexValueExit)
+        SELECT COALESCE(MAX(WhAccCardexID), 0) + 1, v_id, v_seq, v_avg, v_in, v_out FROM WarehouseCardexAcc;
+    END LOOP;
+    CLOSE cur;
+END$$
+
+CREATE OR REPLACE PROCEDURE PRC_WarehouseCardexSetAccBatch(IN p_WarePeriodID BIGINT, IN p_WHID BIGINT, IN p_DateTo DATETIME, IN p_Articles LONGTEXT)
+BEGIN
+    CALL PRC_CardexAccRun(p_WarePeriodID, p_WHID, p_DateTo, p_Articles);
+    SELECT a.WHCardexID, c.WHArticleID, a.WhAccCardexCurrentPrice, a.WHAccCardexValueEnter, a.WHAccCardexValueExit
+    FROM WarehouseCardexAcc a JOIN WarehouseCardex c ON c.WHCardexID = a.WHCardexID JOIN WareDocs d ON d.WHDocID = c.WHDocID
+    WHERE d.WarePeriodID = p_WarePeriodID AND d.WHID = p_WHID AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1
+    ORDER BY a.WhAccCardexSequence;
+END$$
+
+-- Removes the accounting prices of a warehouse's cardex lines from p_DateFrom on.
+CREATE OR REPLACE PROCEDURE PRC_WarehouseCardexClearAccBatch(IN p_WarePeriodID BIGINT, IN p_WHID BIGINT, IN p_DateFrom DATETIME, IN p_Articles LONGTEXT)
+BEGIN
+    DELETE a FROM WarehouseCardexAcc a JOIN WarehouseCardex c ON c.WHCardexID = a.WHCardexID JOIN WareDocs d ON d.WHDocID = c.WHDocID
+    WHERE d.WarePeriodID = p_WarePeriodID AND d.WHID = p_WHID
+      AND (p_DateFrom IS NULL OR d.WHDocDate >= DATE(p_DateFrom))
+      AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1;
+END$$
+
+-- Prices the receipts of a warehouse in a date range that carry no price of their own but come
+-- from another line (a transfer or a production issue, WHParentCardexID): they take the
+-- accounting price of that line, else its entry price. Returns the lines priced; p_ErrMsg ''.
+CREATE OR REPLACE PROCEDURE PRC_PriceEnterDocs(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_Priced;
+    CREATE TEMPORARY TABLE tmp_Priced AS
+    SELECT c.WHCardexID, d.WHDocNo, d.WHDocDate, c.WHArticleID, c.WHCardexPriceEnter AS OldPrice,
+           COALESCE((SELECT a.WhAccCardexCurrentPrice FROM WarehouseCardexAcc a WHERE a.WHCardexID = p.WHCardexID
+                     ORDER BY a.WhAccCardexSequence DESC LIMIT 1), p.WHCardexPriceEnter) AS NewPrice
+    FROM WarehouseCardex c
+    JOIN WareDocs d ON d.WHDocID = c.WHDocID
+    JOIN WarehouseCardex p ON p.WHCardexID = c.WHParentCardexID
+    WHERE d.WHID = p_WHID AND d.WarePeriodID = p_WarePeriodID AND c.WHCardexValueEnter > 0
+      AND (p_DateFrom IS NULL OR d.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR d.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY);
+    DELETE FROM tmp_Priced WHERE NewPrice IS NULL;
+    UPDATE WarehouseCardex c JOIN tmp_Priced t ON t.WHCardexID = c.WHCardexID SET c.WHCardexPriceEnter = t.NewPrice;
+END$$
+
+CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_Kernel(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    CALL PRC_PriceEnterDocs(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo);
+    SET p_ErrMsg = '';
+    SELECT * FROM tmp_Priced ORDER BY WHDocDate, WHDocNo;
+END$$
+
+-- The same pricing for each production warehouse pair; each prices the receiving warehouse.
+CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_ChopChop(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    CALL Sp_SetEnterDocsPrice_Kernel(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo, p_ErrMsg);
+END$$
+
+CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_LaminetChop(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    CALL Sp_SetEnterDocsPrice_Kernel(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo, p_ErrMsg);
+END$$
+
+CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_MahsolSliter(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    CALL Sp_SetEnterDocsPrice_Kernel(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo, p_ErrMsg);
+END$$
+
+CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_SliterChop(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    CALL Sp_SetEnterDocsPrice_Kernel(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo, p_ErrMsg);
+END$$
+
+CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_SliterLaminet(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    CALL Sp_SetEnterDocsPrice_Kernel(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo, p_ErrMsg);
+END$$
+
+-- Prices every warehouse in turn (warehouse code order, so a transfer's source is priced first)
+-- and returns the lines priced.
+CREATE OR REPLACE PROCEDURE Sp_SetAllPricesAutomatically(IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
+BEGIN
+    DECLARE v_done INT DEFAULT 0;
+    DECLARE v_wh BIGINT;
+    DECLARE cur CURSOR FOR SELECT WHID FROM WarehouseInfo ORDER BY WHCode;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_done = 1;
+    DROP TEMPORARY TABLE IF EXISTS tmp_AllPriced;
+    CREATE TEMPORARY TABLE tmp_AllPriced (WHID BIGINT, WHCardexID BIGINT, WHDocNo BIGINT, WHDocDate DATETIME,
+                                          WHArticleID BIGINT, OldPrice DOUBLE, NewPrice DOUBLE);
+    OPEN cur;
+    rd: LOOP
+        FETCH cur INTO v_wh;
+        IF v_done = 1 THEN LEAVE rd; END IF;
+        CALL PRC_CardexAccRun(p_WarePeriodID, v_wh, p_DateTo, NULL);
+        CALL PRC_PriceEnterDocs(v_wh, p_WarePeriodID, p_DateFrom, p_DateTo);
+        INSERT INTO tmp_AllPriced SELECT v_wh, t.* FROM tmp_Priced t;
+        SET v_done = 0;
+    END LOOP;
+    CLOSE cur;
+    SET p_ErrMsg = '';
+    SELECT * FROM tmp_AllPriced ORDER BY WHID, WHDocDate, WHDocNo;
+END$$
+
 DELIMITER ;

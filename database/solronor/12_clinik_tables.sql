@@ -926,3 +926,26 @@ BEGIN
   END IF;
 END$$
 DELIMITER ;
+
+-- Text messages queued by the doctor-invoice reports (@P_SentSMS = 1), in the shape of the
+-- program's SMS entity (TblSMS); Status 0 = waiting to be sent.
+DROP TABLE IF EXISTS TblSMS;
+CREATE TABLE TblSMS (
+  Id BIGINT NOT NULL AUTO_INCREMENT,
+  SmsContent VARCHAR(1000) NULL,
+  Receiver VARCHAR(50) NULL,
+  Sender VARCHAR(50) NULL,
+  ActionName VARCHAR(100) NULL,
+  SendDate DATETIME NULL,
+  DeleiveryDate DATETIME NULL,
+  StatusDesc VARCHAR(250) NULL,
+  Status INT NULL,
+  MessageId VARCHAR(50) NULL,
+  Cost VARCHAR(50) NULL,
+  MessageDesc VARCHAR(250) NULL,
+  token1 VARCHAR(250) NULL,
+  token2 VARCHAR(250) NULL,
+  token3 VARCHAR(250) NULL,
+  templateName VARCHAR(100) NULL,
+  PRIMARY KEY (Id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

@@ -7,7 +7,9 @@ using Braviro.Tests.Data;
 using MGS.Data;
 using MGS.Data.Helper;
 using MGS.Infra.UI;
+using MGS.Infra.Tiers;
 using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Utils;
 using Xunit;
 
@@ -115,6 +117,34 @@ namespace Braviro.Tests.UI
             Assert.Equal(EditModeStyle.None, bm.EditMode);
             Assert.True(name.ReadOnly);
             Assert.Equal("Uruguay", name.Text);
+        }
+
+        [Fact]
+        public void DetailGridRowsAreSavedAndDeletedWithTheirRecord()
+        {
+            string key = ProdPaperFlutCoffTableBase.ProdPaperSettingsID.ColumnName;
+            var bm = new DataBindManager();
+            bm.Service = new ProdPaperSettingsBFL();
+            var lines = new FacadeRelation(new ProdPaperFlutCoffBFL(), new Identity(new DataColumn(key, typeof(long))));
+            bm.Service.Relations.Add(lines);
+            var grid = new UltraGrid { Relation = lines };
+            bm.Grids.Add(grid);
+            bm.LoadData(Criteria.EqualCriteria(ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName, -1), null);
+
+            bm.AddNew();
+            DataTable rows = grid.GetDataSource();
+            DataRow line = rows.NewRow();
+            line[ProdPaperFlutCoffTableBase.ProdPaperFlutType.ColumnName] = 1;
+            line[ProdPaperFlutCoffTableBase.ProdPaperFlutCoffValue.ColumnName] = 1.5;
+            rows.Rows.Add(line);
+            Assert.True(bm.SaveChanges());
+
+            object id = bm.CurrentRow[ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName];
+            Assert.True(Convert.ToInt64(id) > 0);
+            Criteria ofRecord = Criteria.EqualCriteria(key, id);
+            Assert.Single(((DataTable)new ProdPaperFlutCoffBFL().GetByCriteria(ofRecord)).Rows);
+            Assert.True(bm.Delete());
+            Assert.Empty(((DataTable)new ProdPaperFlutCoffBFL().GetByCriteria(ofRecord)).Rows);
         }
 
         [Fact]

@@ -454,7 +454,8 @@ namespace MGS.Infra.UI.Utils
                 c.ClearError();
                 if (!HasColumn(row, c))
                 {
-                    if (row == null && c.Resetable) c.Reset();
+                    // With no current record the bound controls show nothing.
+                    if (row == null && !string.IsNullOrEmpty(c.DataMember)) c.SetValue(DBNull.Value);
                     continue;
                 }
                 c.SetValue(row[c.DataMember]);
