@@ -149,7 +149,7 @@ CREATE TABLE ClinikAdmission (
   Comment VARCHAR(250) NULL,
   CustomerTelOffice VARCHAR(250) NULL,
   PRIMARY KEY (AdmissionId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikBahrehVaryDetail;
 CREATE TABLE ClinikBahrehVaryDetail (
@@ -163,7 +163,7 @@ CREATE TABLE ClinikBahrehVaryDetail (
   TotalPoint INT NULL,
   WorkTime VARCHAR(250) NULL,
   PRIMARY KEY (BahrehVaryDetailId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikBahrehVaryHeader;
 CREATE TABLE ClinikBahrehVaryHeader (
@@ -174,7 +174,7 @@ CREATE TABLE ClinikBahrehVaryHeader (
   TotalPaymentPrice BIGINT NULL,
   SalNo INT NULL,
   PRIMARY KEY (BahrehVaryHeaderId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikBanks;
 CREATE TABLE ClinikBanks (
@@ -190,7 +190,7 @@ CREATE TABLE ClinikBanks (
   Telephone VARCHAR(250) NULL,
   ToChequeNo INT NULL,
   PRIMARY KEY (BankId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikBasePaymentPrice;
 CREATE TABLE ClinikBasePaymentPrice (
@@ -204,7 +204,7 @@ CREATE TABLE ClinikBasePaymentPrice (
   MonthlyBasePrice BIGINT NULL,
   BasePaymentDate DATETIME NULL,
   PRIMARY KEY (BasePaymentId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikCustomersInfo;
 CREATE TABLE ClinikCustomersInfo (
@@ -227,7 +227,7 @@ CREATE TABLE ClinikCustomersInfo (
   EmployeeType SMALLINT NULL,
   CustomerTelOffice VARCHAR(250) NULL,
   PRIMARY KEY (CustomerID)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDeviceDetail;
 CREATE TABLE ClinikDeviceDetail (
@@ -237,7 +237,7 @@ CREATE TABLE ClinikDeviceDetail (
   ModifyDate DATETIME NULL,
   Price BIGINT NULL,
   PRIMARY KEY (DeviceDetailId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDevices;
 CREATE TABLE ClinikDevices (
@@ -245,7 +245,7 @@ CREATE TABLE ClinikDevices (
   DeviceCode VARCHAR(250) NULL,
   DeviceName VARCHAR(250) NULL,
   PRIMARY KEY (DeviceId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDoctorShareDiscount;
 CREATE TABLE ClinikDoctorShareDiscount (
@@ -261,7 +261,7 @@ CREATE TABLE ClinikDoctorShareDiscount (
   StartDate DATETIME NULL,
   Status SMALLINT NULL,
   PRIMARY KEY (DoctorShareDiscountId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDragGroups;
 CREATE TABLE ClinikDragGroups (
@@ -270,7 +270,7 @@ CREATE TABLE ClinikDragGroups (
   DragGroupDescription VARCHAR(250) NULL,
   DragGroupType SMALLINT NULL,
   PRIMARY KEY (DragGroupId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDragOfGroups;
 CREATE TABLE ClinikDragOfGroups (
@@ -280,7 +280,7 @@ CREATE TABLE ClinikDragOfGroups (
   DragId BIGINT NULL,
   DragMoney BIGINT NULL,
   PRIMARY KEY (DragOfGroupsId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDragPrices;
 CREATE TABLE ClinikDragPrices (
@@ -289,7 +289,7 @@ CREATE TABLE ClinikDragPrices (
   DragMoney BIGINT NULL,
   DragPriceDate DATETIME NULL,
   PRIMARY KEY (DragPriceId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikDrags;
 CREATE TABLE ClinikDrags (
@@ -302,7 +302,7 @@ CREATE TABLE ClinikDrags (
   IsTareef TINYINT(1) NULL,
   LatestDragMoney BIGINT NULL,
   PRIMARY KEY (DragId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikFishHoghooghi;
 CREATE TABLE ClinikFishHoghooghi (
@@ -390,7 +390,7 @@ CREATE TABLE ClinikFishHoghooghi (
   CustomerId BIGINT NULL,
   FinPeriodId BIGINT NULL,
   PRIMARY KEY (FishHoghooghiId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikHokm;
 CREATE TABLE ClinikHokm (
@@ -453,7 +453,7 @@ CREATE TABLE ClinikHokm (
   TechnicalPrice BIGINT NULL,
   TransferPrice BIGINT NULL,
   PRIMARY KEY (HokmId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikInputOutputTime;
 CREATE TABLE ClinikInputOutputTime (
@@ -463,7 +463,7 @@ CREATE TABLE ClinikInputOutputTime (
   InputDate DATETIME NULL,
   PartType SMALLINT NULL,
   PRIMARY KEY (InputOutPutId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikInputOutputTimeDetail;
 CREATE TABLE ClinikInputOutputTimeDetail (
@@ -476,7 +476,7 @@ CREATE TABLE ClinikInputOutputTimeDetail (
   OutputDate DATETIME NULL,
   OutputTime VARCHAR(250) NULL,
   PRIMARY KEY (InputOutputTimeDetailId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikInvoice;
 CREATE TABLE ClinikInvoice (
@@ -518,7 +518,7 @@ CREATE TABLE ClinikInvoice (
   TotalPriceOfFile BIGINT NULL,
   VisitPrice BIGINT NULL,
   PRIMARY KEY (ClinikInvoiceId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikInvoiceManual;
 CREATE TABLE ClinikInvoiceManual (
@@ -559,7 +559,7 @@ CREATE TABLE ClinikInvoiceManual (
   TotalPriceOfFile BIGINT NULL,
   VisitPrice BIGINT NULL,
   PRIMARY KEY (ClinikInvoiceManualId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikKMaster;
 CREATE TABLE ClinikKMaster (
@@ -567,7 +567,7 @@ CREATE TABLE ClinikKMaster (
   InsuranseType SMALLINT NULL,
   KMasterDescription VARCHAR(250) NULL,
   PRIMARY KEY (ClinikKMasterId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikKjTbl;
 CREATE TABLE ClinikKjTbl (
@@ -579,7 +579,7 @@ CREATE TABLE ClinikKjTbl (
   KJ_Name VARCHAR(250) NULL,
   KJ_NameSearch VARCHAR(250) NULL,
   PRIMARY KEY (KJ_ID)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikKpercents;
 CREATE TABLE ClinikKpercents (
@@ -599,7 +599,7 @@ CREATE TABLE ClinikKpercents (
   KpercentDate DATETIME NULL,
   KpercentDescription VARCHAR(250) NULL,
   PRIMARY KEY (KpercentId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOperationRoom;
 CREATE TABLE ClinikOperationRoom (
@@ -663,7 +663,7 @@ CREATE TABLE ClinikOperationRoom (
   CreateUserName VARCHAR(250) NULL,
   CreateUserDate DATETIME NULL,
   PRIMARY KEY (ClinikOperationRoomId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOpration;
 CREATE TABLE ClinikOpration (
@@ -671,7 +671,7 @@ CREATE TABLE ClinikOpration (
   OprationCode VARCHAR(250) NULL,
   OprationDesc VARCHAR(250) NULL,
   PRIMARY KEY (Id)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOprationDetail;
 CREATE TABLE ClinikOprationDetail (
@@ -681,7 +681,7 @@ CREATE TABLE ClinikOprationDetail (
   Price BIGINT NULL,
   ModifyDate DATETIME NULL,
   PRIMARY KEY (OprationDetailId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOprationHourPriceHeader;
 CREATE TABLE ClinikOprationHourPriceHeader (
@@ -697,7 +697,7 @@ CREATE TABLE ClinikOprationHourPriceHeader (
   OprationHourPriceDesc VARCHAR(250) NULL,
   OprationHourStartDate DATETIME NULL,
   PRIMARY KEY (OprationHourPriceHeaderId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOprationRoomDrugs;
 CREATE TABLE ClinikOprationRoomDrugs (
@@ -708,7 +708,7 @@ CREATE TABLE ClinikOprationRoomDrugs (
   Price BIGINT NULL,
   UnitPrice BIGINT NULL,
   PRIMARY KEY (ClinikOprationRoomDrugsId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOprationRoomKJ;
 CREATE TABLE ClinikOprationRoomKJ (
@@ -719,7 +719,7 @@ CREATE TABLE ClinikOprationRoomKJ (
   KJ_ID BIGINT NULL,
   KTadeel DECIMAL(18,4) NULL,
   PRIMARY KEY (ClinikOprationRoomKJId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOptionDetail;
 CREATE TABLE ClinikOptionDetail (
@@ -733,7 +733,7 @@ CREATE TABLE ClinikOptionDetail (
   SecondPrice BIGINT NULL,
   ThirthyPrice BIGINT NULL,
   PRIMARY KEY (OptionDetailId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOptionOfRoom;
 CREATE TABLE ClinikOptionOfRoom (
@@ -743,7 +743,7 @@ CREATE TABLE ClinikOptionOfRoom (
   OptionId BIGINT NULL,
   Price BIGINT NULL,
   PRIMARY KEY (OptionOfRoomId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikOptions;
 CREATE TABLE ClinikOptions (
@@ -752,7 +752,7 @@ CREATE TABLE ClinikOptions (
   OptionDescription VARCHAR(250) NULL,
   Type SMALLINT NULL,
   PRIMARY KEY (OptionId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikPartDetails;
 CREATE TABLE ClinikPartDetails (
@@ -763,7 +763,7 @@ CREATE TABLE ClinikPartDetails (
   Price BIGINT NULL,
   UnitPrice BIGINT NULL,
   PRIMARY KEY (PartDetailsId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikParts;
 CREATE TABLE ClinikParts (
@@ -796,7 +796,7 @@ CREATE TABLE ClinikParts (
   CreateUserName VARCHAR(250) NULL,
   CreateUserDate DATETIME NULL,
   PRIMARY KEY (PartId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikReceipt;
 CREATE TABLE ClinikReceipt (
@@ -830,7 +830,7 @@ CREATE TABLE ClinikReceipt (
   SaveInDoctorInvoice SMALLINT NULL,
   ShareHolder SMALLINT NULL,
   PRIMARY KEY (ReceiptId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikTasviehDetail;
 CREATE TABLE ClinikTasviehDetail (
@@ -844,7 +844,7 @@ CREATE TABLE ClinikTasviehDetail (
   TasviehTotalDay INT NULL,
   TasviehTotalPriceOfDay INT NULL,
   PRIMARY KEY (TasviehDetailId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikTasviehHeader;
 CREATE TABLE ClinikTasviehHeader (
@@ -859,7 +859,7 @@ CREATE TABLE ClinikTasviehHeader (
   TasviehIsPayment TINYINT(1) NULL,
   TasviehType SMALLINT NULL,
   PRIMARY KEY (TasviehHeaderId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikVacations;
 CREATE TABLE ClinikVacations (
@@ -873,7 +873,7 @@ CREATE TABLE ClinikVacations (
   StartTime VARCHAR(250) NULL,
   VacationType SMALLINT NULL,
   PRIMARY KEY (VacationId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikWorkDetailAnthethia;
 CREATE TABLE ClinikWorkDetailAnthethia (
@@ -888,7 +888,7 @@ CREATE TABLE ClinikWorkDetailAnthethia (
   WorkAnthethiaHeaderId BIGINT NULL,
   WorkTime VARCHAR(250) NULL,
   PRIMARY KEY (WorkDetailAnthethiaId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 DROP TABLE IF EXISTS ClinikWorkHeaderAnthethia;
 CREATE TABLE ClinikWorkHeaderAnthethia (
@@ -897,7 +897,7 @@ CREATE TABLE ClinikWorkHeaderAnthethia (
   SalNo INT NULL,
   FinPeriodId BIGINT NULL,
   PRIMARY KEY (WorkAnthethiaHeaderId)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);
 
 -- A person's full name is kept as first name + last name.
 DELIMITER $$
@@ -948,4 +948,4 @@ CREATE TABLE TblSMS (
   token3 VARCHAR(250) NULL,
   templateName VARCHAR(100) NULL,
   PRIMARY KEY (Id)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+);

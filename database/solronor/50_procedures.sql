@@ -266,7 +266,7 @@ BEGIN
   DELETE FROM tmpCopyHokmRows;
   INSERT INTO tmpCopyHokmRows SELECT h.* FROM ClinikHokm h JOIN tmpCopyHokm t ON t.HokmId = h.HokmId;
   UPDATE ClinikHokm h JOIN tmpCopyHokm t ON t.HokmId = h.HokmId SET h.HokmStatus = 0;
-  UPDATE tmpCopyHokmRows SET HokmId = NULL, HokmStartDate = P_HokmSatrtDate, HokmEndDate = P_HokmEndDate, HokmStatus = 1;
+  UPDATE tmpCopyHokmRows SET HokmId = 0, HokmStartDate = P_HokmSatrtDate, HokmEndDate = P_HokmEndDate, HokmStatus = 1;
   INSERT INTO ClinikHokm SELECT * FROM tmpCopyHokmRows;
   DROP TEMPORARY TABLE tmpCopyHokmRows;
   DROP TEMPORARY TABLE tmpCopyHokm;
@@ -284,3 +284,293 @@ BEGIN
     AND r.ReceiptDate >= DATE(FromDate) AND r.ReceiptDate < DATE(ToDate) + INTERVAL 1 DAY
   ORDER BY r.ReceiptDate, r.ReceiptId;
 END$$
+
+-- ============================ Clinic: doctor invoices (frmClinikInvoiceDoctorFilter) ============================
+
+-- The doctor's (P_CustomerID, NULL = every doctor) discharged admissions of the period whose
+-- discharge falls in the range, with the doctor's share.
+DROP PROCEDURE IF EXISTS RPT_ClinikInvoiceDoctor$$
+CREATE PROCEDURE RPT_ClinikInvoiceDoctor(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT)
+BEGIN
+  SELECT v.AdmissionId, v.AdmissionCode, v.ClinicalCode, v.CustomerFullName, v.DoctorId, v.DoctorName, v.InsuranseName,
+         v.OprationDate, v.PersianOprationDate, v.DischargeDate, v.persianDischargeDate, v.OprationDescription,
+         v.KDoctor, v.KDoctorPrice, v.KDoctorAsistantPrice, v.DoctorDiscount, v.DoctorPayment, v.PaymentByDoctor,
+         IFNULL(v.KDoctorPrice, 0) + IFNULL(v.KDoctorAsistantPrice, 0) - IFNULL(v.DoctorDiscount, 0) AS DoctorShare,
+         v.TotalPriceOfFile
+  FROM V_ClinikAdmission v
+  WHERE (P_CustomerID IS NULL OR v.DoctorId = P_CustomerID) AND v.FinPeriodId = P_FinPeriodId AND v.IsDischarge = 1
+    AND v.DischargeDate >= DATE(P_DateFrom) AND v.DischargeDate < DATE(P_DateTo) + INTERVAL 1 DAY
+  ORDER BY v.DoctorName, v.DischargeDate, v.AdmissionCode;
+END$$
+
+-- As RPT_ClinikInvoiceDoctor, by operation date whether discharged or not.
+DROP PROCEDURE IF EXISTS RPT_ClinikInvoiceDoctorBetweenDate$$
+CREATE PROCEDURE RPT_ClinikInvoiceDoctorBetweenDate(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT)
+BEGIN
+  SELECT v.AdmissionId, v.AdmissionCode, v.ClinicalCode, v.CustomerFullName, v.DoctorId, v.DoctorName, v.InsuranseName,
+         v.OprationDate, v.PersianOprationDate, v.IsDischarge, v.OprationDescription,
+         v.KDoctor, v.KDoctorPrice, v.KDoctorAsistantPrice, v.DoctorDiscount, v.DoctorPayment, v.PaymentByDoctor,
+         IFNULL(v.KDoctorPrice, 0) + IFNULL(v.KDoctorAsistantPrice, 0) - IFNULL(v.DoctorDiscount, 0) AS DoctorShare,
+         v.TotalPriceOfFile
+  FROM V_ClinikAdmission v
+  WHERE (P_CustomerID IS NULL OR v.DoctorId = P_CustomerID) AND v.FinPeriodId = P_FinPeriodId
+    AND v.OprationDate >= DATE(P_DateFrom) AND v.OprationDate < DATE(P_DateTo) + INTERVAL 1 DAY
+  ORDER BY v.DoctorName, v.OprationDate, v.AdmissionCode;
+END$$
+
+-- Per doctor totals of the shares of the range (by discharge, or by operation date when
+-- ByOprationDate = 1); with P_SentSMS = 1 each doctor's total is queued as a text message.
+DROP PROCEDURE IF EXISTS PRC_ClinikInvoiceDoctorTotal$$
+CREATE PROCEDURE PRC_ClinikInvoiceDoctorTotal(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT,
+  IN P_SentSMS INT, IN P_Percent DECIMAL(9, 4), IN ByOprationDate INT)
+BEGIN
+  CREATE TEMPORARY TABLE IF NOT EXISTS tmpDoctorTotal (DoctorId BIGINT, DoctorName VARCHAR(250), CustomerMobile VARCHAR(250),
+    AdmissionCount INT, SumKDoctor DECIMAL(30, 4), SumDoctorShare DECIMAL(30, 4), SumDoctorPayment DECIMAL(30, 4), SharePercent DECIMAL(9, 4), PayablePrice DECIMAL(30, 4));
+  DELETE FROM tmpDoctorTotal;
+  INSERT INTO tmpDoctorTotal
+  SELECT v.DoctorId, MAX(v.DoctorName), MAX(c.CustomerMobile), COUNT(*), SUM(IFNULL(v.KDoctor, 0)),
+         SUM(IFNULL(v.KDoctorPrice, 0) + IFNULL(v.KDoctorAsistantPrice, 0) - IFNULL(v.DoctorDiscount, 0)),
+         SUM(IFNULL(v.DoctorPayment, 0)), IFNULL(P_Percent, 100),
+         ROUND(SUM(IFNULL(v.KDoctorPrice, 0) + IFNULL(v.KDoctorAsistantPrice, 0) - IFNULL(v.DoctorDiscount, 0)) * IFNULL(P_Percent, 100) / 100)
+  FROM V_ClinikAdmission v LEFT JOIN ClinikCustomersInfo c ON c.CustomerID = v.DoctorId
+  WHERE (P_CustomerID IS NULL OR v.DoctorId = P_CustomerID) AND v.FinPeriodId = P_FinPeriodId
+    AND ((ByOprationDate = 1 AND v.OprationDate >= DATE(P_DateFrom) AND v.OprationDate < DATE(P_DateTo) + INTERVAL 1 DAY)
+      OR (ByOprationDate = 0 AND v.IsDischarge = 1 AND v.DischargeDate >= DATE(P_DateFrom) AND v.DischargeDate < DATE(P_DateTo) + INTERVAL 1 DAY))
+  GROUP BY v.DoctorId;
+  IF IFNULL(P_SentSMS, 0) = 1 THEN
+    INSERT INTO TblSMS (SmsContent, Receiver, ActionName, Status, token1, token2, token3, templateName)
+    SELECT CONCAT(t.DoctorName, ' ', FN_PersianDate(P_DateFrom), ' - ', FN_PersianDate(P_DateTo), ' : ', CAST(t.PayablePrice AS SIGNED)),
+           t.CustomerMobile, 'RPT_ClinikInvoiceDoctorTotal', 0, t.DoctorName, CAST(t.AdmissionCount AS CHAR), CAST(CAST(t.PayablePrice AS SIGNED) AS CHAR), 'ClinikInvoiceDoctor'
+    FROM tmpDoctorTotal t WHERE IFNULL(t.CustomerMobile, '') <> '';
+  END IF;
+  SELECT * FROM tmpDoctorTotal ORDER BY DoctorName;
+  DROP TEMPORARY TABLE tmpDoctorTotal;
+END$$
+
+DROP PROCEDURE IF EXISTS RPT_ClinikInvoiceDoctorTotal$$
+CREATE PROCEDURE RPT_ClinikInvoiceDoctorTotal(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT, IN P_SentSMS INT)
+BEGIN
+  CALL PRC_ClinikInvoiceDoctorTotal(P_CustomerID, P_DateFrom, P_DateTo, P_FinPeriodId, P_SentSMS, 100, 0);
+END$$
+
+DROP PROCEDURE IF EXISTS RPT_ClinikInvoiceDoctorTotalBetweenDate$$
+CREATE PROCEDURE RPT_ClinikInvoiceDoctorTotalBetweenDate(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT, IN P_SentSMS INT)
+BEGIN
+  CALL PRC_ClinikInvoiceDoctorTotal(P_CustomerID, P_DateFrom, P_DateTo, P_FinPeriodId, P_SentSMS, 100, 1);
+END$$
+
+-- The doctors' totals paid at P_Percent percent of their shares.
+DROP PROCEDURE IF EXISTS RPT_ClinikInvoiceDoctorTotalPasargad$$
+CREATE PROCEDURE RPT_ClinikInvoiceDoctorTotalPasargad(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT, IN P_Percent INT)
+BEGIN
+  CALL PRC_ClinikInvoiceDoctorTotal(P_CustomerID, P_DateFrom, P_DateTo, P_FinPeriodId, 0, P_Percent, 0);
+END$$
+
+-- Number of operations per doctor and operation type in the range.
+DROP PROCEDURE IF EXISTS RPT_ClinikCountOprationPerDoctorTotal$$
+CREATE PROCEDURE RPT_ClinikCountOprationPerDoctorTotal(IN P_CustomerID BIGINT, IN P_DateFrom DATETIME, IN P_DateTo DATETIME, IN P_FinPeriodId BIGINT)
+BEGIN
+  SELECT v.DoctorId, MAX(v.DoctorName) AS DoctorName, v.OprationType, MAX(t.GeneralName) AS OprationTypeName, COUNT(*) AS OprationCount,
+         SUM(IFNULL(v.KDoctor, 0)) AS SumKDoctor
+  FROM V_ClinikAdmission v LEFT JOIN GeneralTable t ON t.GeneralType = 514 AND t.GeneralCode = v.OprationType
+  WHERE (P_CustomerID IS NULL OR v.DoctorId = P_CustomerID) AND v.FinPeriodId = P_FinPeriodId AND IFNULL(v.CancelStaus, 1) = 1
+    AND v.OprationDate >= DATE(P_DateFrom) AND v.OprationDate < DATE(P_DateTo) + INTERVAL 1 DAY
+  GROUP BY v.DoctorId, v.OprationType
+  ORDER BY DoctorName, v.OprationType;
+END$$
+
+-- ============================ Clinic reports (frmPrintReport, frmMoavenatDarmanReport) ============================
+
+-- Admissions of the range (admission date, 'yyyy/MM/dd' text) with their prices.
+DROP PROCEDURE IF EXISTS PrcClinikReportTwo$$
+CREATE PROCEDURE PrcClinikReportTwo(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.AdmissionId, v.AdmissionCode, v.ClinicalCode, v.persianAdmissionDate, v.CustomerFullName, v.DoctorName, v.InsuranseName,
+         v.OprationDescription, v.PersianOprationDate, v.TotalPrice, v.TotalPriceOfFile, v.CashPayment, v.RepeatPayment, v.ReturnPayment,
+         v.RemainPrice, v.IsDischarge
+  FROM V_ClinikAdmission v
+  WHERE v.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  ORDER BY v.AdmissionDate, v.AdmissionCode;
+END$$
+
+-- Per day of the range: admissions and their totals.
+DROP PROCEDURE IF EXISTS PrcClinikReportTwoSummery$$
+CREATE PROCEDURE PrcClinikReportTwoSummery(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT DATE(a.AdmissionDate) AS AdmissionDate, FN_PersianDate(DATE(a.AdmissionDate)) AS persianAdmissionDate, COUNT(*) AS AdmissionCount,
+         SUM(IFNULL(a.TotalPrice, 0)) AS TotalPrice, SUM(IFNULL(a.CashPayment, 0)) AS CashPayment, SUM(IFNULL(a.RemainPrice, 0)) AS RemainPrice
+  FROM ClinikAdmission a
+  WHERE a.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND a.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY DATE(a.AdmissionDate) ORDER BY DATE(a.AdmissionDate);
+END$$
+
+-- Outpatient (operation type 1) admissions of the range per insurance.
+DROP PROCEDURE IF EXISTS PrcClinikReportOne$$
+CREATE PROCEDURE PrcClinikReportOne(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.InssuranceType, MAX(v.InsuranseName) AS InsuranseName, COUNT(*) AS AdmissionCount, SUM(IFNULL(v.TotalPrice, 0)) AS TotalPrice,
+         SUM(IFNULL(v.TotalPriceOfFile, 0)) AS TotalPriceOfFile
+  FROM V_ClinikAdmission v
+  WHERE v.OprationType = 1 AND v.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.InssuranceType ORDER BY v.InssuranceType;
+END$$
+
+-- Receipts and admission payments of the range, one list.
+DROP PROCEDURE IF EXISTS PrcClinikReportThree$$
+CREATE PROCEDURE PrcClinikReportThree(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT 'Receipt' AS Kind, r.ReceiptCode AS Code, r.ReceiptDate AS DocDate, FN_PersianDate(r.ReceiptDate) AS persianDocDate,
+         r.ReceiptDescription AS Description, r.ReceiptPrice AS Price
+  FROM ClinikReceipt r
+  WHERE r.ReceiptDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND r.ReceiptDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  UNION ALL
+  SELECT 'Admission', a.AdmissionCode, a.AdmissionDate, FN_PersianDate(a.AdmissionDate), a.CustomerFullName,
+         IFNULL(a.CashPayment, 0) + IFNULL(a.RepeatPayment, 0) - IFNULL(a.ReturnPayment, 0)
+  FROM ClinikAdmission a
+  WHERE a.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND a.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  ORDER BY DocDate, Code;
+END$$
+
+-- Operations of the range per doctor.
+DROP PROCEDURE IF EXISTS PRCClinikReportFive$$
+CREATE PROCEDURE PRCClinikReportFive(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.DoctorId, MAX(v.DoctorName) AS DoctorName, COUNT(*) AS OprationCount, SUM(IFNULL(v.KDoctor, 0)) AS SumKDoctor,
+         SUM(IFNULL(v.KDoctorPrice, 0)) AS SumKDoctorPrice, SUM(IFNULL(v.TotalPrice, 0)) AS TotalPrice
+  FROM V_ClinikAdmission v
+  WHERE v.OprationDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.OprationDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.DoctorId ORDER BY DoctorName;
+END$$
+
+-- Receipts of the range per shareholder kind (505).
+DROP PROCEDURE IF EXISTS PrcClinikReportSix$$
+CREATE PROCEDURE PrcClinikReportSix(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT r.ShareHolder, MAX(s.GeneralName) AS ShareHolderName, COUNT(*) AS ReceiptCount, SUM(IFNULL(r.ReceiptPrice, 0)) AS ReceiptPrice
+  FROM ClinikReceipt r LEFT JOIN GeneralTable s ON s.GeneralType = 505 AND s.GeneralCode = r.ShareHolder
+  WHERE r.ReceiptDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND r.ReceiptDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY r.ShareHolder ORDER BY r.ShareHolder;
+END$$
+
+-- Admissions of the range per insurance and operation type.
+DROP PROCEDURE IF EXISTS PrcClinikReportSeven$$
+CREATE PROCEDURE PrcClinikReportSeven(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.InssuranceType, MAX(v.InsuranseName) AS InsuranseName, v.OprationType, COUNT(*) AS AdmissionCount,
+         SUM(IFNULL(v.TotalPrice, 0)) AS TotalPrice, SUM(IFNULL(v.CenterDiscount, 0)) AS CenterDiscount
+  FROM V_ClinikAdmission v
+  WHERE v.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.InssuranceType, v.OprationType ORDER BY v.InssuranceType, v.OprationType;
+END$$
+
+-- Doctors' shares of the range's operations; the second list: receipts saved to doctors' invoices.
+DROP PROCEDURE IF EXISTS PRCClinikReportEight$$
+CREATE PROCEDURE PRCClinikReportEight(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.DoctorId, MAX(v.DoctorName) AS DoctorName, COUNT(*) AS OprationCount,
+         SUM(IFNULL(v.KDoctorPrice, 0) + IFNULL(v.KDoctorAsistantPrice, 0) - IFNULL(v.DoctorDiscount, 0)) AS DoctorShare,
+         SUM(IFNULL(v.DoctorPayment, 0)) AS DoctorPayment
+  FROM V_ClinikAdmission v
+  WHERE v.OprationDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.OprationDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.DoctorId ORDER BY DoctorName;
+END$$
+
+DROP PROCEDURE IF EXISTS PRCClinikReportEightSecond$$
+CREATE PROCEDURE PRCClinikReportEightSecond(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT r.DoctorId, MAX(d.CustomerFullName) AS DoctorName, COUNT(*) AS ReceiptCount, SUM(IFNULL(r.ReceiptPrice, 0)) AS ReceiptPrice
+  FROM ClinikReceipt r LEFT JOIN ClinikCustomersInfo d ON d.CustomerID = r.DoctorId
+  WHERE r.SaveInDoctorInvoice = 1
+    AND r.ReceiptDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND r.ReceiptDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY r.DoctorId ORDER BY DoctorName;
+END$$
+
+-- Anesthesia of the range per anesthetist.
+DROP PROCEDURE IF EXISTS PRCClinikReportNine$$
+CREATE PROCEDURE PRCClinikReportNine(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.AnesthesiaDoctorId, MAX(v.AnesthesialName) AS AnesthesialName, COUNT(*) AS OprationCount,
+         SUM(IFNULL(v.KAnesthesia, 0)) AS SumKAnesthesia, SUM(IFNULL(v.KAnesthesiaPrice, 0)) AS SumKAnesthesiaPrice,
+         SUM(IFNULL(v.AnesthesiaPrice, 0)) AS AnesthesiaPrice, SUM(IFNULL(v.AnesthesiaDiscount, 0)) AS AnesthesiaDiscount
+  FROM V_ClinikAdmission v
+  WHERE v.AnesthesiaDoctorId IS NOT NULL
+    AND v.OprationDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.OprationDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.AnesthesiaDoctorId ORDER BY AnesthesialName;
+END$$
+
+-- Leave and absence records starting in the range.
+DROP PROCEDURE IF EXISTS PrcVacationReport$$
+CREATE PROCEDURE PrcVacationReport(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT c.CustomerCode, c.CustomerFullName, v.VacationType, t.GeneralName AS VacationTypeName, v.RequestDate,
+         FN_PersianDate(v.StartDate) AS persianStartDate, v.StartTime, FN_PersianDate(v.EndDate) AS persianEndDate, v.EndTime,
+         DATEDIFF(v.EndDate, v.StartDate) + 1 AS DayCount, v.Description
+  FROM ClinikVacations v
+  LEFT JOIN ClinikCustomersInfo c ON c.CustomerID = v.CustomerId
+  LEFT JOIN GeneralTable t ON t.GeneralType = 602 AND t.GeneralCode = v.VacationType
+  WHERE v.StartDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.StartDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  ORDER BY c.CustomerFullName, v.StartDate;
+END$$
+
+-- Admissions of the range whose invoiced total differs from the admission's total.
+DROP PROCEDURE IF EXISTS PrcClinikDiffrenceAdmissionPrice$$
+CREATE PROCEDURE PrcClinikDiffrenceAdmissionPrice(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT a.AdmissionId, a.AdmissionCode, a.CustomerFullName, FN_PersianDate(a.AdmissionDate) AS persianAdmissionDate,
+         a.TotalPriceOfFile AS AdmissionPrice, i.TotalPriceOfFile AS InvoicePrice,
+         IFNULL(i.TotalPriceOfFile, 0) - IFNULL(a.TotalPriceOfFile, 0) AS DiffrencePrice
+  FROM ClinikAdmission a JOIN ClinikInvoice i ON i.AdmissionId = a.AdmissionId
+  WHERE a.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND a.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+    AND NOT (IFNULL(i.TotalPriceOfFile, 0) <=> IFNULL(a.TotalPriceOfFile, 0))
+  ORDER BY a.AdmissionDate, a.AdmissionCode;
+END$$
+
+-- Doctors' payments of the range's outpatient admissions.
+DROP PROCEDURE IF EXISTS SPClinikKaranehDoctorReport$$
+CREATE PROCEDURE SPClinikKaranehDoctorReport(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.DoctorId, MAX(v.DoctorName) AS DoctorName, COUNT(*) AS AdmissionCount, SUM(IFNULL(v.VisitPrice, 0)) AS VisitPrice,
+         SUM(IFNULL(v.DoctorPayment, 0)) AS DoctorPayment, SUM(IFNULL(v.PaymentByDoctor, 0)) AS PaymentByDoctor
+  FROM V_ClinikAdmission v
+  WHERE v.OprationType = 1 AND v.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.DoctorId ORDER BY DoctorName;
+END$$
+
+-- Admissions of the range with tests.
+DROP PROCEDURE IF EXISTS SPClinikTestReport$$
+CREATE PROCEDURE SPClinikTestReport(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT a.AdmissionCode, a.CustomerFullName, FN_PersianDate(a.AdmissionDate) AS persianAdmissionDate, a.PriceOfTest, a.AdmissionTestPrice
+  FROM ClinikAdmission a
+  WHERE (IFNULL(a.PriceOfTest, 0) <> 0 OR IFNULL(a.AdmissionTestPrice, 0) <> 0)
+    AND a.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND a.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  ORDER BY a.AdmissionDate, a.AdmissionCode;
+END$$
+
+-- Finance figures of the admissions with clinical codes in the range.
+DROP PROCEDURE IF EXISTS PrcAdmissionFinanceReport$$
+CREATE PROCEDURE PrcAdmissionFinanceReport(IN P_FromClinicalCode VARCHAR(50), IN P_ToClinicalCode VARCHAR(50))
+BEGIN
+  SELECT v.ClinicalCode, v.AdmissionCode, v.CustomerFullName, v.CustomerNationalCode, v.persianAdmissionDate, v.DoctorName, v.InsuranseName,
+         v.OprationDescription, v.TotalPriceOfFile, v.TotalPrice, v.CenterDiscount, v.DoctorDiscount, v.AnesthesiaDiscount,
+         v.CashPayment, v.RepeatPayment, v.ReturnPayment, v.RemainPrice
+  FROM V_ClinikAdmission v
+  WHERE CAST(v.ClinicalCode AS SIGNED) BETWEEN CAST(P_FromClinicalCode AS SIGNED) AND CAST(P_ToClinicalCode AS SIGNED)
+  ORDER BY CAST(v.ClinicalCode AS SIGNED);
+END$$
+
+-- Treatment-deputy report: admissions of the range per operation type and insurance, with
+-- outpatient/inpatient, anesthesia and stay counts.
+DROP PROCEDURE IF EXISTS PRC_ReportMoavenatDarman$$
+CREATE PROCEDURE PRC_ReportMoavenatDarman(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
+BEGIN
+  SELECT v.OprationType, MAX(t.GeneralName) AS OprationTypeName, v.InssuranceType, MAX(v.InsuranseName) AS InsuranseName,
+         COUNT(*) AS AdmissionCount, SUM(v.AnesthesiaType = 1) AS GeneralAnesthesiaCount,
+         SUM(IFNULL(v.CountOfStayNight, 0)) AS StayNightCount, SUM(IFNULL(v.TotalPrice, 0)) AS TotalPrice
+  FROM V_ClinikAdmission v LEFT JOIN GeneralTable t ON t.GeneralType = 514 AND t.GeneralCode = v.OprationType
+  WHERE IFNULL(v.CancelStaus, 1) = 1
+    AND v.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+  GROUP BY v.OprationType, v.InssuranceType ORDER BY v.OprationType, v.InssuranceType;
+END$$
+
+DELIMITER ;

@@ -21,7 +21,7 @@ namespace MGS.Infra.Tiers.Interfaces
     /// </summary>
     public interface IBusinessFacadeLayerBase
     {
-        Type TableType { get; }
+        Type DataTableType { get; }
         MGS.Data.Criteria Criteria { get; set; }
         MGS.Data.OrderBy OrderBy { get; set; }
         MGS.Data.DataTableBase Data { get; set; }
@@ -60,7 +60,7 @@ namespace MGS.Infra.Tiers
         }
 
         /// <summary>The table class named by the facade's [DataTableType] attribute.</summary>
-        public Type TableType
+        public Type DataTableType
         {
             get
             {
@@ -79,9 +79,9 @@ namespace MGS.Infra.Tiers
         {
             get
             {
-                EntityDescriptor d = DescriptorManager.GetEntityDescriptor(TableType);
+                EntityDescriptor d = DescriptorManager.GetEntityDescriptor(DataTableType);
                 if (d == null)
-                    throw new InvalidOperationException(TableType.FullName + " carries no [EntityDescriptor].");
+                    throw new InvalidOperationException(DataTableType.FullName + " carries no [EntityDescriptor].");
                 return d;
             }
         }
@@ -155,7 +155,7 @@ namespace MGS.Infra.Tiers
         /// <summary>An empty table of the facade's table class.</summary>
         public DataTableBase CreateData()
         {
-            return DataTableBase.CreateTableInstance(TableType);
+            return DataTableBase.CreateTableInstance(DataTableType);
         }
 
         private DataTableBase ToTableClass(DataTable raw)

@@ -69,7 +69,7 @@ namespace MGS.Infra.UI
         First = 6,
         NavigateTo = 6,
         CurrentChanged = 6,
-        EditModeChanged = 6,
+        EditModeChanged = 7,
     }
 
     public enum ControlFocusStyle

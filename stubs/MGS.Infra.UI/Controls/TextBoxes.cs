@@ -149,6 +149,9 @@ namespace MGS.Infra.UI.Controls
         private ErrorProvider _error;
         private bool _editLock;
 
+        private Janus.Windows.GridEX.TextAlignment _alignment;
+        private Janus.Windows.GridEX.BorderStyle _border;
+
         public MaskedEditBox() { }
         public MaskedEditBox(IContainer container) { if (container != null) container.Add(this); }
 
@@ -159,7 +162,22 @@ namespace MGS.Infra.UI.Controls
         public bool Required { get; set; }
         public bool Resetable { get; set; }
         public object DefaultValue { get; set; }
-        public HorizontalAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public Janus.Windows.GridEX.TextAlignment TextAlignment
+        {
+            get { return _alignment; }
+            set
+            {
+                _alignment = value;
+                TextAlign = value == Janus.Windows.GridEX.TextAlignment.Center ? HorizontalAlignment.Center
+                    : value == Janus.Windows.GridEX.TextAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            }
+        }
+
+        public new Janus.Windows.GridEX.BorderStyle BorderStyle
+        {
+            get { return _border; }
+            set { _border = value; base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
         public Size AutoScrollMargin { get; set; }
         public Size AutoScrollMinSize { get; set; }
 

@@ -73,6 +73,11 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             Apply();
         }
 
+        public void SetDataSource(MGS.Data.DataTableBase table)
+        {
+            SetDataSource(table == null ? null : (DataTable)table);
+        }
+
         public DataTable GetDataSource()
         {
             if (DataSource is DataView) return ((DataView)DataSource).Table;
@@ -159,7 +164,7 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         public bool HasSearch { get; set; }
         public bool FullScreenMode { get; set; }
         public string Mask { get; set; }
-        public AggregateFunction TotalFormatMode { get; set; }
+        public FormatMode TotalFormatMode { get; set; }
 
         // A lookup column: the cell holds ValueMember of Service's rows and shows TextMember.
         public IBusinessFacadeLayerBase Service { get; set; }

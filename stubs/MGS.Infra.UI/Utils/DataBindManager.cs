@@ -147,6 +147,7 @@ namespace MGS.Infra.UI.Utils
             _editMode = mode;
             OnEditModeChanged();
             EditModeChanged?.Invoke(this, new EditModeChangedEventArgs(mode));
+            After(CommandExecTypes.EditModeChanged, CurrentDataRow);
         }
 
         protected bool Before(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service = null)
@@ -241,13 +242,19 @@ namespace MGS.Infra.UI.Utils
             DataTable t = Table;
             AllowEmpty(t);
             DataRow row = t.NewRow();
-            if (!Before(CommandExecTypes.AddNew, row)) return;
+            // The handlers see the add mode already while they stamp the new record.
+            SetEditMode(EditModeStyle.Add);
+            if (!Before(CommandExecTypes.AddNew, row))
+            {
+                SetEditMode(EditModeStyle.None);
+                return;
+            }
             t.Rows.Add(row);
             _position = t.Rows.IndexOf(row);
-            SetEditMode(EditModeStyle.Add);
             OnAdded(row);
             After(CommandExecTypes.AddNew, row);
             OnStamped(row);
+            After(CommandExecTypes.CurrentChanged, row);
         }
 
         public void Edit()
