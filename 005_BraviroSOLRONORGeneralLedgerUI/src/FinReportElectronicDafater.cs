@@ -19,14 +19,10 @@ using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.BizFacadeLayer;
 
-using Braviro.SOLRONOR.RepUtil;
 
 using BFL = Braviro.SOLRONOR.BizFacadeLayer;
 
 using Janus.Windows.GridEX;
-using Janus.Windows.UI.StatusBar;
-using Janus.Windows.UI.CommandBars;
-using Janus.Windows.UI.Layout;
 
 
 

@@ -24,8 +24,6 @@ using Microsoft.Reporting.WinForms;
 
 
 
-using Braviro.SOLRONOR.BaseUI;
-using Braviro.SOLRONOR.RepUtil;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.BizFacadeLayer;

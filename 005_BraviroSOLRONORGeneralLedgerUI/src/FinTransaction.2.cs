@@ -13,8 +13,6 @@ using MGS.Infra.UI.Controls.Ultra;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Controls;
 
-using Braviro.SOLRONOR.Data.RView;
-using Braviro.SOLRONOR.Data.Common;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.BizFacadeLayer;
 

@@ -11,9 +11,7 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.SOLRONOR.BizDataLayer;
 using Braviro.SOLRONOR.BizFacadeLayer;
-using Braviro.SOLRONOR.RepUtil;
 
 using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;

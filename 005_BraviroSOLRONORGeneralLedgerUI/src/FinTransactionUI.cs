@@ -8,11 +8,8 @@ using MGS.Infra.UI.Utils;
 
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.SOLRONOR.Data.FacadeLayer;
 using Braviro.SOLRONOR.BizFacadeLayer;
 
-using Braviro.SOLRONOR.Data.RepUtil;
-using Braviro.Security.GeneralUI;
 using Braviro.SOLRONOR.GeneralLedgerUI.Reports;
 using Braviro.SOLRONOR.GeneralLedgerUI.Controls;
 

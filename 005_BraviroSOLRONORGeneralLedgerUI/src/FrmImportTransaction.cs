@@ -14,7 +14,6 @@ using MGS.Data;
 using System.Data;
 using System.Configuration;
 using Braviro.QUARERIO.SharedGeneralLedger.ErrorFrom;
-using Braviro.SOLRONOR.GeneralLedgerUI.ErrorReport;
 using MessageBox = MGS.Infra.UI.Messages.MessageBox;
 
 

@@ -1,6 +1,5 @@
 namespace Braviro.SOLRONOR.GeneralLedgerUI
 {
-    using Janus.Windows.UI.CommandBars;
     using Braviro.SOLRONOR.BizFacadeLayer;
     using Braviro.SOLRONOR.Common;
     using Braviro.SOLRONOR.Data;

@@ -1,7 +1,6 @@
 using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.BizFacadeLayer;
-using Braviro.SOLRONOR.Data.DataSet;
 using Braviro.QUARERIO.SharedGeneralLedger;
 #region usings
 

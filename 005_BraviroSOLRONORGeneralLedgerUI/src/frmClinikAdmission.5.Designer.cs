@@ -6,7 +6,6 @@ using Janus.Windows.EditControls;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra;
-using Braviro.SOLRONOR.Common.UI.Contact;
 using Braviro.QUARERIO.SharedGeneralLedger;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI

@@ -9,15 +9,9 @@ using MGS.Infra.UI;
 using MGS.Infra.UI.Messages;
 using MGS.Infra.UI.Utils;
 using MGS.Security;
-using Braviro.SOLRONOR.Common.DocumentHelper.Reports.ReportCodes;
-using Braviro.SOLRONOR.Common.Settings;
-using Braviro.SOLRONOR.Common.Utils;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.SOLRONOR.GlobalData;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Stimulsoft.Report.Dictionary;
-using Braviro.SOLRONOR.Common.DocumentHelper.Reports;
-using Braviro.SOLRONOR.Common.DocumentHelper.Reports.Stimul;
 
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI

@@ -19,7 +19,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     using MGS.Security.Common;
     using MGS.Security.WinUI;
     using Braviro.SOLRONOR.BizFacadeLayer;
-    using Braviro.SOLRONOR.Common.Message;
     using Braviro.SOLRONOR.Data.Base;
     using Braviro.QUARERIO.SharedGeneralLedger;
 

@@ -25,7 +25,6 @@ using MGS.Infra.UI.Controls.Ultra;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 
 using EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType;
-using Properties = Braviro.SOLRONOR.Data.Properties;
 namespace Braviro.SOLRONOR.GeneralLedgerUI
 {
     public partial class frmClinikAnthethiaWorking : Braviro.QUARERIO.SharedGeneralLedger.BaseForm

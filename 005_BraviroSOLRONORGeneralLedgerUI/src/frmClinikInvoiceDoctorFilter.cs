@@ -21,7 +21,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     using Braviro.QUARERIO.SharedGeneralLedger;
     using MGS.Security.Common.Share;
     using GeneralLedgerUI;
-    using Braviro.Modules;
     using  Braviro.SOLRONOR.Data.Base;
 
     /// <summary>

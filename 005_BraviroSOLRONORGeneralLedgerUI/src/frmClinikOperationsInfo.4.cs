@@ -12,7 +12,6 @@ using Braviro.SOLRONOR.Data;
 using System.Data.SqlClient;
 using MGS.Infra.UI.Controls;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.QUARERIO.SharedGeneralLedger.Data;
 using Braviro.SOLRONOR.Common;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI

@@ -2,7 +2,6 @@ using MGS.Data;
 using MGS.Infra.Tiers;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.Common;
-using Braviro.SOLRONOR.Common.Forms;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.QUARERIO.SharedGeneralLedger;
 

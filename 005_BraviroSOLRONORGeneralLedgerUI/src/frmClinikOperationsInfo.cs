@@ -10,11 +10,7 @@ using Braviro.SOLRONOR.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using MGS.Infra.Tiers;
-using Braviro.QUARERIO.GeneralLedgerMenuShareable;
 using Janus.Windows.GridEX;
-using Braviro.SOLRONOR.BizFacadeLayer.Implemention;
-using Braviro.SOLRONOR.Common.Enums;
-using Braviro.SOLRONOR.GeneralLedgerUI.CommonMessages;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.GeneralLedgerUI.Reports;
 

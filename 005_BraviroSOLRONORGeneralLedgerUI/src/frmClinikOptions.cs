@@ -20,7 +20,6 @@ using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Janus.Windows.GridEX;
 using MGS.Infra.UI.Messages;
-using Janus.Data;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI
 {

@@ -15,7 +15,6 @@ using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.SOLRONOR.Data.Tables;
 using MGS.Infra.Common.Utils;
 using static Braviro.SOLRONOR.Common.GeneralEnum;
 using Stimulsoft.Report.Dictionary;

@@ -1,7 +1,5 @@
 using Braviro.SOLRONOR.BizFacadeLayer;
-using Braviro.SOLRONOR.BizFacadeLayer.General;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.SOLRONOR.GeneralLedgerBFL;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using MGS.Data;
 using MGS.Infra.UI;

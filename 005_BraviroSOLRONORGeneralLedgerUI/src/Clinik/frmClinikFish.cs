@@ -1,15 +1,6 @@
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
-using Braviro.SOLRONOR.BizFacadeLayer.Clinik;
-using Braviro.SOLRONOR.BizFacadeLayer.GeneralLedger;
-using Braviro.SOLRONOR.BizFacadeLayer.Hokm;
-using Braviro.SOLRONOR.BizFacadeLayer.Others;
-using Braviro.SOLRONOR.BizFacadeLayer.TashkilatBase;
 using Braviro.SOLRONOR.Common;
-using Braviro.SOLRONOR.Entities.GeneralLedger;
-using Braviro.SOLRONOR.Entities.Hokm;
-using Braviro.SOLRONOR.Entities.Salary;
-using Braviro.SOLRONOR.Entities.TashkilatBase;
 using Braviro.SOLRONOR.GeneralLedgerUI.Reports;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using System.Collections.Generic;

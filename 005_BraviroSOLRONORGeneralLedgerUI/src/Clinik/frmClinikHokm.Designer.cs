@@ -1,7 +1,5 @@
 using MGS.Infra.UI;
 using MGS.Infra.UI.Utils;
-using Braviro.SOLRONOR.GeneralLedgerUI.Base;
-using Braviro.SOLRONOR.GeneralLedgerUI.General;
 using Braviro.QUARERIO.SharedGeneralLedger;
 
 using System;
@@ -12,7 +10,6 @@ using MGS.Infra.UI.Controls;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.SOLRONOR.Data.Extension.DataBase;
 using Braviro.SOLRONOR.Data;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik

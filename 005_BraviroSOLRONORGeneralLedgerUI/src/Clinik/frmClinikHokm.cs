@@ -16,7 +16,6 @@ using MGS.Infra.UI.Utils;
 using Braviro.QUARERIO.SharedGeneralLedger;
 
 using Braviro.SOLRONOR.BizFacadeLayer;
-using Braviro.SOLRONOR.SqlCriteria;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 

@@ -489,9 +489,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikAdmissionDataRowBaseBase NewRow()
+		public ClinikAdmissionDataRowBase NewRow()
 		{
-			return new ClinikAdmissionDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikAdmissionDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -511,9 +511,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikAdmissionDataRowBase
-		public class ClinikAdmissionDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikAdmissionDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikAdmissionDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikAdmissionDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 AdmissionId

@@ -75,9 +75,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikBahrehVaryDetailDataRowBaseBase NewRow()
+		public ClinikBahrehVaryDetailDataRowBase NewRow()
 		{
-			return new ClinikBahrehVaryDetailDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikBahrehVaryDetailDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -97,9 +97,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikBahrehVaryDetailDataRowBase
-		public class ClinikBahrehVaryDetailDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikBahrehVaryDetailDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikBahrehVaryDetailDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikBahrehVaryDetailDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 BahrehVaryDetailId

@@ -66,9 +66,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikBahrehVaryHeaderDataRowBaseBase NewRow()
+		public ClinikBahrehVaryHeaderDataRowBase NewRow()
 		{
-			return new ClinikBahrehVaryHeaderDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikBahrehVaryHeaderDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -88,9 +88,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikBahrehVaryHeaderDataRowBase
-		public class ClinikBahrehVaryHeaderDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikBahrehVaryHeaderDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikBahrehVaryHeaderDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikBahrehVaryHeaderDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 BahrehVaryHeaderId

@@ -81,9 +81,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikBanksDataRowBaseBase NewRow()
+		public ClinikBanksDataRowBase NewRow()
 		{
-			return new ClinikBanksDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikBanksDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -103,9 +103,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikBanksDataRowBase
-		public class ClinikBanksDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikBanksDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikBanksDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikBanksDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 BankId

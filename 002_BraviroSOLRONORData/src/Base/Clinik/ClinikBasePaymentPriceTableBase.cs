@@ -75,9 +75,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikBasePaymentPriceDataRowBaseBase NewRow()
+		public ClinikBasePaymentPriceDataRowBase NewRow()
 		{
-			return new ClinikBasePaymentPriceDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikBasePaymentPriceDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -97,9 +97,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikBasePaymentPriceDataRowBase
-		public class ClinikBasePaymentPriceDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikBasePaymentPriceDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikBasePaymentPriceDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikBasePaymentPriceDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 BasePaymentId

@@ -102,9 +102,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikCustomersInfoDataRowBaseBase NewRow()
+		public ClinikCustomersInfoDataRowBase NewRow()
 		{
-			return new ClinikCustomersInfoDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikCustomersInfoDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -124,9 +124,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikCustomersInfoDataRowBase
-		public class ClinikCustomersInfoDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikCustomersInfoDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikCustomersInfoDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikCustomersInfoDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 CustomerID

@@ -63,9 +63,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDeviceDetailDataRowBaseBase NewRow()
+		public ClinikDeviceDetailDataRowBase NewRow()
 		{
-			return new ClinikDeviceDetailDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDeviceDetailDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -85,9 +85,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDeviceDetailDataRowBase
-		public class ClinikDeviceDetailDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDeviceDetailDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDeviceDetailDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDeviceDetailDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DeviceDetailId

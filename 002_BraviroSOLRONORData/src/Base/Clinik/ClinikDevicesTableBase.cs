@@ -57,9 +57,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDevicesDataRowBaseBase NewRow()
+		public ClinikDevicesDataRowBase NewRow()
 		{
-			return new ClinikDevicesDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDevicesDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -79,9 +79,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDevicesDataRowBase
-		public class ClinikDevicesDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDevicesDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDevicesDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDevicesDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DeviceId

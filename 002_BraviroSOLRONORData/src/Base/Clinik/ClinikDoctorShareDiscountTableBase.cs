@@ -81,9 +81,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDoctorShareDiscountDataRowBaseBase NewRow()
+		public ClinikDoctorShareDiscountDataRowBase NewRow()
 		{
-			return new ClinikDoctorShareDiscountDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDoctorShareDiscountDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -103,9 +103,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDoctorShareDiscountDataRowBase
-		public class ClinikDoctorShareDiscountDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDoctorShareDiscountDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDoctorShareDiscountDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDoctorShareDiscountDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DoctorShareDiscountId

@@ -60,9 +60,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDragGroupsDataRowBaseBase NewRow()
+		public ClinikDragGroupsDataRowBase NewRow()
 		{
-			return new ClinikDragGroupsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDragGroupsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -82,9 +82,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDragGroupsDataRowBase
-		public class ClinikDragGroupsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDragGroupsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDragGroupsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDragGroupsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DragGroupId

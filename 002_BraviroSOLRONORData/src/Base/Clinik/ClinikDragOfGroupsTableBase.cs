@@ -63,9 +63,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDragOfGroupsDataRowBaseBase NewRow()
+		public ClinikDragOfGroupsDataRowBase NewRow()
 		{
-			return new ClinikDragOfGroupsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDragOfGroupsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -85,9 +85,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDragOfGroupsDataRowBase
-		public class ClinikDragOfGroupsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDragOfGroupsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDragOfGroupsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDragOfGroupsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DragOfGroupsId

@@ -60,9 +60,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDragPricesDataRowBaseBase NewRow()
+		public ClinikDragPricesDataRowBase NewRow()
 		{
-			return new ClinikDragPricesDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDragPricesDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -82,9 +82,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDragPricesDataRowBase
-		public class ClinikDragPricesDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDragPricesDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDragPricesDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDragPricesDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DragPriceId

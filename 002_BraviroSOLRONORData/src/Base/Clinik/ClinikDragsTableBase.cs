@@ -72,9 +72,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikDragsDataRowBaseBase NewRow()
+		public ClinikDragsDataRowBase NewRow()
 		{
-			return new ClinikDragsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikDragsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -94,9 +94,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikDragsDataRowBase
-		public class ClinikDragsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikDragsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikDragsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikDragsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 DragId

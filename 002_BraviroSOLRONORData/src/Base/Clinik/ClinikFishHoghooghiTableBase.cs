@@ -297,9 +297,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikFishHoghooghiDataRowBaseBase NewRow()
+		public ClinikFishHoghooghiDataRowBase NewRow()
 		{
-			return new ClinikFishHoghooghiDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikFishHoghooghiDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -319,9 +319,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikFishHoghooghiDataRowBase
-		public class ClinikFishHoghooghiDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikFishHoghooghiDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikFishHoghooghiDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikFishHoghooghiDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 FishHoghooghiId

@@ -228,9 +228,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikHokmDataRowBaseBase NewRow()
+		public ClinikHokmDataRowBase NewRow()
 		{
-			return new ClinikHokmDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikHokmDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -250,9 +250,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikHokmDataRowBase
-		public class ClinikHokmDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikHokmDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikHokmDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikHokmDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 HokmId

@@ -72,9 +72,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikInputOutputTimeDetailDataRowBaseBase NewRow()
+		public ClinikInputOutputTimeDetailDataRowBase NewRow()
 		{
-			return new ClinikInputOutputTimeDetailDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikInputOutputTimeDetailDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -94,9 +94,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikInputOutputTimeDetailDataRowBase
-		public class ClinikInputOutputTimeDetailDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikInputOutputTimeDetailDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikInputOutputTimeDetailDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikInputOutputTimeDetailDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 InputOutputTimeDetailId

@@ -63,9 +63,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikInputOutputTimeDataRowBaseBase NewRow()
+		public ClinikInputOutputTimeDataRowBase NewRow()
 		{
-			return new ClinikInputOutputTimeDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikInputOutputTimeDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -85,9 +85,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikInputOutputTimeDataRowBase
-		public class ClinikInputOutputTimeDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikInputOutputTimeDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikInputOutputTimeDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikInputOutputTimeDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 InputOutPutId

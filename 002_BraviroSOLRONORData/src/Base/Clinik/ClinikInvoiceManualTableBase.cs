@@ -162,9 +162,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikInvoiceManualDataRowBaseBase NewRow()
+		public ClinikInvoiceManualDataRowBase NewRow()
 		{
-			return new ClinikInvoiceManualDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikInvoiceManualDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -184,9 +184,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikInvoiceManualDataRowBase
-		public class ClinikInvoiceManualDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikInvoiceManualDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikInvoiceManualDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikInvoiceManualDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ClinikInvoiceManualId

@@ -159,9 +159,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikInvoiceDataRowBaseBase NewRow()
+		public ClinikInvoiceDataRowBase NewRow()
 		{
-			return new ClinikInvoiceDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikInvoiceDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -181,9 +181,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikInvoiceDataRowBase
-		public class ClinikInvoiceDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikInvoiceDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikInvoiceDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikInvoiceDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ClinikInvoiceId

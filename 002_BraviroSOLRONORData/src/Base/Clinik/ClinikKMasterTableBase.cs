@@ -57,9 +57,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikKMasterDataRowBaseBase NewRow()
+		public ClinikKMasterDataRowBase NewRow()
 		{
-			return new ClinikKMasterDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikKMasterDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -79,9 +79,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikKMasterDataRowBase
-		public class ClinikKMasterDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikKMasterDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikKMasterDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikKMasterDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ClinikKMasterId

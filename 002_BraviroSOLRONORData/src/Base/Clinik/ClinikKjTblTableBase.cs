@@ -69,9 +69,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikKjTblDataRowBaseBase NewRow()
+		public ClinikKjTblDataRowBase NewRow()
 		{
-			return new ClinikKjTblDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikKjTblDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -91,9 +91,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikKjTblDataRowBase
-		public class ClinikKjTblDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikKjTblDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikKjTblDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikKjTblDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 KJ_ID

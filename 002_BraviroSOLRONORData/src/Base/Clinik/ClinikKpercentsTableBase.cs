@@ -93,9 +93,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikKpercentsDataRowBaseBase NewRow()
+		public ClinikKpercentsDataRowBase NewRow()
 		{
-			return new ClinikKpercentsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikKpercentsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -115,9 +115,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikKpercentsDataRowBase
-		public class ClinikKpercentsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikKpercentsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikKpercentsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikKpercentsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 KpercentId

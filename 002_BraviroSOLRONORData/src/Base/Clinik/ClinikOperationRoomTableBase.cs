@@ -246,9 +246,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOperationRoomDataRowBaseBase NewRow()
+		public ClinikOperationRoomDataRowBase NewRow()
 		{
-			return new ClinikOperationRoomDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOperationRoomDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -268,9 +268,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOperationRoomDataRowBase
-		public class ClinikOperationRoomDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOperationRoomDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOperationRoomDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOperationRoomDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ClinikOperationRoomId

@@ -63,9 +63,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOprationDetailDataRowBaseBase NewRow()
+		public ClinikOprationDetailDataRowBase NewRow()
 		{
-			return new ClinikOprationDetailDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOprationDetailDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -85,9 +85,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOprationDetailDataRowBase
-		public class ClinikOprationDetailDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOprationDetailDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOprationDetailDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOprationDetailDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 OprationDetailId

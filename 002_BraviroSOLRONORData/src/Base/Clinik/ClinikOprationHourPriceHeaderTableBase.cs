@@ -81,9 +81,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOprationHourPriceHeaderDataRowBaseBase NewRow()
+		public ClinikOprationHourPriceHeaderDataRowBase NewRow()
 		{
-			return new ClinikOprationHourPriceHeaderDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOprationHourPriceHeaderDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -103,9 +103,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOprationHourPriceHeaderDataRowBase
-		public class ClinikOprationHourPriceHeaderDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOprationHourPriceHeaderDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOprationHourPriceHeaderDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOprationHourPriceHeaderDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 OprationHourPriceHeaderId

@@ -66,9 +66,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOprationRoomDrugsDataRowBaseBase NewRow()
+		public ClinikOprationRoomDrugsDataRowBase NewRow()
 		{
-			return new ClinikOprationRoomDrugsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOprationRoomDrugsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -88,9 +88,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOprationRoomDrugsDataRowBase
-		public class ClinikOprationRoomDrugsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOprationRoomDrugsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOprationRoomDrugsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOprationRoomDrugsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ClinikOprationRoomDrugsId

@@ -66,9 +66,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOprationRoomKJDataRowBaseBase NewRow()
+		public ClinikOprationRoomKJDataRowBase NewRow()
 		{
-			return new ClinikOprationRoomKJDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOprationRoomKJDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -88,9 +88,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOprationRoomKJDataRowBase
-		public class ClinikOprationRoomKJDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOprationRoomKJDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOprationRoomKJDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOprationRoomKJDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ClinikOprationRoomKJId

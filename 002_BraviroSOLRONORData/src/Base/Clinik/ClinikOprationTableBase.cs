@@ -57,9 +57,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOprationDataRowBaseBase NewRow()
+		public ClinikOprationDataRowBase NewRow()
 		{
-			return new ClinikOprationDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOprationDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -79,9 +79,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOprationDataRowBase
-		public class ClinikOprationDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOprationDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOprationDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOprationDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 Id

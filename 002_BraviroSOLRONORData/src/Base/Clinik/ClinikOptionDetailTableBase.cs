@@ -75,9 +75,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOptionDetailDataRowBaseBase NewRow()
+		public ClinikOptionDetailDataRowBase NewRow()
 		{
-			return new ClinikOptionDetailDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOptionDetailDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -97,9 +97,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOptionDetailDataRowBase
-		public class ClinikOptionDetailDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOptionDetailDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOptionDetailDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOptionDetailDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 OptionDetailId

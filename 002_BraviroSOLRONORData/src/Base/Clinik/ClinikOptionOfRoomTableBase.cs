@@ -63,9 +63,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOptionOfRoomDataRowBaseBase NewRow()
+		public ClinikOptionOfRoomDataRowBase NewRow()
 		{
-			return new ClinikOptionOfRoomDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOptionOfRoomDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -85,9 +85,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOptionOfRoomDataRowBase
-		public class ClinikOptionOfRoomDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOptionOfRoomDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOptionOfRoomDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOptionOfRoomDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 OptionOfRoomId

@@ -60,9 +60,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikOptionsDataRowBaseBase NewRow()
+		public ClinikOptionsDataRowBase NewRow()
 		{
-			return new ClinikOptionsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikOptionsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -82,9 +82,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikOptionsDataRowBase
-		public class ClinikOptionsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikOptionsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikOptionsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikOptionsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 OptionId

@@ -66,9 +66,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikPartDetailsDataRowBaseBase NewRow()
+		public ClinikPartDetailsDataRowBase NewRow()
 		{
-			return new ClinikPartDetailsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikPartDetailsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -88,9 +88,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikPartDetailsDataRowBase
-		public class ClinikPartDetailsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikPartDetailsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikPartDetailsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikPartDetailsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 PartDetailsId

@@ -162,9 +162,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikPartsDataRowBaseBase NewRow()
+		public ClinikPartsDataRowBase NewRow()
 		{
-			return new ClinikPartsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikPartsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -184,9 +184,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikPartsDataRowBase
-		public class ClinikPartsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikPartsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikPartsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikPartsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 PartId

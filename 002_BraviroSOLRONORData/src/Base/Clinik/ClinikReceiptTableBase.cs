@@ -141,9 +141,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikReceiptDataRowBaseBase NewRow()
+		public ClinikReceiptDataRowBase NewRow()
 		{
-			return new ClinikReceiptDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikReceiptDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -163,9 +163,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikReceiptDataRowBase
-		public class ClinikReceiptDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikReceiptDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikReceiptDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikReceiptDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 ReceiptId

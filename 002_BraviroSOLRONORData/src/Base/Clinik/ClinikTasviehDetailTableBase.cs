@@ -75,9 +75,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikTasviehDetailDataRowBaseBase NewRow()
+		public ClinikTasviehDetailDataRowBase NewRow()
 		{
-			return new ClinikTasviehDetailDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikTasviehDetailDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -97,9 +97,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikTasviehDetailDataRowBase
-		public class ClinikTasviehDetailDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikTasviehDetailDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikTasviehDetailDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikTasviehDetailDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 TasviehDetailId

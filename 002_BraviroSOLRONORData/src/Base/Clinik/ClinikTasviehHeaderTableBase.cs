@@ -78,9 +78,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikTasviehHeaderDataRowBaseBase NewRow()
+		public ClinikTasviehHeaderDataRowBase NewRow()
 		{
-			return new ClinikTasviehHeaderDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikTasviehHeaderDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -100,9 +100,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikTasviehHeaderDataRowBase
-		public class ClinikTasviehHeaderDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikTasviehHeaderDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikTasviehHeaderDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikTasviehHeaderDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 TasviehHeaderId

@@ -75,9 +75,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikVacationsDataRowBaseBase NewRow()
+		public ClinikVacationsDataRowBase NewRow()
 		{
-			return new ClinikVacationsDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikVacationsDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -97,9 +97,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikVacationsDataRowBase
-		public class ClinikVacationsDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikVacationsDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikVacationsDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikVacationsDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 VacationId

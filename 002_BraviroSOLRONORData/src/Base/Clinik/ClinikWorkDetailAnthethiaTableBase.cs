@@ -78,9 +78,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikWorkDetailAnthethiaDataRowBaseBase NewRow()
+		public ClinikWorkDetailAnthethiaDataRowBase NewRow()
 		{
-			return new ClinikWorkDetailAnthethiaDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikWorkDetailAnthethiaDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -100,9 +100,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikWorkDetailAnthethiaDataRowBase
-		public class ClinikWorkDetailAnthethiaDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikWorkDetailAnthethiaDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikWorkDetailAnthethiaDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikWorkDetailAnthethiaDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 WorkDetailAnthethiaId

@@ -60,9 +60,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region Methods for Call From WinForm & BS Applications
-		public ClinikWorkHeaderAnthethiaDataRowBaseBase NewRow()
+		public ClinikWorkHeaderAnthethiaDataRowBase NewRow()
 		{
-			return new ClinikWorkHeaderAnthethiaDataRowBaseBase((System.Data.DataRow)base.NewRow());
+			return new ClinikWorkHeaderAnthethiaDataRowBase((System.Data.DataRow)base.NewRow());
 		}
 		#endregion
 		#region Get Entity Descriptor Property for Client
@@ -82,9 +82,9 @@ namespace Braviro.SOLRONOR.Data.Base
 		}
 		#endregion
 		#region class ClinikWorkHeaderAnthethiaDataRowBase
-		public class ClinikWorkHeaderAnthethiaDataRowBaseBase : MGS.Data.DataRowBase
+		public class ClinikWorkHeaderAnthethiaDataRowBase : MGS.Data.DataRowBase
 		{
-			public ClinikWorkHeaderAnthethiaDataRowBaseBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
+			public ClinikWorkHeaderAnthethiaDataRowBase(System.Data.DataRow ownerDataRow):base(ownerDataRow)
 			{
 			}
 			public Int64 WorkAnthethiaHeaderId

@@ -10,7 +10,6 @@ using MGS.Infra.UI;
 using MGS.Data.Helper;
 using System.Configuration;
 using Stimulsoft.Report;
-using Braviro.SOLRONOR.GeneralLedgerUI.Classes; 
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI.Reports.WinForms
 {

@@ -11,7 +11,6 @@ using Braviro.SOLRONOR.GeneralLedgerUI.Reports;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
-using Braviro.QUARERIO.SharedGeneralLedger.SharedData;
 
 #endregion
 

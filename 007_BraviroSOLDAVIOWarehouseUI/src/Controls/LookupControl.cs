@@ -1,0 +1,159 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using MGS.Infra.UI;
+
+namespace Braviro.SOLDAVIO.WarehouseUI.Controls
+{
+    /// <summary>
+    /// Shared body of the warehouse's pick-one lookups (WareArticles, Units): a drop-down of
+    /// "code - name" rows, bindable to one column through IControl.
+    /// </summary>
+    public abstract class LookupControl : UserControl, IControl
+    {
+        protected readonly System.Windows.Forms.ComboBox cmbItems = new System.Windows.Forms.ComboBox();
+        private DataTable _Data;
+        private ErrorProvider m_ErrorProvider;
+
+        protected LookupControl()
+        {
+            cmbItems.Dock = DockStyle.Fill;
+            cmbItems.DropDownStyle = ComboBoxStyle.DropDown;
+            cmbItems.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            cmbItems.AutoCompleteSource = AutoCompleteSource.ListItems;
+            cmbItems.Font = new Font("Tahoma", 8.25F);
+            Controls.Add(cmbItems);
+            Size = new Size(140, 21);
+            RightToLeft = RightToLeft.Yes;
+        }
+
+        protected abstract string IDColumn { get; }
+        protected abstract string CodeColumn { get; }
+        protected abstract string NameColumn { get; }
+        protected abstract DataTable LoadRows();
+
+        /// <summary>Reloads the list (after a filter such as the article or warehouse changed).</summary>
+        protected void ResetData()
+        {
+            _Data = null;
+        }
+
+        protected DataTable Data
+        {
+            get
+            {
+                if (_Data == null)
+                {
+                    _Data = LoadRows();
+                    if (!_Data.Columns.Contains("CodeName"))
+                        _Data.Columns.Add("CodeName", typeof(string), string.Format("ISNULL({0},'') + ' - ' + ISNULL({1},'')", CodeColumn, NameColumn));
+                    object selected = cmbItems.SelectedValue;
+                    cmbItems.DataSource = null;
+                    cmbItems.DisplayMember = "CodeName";
+                    cmbItems.ValueMember = IDColumn;
+                    cmbItems.DataSource = _Data;
+                    cmbItems.SelectedIndex = -1;
+                }
+                return _Data;
+            }
+        }
+
+        /// <summary>The chosen row; setting a row of the list selects it.</summary>
+        protected DataRow CurrentRow
+        {
+            get
+            {
+                DataTable dt = Data;
+                DataRowView view = cmbItems.SelectedItem as DataRowView;
+                return view == null ? null : view.Row;
+            }
+            set { SetValue(value == null ? null : value[IDColumn]); }
+        }
+
+        public object ID
+        {
+            get
+            {
+                DataRow dr = CurrentRow;
+                return dr == null ? null : dr[IDColumn];
+            }
+            set { SetValue(value); }
+        }
+
+        public string CodeName
+        {
+            get
+            {
+                DataRow dr = CurrentRow;
+                return dr == null ? string.Empty : Convert.ToString(dr["CodeName"]);
+            }
+        }
+
+        protected string ColumnText(string column)
+        {
+            DataRow dr = CurrentRow;
+            return dr == null ? string.Empty : Convert.ToString(dr[column]);
+        }
+
+        #region IControl
+
+        public string DataMember { get; set; }
+        public string FarsiName { get; set; }
+        public ControlFocusStyle FocusStyle { get; set; }
+        public KeyboardLanguages Language { get; set; }
+        public bool Required { get; set; }
+        public bool Resetable { get; set; }
+
+        public bool EditLock
+        {
+            get { return !cmbItems.Enabled; }
+            set { cmbItems.Enabled = !value; }
+        }
+
+        public object GetValue()
+        {
+            return ID ?? DBNull.Value;
+        }
+
+        public void SetValue(object value)
+        {
+            DataTable dt = Data;
+            if (value == null || value == DBNull.Value)
+            {
+                cmbItems.SelectedIndex = -1;
+                cmbItems.Text = string.Empty;
+                return;
+            }
+            for (int i = 0; i < dt.Rows.Count; i++)
+                if (Convert.ToString(dt.Rows[i][IDColumn]) == Convert.ToString(value))
+                {
+                    cmbItems.SelectedIndex = i;
+                    return;
+                }
+            cmbItems.SelectedIndex = -1;
+        }
+
+        public void Reset()
+        {
+            SetValue(null);
+        }
+
+        void IControl.Focus()
+        {
+            cmbItems.Focus();
+        }
+
+        public void SetError(string message)
+        {
+            MGS.Infra.UI.Controls.Module.SetErrorProviderMessage(this, ref m_ErrorProvider, message);
+        }
+
+        public void ClearError()
+        {
+            MGS.Infra.UI.Controls.Module.ClearErrorProviderMessage(this, ref m_ErrorProvider);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,294 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using MGS.Data;
+using MGS.Infra.Tiers;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Utils;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.Data.Base;
+using Braviro.SOLDAVIO.WarehouseUI.Controls;
+using EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType;
+
+namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
+{
+    /// <summary>
+    /// گزارش تولید هات ملت: a shift report (ProdSheetReportHotmeltH) with the papers of its layers
+    /// and, in the grid, the production orders made in it (ProdSheetReportHotmeltD).
+    /// </summary>
+    public partial class FrmProdSheetReportHotmelt : BaseForm
+    {
+        /// <summary>The base form's function keys read the bind manager through this property.</summary>
+        public DataBindManager _BindManager { get; set; }
+
+        public FrmProdSheetReportHotmelt()
+        {
+            InitializeComponent();
+            HasGrid = true;
+            FormsGrid.Add(gridRows);
+        }
+
+        private void FrmProdSheetReportHotmelt_Load(object sender, EventArgs e)
+        {
+            FillcmbProdOrder();
+            Initialize();
+            SetWareArticleControls();
+        }
+
+        /// <summary>The paper pickers use the production warehouse of the first paper settings row.</summary>
+        private void SetWareArticleControls()
+        {
+            DataTable dt = (DataTable)new ProdPaperSettingsBFL().GetAll();
+            if (dt.Rows.Count == 0)
+                return;
+            Warehouse warehouse = new Warehouse();
+            warehouse.SetValue(dt.Rows[0][ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName]);
+            foreach (WareArticles article in PaperPickers())
+                article.WarehouseControl = warehouse;
+        }
+
+        private WareArticles[] PaperPickers()
+        {
+            return new WareArticles[] { WHArticleID1, WHArticleID2, WHArticleID3, WHArticleID4, WHArticleID5 };
+        }
+
+        private void Initialize()
+        {
+            _BindManager = new DataBindManager();
+
+            txtProdSheetRptNo.DataMember = ProdSheetReportHotmeltHTableBase.ProdSheetRptHNo.ColumnName;
+            txtProdSheetRptSerialNo.DataMember = ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName;
+            dtProdSheetRptHDate.DataMember = ProdSheetReportHotmeltHTableBase.ProdSheetRptHDate.ColumnName;
+            dtProdSheetRptHPrepareDate.DataMember = ProdSheetReportHotmeltHTableBase.ProdSheetRptHPrepareDate.ColumnName;
+            cmbStaffShiftID.DataMember = ProdSheetReportHotmeltHTableBase.StaffShiftID.ColumnName;
+            cmbLayerCount.DataMember = ProdSheetReportHotmeltHTableBase.ProdSheetRPTHLayerCount.ColumnName;
+            WHArticleID1.DataMember = ProdSheetReportHotmeltHTableBase.WHArticleID1.ColumnName;
+            WHArticleID2.DataMember = ProdSheetReportHotmeltHTableBase.WHArticleID2.ColumnName;
+            WHArticleID3.DataMember = ProdSheetReportHotmeltHTableBase.WHArticleID3.ColumnName;
+            WHArticleID4.DataMember = ProdSheetReportHotmeltHTableBase.WHArticleID4.ColumnName;
+            WHArticleID5.DataMember = ProdSheetReportHotmeltHTableBase.WHArticleID5.ColumnName;
+            txtProdSheetRptHComments.DataMember = ProdSheetReportHotmeltHTableBase.ProdSheetRptHComments.ColumnName;
+
+            InitComboes();
+
+            _BindManager.AfterCommandExec += new CommandExecEventHandler(_BindManager_AfterCommandExec);
+            _BindManager.BeforeCommandExec += new CommandExecEventHandler(_BindManager_BeforeCommandExec);
+            _BindManager.BeforeValidateData += new ValidateDataEventHandler(_BindManager_BeforeValidateData);
+
+            _BindManager.Controls.Add(txtProdSheetRptNo);
+            _BindManager.Controls.Add(txtProdSheetRptSerialNo);
+            _BindManager.Controls.Add(dtProdSheetRptHDate);
+            _BindManager.Controls.Add(dtProdSheetRptHPrepareDate);
+            _BindManager.Controls.Add(cmbStaffShiftID);
+            _BindManager.Controls.Add(cmbLayerCount);
+            _BindManager.Controls.Add(WHArticleID1);
+            _BindManager.Controls.Add(WHArticleID2);
+            _BindManager.Controls.Add(WHArticleID3);
+            _BindManager.Controls.Add(WHArticleID4);
+            _BindManager.Controls.Add(WHArticleID5);
+            _BindManager.Controls.Add(txtProdSheetRptHComments);
+
+            // Only the reports of the current warehouse period are loaded and paged.
+            _BindManager.Service = new ProdSheetReportHotmeltHBFL();
+            _BindManager.Service.Criteria = Criteria.EqualCriteria(ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID);
+
+            FillComboes();
+
+            FacadeRelation fR = new FacadeRelation(new ProdSheetReportHotmeltDBFL(),
+                new Identity(new DataColumn(ProdSheetReportHotmeltDTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportHotmeltDTableBase.ProdSheetRptHID.DataType)));
+            _BindManager.Service.Relations.Add(fR);
+            gridRows.Relation = fR;
+            _BindManager.Grids.Add(gridRows);
+
+            _BindManager.Navigator = ultraNavigator1;
+
+            OrderBy orderBy = new OrderBy();
+            orderBy.Add(new OrderByItem(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName, OrderingType.Ascending));
+            _BindManager.LoadData(null, orderBy);
+            if (_BindManager.CurrentRow != null)
+                _BindManager.MoveLast();
+        }
+
+        #region Comboes
+        private void InitComboes()
+        {
+            cmbStaffShiftID.DisplayMember = StaffShiftsInfoTableBase.StaffShiftName.ColumnName;
+            cmbStaffShiftID.ValueMember = StaffShiftsInfoTableBase.StaffShiftID.ColumnName;
+            cmbLayerCount.DisplayMember = GeneralTableTableBase.GeneralName.ColumnName;
+            cmbLayerCount.ValueMember = GeneralTableTableBase.GeneralCode.ColumnName;
+        }
+
+        private void FillComboes()
+        {
+            cmbStaffShiftID.Service = new StaffShiftsInfoBFL();
+            cmbLayerCount.Criteria = Criteria.EqualCriteria(GeneralTableTableBase.GeneralType.ColumnName, 113);
+            cmbLayerCount.Service = new GeneralTableBFL();
+        }
+
+        private void FillcmbProdOrder()
+        {
+            cmbProdOrder.ValueMember = ProductionOrders2TableBase.ProdOrderID.ColumnName;
+            cmbProdOrder.CodeMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
+            cmbProdOrder.TextMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
+            cmbProdOrder.Columns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(ProductionOrders2TableBase.ProdOrderNo.ColumnName,
+                "شماره سفارش", 120, HorizontalAlignment.Center, MGS.Infra.UI.Controls.Enumeration.SearchOperator.Contains));
+            cmbProdOrder.Service = new ProductionOrders2BFL();
+        }
+
+        /// <summary>
+        /// The layer count decides how many paper pickers are used: 1 to 5 open that many, in order,
+        /// and the others are emptied.
+        /// </summary>
+        private void cmbLayerCount_SelectedValueChanged(object sender, EventArgs e)
+        {
+            int layers = 0;
+            if (cmbLayerCount.SelectedValue != null && cmbLayerCount.SelectedValue != DBNull.Value)
+                layers = Convert.ToInt32(cmbLayerCount.SelectedValue);
+            WareArticles[] pickers = PaperPickers();
+            for (int i = 0; i < pickers.Length; i++)
+            {
+                bool used = i < layers;
+                pickers[i].Enabled = pickers[i].Required = used;
+                if (!used && _BindManager != null && _BindManager.EditMode != EditModeStyle.None)
+                    pickers[i].SetValue(null);
+            }
+        }
+
+        /// <summary>
+        /// Adding an order puts it in the grid once, with the length and width the order sets.
+        /// </summary>
+        private void btnAddProdOrder_Click(object sender, EventArgs e)
+        {
+            if (_BindManager.EditMode == EditModeStyle.None || cmbProdOrder.Value == null || cmbProdOrder.Value == DBNull.Value)
+                return;
+            long prodOrderID = Convert.ToInt64(cmbProdOrder.Value);
+            DataTable gridDT = gridRows.GetDataSource();
+            foreach (DataRow r in gridDT.Rows)
+                if (r.RowState != DataRowState.Deleted && r[ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName] != DBNull.Value
+                    && Convert.ToInt64(r[ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName]) == prodOrderID)
+                    return;
+
+            DataRow pRow = new ProductionOrders2BFL().GetProdOrderRec(prodOrderID);
+            if (pRow == null)
+                return;
+            DataRow row = gridDT.NewRow();
+            row[ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName] = prodOrderID;
+            row[ProdSheetReportHotmeltDTableBase.ProdOrderNo.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderNo.ColumnName];
+            row[ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName] = pRow[ProductionOrders2TableBase.ProductCode.ColumnName];
+            row[ProdSheetReportHotmeltDTableBase.ProdOrderQty.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderQty.ColumnName];
+            DataRow defaults = new ProdSheetReportHotmeltHBFL().GetForDefult(prodOrderID);
+            if (defaults != null)
+            {
+                row[ProdSheetReportHotmeltDTableBase.ProdSheetRptDLength.ColumnName] = defaults["ProdOrderLenght"];
+                row[ProdSheetReportHotmeltDTableBase.ProdSheetRptDHeight.ColumnName] = defaults["ProdOrderWidth"];
+            }
+            gridDT.Rows.Add(row);
+            gridRows.SetDataSource(gridDT);
+            gridRows.Row = gridRows.RowCount - 1;
+        }
+        #endregion
+
+        #region Grid
+        protected override void InitGrid()
+        {
+            gridRows.Columns.Clear();
+            AddColumn("مشخصه سفارش", "ProdOrderID", ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName, 0, EditType.NoEdit, false);
+            AddColumn("شماره سفارش تولید", "ProdOrderNo", ProdSheetReportHotmeltDTableBase.ProdOrderNo.ColumnName, 13, EditType.NoEdit, false);
+            AddColumn("شماره کالا", "ProductCode", ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName, 12, EditType.NoEdit, false);
+            AddColumn("مقدار سفارش", "ProdOrderQty", ProdSheetReportHotmeltDTableBase.ProdOrderQty.ColumnName, 11, EditType.NoEdit, false);
+            AddColumn("طول", "ProdSheetRptDLength", ProdSheetReportHotmeltDTableBase.ProdSheetRptDLength.ColumnName, 10, EditType.UFloat, true);
+            AddColumn("عرض مفيد", "ProdSheetRptDHeight", ProdSheetReportHotmeltDTableBase.ProdSheetRptDHeight.ColumnName, 10, EditType.UFloat, false);
+            AddColumn("مقدار توليد", "ProdSheetRptDQty", ProdSheetReportHotmeltDTableBase.ProdSheetRptDQty.ColumnName, 11, EditType.UFloat, true);
+            AddColumn("متراژ توليد", "ProdSheetRptDMetraj", ProdSheetReportHotmeltDTableBase.ProdSheetRptDMetraj.ColumnName, 11, EditType.UFloat, true);
+            AddColumn("تعداد ضايعات", "ProdSheetRptDWastageQty", ProdSheetReportHotmeltDTableBase.ProdSheetRptDWastageQty.ColumnName, 10, EditType.UFloat, true);
+            AddColumn("وزن ضايعات", "ProdSheetRptDWastageWeight", ProdSheetReportHotmeltDTableBase.ProdSheetRptDWastageWeight.ColumnName, 10, EditType.UFloat, true);
+        }
+
+        private void AddColumn(string caption, string key, string dataMember, int widthPercent, EditType editType, bool required)
+        {
+            UltraGridColumn col = new UltraGridColumn();
+            col.Caption = caption;
+            col.Key = key;
+            col.DataMember = dataMember;
+            col.Width = gridRows.Width * widthPercent / 100;
+            col.Visible = widthPercent > 0;
+            col.EditType = editType;
+            col.Required = required;
+            col.HeaderAlignment = TextAlignment.Center;
+            gridRows.Columns.Add(col);
+        }
+        #endregion
+
+        #region BindManager Events
+        private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
+        {
+            if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
+                e.Service.Data.TableName == ProdSheetReportHotmeltHTableBase.DataTableName)
+            {
+                e.Row[ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName] = -1;
+                e.Row[ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName] = App.CurrentWarePeriodID;
+                e.Row[ProdSheetReportHotmeltHTableBase.ProdSheetRptHPrepareDate.ColumnName] = DateTime.Now.Date;
+            }
+            bool editing = _BindManager.EditMode != EditModeStyle.None;
+            cmbProdOrder.Enabled = btnAddProdOrder.Enabled = editing;
+            btnSearch.Enabled = !editing;
+        }
+
+        /// <summary>A report of a closed warehouse period can't be changed or deleted.</summary>
+        private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
+        {
+            if ((e.Command == CommandExecTypes.Delete || e.Command == CommandExecTypes.Edit) && e.Row != null
+                && e.Row.Table.TableName == ProdSheetReportHotmeltHTableBase.DataTableName
+                && !new WarePeriodsInfoBFL().IsActiveWarePeriod(e.Row[ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName].ToString()))
+            {
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage("در دوره انبار بسته شده امکان انجام عملیات وجود ندارد.");
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>A report needs at least one order, each with its production and wastage figures.</summary>
+        private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
+        {
+            bool notValid = gridRows.RowCount == 0;
+            string[] required = { "ProdSheetRptDLength", "ProdSheetRptDQty", "ProdSheetRptDMetraj", "ProdSheetRptDWastageQty", "ProdSheetRptDWastageWeight" };
+            for (int i = 0; i < gridRows.RowCount && !notValid; i++)
+                foreach (string key in required)
+                {
+                    object v = gridRows.GetRow(i).Cells[key].Value;
+                    if (v == null || v == DBNull.Value) { notValid = true; break; }
+                }
+            if (notValid)
+            {
+                e.IsValid = false;
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage("لطفا فیلدهای مورد نیاز مربوط به سفارشات را وارد نمایید", "توجه",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+        #endregion
+
+        #region Buttons
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            Criteria criteria = Criteria.EqualCriteria(ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID);
+            if (!string.IsNullOrEmpty(txtSearchNo.Text))
+                criteria = Criteria.AndCriteria(criteria, Criteria.EqualCriteria(ProdSheetReportHotmeltHTableBase.ProdSheetRptHNo.ColumnName, txtSearchNo.Text.Trim()));
+            DataTable dt = (DataTable)new ProdSheetReportHotmeltHBFL().GetByCriteria(criteria);
+            if (dt.Rows.Count == 0)
+            {
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage("گزارشی با این شماره یافت نشد");
+                return;
+            }
+            Identity pIdentity = new Identity(new DataColumn(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.DataType));
+            pIdentity.Columns[0].Value = dt.Rows[dt.Rows.Count - 1][ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName];
+            _BindManager.MoveByID(pIdentity);
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+    }
+}
