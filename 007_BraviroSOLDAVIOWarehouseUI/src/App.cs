@@ -64,7 +64,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     /// </summary>
     public static void SetPeriodInfo()
     {
-      DataTable dt = new WarePeriodsInfoBFL().GetByCriteria(Criteria.EqualCriteria(WarePeriodsInfoTableBase.WarePeriodID.ColumnName, CurrentWarePeriodID));
+      DataTable dt = (DataTable)new WarePeriodsInfoBFL().GetByCriteria(Criteria.EqualCriteria(WarePeriodsInfoTableBase.WarePeriodID.ColumnName, CurrentWarePeriodID));
       if (dt.Rows.Count == 0)
       {
         CurrentWarePeriodID = 0;
@@ -77,7 +77,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
       CurrentPeriodStartDate = Convert.ToDateTime(dr[WarePeriodsInfoTableBase.WarePeriodStartDate.ColumnName]);
       CurrentPeriodEndDate = Convert.ToDateTime(dr[WarePeriodsInfoTableBase.WarePeriodEndDate.ColumnName]);
       // The state name is the GeneralTable entry of type 7 (ware period status) with this code.
-      DataTable dtState = new GeneralTableBFL().GetByCriteria(Criteria.AndCriteria(
+      DataTable dtState = (DataTable)new GeneralTableBFL().GetByCriteria(Criteria.AndCriteria(
         Criteria.EqualCriteria(GeneralTableTableBase.GeneralType.ColumnName, 7),
         Criteria.EqualCriteria(GeneralTableTableBase.GeneralCode.ColumnName, dr[WarePeriodsInfoTableBase.WarePeriodStatus.ColumnName])));
       CurrentPeriodStateDesc = dtState.Rows.Count > 0 ? Convert.ToString(dtState.Rows[0][GeneralTableTableBase.GeneralName.ColumnName]) : string.Empty;

@@ -12,21 +12,13 @@ using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
 using MGS.Security.Common;
 using MGS.Infra.UI.Messages;
-using Braviro.General.UtilProject;
 using Braviro.General;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.Reports;
 using Braviro.SOLDAVIO.WarehouseUI.Controls;
-using Braviro.QUARERIO.SharedGeneralLedger.BizFacadeLayer;
-using Braviro.QUARERIO.SharedGeneralLedger.BizFacadeLayer.Interfaces;
-using Braviro.QUARERIO.SharedGeneralLedger.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form; 
 using System.ComponentModel.Design.Serialization;
-using Braviro.General.Controls;
-using Braviro.General.WH;
-using ControlWarehouse;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

@@ -27,7 +27,6 @@ using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
-using Braviro.SOLDAVIO.WarehouseUI.Helper;
 using Braviro.SOLDAVIO.Data;
 
 

@@ -8,9 +8,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     using MGS.Infra.UI.Messages;
     using MGS.Security.Common;
 
-    using Braviro.General.BizFacadeLayer;
-    using Braviro.General.BizFacadeLayer.Interfaces;
-    using Braviro.QUARERIO.SharedGeneralLedger.BizFacadeLayer.Interfaces;
     using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
     using Braviro.SOLDAVIO.BizFacadeLayer;
     using Braviro.SOLDAVIO.Data;

@@ -22,7 +22,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     using Braviro.General;
     using Braviro.QUARERIO.SharedGeneralLedger;
 
-    public partial class FrmRptFilter : BaseForm
+    public partial class FrmRptFilter : Base_Form.BaseForm
     {
         /// <summary>
         /// Signature for the handler run when the user confirms the filter. It has the standard

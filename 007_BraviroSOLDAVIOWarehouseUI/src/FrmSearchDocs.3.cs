@@ -10,11 +10,8 @@ using MGS.Data;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Janus.Windows.GridEX;
-using Janus.Windows.UI.CalendarCombo;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.General.Helper;
-using SHAR.Controls.Helper;
 using Janus.Windows.GridEX.EditControls;
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

@@ -7,9 +7,7 @@ using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using Braviro.General.UtilClasses;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.BizFacadeLayer.ProductionOrderBFLs;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

@@ -2,7 +2,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 {
     public partial class FrmSearchDocs : Braviro.SOLDAVIO.WarehouseUI.Base_Form.BaseForm
     {
-        private MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid grdDetails;
 
         #region Grid Column Initialization For Return To
 

@@ -1,6 +1,5 @@
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Messages;
-using Braviro.SOLDAVIO.BizFacadeLayer.Bases;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using Janus.Windows.GridEX;

@@ -15,7 +15,6 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Utils;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.Data.WHRPTS;
 using Infra = MGS.Infra.UI.Messages;
 using Sh_srvGeneral = MGS.Infra.UI.Messages.Sh_srvGeneral;
 using MGS.Infra.Tiers.Interfaces;

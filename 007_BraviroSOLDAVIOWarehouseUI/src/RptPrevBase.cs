@@ -70,8 +70,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         protected static DataTable GetMembers(MGS.Infra.Tiers.BusinessFacadeLayerBase service, string idColumn, ArrayList members)
         {
             if (members == null || members.Count == 0)
-                return service.GetAll();
-            return service.GetByCriteria(Criteria.InCriteria(idColumn, members.ToArray()));
+                return (DataTable)service.GetAll();
+            return (DataTable)service.GetByCriteria(Criteria.InCriteria(idColumn, members.ToArray()));
         }
 
         /// <summary>Tag of the selected node's ancestor (or itself) at the given level; null above it.</summary>

@@ -67,7 +67,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         {
             GenCategoriesBFL GenCategoriesBFL = new GenCategoriesBFL();
             GenCategoriesBFL.OrderBy = new OrderBy();
-            GenCategoriesBFL.OrderBy.Add(new OrderByItem(GenCategoriesTableBase.GenCatDescription.ColumnName));
+            GenCategoriesBFL.OrderBy.Add(new OrderByItem(GenCategoriesTableBase.GenCatDescription.ColumnName, OrderingType.Ascending));
             GridBindManager = new GridBindManager();
             GridBindManager.Navigator = gridEditor1;
             GridBindManager.Service = GenCategoriesBFL;

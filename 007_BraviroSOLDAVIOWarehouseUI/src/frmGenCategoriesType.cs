@@ -53,7 +53,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         {
             GenCategoriesTypeBFL GenCategoriesTypeBFL = new GenCategoriesTypeBFL();
             GenCategoriesTypeBFL.OrderBy = new OrderBy();
-            GenCategoriesTypeBFL.OrderBy.Add(new OrderByItem(GenCategoriesTypeTableBase.GenCatTypeName.ColumnName));
+            GenCategoriesTypeBFL.OrderBy.Add(new OrderByItem(GenCategoriesTypeTableBase.GenCatTypeName.ColumnName, OrderingType.Ascending));
             GridBindManager = new GridBindManager();
             GridBindManager.Navigator = gridEditor1;
             GridBindManager.Service = GenCategoriesTypeBFL;

@@ -63,7 +63,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         {
             GenCountriesBFL GenCountriesBFL = new GenCountriesBFL();
             GenCountriesBFL.OrderBy = new OrderBy();
-            GenCountriesBFL.OrderBy.Add(new OrderByItem(GenCountriesTableBase.CountryName.ColumnName));
+            GenCountriesBFL.OrderBy.Add(new OrderByItem(GenCountriesTableBase.CountryName.ColumnName, OrderingType.Ascending));
             GridBindManager = new GridBindManager();
             GridBindManager.Navigator = gridEditor1;
             GridBindManager.Service = GenCountriesBFL;

@@ -10,7 +10,6 @@ using Braviro.General;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.Data.Dataset;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
 #endregion
 

@@ -15,9 +15,7 @@ using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
-using Braviro.SOLDAVIO.WarehouseUI.Grid_Manager;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
-using SOLDAVIO2k10.DAL.TableAdapters;
 
 
 

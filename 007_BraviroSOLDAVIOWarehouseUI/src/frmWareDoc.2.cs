@@ -23,14 +23,8 @@ using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
 using Braviro.SOLDAVIO.WarehouseUI.Controls;
-using Braviro.SOLDAVIO.WarehouseUI.Interfaces;
-using Braviro.SOLDAVIO.WarehouseUI.Report;
 using Stimulsoft.Report;
 using MGS.Infra.Common.Utils;
-using Braviro.SOLDAVIO.WarehouseUI.Enumerations;
-using Braviro.QUARERIO.SharedGeneralLedger.Permission;
-using static Braviro.SOLDAVIO.WarehouseUI.Reports;
-using Braviro.SOLDAVIO.WarehouseUI.Report.LitxarModel;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

@@ -13,11 +13,7 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.General;
 using MGS.Security.Common;
-using Braviro.General.UtilProject;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
-using Braviro.QUARERIO.SharedGeneralLedger.ServiceProxy;
-using Braviro.QUARERIO.SharedGeneralLedger.ServiceProxy.Result;
-using Braviro.QUARERIO.SOLRONORIntegration.BizFacadeLayer;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

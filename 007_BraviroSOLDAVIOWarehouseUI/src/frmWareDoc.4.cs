@@ -13,7 +13,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using MGS.Infra.Tiers;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
 using Braviro.SOLDAVIO.WarehouseUI.Controls;
-using Janus.Data.Generics;
 using MGS.Data;
 using MessageBox = MGS.Infra.UI.Messages.MessageBox;
 

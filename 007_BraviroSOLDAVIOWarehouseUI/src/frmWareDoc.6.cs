@@ -8,10 +8,8 @@ using MGS.Infra.UI.Messages;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
 
-using Braviro.SOLDAVIO.UI.Less.Base;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using Braviro.SOLDAVIO.BizFacadeLayer.Base;
 
 using MGS.Data;
 using MGS.Security.WinUI;

@@ -7,22 +7,13 @@ using MGS.Infra.Tiers;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
-using Braviro.General.UtilProject;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
-using Braviro.SOLDAVIO.List;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
-using Braviro.SOLDAVIO.WarehouseUI.Controls.TreeView;
-using Braviro.SOLDAVIO.WarehouseUI.SubSys;
-using Braviro.SOLDAVIO.WarehouseUI.SubSys.Reports.OtherReports;
-using Braviro.SOLDAVIO.WarehouseUI.SubSys.SubSysOrders;
-using Braviro.SOLDAVIO.WarehouseUI.UserAndCheques;
 using Janus.Windows.GridEX;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Messages;
-using Braviro.SOLDAVIO.WarehouseUI.Properties;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.BizFacadeLayer.Subsys;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

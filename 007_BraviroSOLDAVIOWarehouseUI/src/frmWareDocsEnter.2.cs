@@ -17,7 +17,6 @@ using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 
-using ShaareSH.UtilityClasses.WarehouseUtances;
 using Braviro.General;
 using Braviro.SOLDAVIO.WarehouseUI.Controls;
 using MessageBox = MGS.Infra.UI.Messages.MessageBox;

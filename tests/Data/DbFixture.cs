@@ -19,10 +19,9 @@ namespace Braviro.Tests.Data
                 "DELETE FROM GenCountries WHERE CountryCode LIKE 'T%';" +
                 "INSERT INTO GenCountries (CountryCode, CountryName, CountryPreTel) VALUES " +
                 "('T1', 'Iran', '98'), ('T2', 'Iraq', NULL), ('T3', 'Oman', '968');" +
-                "DROP PROCEDURE IF EXISTS tst_Scale;" +
-                "CREATE PROCEDURE tst_Scale(IN factor INT, INOUT amount INT, OUT note VARCHAR(50)) " +
-                "BEGIN SET amount = amount * factor; SET note = CONCAT('x', factor); " +
-                "SELECT CountryCode FROM GenCountries WHERE CountryCode LIKE 'T%' ORDER BY CountryCode; END");
+                "DELETE FROM ProductionOrders WHERE ProdOrderNo LIKE 'T-%';" +
+                "INSERT INTO ProductionOrders (ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderFlut1, " +
+                "ProdOrderType, ProdOrderIndustLenght, ProdOrderIndustWidth, ContractCode) VALUES ('T-1', NOW(), 1, 3, 1, 1, 1, 1, 'T')");
         }
     }
 

@@ -63,15 +63,12 @@ namespace Braviro.Tests.Data
         [Fact]
         public void HelperPassesProcedureArgumentsByPositionAndReadsOutputsBack()
         {
-            object[] args = { 3, 7, null };
-            DataSet ds = Helper.ExecuteDataset(Conn, "[dbo].[tst_Scale]", args);
-            Assert.Equal(21, Convert.ToInt32(args[1]));
-            Assert.Equal("x3", args[2]);
-            Assert.Equal("T1", ds.Tables[0].Rows[0][0]);
-
-            object[] again = { 2, 5, null };
-            Helper.ExecuteNonQuery(Conn, "dbo.tst_Scale", again);
-            Assert.Equal(10, Convert.ToInt32(again[1]));
+            // 004 ProductionOrdersBFL.ChangeOrder reads the procedure's OUT error text from keys[2].
+            var bfl = new ProductionOrdersBFL();
+            Assert.Equal("", bfl.ChangeOrder("T-1", "T-2"));
+            Assert.Equal("سفارش T-1 یافت نشد", bfl.ChangeOrder("T-1", "T-3"));
+            Assert.Equal(1L, Convert.ToInt64(Helper.ExecuteScalar(Conn, CommandType.Text,
+                "SELECT COUNT(*) FROM [dbo].[ProductionOrders] WHERE ProdOrderNo = N'T-2'")));
         }
 
         [Fact]

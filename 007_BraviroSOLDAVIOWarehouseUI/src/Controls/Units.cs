@@ -46,15 +46,15 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
         {
             GenMeasurementUnitsBFL bfl = new GenMeasurementUnitsBFL();
             if (_ShowMainUnits || _ArticleID == null || _ArticleID == System.DBNull.Value)
-                return bfl.GetAll();
+                return (DataTable)bfl.GetAll();
             ArrayList unitIDs = new ArrayList();
             foreach (DataRow dr in new WareArticlesInfoBFL().GetByCriteria(Criteria.EqualCriteria(WareArticlesInfoTableBase.WHArticleID.ColumnName, _ArticleID)).Rows)
                 unitIDs.Add(dr[WareArticlesInfoTableBase.GenMeasureUnitID.ColumnName]);
             foreach (DataRow dr in new WareArticleMinnorUnitsBFL().GetByCriteria(Criteria.EqualCriteria(WareArticleMinnorUnitsTableBase.WHArticleID.ColumnName, _ArticleID)).Rows)
                 unitIDs.Add(dr[WareArticleMinnorUnitsTableBase.GenMeasureUnitID.ColumnName]);
             if (unitIDs.Count == 0)
-                return bfl.GetByCriteria(Criteria.EqualCriteria(IDColumn, -1));
-            return bfl.GetByCriteria(Criteria.InCriteria(IDColumn, unitIDs.ToArray()));
+                return (DataTable)bfl.GetByCriteria(Criteria.EqualCriteria(IDColumn, -1));
+            return (DataTable)bfl.GetByCriteria(Criteria.InCriteria(IDColumn, unitIDs.ToArray()));
         }
     }
 }

@@ -60,13 +60,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             object whID = _WarehouseControl != null ? _WarehouseControl.ID : _WHID;
             WareArticlesInfoBFL bfl = new WareArticlesInfoBFL();
             if (whID == null || whID == System.DBNull.Value)
-                return bfl.GetAll();
+                return (DataTable)bfl.GetAll();
             ArrayList articleIDs = new ArrayList();
             foreach (DataRow dr in new WareArticlesWarehouseBFL().GetByCriteria(Criteria.EqualCriteria(WareArticlesWarehouseTableBase.WHID.ColumnName, whID)).Rows)
                 articleIDs.Add(dr[WareArticlesWarehouseTableBase.WHArticleID.ColumnName]);
             if (articleIDs.Count == 0)
-                return bfl.GetByCriteria(Criteria.EqualCriteria(IDColumn, -1));
-            return bfl.GetByCriteria(Criteria.InCriteria(IDColumn, articleIDs.ToArray()));
+                return (DataTable)bfl.GetByCriteria(Criteria.EqualCriteria(IDColumn, -1));
+            return (DataTable)bfl.GetByCriteria(Criteria.InCriteria(IDColumn, articleIDs.ToArray()));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using Braviro.SOLRONOR.Common;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Messages;
 using MGS.Infra.Tiers;

@@ -173,8 +173,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop
         }
 
         /// <summary>
-        /// Choosing the order of a new report fills the product, sizes and papers the order sets
-        /// (V_SetForProdSheetPackage2); the user can still change them.
+        /// Choosing the order of a new report takes the order's article as the product; the user
+        /// can still change it.
         /// </summary>
         private void cmbProdOrder_Changed(object sender, EventArgs e)
         {
@@ -182,17 +182,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop
                 return;
             if (cmbProdOrder.Value == null || cmbProdOrder.Value == DBNull.Value)
                 return;
-            DataRow dr = new ProdSheetReportChopBFL().GetForDefult(Convert.ToInt64(cmbProdOrder.Value));
-            if (dr == null)
-                return;
-            if (dr[ProdSheetReportChopTableBase.ProdOrderID.ColumnName] != DBNull.Value && dr.Table.Columns.Contains(WareArticlesInfoTableBase.WHArticleID.ColumnName))
-                WArticleProductCodeID.SetValue(dr[WareArticlesInfoTableBase.WHArticleID.ColumnName]);
-            if (dr["UpPaper"] != DBNull.Value)
-                WArticleUppaperID.SetValue(dr["UpPaper"]);
-            if (dr["ProdOrderLenght"] != DBNull.Value)
-                txtProdSheetReportChopHeight.Text = dr["ProdOrderLenght"].ToString();
-            if (dr["ProdOrderWidth"] != DBNull.Value)
-                txtProdSheetReportChopWidth.Text = dr["ProdOrderWidth"].ToString();
+            DataRow dr = new ProductionOrders2BFL().GetProdOrderRec(Convert.ToInt64(cmbProdOrder.Value));
+            if (dr != null && dr[ProductionOrders2TableBase.WHArticleID.ColumnName] != DBNull.Value)
+                WArticleProductCodeID.SetValue(dr[ProductionOrders2TableBase.WHArticleID.ColumnName]);
         }
         #endregion
 

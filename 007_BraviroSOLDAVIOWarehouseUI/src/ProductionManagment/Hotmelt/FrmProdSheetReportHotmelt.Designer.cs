@@ -63,9 +63,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
             this.btnAddProdOrder = new System.Windows.Forms.Button();
             this.gridRows = new MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid();
             this.ultraNavigator1 = new MGS.Infra.UI.Controls.UltraNavigator();
-            this.lblSearchNo = new MGS.Infra.UI.Controls.Label();
-            this.txtSearchNo = new MGS.Infra.UI.Controls.TextBox();
-            this.btnSearch = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
             this.grpHeader.SuspendLayout();
             this.grpReportPaper.SuspendLayout();
@@ -383,37 +380,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
             this.ultraNavigator1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.ultraNavigator1.TabIndex = 31;
             // 
-            // lblSearchNo
-            // 
-            this.lblSearchNo.Location = new System.Drawing.Point(760, 567);
-            this.lblSearchNo.Name = "lblSearchNo";
-            this.lblSearchNo.Size = new System.Drawing.Size(52, 13);
-            this.lblSearchNo.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.lblSearchNo.TabIndex = 32;
-            this.lblSearchNo.Text = "شماره :";
-            // 
-            // txtSearchNo
-            // 
-            this.txtSearchNo.Location = new System.Drawing.Point(680, 563);
-            this.txtSearchNo.Name = "txtSearchNo";
-            this.txtSearchNo.Size = new System.Drawing.Size(76, 21);
-            this.txtSearchNo.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.txtSearchNo.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.txtSearchNo.TabIndex = 33;
-            // 
-            // btnSearch
-            // 
-            this.btnSearch.Location = new System.Drawing.Point(618, 560);
-            this.btnSearch.Name = "btnSearch";
-            this.btnSearch.Size = new System.Drawing.Size(58, 27);
-            this.btnSearch.BackColor = System.Drawing.Color.Gray;
-            this.btnSearch.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.btnSearch.UseVisualStyleBackColor = false;
-            this.btnSearch.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.btnSearch.TabIndex = 34;
-            this.btnSearch.Text = "جستجو";
-            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            // 
             // btnExit
             // 
             this.btnExit.Location = new System.Drawing.Point(8, 560);
@@ -423,7 +389,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
             this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.btnExit.UseVisualStyleBackColor = false;
             this.btnExit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.btnExit.TabIndex = 35;
+            this.btnExit.TabIndex = 32;
             this.btnExit.Text = "خروج";
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
@@ -434,9 +400,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
             this.BackColor = System.Drawing.Color.Gray;
             this.ClientSize = new System.Drawing.Size(820, 600);
             this.Controls.Add(this.btnExit);
-            this.Controls.Add(this.btnSearch);
-            this.Controls.Add(this.txtSearchNo);
-            this.Controls.Add(this.lblSearchNo);
             this.Controls.Add(this.ultraNavigator1);
             this.Controls.Add(this.gridRows);
             this.Controls.Add(this.grpOrders);
@@ -492,9 +455,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         private System.Windows.Forms.Button btnAddProdOrder;
         private MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid gridRows;
         private MGS.Infra.UI.Controls.UltraNavigator ultraNavigator1;
-        private MGS.Infra.UI.Controls.Label lblSearchNo;
-        private MGS.Infra.UI.Controls.TextBox txtSearchNo;
-        private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.Button btnExit;
     }
 }

@@ -233,7 +233,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
             }
             bool editing = _BindManager.EditMode != EditModeStyle.None;
             cmbProdOrder.Enabled = btnAddProdOrder.Enabled = editing;
-            btnSearch.Enabled = !editing;
         }
 
         /// <summary>A report of a closed warehouse period can't be changed or deleted.</summary>
@@ -269,22 +268,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         #endregion
 
         #region Buttons
-        private void btnSearch_Click(object sender, EventArgs e)
-        {
-            Criteria criteria = Criteria.EqualCriteria(ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID);
-            if (!string.IsNullOrEmpty(txtSearchNo.Text))
-                criteria = Criteria.AndCriteria(criteria, Criteria.EqualCriteria(ProdSheetReportHotmeltHTableBase.ProdSheetRptHNo.ColumnName, txtSearchNo.Text.Trim()));
-            DataTable dt = (DataTable)new ProdSheetReportHotmeltHBFL().GetByCriteria(criteria);
-            if (dt.Rows.Count == 0)
-            {
-                MGS.Infra.UI.Messages.MessageBox.ShowMessage("گزارشی با این شماره یافت نشد");
-                return;
-            }
-            Identity pIdentity = new Identity(new DataColumn(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.DataType));
-            pIdentity.Columns[0].Value = dt.Rows[dt.Rows.Count - 1][ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName];
-            _BindManager.MoveByID(pIdentity);
-        }
-
         private void btnExit_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -61,7 +61,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports.Base
             get { return _FilterItems; }
         }
 
-        protected abstract void SetFilterParametersDictioanary();
+        protected virtual void SetFilterParametersDictioanary()
+        {
+        }
 
         protected virtual void SetFilterParametersFromFilterFormParameters(FilterParametersDictionary filterFormParameters)
         {

@@ -49,6 +49,7 @@ namespace Braviro.General.DocAction
 
         public static List<DocEntity> GetDocList()
         {
+            _DocTypeList.Clear();
             _DocTypeList.Add(new DocEntity(1, "DocEnterView", "رسید"));
             _DocTypeList.Add(new DocEntity(2, "DocExitView", "حواله"));
             _DocTypeList.Add(new DocEntity(3, "DocRefrencToWarehouse", "مرجوعی به انبار"));

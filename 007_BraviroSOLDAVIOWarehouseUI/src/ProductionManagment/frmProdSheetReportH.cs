@@ -1,0 +1,326 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using MGS.Data;
+using MGS.Infra.Tiers;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Utils;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.Data.Base;
+using Braviro.SOLDAVIO.WarehouseUI.Controls;
+using EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType;
+
+namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
+{
+    /// <summary>
+    /// گزارش تولید ورق: a corrugator shift report (ProdSheetReportH) with the papers and flutes of
+    /// its layers and, in the grid, the production orders made in it (ProdSheetReportD).
+    /// </summary>
+    public partial class frmProdSheetReportH : BaseForm
+    {
+        /// <summary>The base form's function keys read the bind manager through this property.</summary>
+        public DataBindManager _BindManager { get; set; }
+
+        public frmProdSheetReportH()
+        {
+            InitializeComponent();
+            HasGrid = true;
+            FormsGrid.Add(gridRows);
+        }
+
+        private void frmProdSheetReportH_Load(object sender, EventArgs e)
+        {
+            FillcmbProdOrder();
+            Initialize();
+            SetWareArticleControls();
+        }
+
+        /// <summary>The paper pickers use the production warehouse of the first paper settings row.</summary>
+        private void SetWareArticleControls()
+        {
+            DataTable dt = (DataTable)new ProdPaperSettingsBFL().GetAll();
+            if (dt.Rows.Count == 0)
+                return;
+            Warehouse warehouse = new Warehouse();
+            warehouse.SetValue(dt.Rows[0][ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName]);
+            foreach (WareArticles article in PaperPickers())
+                article.WarehouseControl = warehouse;
+        }
+
+        private WareArticles[] PaperPickers()
+        {
+            return new WareArticles[] { UpPaper, Flut1Paper, WHArticleID, Flut2Paper, MidPaper };
+        }
+
+        private void Initialize()
+        {
+            _BindManager = new DataBindManager();
+
+            txtProdSheetRptNo.DataMember = ProdSheetReportHTableBase.ProdSheetRptHNo.ColumnName;
+            txtProdSheetRptSerialNo.DataMember = ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName;
+            dtProdSheetRptHDate.DataMember = ProdSheetReportHTableBase.ProdSheetRptHDate.ColumnName;
+            dtProdSheetRptHPrepareDate.DataMember = ProdSheetReportHTableBase.ProdSheetRptHPrepareDate.ColumnName;
+            cmbStaffShiftID.DataMember = ProdSheetReportHTableBase.StaffShiftID.ColumnName;
+            cmbLayerCount.DataMember = ProdSheetReportHTableBase.ProdSheetRPTHLayerCount.ColumnName;
+            UpPaper.DataMember = ProdSheetReportHTableBase.UpPaper.ColumnName;
+            Flut1Paper.DataMember = ProdSheetReportHTableBase.Flut1Paper.ColumnName;
+            MidPaper.DataMember = ProdSheetReportHTableBase.MidPaper.ColumnName;
+            Flut2Paper.DataMember = ProdSheetReportHTableBase.Flut2Paper.ColumnName;
+            WHArticleID.DataMember = ProdSheetReportHTableBase.WHArticleID.ColumnName;
+            cmbFlut1.DataMember = ProdSheetReportHTableBase.ProdSheetRPTHFlut1.ColumnName;
+            cmbFlut2.DataMember = ProdSheetReportHTableBase.ProdSheetRPTHFlut2.ColumnName;
+            txtProdPaperFlutCoffValue1.DataMember = ProdSheetReportHTableBase.ProdPaperFlutCoffValue1.ColumnName;
+            txtProdPaperFlutCoffValue2.DataMember = ProdSheetReportHTableBase.ProdPaperFlutCoffValue2.ColumnName;
+            txtAuthorizedWastagePercent.DataMember = ProdSheetReportHTableBase.AuthorizedWastagePercent.ColumnName;
+            txtProdSheetRptHComments.DataMember = ProdSheetReportHTableBase.ProdSheetRptHComments.ColumnName;
+
+            InitComboes();
+
+            _BindManager.AfterCommandExec += new CommandExecEventHandler(_BindManager_AfterCommandExec);
+            _BindManager.BeforeValidateData += new ValidateDataEventHandler(_BindManager_BeforeValidateData);
+
+            _BindManager.Controls.Add(txtProdSheetRptNo);
+            _BindManager.Controls.Add(txtProdSheetRptSerialNo);
+            _BindManager.Controls.Add(dtProdSheetRptHDate);
+            _BindManager.Controls.Add(dtProdSheetRptHPrepareDate);
+            _BindManager.Controls.Add(cmbStaffShiftID);
+            _BindManager.Controls.Add(cmbLayerCount);
+            _BindManager.Controls.Add(UpPaper);
+            _BindManager.Controls.Add(Flut1Paper);
+            _BindManager.Controls.Add(MidPaper);
+            _BindManager.Controls.Add(Flut2Paper);
+            _BindManager.Controls.Add(WHArticleID);
+            _BindManager.Controls.Add(cmbFlut1);
+            _BindManager.Controls.Add(cmbFlut2);
+            _BindManager.Controls.Add(txtProdPaperFlutCoffValue1);
+            _BindManager.Controls.Add(txtProdPaperFlutCoffValue2);
+            _BindManager.Controls.Add(txtAuthorizedWastagePercent);
+            _BindManager.Controls.Add(txtProdSheetRptHComments);
+
+            // The sheet reports are not kept per warehouse period, so all of them are paged.
+            _BindManager.Service = new ProdSheetReportHBFL();
+
+            FillComboes();
+
+            FacadeRelation fR = new FacadeRelation(new ProdSheetReportDBFL(),
+                new Identity(new DataColumn(ProdSheetReportDTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportDTableBase.ProdSheetRptHID.DataType)));
+            _BindManager.Service.Relations.Add(fR);
+            gridRows.Relation = fR;
+            _BindManager.Grids.Add(gridRows);
+
+            _BindManager.Navigator = ultraNavigator1;
+
+            OrderBy orderBy = new OrderBy();
+            orderBy.Add(new OrderByItem(ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName, OrderingType.Ascending));
+            _BindManager.LoadData(null, orderBy);
+            if (_BindManager.CurrentRow != null)
+                _BindManager.MoveLast();
+        }
+
+        #region Comboes
+        private void InitComboes()
+        {
+            cmbStaffShiftID.DisplayMember = StaffShiftsInfoTableBase.StaffShiftName.ColumnName;
+            cmbStaffShiftID.ValueMember = StaffShiftsInfoTableBase.StaffShiftID.ColumnName;
+            cmbLayerCount.DisplayMember = GeneralTableTableBase.GeneralName.ColumnName;
+            cmbLayerCount.ValueMember = GeneralTableTableBase.GeneralCode.ColumnName;
+            foreach (MGS.Infra.UI.Controls.ComboBox flut in new MGS.Infra.UI.Controls.ComboBox[] { cmbFlut1, cmbFlut2 })
+            {
+                flut.DisplayMember = GeneralTableTableBase.GeneralName.ColumnName;
+                flut.ValueMember = GeneralTableTableBase.GeneralCode.ColumnName;
+            }
+        }
+
+        private void FillComboes()
+        {
+            cmbStaffShiftID.Service = new StaffShiftsInfoBFL();
+            cmbLayerCount.Criteria = Criteria.EqualCriteria(GeneralTableTableBase.GeneralType.ColumnName, 113);
+            cmbLayerCount.Service = new GeneralTableBFL();
+            cmbFlut1.Criteria = Criteria.EqualCriteria(GeneralTableTableBase.GeneralType.ColumnName, 114);
+            cmbFlut1.Service = new GeneralTableBFL();
+            cmbFlut2.Criteria = Criteria.EqualCriteria(GeneralTableTableBase.GeneralType.ColumnName, 114);
+            cmbFlut2.Service = new GeneralTableBFL();
+        }
+
+        /// <summary>
+        /// A chosen flute takes its coefficient from the paper settings (ProdPaperFlutCoff) while
+        /// the report is being written.
+        /// </summary>
+        private void cmbFlut_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (_BindManager == null || _BindManager.EditMode == EditModeStyle.None)
+                return;
+            MGS.Infra.UI.Controls.ComboBox flut = (MGS.Infra.UI.Controls.ComboBox)sender;
+            MGS.Infra.UI.Controls.TextBox coff = flut == cmbFlut1 ? txtProdPaperFlutCoffValue1 : txtProdPaperFlutCoffValue2;
+            if (flut.SelectedValue == null || flut.SelectedValue == DBNull.Value)
+                return;
+            DataTable dt = (DataTable)new ProdPaperFlutCoffBFL().GetByCriteria(
+                Criteria.EqualCriteria(ProdPaperFlutCoffTableBase.ProdPaperFlutType.ColumnName, flut.SelectedValue));
+            if (dt.Rows.Count > 0)
+                coff.Text = Convert.ToString(dt.Rows[0][ProdPaperFlutCoffTableBase.ProdPaperFlutCoffValue.ColumnName]);
+        }
+
+        private void FillcmbProdOrder()
+        {
+            cmbProdOrder.ValueMember = ProductionOrders2TableBase.ProdOrderID.ColumnName;
+            cmbProdOrder.CodeMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
+            cmbProdOrder.TextMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
+            cmbProdOrder.Columns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(ProductionOrders2TableBase.ProdOrderNo.ColumnName,
+                "شماره سفارش", 120, HorizontalAlignment.Center, MGS.Infra.UI.Controls.Enumeration.SearchOperator.Contains));
+            cmbProdOrder.Service = new ProductionOrders2BFL();
+        }
+
+        /// <summary>
+        /// The layer count decides the papers used: a three-layer sheet has the top, first flute and
+        /// bottom papers, five and seven layers add the middle paper and the second flute.
+        /// </summary>
+        private void cmbLayerCount_SelectedValueChanged(object sender, EventArgs e)
+        {
+            int layers = 0;
+            if (cmbLayerCount.SelectedValue != null && cmbLayerCount.SelectedValue != DBNull.Value)
+                layers = Convert.ToInt32(cmbLayerCount.SelectedValue);
+            WareArticles[] pickers = PaperPickers();
+            for (int i = 0; i < pickers.Length; i++)
+            {
+                bool used = layers > 0 && (i < 3 || layers >= 5);
+                pickers[i].Enabled = pickers[i].Required = used;
+                if (!used && _BindManager != null && _BindManager.EditMode != EditModeStyle.None)
+                    pickers[i].SetValue(null);
+            }
+            cmbFlut2.Enabled = layers >= 5;
+        }
+
+        /// <summary>
+        /// Adding an order puts it in the grid once, with the length and width the order sets.
+        /// </summary>
+        private void btnAddProdOrder_Click(object sender, EventArgs e)
+        {
+            if (_BindManager.EditMode == EditModeStyle.None || cmbProdOrder.Value == null || cmbProdOrder.Value == DBNull.Value)
+                return;
+            long prodOrderID = Convert.ToInt64(cmbProdOrder.Value);
+            DataTable gridDT = gridRows.GetDataSource();
+            foreach (DataRow r in gridDT.Rows)
+                if (r.RowState != DataRowState.Deleted && r[ProdSheetReportDTableBase.ProdOrderID.ColumnName] != DBNull.Value
+                    && Convert.ToInt64(r[ProdSheetReportDTableBase.ProdOrderID.ColumnName]) == prodOrderID)
+                    return;
+
+            DataRow pRow = new ProductionOrders2BFL().GetProdOrderRec(prodOrderID);
+            if (pRow == null)
+                return;
+            DataRow row = gridDT.NewRow();
+            row[ProdSheetReportDTableBase.ProdOrderID.ColumnName] = prodOrderID;
+            row[ProdSheetReportDTableBase.ProdOrderNo.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderNo.ColumnName];
+            row[ProdSheetReportDTableBase.ProductCode.ColumnName] = pRow[ProductionOrders2TableBase.ProductCode.ColumnName];
+            row[ProdSheetReportDTableBase.ProdOrderQty.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderQty.ColumnName];
+            DataRow defaults = new ProdSheetReportHBFL().GetForDefult(prodOrderID);
+            if (defaults != null)
+            {
+                row[ProdSheetReportDTableBase.ProdSheetRptDLength.ColumnName] = defaults["ProdOrderLenght"];
+                row[ProdSheetReportDTableBase.ProdSheetRptDWidth.ColumnName] = defaults["ProdOrderWidth"];
+                row[ProdSheetReportDTableBase.ProdSheetRptDQtyPerWidth.ColumnName] = defaults["ProdOrderQtyPerWidth"];
+            }
+            gridDT.Rows.Add(row);
+            gridRows.SetDataSource(gridDT);
+            gridRows.Row = gridRows.RowCount - 1;
+        }
+        #endregion
+
+        #region Grid
+        protected override void InitGrid()
+        {
+            gridRows.Columns.Clear();
+            AddColumn("مشخصه سفارش", "ProdOrderID", ProdSheetReportDTableBase.ProdOrderID.ColumnName, 0, EditType.NoEdit, false);
+            AddColumn("شماره سفارش تولید", "ProdOrderNo", ProdSheetReportDTableBase.ProdOrderNo.ColumnName, 13, EditType.NoEdit, false);
+            AddColumn("شماره کالا", "ProductCode", ProdSheetReportDTableBase.ProductCode.ColumnName, 12, EditType.NoEdit, false);
+            AddColumn("مقدار سفارش", "ProdOrderQty", ProdSheetReportDTableBase.ProdOrderQty.ColumnName, 11, EditType.NoEdit, false);
+            AddColumn("طول", "ProdSheetRptDLength", ProdSheetReportDTableBase.ProdSheetRptDLength.ColumnName, 10, EditType.UFloat, true);
+            AddColumn("عرض", "ProdSheetRptDWidth", ProdSheetReportDTableBase.ProdSheetRptDWidth.ColumnName, 10, EditType.UFloat, true);
+            AddColumn("تعداد در عرض", "ProdSheetRptDQtyPerWidth", ProdSheetReportDTableBase.ProdSheetRptDQtyPerWidth.ColumnName, 11, EditType.UFloat, true);
+            AddColumn("مقدار توليد", "ProdSheetRptDQty", ProdSheetReportDTableBase.ProdSheetRptDQty.ColumnName, 11, EditType.UFloat, true);
+            AddColumn("تعداد ضايعات", "ProdSheetRptDWastageQty", ProdSheetReportDTableBase.ProdSheetRptDWastageQty.ColumnName, 10, EditType.UFloat, false);
+            AddColumn("وزن ضايعات", "ProdSheetRptDWastageWeight", ProdSheetReportDTableBase.ProdSheetRptDWastageWeight.ColumnName, 10, EditType.UFloat, true);
+        }
+
+        private void AddColumn(string caption, string key, string dataMember, int widthPercent, EditType editType, bool required)
+        {
+            UltraGridColumn col = new UltraGridColumn();
+            col.Caption = caption;
+            col.Key = key;
+            col.DataMember = dataMember;
+            col.Width = gridRows.Width * widthPercent / 100;
+            col.Visible = widthPercent > 0;
+            col.EditType = editType;
+            col.Required = required;
+            col.HeaderAlignment = TextAlignment.Center;
+            gridRows.Columns.Add(col);
+        }
+        #endregion
+
+        #region BindManager Events
+        private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
+        {
+            if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
+                e.Service.Data.TableName == ProdSheetReportHTableBase.DataTableName)
+            {
+                e.Row[ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName] = -1;
+                e.Row[ProdSheetReportHTableBase.ProdSheetRptHPrepareDate.ColumnName] = DateTime.Now.Date;
+            }
+            bool editing = _BindManager.EditMode != EditModeStyle.None;
+            cmbProdOrder.Enabled = btnAddProdOrder.Enabled = editing;
+            btnSearch.Enabled = !editing;
+        }
+
+        /// <summary>A report needs at least one order, each with its production and wastage figures.</summary>
+        private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
+        {
+            bool notValid = gridRows.RowCount == 0;
+            string[] required = { "ProdSheetRptDLength", "ProdSheetRptDWidth", "ProdSheetRptDQtyPerWidth", "ProdSheetRptDQty", "ProdSheetRptDWastageWeight" };
+            for (int i = 0; i < gridRows.RowCount && !notValid; i++)
+                foreach (string key in required)
+                {
+                    object v = gridRows.GetRow(i).Cells[key].Value;
+                    if (v == null || v == DBNull.Value) { notValid = true; break; }
+                }
+            if (notValid)
+            {
+                e.IsValid = false;
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage("لطفا فیلدهای مورد نیاز مربوط به سفارشات را وارد نمایید", "توجه",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+        #endregion
+
+        #region Buttons
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            frmSearchProdSheetReport docList = new frmSearchProdSheetReport(this);
+            object docSelectedID = null;
+            if (docList.ShowDialog() == DialogResult.OK) docSelectedID = docList.SelectedDocID;
+            if (docSelectedID == null)
+                return;
+            Identity pIdentity = new Identity(new DataColumn(ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportHTableBase.ProdSheetRptHID.DataType));
+            pIdentity.Columns[0].Value = Convert.ToInt64(docSelectedID);
+            _BindManager.MoveByID(pIdentity);
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            if (!App.HaveUserPermition("SOLDAVIO_PRODUCTION_PRODSHEETREPORT_PRINT", true))
+                return;
+            if (_BindManager.CurrentRow == null)
+                return;
+            Reports.WareRptProdSheetReportH rpt = new Reports.WareRptProdSheetReportH();
+            rpt.ProdSheetRptHNo = txtProdSheetRptNo.Text;
+            rpt.MdiParent = this.MdiParent;
+            rpt.ShowReportWinViewer();
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,281 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.Data.Base;
+using Janus.Windows.GridEX;
+
+using MGS.Data;
+using MGS.Infra.Tiers;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MGS.Infra.UI.Utils;
+using MessageBox = MGS.Infra.UI.Messages.MessageBox;
+
+namespace Braviro.SOLDAVIO.WarehouseUI
+{
+    /// <summary>
+    /// Purchase orders to suppliers: a SupplierOrders header with its ordered articles
+    /// (SupplierOrderArticles) in the grid. Opened on the orders of the current period, or on one
+    /// order from the cartable. A new order takes the next code of its warehouse.
+    /// </summary>
+    public partial class frmSupplierOrders : Braviro.SOLDAVIO.WarehouseUI.Base_Form.BaseForm
+    {
+        #region Fields
+
+        private DataBindManager _BindManager;
+        private long _DocID = -1;
+
+        #endregion
+
+        #region Constructors
+
+        public frmSupplierOrders()
+        {
+            InitializeComponent();
+            HasGrid = true;
+            FormsGrid.Add(gridArticles);
+        }
+
+        /// <summary>Opens the order with this id (from the cartable).</summary>
+        public frmSupplierOrders(long DocID)
+            : this()
+        {
+            _DocID = DocID;
+        }
+
+        #endregion
+
+        #region Events
+
+        private void frmSupplierOrders_Load(object sender, EventArgs e)
+        {
+            Initialize();
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            if (_BindManager.EOF || !App.HaveUserPermition("SOLDAVIO_DAILYOPERATIONS_SUPPLIERORDERS_PRINT", true))
+                return;
+            Reports.WareRptSupplierOrders report = new Reports.WareRptSupplierOrders();
+            report.SupplierOrderCode = Convert.ToString(_BindManager.CurrentRow[SupplierOrdersTableBase.SupplierOrderCode.ColumnName]);
+            report.MdiParent = MdiParent;
+            report.ShowReportWinViewer();
+        }
+
+        private void frmSupplierOrders_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (_BindManager == null || _BindManager.EditMode == EditModeStyle.None)
+                return;
+            DialogResult result = MessageBox.ShowMessage("آیا مایل به ذخیره تغییرات هستید؟", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (result == DialogResult.Yes && !_BindManager.SaveChanges())
+                e.Cancel = true;
+            if (result == DialogResult.Cancel)
+                e.Cancel = true;
+        }
+
+        #endregion
+
+        #region DataBind Manager Events
+
+        private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
+        {
+            if (e.Command != CommandExecTypes.AddNew || e.Row == null)
+                return;
+            if (e.Service == _BindManager.Service)
+            {
+                // A new order belongs to the current period; its code is given on saving.
+                e.Row[SupplierOrdersTableBase.WarePeriodID.ColumnName] = App.CurrentWarePeriodID;
+                e.Row[SupplierOrdersTableBase.SupplierOrderCode.ColumnName] = "0";
+                e.Row[SupplierOrdersTableBase.WMainDocID.ColumnName] = (long)WMianDocsTypes.SupplierReqs;
+                e.Row[SupplierOrdersTableBase.WMainDocCode.ColumnName] = ((int)WMianDocsTypes.SupplierReqs).ToString();
+                e.Row[SupplierOrdersTableBase.DocStatus.ColumnName] = (int)DocStatusType.Draft;
+            }
+            else
+            {
+                // Article rows are numbered in the order they are added.
+                int last = 0, number;
+                foreach (DataRow row in e.Row.Table.Rows)
+                    if (row != e.Row && row.RowState != DataRowState.Deleted
+                        && int.TryParse(Convert.ToString(row[SupplierOrderArticlesTableBase.SupplierOrderASequence.ColumnName]), out number))
+                        last = Math.Max(last, number);
+                e.Row[SupplierOrderArticlesTableBase.SupplierOrderASequence.ColumnName] = (last + 1).ToString();
+            }
+        }
+
+        private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
+        {
+            DataTable articles = gridArticles.GetDataSource();
+            foreach (DataRow row in articles.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
+                if (row.IsNull(SupplierOrderArticlesTableBase.WHArticleID.ColumnName) || row.IsNull(SupplierOrderArticlesTableBase.SupplierOrderValue.ColumnName))
+                {
+                    MessageBox.ShowMessage("کالا و مقدار سفارش در همه رديف ها بايد وارد شود", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    e.IsValid = false;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// An order is deleted with its articles and its status history, in one transaction.
+        /// </summary>
+        private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
+        {
+            if (e.Command != CommandExecTypes.Delete || e.Row == null || e.Service != _BindManager.Service)
+                return;
+            e.Cancel = true;
+            object id = e.Row[SupplierOrdersTableBase.SupplierOrderID.ColumnName];
+            DataTable history = (DataTable)new GenDocActionHistoryBFL().GetByCriteria(Criteria.AndCriteria(
+                Criteria.EqualCriteria(GenDocActionHistoryTableBase.GenDocTypeCode.ColumnName, (int)WMianDocsTypes.SupplierReqs),
+                Criteria.EqualCriteria(GenDocActionHistoryTableBase.GenDocID.ColumnName, id)));
+            SupplierOrdersBFL bfl = (SupplierOrdersBFL)_BindManager.Service;
+            if (bfl.DeleteSupplierOrders(e.Row, gridArticles.GetDataSource(), history))
+                _BindManager.Requery();
+            else
+                MessageBox.ShowMessage("حذف سفارش انجام نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        #endregion
+
+        #region Methods
+
+        private void Initialize()
+        {
+            txtSupplierOrderCode.DataMember = SupplierOrdersTableBase.SupplierOrderCode.ColumnName;
+            dtSupplierOrderDate.DataMember = SupplierOrdersTableBase.SupplierOrderDate.ColumnName;
+            dtSupplierOrderNeedDate.DataMember = SupplierOrdersTableBase.SupplierOrderNeedDate.ColumnName;
+            txtSupplierOrderReferNo.DataMember = SupplierOrdersTableBase.SupplierOrderReferNo.ColumnName;
+            txtSupplierOrderName.DataMember = SupplierOrdersTableBase.SupplierOrderName.ColumnName;
+            txtSupplierOrderComment.DataMember = SupplierOrdersTableBase.SupplierOrderComment.ColumnName;
+            txtSupplierOrderUrgency.DataMember = SupplierOrdersTableBase.SupplierOrderUrgency.ColumnName;
+            InitComboes();
+
+            _BindManager = new DataBindManager();
+            _BindManager.AfterCommandExec += new CommandExecEventHandler(_BindManager_AfterCommandExec);
+            _BindManager.BeforeCommandExec += new CommandExecEventHandler(_BindManager_BeforeCommandExec);
+            _BindManager.BeforeValidateData += new ValidateDataEventHandler(_BindManager_BeforeValidateData);
+
+            _BindManager.Controls.Add(txtSupplierOrderCode);
+            _BindManager.Controls.Add(dtSupplierOrderDate);
+            _BindManager.Controls.Add(dtSupplierOrderNeedDate);
+            _BindManager.Controls.Add(txtSupplierOrderReferNo);
+            _BindManager.Controls.Add(txtSupplierOrderName);
+            _BindManager.Controls.Add(txtSupplierOrderComment);
+            _BindManager.Controls.Add(txtSupplierOrderUrgency);
+            _BindManager.Controls.Add(cmbWHID);
+            _BindManager.Controls.Add(cmbWHContactID);
+            _BindManager.Controls.Add(cmbWMinnorDocsID);
+
+            // The article rows are read and saved with their request.
+            SupplierOrderArticlesBFL articlesService = new SupplierOrderArticlesBFL();
+            articlesService.OrderBy = new OrderBy();
+            articlesService.OrderBy.Add(new OrderByItem(SupplierOrderArticlesTableBase.SupplierOrderAID.ColumnName, OrderingType.Ascending));
+            FacadeRelation rowsRelation = new FacadeRelation(articlesService,
+                new Identity(new DataColumn(SupplierOrderArticlesTableBase.SupplierOrderID.ColumnName, typeof(long))));
+            _BindManager.Service = new SupplierOrdersBFL();
+            _BindManager.Service.Relations.Add(rowsRelation);
+            gridArticles.Relation = rowsRelation;
+            _BindManager.Grids.Add(gridArticles);
+
+            OrderBy order = new OrderBy();
+            order.Add(new OrderByItem(SupplierOrdersTableBase.SupplierOrderDate.ColumnName, OrderingType.Ascending));
+            order.Add(new OrderByItem(SupplierOrdersTableBase.SupplierOrderID.ColumnName, OrderingType.Ascending));
+            _BindManager.Navigator = SupplierOrdersNavigator;
+            Criteria criteria = _DocID > 0
+                ? Criteria.EqualCriteria(SupplierOrdersTableBase.SupplierOrderID.ColumnName, _DocID)
+                : Criteria.EqualCriteria(SupplierOrdersTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID);
+            _BindManager.LoadData(criteria, order);
+        }
+
+        private void InitComboes()
+        {
+            cmbWHID.DisplayMember = WarehouseInfoTableBase.WHName.ColumnName;
+            cmbWHID.ValueMember = WarehouseInfoTableBase.WHID.ColumnName;
+            cmbWHID.DataMember = SupplierOrdersTableBase.WHID.ColumnName;
+            cmbWHID.Service = new WarehouseInfoBFL();
+
+            // The order goes to one of the supplier contacts.
+            cmbWHContactID.DisplayMember = WareContactsInfoTableBase.WHContactName.ColumnName;
+            cmbWHContactID.ValueMember = WareContactsInfoTableBase.WHContactID.ColumnName;
+            cmbWHContactID.DataMember = SupplierOrdersTableBase.WHContactID.ColumnName;
+            cmbWHContactID.Criteria = Criteria.NotCriteria(Criteria.IsNullCriteria(WareContactsInfoTableBase.SupplierID.ColumnName));
+            cmbWHContactID.Service = new WareContactsInfoBFL();
+
+            // Only the minor kinds of the supplier-order document are offered.
+            cmbWMinnorDocsID.DisplayMember = WareDocsMinnorTypeTableBase.WMinnorDocsName.ColumnName;
+            cmbWMinnorDocsID.ValueMember = WareDocsMinnorTypeTableBase.WMinnorDocsID.ColumnName;
+            cmbWMinnorDocsID.DataMember = SupplierOrdersTableBase.WMinnorDocsID.ColumnName;
+            cmbWMinnorDocsID.Criteria = Criteria.EqualCriteria(WareDocsMinnorTypeTableBase.WMainDocID.ColumnName, (long)WMianDocsTypes.SupplierReqs);
+            cmbWMinnorDocsID.Service = new WareDocsMinnorTypeBFL();
+        }
+
+        protected override void InitGrid()
+        {
+            UltraGridColumn col = new UltraGridColumn();
+            col.Caption = "رديف";
+            col.Key = "GRIDROW";
+            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderASequence.ColumnName;
+            col.Width = gridArticles.Width * 7 / 100;
+            col.EditType = EditType.NoEdit;
+            col.HeaderAlignment = TextAlignment.Center;
+            col.Selectable = false;
+            gridArticles.Columns.Add(col);
+
+            col = new UltraGridColumn();
+            col.Caption = "کد و نام کالا";
+            col.Key = "WHArticleID";
+            col.DataMember = SupplierOrderArticlesTableBase.WHArticleID.ColumnName;
+            col.Width = gridArticles.Width * 30 / 100;
+            col.HeaderAlignment = TextAlignment.Center;
+            col.Required = true;
+            frmWareExitRequest.FillArticles(col);
+            gridArticles.Columns.Add(col);
+
+            col = new UltraGridColumn();
+            col.Caption = "واحد";
+            col.Key = "UnitID";
+            col.DataMember = SupplierOrderArticlesTableBase.GenMeasureUnitID.ColumnName;
+            col.Width = gridArticles.Width * 12 / 100;
+            col.HeaderAlignment = TextAlignment.Center;
+            frmWareExitRequest.FillUnits(col);
+            gridArticles.Columns.Add(col);
+
+            col = new UltraGridColumn();
+            col.Caption = "مقدار";
+            col.Key = "SupplierOrderValue";
+            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderValue.ColumnName;
+            col.Width = gridArticles.Width * 12 / 100;
+            col.EditType = EditType.Numeric;
+            col.HeaderAlignment = TextAlignment.Center;
+            col.Required = true;
+            gridArticles.Columns.Add(col);
+
+            col = new UltraGridColumn();
+            col.Caption = "تعداد سفارش";
+            col.Key = "SupplierOrderQty";
+            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderQty.ColumnName;
+            col.Width = gridArticles.Width * 12 / 100;
+            col.EditType = EditType.Numeric;
+            col.HeaderAlignment = TextAlignment.Center;
+            gridArticles.Columns.Add(col);
+
+            col = new UltraGridColumn();
+            col.Caption = "ملاحظات";
+            col.Key = "SupplierOrderAComment";
+            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderAComment.ColumnName;
+            col.Width = gridArticles.Width * 25 / 100;
+            col.HeaderAlignment = TextAlignment.Center;
+            gridArticles.Columns.Add(col);
+        }
+
+        #endregion
+    }
+}
