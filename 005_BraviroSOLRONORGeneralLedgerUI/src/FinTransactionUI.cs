@@ -24,11 +24,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 {
     public partial class FinTransaction : Form
     {
-        DataBindManager BindManager;
-        private UltraGrid gridRows;
-        FrmQuickSearch frmQuickSrch = null;
-        private Button btnDetail;
-        private bool ArrowKey=false;
 
         private void btnPrint_Click(object sender, System.EventArgs e)
         {

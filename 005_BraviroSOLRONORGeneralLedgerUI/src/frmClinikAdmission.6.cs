@@ -406,7 +406,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         /// </summary>
         private void chkTasvieByDoctor_CheckedChanged(object sender, EventArgs e)
         {
-            if (_BindManager.EditMode != EditMode.None)
+            if (_BindManager.EditMode != MGS.Infra.UI.EditModeStyle.None)
                 SetRemainClinikPercent();
         }
 

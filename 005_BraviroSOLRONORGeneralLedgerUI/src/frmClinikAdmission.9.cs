@@ -261,7 +261,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.label17.Size = new Size(0x30, 14);
             this.label17.TabIndex = 0x16e;
             this.label17.Text = "ویزیت :";
-            this.panel5.BorderStyle = BorderStyle.Fixed3D;
+            this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panel5.Controls.Add(this.txtTotalDrugPlusDescription);
             this.panel5.Controls.Add(this.txtTotalDrugPlusPrice);
             this.panel5.Controls.Add(this.label99);

@@ -21,6 +21,7 @@ using MGS.Infra.Contexts;
 using Braviro.SOLRONOR.Data;
 using Font=System.Drawing.Font;
 using Braviro.QUARERIO.SharedGeneralLedger;
+using static Braviro.SOLRONOR.GeneralLedgerUI.Common;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI
 {

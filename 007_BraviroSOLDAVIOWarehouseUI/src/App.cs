@@ -1,3 +1,5 @@
+// The document-action views import MGS.Infra.Tiers, which has an App of its own; App means this one.
+global using App = Braviro.SOLDAVIO.WarehouseUI.App;
 using System;
 using System.Configuration;
 using System.Data;
@@ -107,7 +109,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
       {
         QueryParameterCollection select = new QueryParameterCollection();
         select.Add(new QueryParameter(SC_UserTableBase.UserID.ColumnName));
-        DataTable dt = new QueryBFL().ExecuteDataTable(Query.SelectQuery(SC_UserTableBase.DataTableName, select,
+        DataTable dt = (DataTable)new QueryBFL().ExecuteDataTable(Query.SelectQuery(SC_UserTableBase.DataTableName, select,
           Criteria.EqualCriteria(SC_UserTableBase.Name.ColumnName, MGS.Security.Common.Share.SecurityContext.CurrentUser.UserName)));
         return dt.Rows.Count > 0 ? Convert.ToInt64(dt.Rows[0][SC_UserTableBase.UserID.ColumnName]) : 0;
       }

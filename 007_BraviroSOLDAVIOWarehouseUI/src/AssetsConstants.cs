@@ -17,6 +17,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         Draft = 0,
         Approved = 1,
         Disabled = 2,
+        Cancel = Disabled,
         AccRegistered =3,
     }
 
@@ -75,6 +76,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         ExitDocs = 2,
         ReturnToWare = 3,
         ReturnFromWare = 4,
+        RefrenceFromWarehouse = ReturnFromWare,
         SupplierReqs = 5,
         InventoryDocs=9,
         ExitRequest=11

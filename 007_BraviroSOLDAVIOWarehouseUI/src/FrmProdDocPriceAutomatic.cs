@@ -55,7 +55,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             string ErrMsg = string.Empty;
             // Both pickers are passed as Gregorian dates. A non-empty ErrMsg reports a failed run,
             // while returned rows are warnings.
-            DataTable dtResult = new WarehouseCardexAccBFL().SetDocPriceAutomatically(App.CurrentWarePeriodID, dtpFrom.GregorianValue, dtpTo.GregorianValue, out ErrMsg);
+            DataTable dtResult = new WarehouseCardexAccBFL().SetDocPriceAutomatically(App.CurrentWarePeriodID, dtpFrom.GregorianValue, dtpTo.GregorianValue, ref ErrMsg);
 
             // A non-empty ErrMsg wins over any rows, and the result table is not read in that
             // case.

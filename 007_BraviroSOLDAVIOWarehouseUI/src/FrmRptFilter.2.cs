@@ -28,6 +28,7 @@ using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
 using Braviro.SOLDAVIO.Data;
+using CheckBox = System.Windows.Forms.CheckBox;
 
 
 

@@ -42,6 +42,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         /// these defaults.
         /// </summary>
         private ReportTypes _RepType = ReportTypes.RptCardex;
+        public ReportTypes RepType { get { return _RepType; } }
         private bool _ShowWareHouseInfo = true;
         private bool _ShowWareArticle = true;
         private bool _ShowArticleType = true;

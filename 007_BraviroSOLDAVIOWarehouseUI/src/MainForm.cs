@@ -189,7 +189,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 return;
 
             if (App.frmWareArticlesInfoIns == null || App.frmWareArticlesInfoIns.IsDisposed)
-                App.frmWareArticlesInfoIns = new Products.FrmWareArticlesInfo();
+                App.frmWareArticlesInfoIns = new FrmWareArticlesInfo();
 
             App.frmWareArticlesInfoIns.MdiParent = this;
             App.frmWareArticlesInfoIns.Show();
@@ -1218,7 +1218,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 FtpWebResponse resp = (FtpWebResponse)Ftp.GetResponse();
                 Stream respstr = resp.GetResponseStream();
 
-                Upload("ftp://ftp.files.example/" + FileToCopy, ToByteArray(respstr), userName, password);
+                Upload(ConfigurationManager.AppSettings["FtpServer"] + FileToCopy, ToByteArray(respstr), userName, password);
 
                 respstr.Close(); return true;
             }

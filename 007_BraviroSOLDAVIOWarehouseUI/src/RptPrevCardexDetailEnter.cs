@@ -666,7 +666,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 }
             }
             form.ReportParameters = paramCollection;
-            form.AppKeyName = this.App.AppKeyName;
+            form.AppKeyName = App.AppKeyName;
             form.Show();
 
         }

@@ -182,7 +182,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                         // query again, so the grid must have been filled by the latest tree
                         // selection.
                         rptViewer.DataForView = (this.grdMain.DataSource as DataTable).DefaultView;
-                        rptViewer.AppKeyName = Security.Common.App.AppKeyName;
+                        rptViewer.AppKeyName = App.AppKeyName;
                         rptViewer.ReportParameters = _reportParameters1;
                         rptViewer.ReportFileName = "ExitRequest.rdlc";
                         rptViewer.ReportFormTitle = CnstRptName_PrintExitRequest;
@@ -194,7 +194,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                         var rptViewer = new GeneralReportViewer();
                         rptViewer.MdiParent = this.FindForm().MdiParent;
                         rptViewer.DataForView = (this.grdMain.DataSource as DataTable).DefaultView;
-                        rptViewer.AppKeyName = Security.Common.App.AppKeyName;
+                        rptViewer.AppKeyName = App.AppKeyName;
                         rptViewer.ReportParameters = _reportParameters2;
                         rptViewer.ReportFileName = "ExitRequest.rdlc";
                         rptViewer.ReportFormTitle = CnstRptName_PrintExitRequest;
@@ -236,7 +236,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
                         rptViewer.MdiParent = this.FindForm().MdiParent;
                         rptViewer.DataForView = (this.grdMain.DataSource as DataTable).DefaultView;
-                        rptViewer.AppKeyName = Security.Common.App.AppKeyName;
+                        rptViewer.AppKeyName = App.AppKeyName;
                         rptViewer.ReportParameters = _reportParameters1;
                         rptViewer.ReportFileName = "RptExitReqList.rdlc";
                         rptViewer.ReportFormTitle = CnstRptName_ExitRequestList;
@@ -253,7 +253,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                         var rptViewer = new GeneralReportViewer();
                         rptViewer.MdiParent = this.FindForm().MdiParent;
                         rptViewer.DataForView = (this.grdMain.DataSource as DataTable).DefaultView;
-                        rptViewer.AppKeyName = Security.Common.App.AppKeyName;
+                        rptViewer.AppKeyName = App.AppKeyName;
                         rptViewer.ReportParameters = _reportParameters1;
                         rptViewer.ReportFileName = "ExitRequest.rdlc";
                         rptViewer.ReportFormTitle = CnstRptName_PrintExitRequest;
@@ -273,7 +273,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 // Print-all ignores the tree and the grid. It queries again across every warehouse
                 // in WareMembers rather than only the selected one.
                 rptViewer.DataForView = (GetAllDocDetails()).DefaultView;
-                rptViewer.AppKeyName = Security.Common.App.AppKeyName;
+                rptViewer.AppKeyName = App.AppKeyName;
                 rptViewer.ReportParameters = _reportParameters1;
                 rptViewer.ReportFileName = "ExitRequest.rdlc";
                 rptViewer.ReportFormTitle = CnstRptName_PrintExitRequest;
@@ -303,7 +303,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 // taken from the grid.
                 rptViewer.DataForView = (GetAllDocList()).DefaultView;
 
-                rptViewer.AppKeyName = Security.Common.App.AppKeyName;
+                rptViewer.AppKeyName = App.AppKeyName;
                 rptViewer.ReportParameters = _reportParameters1;
                 rptViewer.ReportFileName = "RptExitReqList.rdlc";
                 rptViewer.ReportFormTitle = CnstRptName_ExitRequestList;

@@ -723,7 +723,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 				else if (_RepType == ReportTypes.ExitRequestListByContact)
 					repView.ReportFileName = CnstRptName_ExitRequestListByContact;
 			}
-			repView.AppKeyName = Braviro.General.App.AppKeyName;
+			repView.AppKeyName = App.AppKeyName;
 			repView.Show();
 		}
 		#region Windows Form Designer generated code

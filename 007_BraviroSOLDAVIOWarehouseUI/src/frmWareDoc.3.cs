@@ -367,9 +367,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     col.LookupValueDataMember = WarehouseCardexTableBase.ProdOrderID.ColumnName;
                     col.LookupViewType = LookupViewTypes.Grid;
                     ProductionOrders2BFL lookUpProductionOrdersBFL = new ProductionOrders2BFL();
-                    OrderBy orderBy = new OrderBy();
-                    orderBy.Add(new OrderByItem(WarehouseCardexTableBase.ProdOrderNo.ColumnName, OrderingType.Ascending));
-                    lookUpProductionOrdersBFL.OrderBy = orderBy;
+                    OrderBy prodOrderBy = new OrderBy();
+                    prodOrderBy.Add(new OrderByItem(WarehouseCardexTableBase.ProdOrderNo.ColumnName, OrderingType.Ascending));
+                    lookUpProductionOrdersBFL.OrderBy = prodOrderBy;
                     col.Service = lookUpProductionOrdersBFL;
                     col.LookupColumns.Add(new ColumnDescriptor(WarehouseCardexTableBase.ProdOrderNo.ColumnName, "شماره سفارش", 60, HorizontalAlignment.Center, SearchOperator.ContainedWithin));
                     col.LookupColumns.Add(new ColumnDescriptor(ProductionOrders2TableBase.ProdOrderName.ColumnName, "نام سفارش", 140, HorizontalAlignment.Center, SearchOperator.ContainedWithin));

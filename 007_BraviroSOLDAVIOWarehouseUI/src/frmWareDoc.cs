@@ -260,7 +260,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     {
 
       // The search is refused when the user lacks the search permission.
-      if (!this.App.HaveUserPermition("SOLDAVIO_DAILYOPERATIONS_WAREDOCSENTER_SEARCH", true))
+      if (!App.HaveUserPermition("SOLDAVIO_DAILYOPERATIONS_WAREDOCSENTER_SEARCH", true))
         return;
 
       object docID = null;

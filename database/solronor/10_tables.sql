@@ -74,33 +74,81 @@ CREATE TABLE `FinAccIndependentCodes` (
   PRIMARY KEY (`FinAccIndependentID`)
 );
 
+-- FinEntityInfo*, FinTempDocs, FinTempDocItems: the columns 006 CLRCommon/FinEntityInfo/Common.cs lists;
+-- the templates from which SOLDAVIO.CLR_InsertToTempDoc_Runner writes the temporary vouchers.
 CREATE TABLE `FinEntityInfo` (
   `FinEntityID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityName` VARCHAR(255) NULL,
+  `FinEntitySysName` VARCHAR(100) NULL,
+  `FinEntitySelect` LONGTEXT NULL,
+  `FinEntityIDField` VARCHAR(100) NULL,
+  `FinEntityDateField` VARCHAR(100) NULL,
+  `FinEntityUpdateBaseTable` LONGTEXT NULL,
+  `FinEntityClearBaseTable` LONGTEXT NULL,
+  `FinEntitySelectBaseTableHeader` LONGTEXT NULL,
+  `FinEntityBaseTableName` VARCHAR(100) NULL,
+  `FinEntityBaseTableRelatedColumn` VARCHAR(100) NULL,
   PRIMARY KEY (`FinEntityID`)
 );
 
 CREATE TABLE `FinEntityInfoFields` (
   `FinEntityFieldID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityID` BIGINT NOT NULL,
+  `FinEntityItemID` BIGINT NULL,
+  `FinEntityFieldName` VARCHAR(100) NOT NULL,
+  `FinEntityFieldDesc` VARCHAR(255) NULL,
+  `FinEntityFieldType` INT NOT NULL DEFAULT 0,
   PRIMARY KEY (`FinEntityFieldID`)
 );
 
 CREATE TABLE `FinEntityInfoItems` (
   `FinEntityItemID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityID` BIGINT NOT NULL,
+  `FinEntityItemName` VARCHAR(255) NULL,
+  `FinEntityItemDesc` VARCHAR(255) NULL,
+  `FinEntityItemFkIDField` VARCHAR(100) NULL,
+  `FinEntityItemSelectBaseTableDetails` LONGTEXT NULL,
   PRIMARY KEY (`FinEntityItemID`)
 );
 
 CREATE TABLE `FinEntityInfoTemplateCriteria` (
   `FinEntityInfoTemplateCriteriaID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityInfoTemplateID` BIGINT NOT NULL,
+  `FinEntityItemID` BIGINT NULL,
+  `FinEntityFieldID` BIGINT NOT NULL,
+  `FinEntityFieldCriteriaValue` VARCHAR(255) NULL,
+  `FinEntityFieldCriteriaOperation` VARCHAR(20) NOT NULL DEFAULT '=',
+  `FinEntityFieldCriteriaValueDesc` VARCHAR(255) NULL,
   PRIMARY KEY (`FinEntityInfoTemplateCriteriaID`)
 );
 
 CREATE TABLE `FinEntityInfoTemplateItems` (
   `FinEntityInfoTemplateItemID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityInfoTemplateID` BIGINT NOT NULL,
+  `FinEntityItemID` BIGINT NULL,
+  `FinEntityInfoTemplateItemAccCodeField` BIGINT NULL,
+  `FinEntityInfoTemplateItemAccCode` VARCHAR(100) NULL,
+  `FinEntityInfoTemplateItemCenterField` BIGINT NULL,
+  `FinEntityInfoTemplateItemCenterCode` VARCHAR(100) NULL,
+  `FinEntityInfoTemplateItemPriceFormula` VARCHAR(1000) NULL,
+  `FinEntityInfoTemplateItemDescFormula` VARCHAR(1000) NULL,
+  `FinEntityInfoTemplateItemMode` INT NOT NULL,
   PRIMARY KEY (`FinEntityInfoTemplateItemID`)
 );
 
 CREATE TABLE `FinEntityInfoTemplates` (
   `FinEntityInfoTemplateID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityID` BIGINT NOT NULL,
+  `FinEntityInfoTemplateGroupField1` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField2` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField3` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField4` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField5` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField6` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField7` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField8` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField9` BIGINT NULL,
+  `FinEntityInfoTemplateGroupField10` BIGINT NULL,
   PRIMARY KEY (`FinEntityInfoTemplateID`)
 );
 
@@ -116,11 +164,30 @@ CREATE TABLE `FinPeriodInfo` (
 
 CREATE TABLE `FinTempDocItems` (
   `FinTempDocItemID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinTempDocID` BIGINT NOT NULL,
+  `FinTempDocItemAccCode` VARCHAR(100) NULL,
+  `FinTempDocItemCenterCode` VARCHAR(100) NULL,
+  `FinTempDocItemDesc` VARCHAR(1000) NULL,
+  `FinTempDocItemPrice` DECIMAL(19,4) NULL,
+  `FinTempDocItemType` INT NOT NULL,
   PRIMARY KEY (`FinTempDocItemID`)
 );
 
 CREATE TABLE `FinTempDocs` (
   `FinTempDocID` BIGINT NOT NULL AUTO_INCREMENT,
+  `FinEntityID` BIGINT NOT NULL,
+  `FinTransactionsTempHID` BIGINT NULL,
+  `FinTempDocDate` DATETIME NULL,
+  `FinTempDocGroup1` VARCHAR(255) NULL,
+  `FinTempDocGroup2` VARCHAR(255) NULL,
+  `FinTempDocGroup3` VARCHAR(255) NULL,
+  `FinTempDocGroup4` VARCHAR(255) NULL,
+  `FinTempDocGroup5` VARCHAR(255) NULL,
+  `FinTempDocGroup6` VARCHAR(255) NULL,
+  `FinTempDocGroup7` VARCHAR(255) NULL,
+  `FinTempDocGroup8` VARCHAR(255) NULL,
+  `FinTempDocGroup9` VARCHAR(255) NULL,
+  `FinTempDocGroup10` VARCHAR(255) NULL,
   PRIMARY KEY (`FinTempDocID`)
 );
 

@@ -207,11 +207,6 @@ namespace MGS.Infra.Tiers
             return Insert(row.DataRow);
         }
 
-        public int Insert(DataRowBase row)
-        {
-            return Insert((DataRow)row);
-        }
-
         /// <summary>
         /// Inserts the row into the facade's table (or through its insert procedure) and writes the
         /// key the database gave back into the row. Returns the number of rows written.
@@ -245,11 +240,6 @@ namespace MGS.Infra.Tiers
         public int Update(FreeDataRow row)
         {
             return Update(row.DataRow);
-        }
-
-        public int Update(DataRowBase row)
-        {
-            return Update((DataRow)row);
         }
 
         /// <summary>Writes the row's columns to the facade's table (or its update procedure) by key.</summary>

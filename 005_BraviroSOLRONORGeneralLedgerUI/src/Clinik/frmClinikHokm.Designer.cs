@@ -81,7 +81,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
 
         private void cmbBaseHokm_Changed(object sender, EventArgs e)
         {
-            if(BindManager.EditMode != EditMode.View)
+            if(BindManager.EditMode != EditModeStyle.None)
             {
                 //create an instance to check at price info tablem to put its info in the relative textboxes
                 ClinikBasePaymentPriceBFL priceBussLayer = new ClinikBasePaymentPriceBFL();

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.BizFacadeLayer;
 

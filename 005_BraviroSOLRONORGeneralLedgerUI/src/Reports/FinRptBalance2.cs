@@ -11,6 +11,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Reports
         public FinRptBalance2()
         {
             base.winViewer = new RptWinViewerBalance2();
+            ReportFileName = "Balance2.rdlc";
             RptOptionsList.Add(ReportOptionsInfo.GetShowSeprateForEveryAcc());
             RptOptionsList.Add(ReportOptionsInfo.GetAccByCentersInfo());
             RptOptionsList.Add(ReportOptionsInfo.GetAccByBalanceSheet());

@@ -11,6 +11,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Reports
         public FinRptBalance4()
         {
             base.winViewer = new RptWinViewerBalance4();
+            ReportFileName = "Balance4.rdlc";
             RptOptionsList.Add(ReportOptionsInfo.GetShowSeprateForEveryAcc());
             RptOptionsList.Add(ReportOptionsInfo.GetAccByCentersInfo());
             RptOptionsList.Add(ReportOptionsInfo.GetShowCountColumn());

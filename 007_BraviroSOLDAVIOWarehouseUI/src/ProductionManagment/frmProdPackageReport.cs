@@ -365,7 +365,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
-                e.Service.Data.TableName == ProdPackageReportHTableBase.DataTableName)
+                e.Service == _BindManager.Service)
             {
                 e.Row[ProdPackageReportHTableBase.ProdPackageReportHID.ColumnName] = -1;
                 e.Row[ProdPackageReportHTableBase.ProdPackageReportHPrepareDate.ColumnName] = DateTime.Now.Date;

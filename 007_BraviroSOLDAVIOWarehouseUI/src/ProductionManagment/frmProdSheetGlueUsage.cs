@@ -255,7 +255,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             if (_BindManager.EditMode != EditModeStyle.Add || e.Command != CommandExecTypes.AddNew
-                || e.Service.Data.TableName != ProdSheetGlueUsageHTableBase.DataTableName)
+                || e.Service != _BindManager.Service)
                 return;
             e.Row[ProdSheetGlueUsageHTableBase.ProdSheetGlueHPrepareDate.ColumnName] = DateTime.Now.Date;
             DataRow last = new ProdSheetGlueUsageHBFL().GetGlueHRemainBefore();

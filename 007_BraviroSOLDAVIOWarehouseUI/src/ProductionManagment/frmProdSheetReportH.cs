@@ -262,7 +262,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
-                e.Service.Data.TableName == ProdSheetReportHTableBase.DataTableName)
+                e.Service == _BindManager.Service)
             {
                 e.Row[ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName] = -1;
                 e.Row[ProdSheetReportHTableBase.ProdSheetRptHPrepareDate.ColumnName] = DateTime.Now.Date;

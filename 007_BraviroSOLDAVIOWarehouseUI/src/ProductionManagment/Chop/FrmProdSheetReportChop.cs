@@ -314,7 +314,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
-                e.Service.Data.TableName == ProdSheetReportChopTableBase.DataTableName)
+                e.Service == _BindManager.Service)
             {
                 e.Row[ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName] = -1;
                 e.Row[ProdSheetReportChopTableBase.WarePeriodID.ColumnName] = App.CurrentWarePeriodID;
@@ -329,7 +329,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop
         private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
         {
             if ((e.Command == CommandExecTypes.Delete || e.Command == CommandExecTypes.Edit) && e.Row != null
-                && e.Row.Table.TableName == ProdSheetReportChopTableBase.DataTableName)
+                && e.Service == _BindManager.Service)
             {
                 if (!new WarePeriodsInfoBFL().IsActiveWarePeriod(e.Row[ProdSheetReportChopTableBase.WarePeriodID.ColumnName].ToString()))
                 {

@@ -225,7 +225,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
-                e.Service.Data.TableName == ProdSheetReportHotmeltHTableBase.DataTableName)
+                e.Service == _BindManager.Service)
             {
                 e.Row[ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName] = -1;
                 e.Row[ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName] = App.CurrentWarePeriodID;
@@ -239,7 +239,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
         {
             if ((e.Command == CommandExecTypes.Delete || e.Command == CommandExecTypes.Edit) && e.Row != null
-                && e.Row.Table.TableName == ProdSheetReportHotmeltHTableBase.DataTableName
+                && e.Service == _BindManager.Service
                 && !new WarePeriodsInfoBFL().IsActiveWarePeriod(e.Row[ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName].ToString()))
             {
                 MGS.Infra.UI.Messages.MessageBox.ShowMessage("در دوره انبار بسته شده امکان انجام عملیات وجود ندارد.");

@@ -325,7 +325,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             if (_BindManager.EditMode == EditModeStyle.Add && e.Command == CommandExecTypes.AddNew &&
-                e.Service.Data.TableName == ProdSheetReportSliterTableBase.DataTableName)
+                e.Service == _BindManager.Service)
             {
                 e.Row[ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName] = -1;
                 e.Row[ProdSheetReportSliterTableBase.WarePeriodID.ColumnName] = App.CurrentWarePeriodID;
@@ -340,7 +340,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
         {
             if ((e.Command == CommandExecTypes.Delete || e.Command == CommandExecTypes.Edit) && e.Row != null
-                && e.Row.Table.TableName == ProdSheetReportSliterTableBase.DataTableName)
+                && e.Service == _BindManager.Service)
             {
                 if (!new WarePeriodsInfoBFL().IsActiveWarePeriod(e.Row[ProdSheetReportSliterTableBase.WarePeriodID.ColumnName].ToString()))
                 {

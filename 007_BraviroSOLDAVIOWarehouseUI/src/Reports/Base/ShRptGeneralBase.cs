@@ -143,6 +143,32 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports.Base
         }
 
         /// <summary>
+        /// Two-level tree: one parent per distinct parent key, with the row's child node under it.
+        /// </summary>
+        protected void FillTree(TreeView tree, string parentTextColumn, string parentKeyColumn, string childTextColumn, string childKeyColumn, DataTable dt)
+        {
+            tree.Nodes.Clear();
+            if (dt == null)
+                return;
+            Dictionary<string, TreeNode> parents = new Dictionary<string, TreeNode>();
+            foreach (DataRow dr in dt.Rows)
+            {
+                string key = Convert.ToString(dr[parentKeyColumn]);
+                TreeNode parent;
+                if (!parents.TryGetValue(key, out parent))
+                {
+                    parent = new TreeNode(Convert.ToString(dr[parentTextColumn]));
+                    parent.Tag = dr[parentKeyColumn];
+                    parents.Add(key, parent);
+                    tree.Nodes.Add(parent);
+                }
+                TreeNode child = new TreeNode(Convert.ToString(dr[childTextColumn]));
+                child.Tag = dr[childKeyColumn];
+                parent.Nodes.Add(child);
+            }
+        }
+
+        /// <summary>
         /// Turns the "Column/CriteriaType" entries that hold a value into one AND-ed criteria; an
         /// In value is a comma-separated list. Null when no entry holds a value.
         /// </summary>

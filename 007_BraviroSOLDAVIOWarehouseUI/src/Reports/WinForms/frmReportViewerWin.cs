@@ -21,6 +21,8 @@ using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using UltraGrid = MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid;
+using BorderStyle = System.Windows.Forms.BorderStyle;
+using Braviro.QUARERIO.SharedGeneralLedger;
 
 namespace Braviro.SOLDAVIO.WarehouseUI.Reports.WinForms
 {

@@ -1,0 +1,36 @@
+namespace Braviro.SOLRONOR.Common
+{
+    /// <summary>
+    /// The kinds of person in ClinikCustomersInfo (CustomerTypeID). The screens also filter on
+    /// the plain values: 1 staff, 3 doctors, 4 secretaries, 5 scrub nurses, 6 anesthetists and
+    /// 7 anesthesia technicians.
+    /// </summary>
+    public enum ClinikCustomerType
+    {
+        Personel = 1,
+        Sick = 2,
+        Doctors = 3,
+        Secretary = 4,
+        Scrob = 5,
+        AnesthesiaDoctor = 6,
+        TechAnesthesia = 7,
+        CirculerNurse = 8,
+        NurseSecondRoom = 9,
+        Recovery = 10
+    }
+
+    /// <summary>CustomerStatus of a person who may still be chosen on the screens.</summary>
+    public enum ClinikCustomerStatus
+    {
+        Active = 1
+    }
+
+    /// <summary>
+    /// DragGroupType of a drug group: the ward's groups are 1 (frmClinikPartInfo), those charged
+    /// in the operating room are Cost.
+    /// </summary>
+    public enum ClinikDragGroupType
+    {
+        Cost = 2
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.Data.Base;
+using Janus.Windows.GridEX;
+using MGS.Data;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+
+namespace Braviro.SOLDAVIO.WarehouseUI
+{
+    /// <summary>
+    /// The warehouse documents of the current period that are grouped in temporary accounting
+    /// documents, ordered by temporary document. Double-clicking a row opens the manager on its
+    /// temporary document.
+    /// </summary>
+    public partial class FrmFinTempDocsInFinSystem : Braviro.SOLDAVIO.WarehouseUI.Base_Form.BaseForm
+    {
+        public FrmFinTempDocsInFinSystem()
+        {
+            InitializeComponent();
+            HasGrid = true;
+            FormsGrid.Add(gridTempDocs);
+        }
+
+        private void FrmFinTempDocsInFinSystem_Load(object sender, EventArgs e)
+        {
+            LoadDocs();
+        }
+
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            LoadDocs();
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void gridTempDocs_DoubleClick(object sender, EventArgs e)
+        {
+            GridEXRow row = gridTempDocs.GetRow();
+            MainForm main = MdiParent as MainForm;
+            if (row == null || row.RowType != RowType.Record || main == null)
+                return;
+            main.ShowFinEntityManagerForm(Convert.ToDecimal(row.Cells[WareDocsTableBase.FinTempDocID.ColumnName].Value));
+        }
+
+        private void LoadDocs()
+        {
+            OrderBy order = new OrderBy();
+            order.Add(new OrderByItem(WareDocsTableBase.FinTempDocID.ColumnName, OrderingType.Ascending));
+            order.Add(new OrderByItem(WareDocsTableBase.WHDocDate.ColumnName, OrderingType.Ascending));
+            gridTempDocs.SetDataSource((DataTable)new WareDocsBFL().GetByCriteria(Criteria.AndCriteria(
+                Criteria.EqualCriteria(WareDocsTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID),
+                Criteria.NotCriteria(Criteria.IsNullCriteria(WareDocsTableBase.FinTempDocID.ColumnName))), order));
+        }
+
+        protected override void InitGrid()
+        {
+            AddColumn("شماره سند موقت", WareDocsTableBase.FinTempDocID.ColumnName, 14);
+            AddColumn("نوع سند", WareDocsTableBase.WMinnorDocsName.ColumnName, 16);
+            AddColumn("انبار", WareDocsTableBase.WHName.ColumnName, 18);
+            AddColumn("شماره سند", WareDocsTableBase.WHDocNo.ColumnName, 12);
+            AddColumn("تاریخ سند", WareDocsTableBase.WHDocDate.ColumnName, 14);
+            AddColumn("طرف حساب", WareDocsTableBase.WHContactName.ColumnName, 22);
+        }
+
+        private void AddColumn(string caption, string dataMember, int percent)
+        {
+            UltraGridColumn col = new UltraGridColumn();
+            col.Caption = caption;
+            col.Key = dataMember;
+            col.DataMember = dataMember;
+            col.Width = gridTempDocs.Width * percent / 100;
+            col.HeaderAlignment = TextAlignment.Center;
+            gridTempDocs.Columns.Add(col);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+#!/bin/bash
+# Starts the warehouse program (007): MariaDB up, the schema loaded when SOLDAVIO is missing, the
+# program built and run with Mono on $DISPLAY (default :99, the Xvfb display).
+set -e
+cd "$(dirname "$0")"
+database/start-mariadb.sh
+if ! mariadb -h127.0.0.1 -P3306 -uroot -e "USE SOLDAVIO" >/dev/null 2>&1; then
+  database/load.sh
+fi
+dotnet build 007_BraviroSOLDAVIOWarehouseUI/Braviro.SOLDAVIO.WarehouseUI.csproj -nologo -clp:ErrorsOnly
+export DISPLAY=${DISPLAY:-:99} MONO_IOMAP=all
+cd 007_BraviroSOLDAVIOWarehouseUI/bin/Debug
+exec mono Braviro.SOLDAVIO.WarehouseUI.exe "$@"

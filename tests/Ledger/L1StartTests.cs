@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.GeneralLedgerUI;
+using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
+
+namespace Braviro.Tests.Ledger
+{
+    /// <summary>The ledger/clinic program's start (App.Main) and its main window.</summary>
+    [Collection("solronor")]
+    public class L1StartTests
+    {
+        /// <summary>
+        /// Starts a timer on the calling UI thread that closes every dialog (message boxes) that
+        /// opens, and records its type and texts.
+        /// </summary>
+        private static System.Windows.Forms.Timer CloseDialogs(List<string> seen)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    seen.Add(f.GetType().Name + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(t => !string.IsNullOrEmpty(t))));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void MainSignsInAndEndsAtTheValidationMessage()
+        {
+            var seen = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (CloseDialogs(seen))
+                        typeof(App).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                }
+                catch (Exception e) { error = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(60000), "Main did not end");
+            Assert.Null(error);
+            // One dialog, the licence message; neither the splash nor the main window ran.
+            Assert.Single(seen);
+            Assert.Contains("Error Configuration !! Please Check Your Validation", seen[0]);
+            Assert.Null(App.finAccSysInfo);
+        }
+
+        public static void OpenEveryScreen()
+        {
+            // Behind the licence check, as Main goes on: settings loaded, then the main window.
+            App.finAccSysInfo = new FinAccSystemInfo();
+            App.finAccCodedlg = new FinAccCode();
+            App.finAccSysInfo.GetFinAccSystemInfo();
+            var seen = new List<string>();
+            var main = new MainForm();
+            using (CloseDialogs(seen))
+            {
+                main.Show();
+                var items = main.menuMain.Items.Cast<ToolStripMenuItem>().Where(m => m != main.menuMain.MdiWindowListItem)
+                    .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).ToList();
+                Assert.True(items.Count >= 60);
+                foreach (ToolStripItem item in items)
+                {
+                    int before = main.MdiChildren.Length;
+                    item.PerformClick();
+                    Application.DoEvents();
+                    Assert.True(main.MdiChildren.Length == before + 1, item.Text + " opened no window");
+                    Assert.True(main.ActiveMdiChild.Visible, item.Text);
+                }
+                // A window App keeps is brought forward, not opened twice.
+                int open = main.MdiChildren.Length;
+                items[0].PerformClick();
+                Assert.Equal(open, main.MdiChildren.Length);
+                main.Close();
+            }
+            // The admission screen keeps its own date check: past its date it only says so.
+            Assert.All(seen, s => Assert.Contains("خطا در دریافت اطلاعات", s));
+        }
+
+        [Fact]
+        public void MainFormOpensEveryScreenFromItsMenu() { Run(typeof(L1StartTests), nameof(OpenEveryScreen)); }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Globalization;
+using System.Reflection;
+using Braviro.SOLDAVIO.WarehouseUI;
+using Xunit;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>The date or document-number range FrmRptFilter hands to the report.</summary>
+    [Collection("db")]
+    public class RptFilterRangeTests
+    {
+        private static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void ChosenRangeKindDecidesWhatTheReportGets()
+        {
+            App.CurrentPeriodStartDate = new DateTime(2024, 3, 20);
+            App.CurrentPeriodEndDate = new DateTime(2025, 3, 20);
+            FrmRptFilter form = new FrmRptFilter(FrmRptFilter.ReportTypes.RptLedgerArticle, "گزارش");
+            try
+            {
+                form.Show();
+                // The date range is preset to the period.
+                Assert.Equal(App.CurrentPeriodStartDate, form.SelectedDocsDateFrom);
+                Assert.Equal(App.CurrentPeriodEndDate, form.SelectedDocsDateTo);
+
+                Get<System.Windows.Forms.RadioButton>(form, "rdMonthRange").Checked = true;
+                Get<MGS.Infra.UI.Controls.ComboBox>(form, "cmbFromMonth").SelectedIndex = 1;
+                Get<MGS.Infra.UI.Controls.ComboBox>(form, "cmbToMonth").SelectedIndex = 11;
+                PersianCalendar pc = new PersianCalendar();
+                Assert.Equal(pc.ToDateTime(1403, 2, 1, 0, 0, 0, 0), form.SelectedDocsDateFrom);
+                Assert.Equal(pc.ToDateTime(1403, 12, 30, 0, 0, 0, 0), form.SelectedDocsDateTo);
+                Assert.Equal(0, form.SelectedDocsNoFrom);
+                Assert.Equal(long.MaxValue, form.SelectedDocsNoTo);
+
+                Get<System.Windows.Forms.RadioButton>(form, "rdDocRange").Checked = true;
+                Get<System.Windows.Forms.TextBox>(form, "numtxtFormDoc").Text = "5";
+                Get<System.Windows.Forms.TextBox>(form, "numtxtToDoc").Text = "9";
+                Assert.Null(form.SelectedDocsDateFrom);
+                Assert.Null(form.SelectedDocsDateTo);
+                Assert.Equal(5, form.SelectedDocsNoFrom);
+                Assert.Equal(9, form.SelectedDocsNoTo);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}

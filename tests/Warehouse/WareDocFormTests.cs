@@ -1,0 +1,83 @@
+using System;
+using System.Data;
+using System.Reflection;
+using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.Tests.Data;
+using MGS.Data.Helper;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MySqlConnector;
+using Xunit;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>A stock receipt typed into frmWareDoc and saved through its navigator.</summary>
+    [Collection("db")]
+    public class WareDocFormTests
+    {
+        private static long Insert(string sql, params object[] values)
+        {
+            MySqlParameter[] pars = new MySqlParameter[values.Length];
+            for (int i = 0; i < values.Length; i++)
+                pars[i] = new MySqlParameter("@p" + i, values[i]);
+            return Convert.ToInt64(Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql + "; SELECT LAST_INSERT_ID()", pars));
+        }
+
+        private static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void ReceiptWithOneRowIsSavedWithItsCardexRow()
+        {
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p1)", "TW4", "تامین کننده آزمون");
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p2, 1)", contact, "TW4", "انبار آزمون");
+            long unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES (@p0, 0, 0, 5)", "عدد");
+            long article = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, @p1, @p2, 0)", "TW4", unit, "کالای آزمون");
+            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, @p0, @p1, 1)",
+                new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
+            Insert("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 5)", wh);
+
+            frmWareDoc form = new frmWareDoc(WMianDocsTypes.EnterDocs);
+            try
+            {
+                form.Show();
+                Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucWHID").SetValue(wh);
+                UltraNavigator nav = Get<UltraNavigator>(form, "ulNgatorWareDocs");
+                nav.PerformClick(nav.btnAddNew);
+
+                Get<DateTimePicker>(form, "dtWHDocDate").SetValue(new DateTime(2024, 5, 1));
+                Get<LookupCombo>(form, "cmbWHContactID").Value = contact;
+                Get<ComboBox>(form, "cmbWMinnorDocsID").SelectedValue = 5L;
+                Get<TextBox>(form, "txtWHDocComment").Text = "سند آزمون";
+                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                grid.MoveToNewRecord();
+                grid.SetValue("WHArticleID", article);
+                grid.SetValue("WareAricleCode", "TW4 کالای آزمون");
+                grid.SetValue("UnitID", unit);
+                grid.SetValue("UnitName", "عدد");
+                grid.SetValue("WHCardexQty", 7m);
+                grid.SetValue("WHCardexDeclareValue", 7m);
+                grid.SetValue("WHCardexValueEnter", 7m);
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+
+                DataTable docs = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+                    "SELECT d.WHDocID, d.WMainDocCode, d.WHDocEnterRole, d.WHDocComment, c.WHCardexValueEnter, c.WHCardexValueExit " +
+                    "FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0",
+                    new MySqlParameter("@p0", wh)).Tables[0];
+                Assert.Equal(1, docs.Rows.Count);
+                Assert.Equal("1", Convert.ToString(docs.Rows[0]["WMainDocCode"]));
+                Assert.True(Convert.ToBoolean(docs.Rows[0]["WHDocEnterRole"]));
+                Assert.Equal("سند آزمون", docs.Rows[0]["WHDocComment"]);
+                Assert.Equal(7m, Convert.ToDecimal(docs.Rows[0]["WHCardexValueEnter"]));
+                Assert.Equal(0m, Convert.ToDecimal(docs.Rows[0]["WHCardexValueExit"]));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
