@@ -10,7 +10,6 @@ using MGS.Infra.UI.Controls.Ultra;
 using MGS.Data;
 using MGS.Infra.UI.Utils;
 using Braviro.SOLDAVIO.WarehouseUI.Base_Form;
-using Braviro.SOLDAVIO.WarehouseUI.UTILITIES;
 namespace Braviro.SOLDAVIO.WarehouseUI
 {
     public class FrmRptPrev : BaseForm

@@ -11,23 +11,16 @@ using MGS.Security.WinUI;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLRONOR.BizFacadeLayer;
 
-using Braviro.General.Reports;
 using Braviro.SOLDAVIO.WarehouseUI.Reports;
 using Braviro.General;
 using MGS.Infra.Common.Utils;
 using MGS.Data.Helper;
-using Braviro.SOLDAVIO.WarehouseUI.Products;
-using Reports;
 using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment;
-using Braviro.SOLDAVIO.BizFacadeLayer.ProductionMangment;
 using Braviro.General.DocAction;
-using Braviro.General.Helper;
-using Financial;
 using Janus.Windows.GridEX;
 using Braviro.SOLDAVIO.WarehouseUI.backup_DB;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.General;
 using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop;
-using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Laminet;
 using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt;
 using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter;
 

@@ -3,8 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Janus.Windows.UI.CommandBars;
-using Janus.Windows.UI.StatusBar;
 using System.Collections.Generic;
 
 using Janus.Windows.GridEX;
@@ -16,7 +14,6 @@ using MGS.Security.WinUI;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using MGS.Data.Helper;
 using MGS.Data;
-using Braviro.QUARERIO.Data;
 using MGS.Infra.Common.Utils;
 using Microsoft.Reporting.WinForms;
 using Braviro.QUARERIO.SharedGeneralLedger;

@@ -18,7 +18,6 @@ using Braviro.SOLDAVIO.Data;
 
 using Braviro.General;
 using Braviro.QUARERIO.SharedGeneralLedger;
-using Braviro.General.UtilProject;
  
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

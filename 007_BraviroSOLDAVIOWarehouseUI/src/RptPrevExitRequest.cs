@@ -14,7 +14,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.Data.Views;
 using Stimulsoft.Report;
 using System;
 using System.Collections;

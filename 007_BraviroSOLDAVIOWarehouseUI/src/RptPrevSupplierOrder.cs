@@ -9,7 +9,6 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Messages;
 using MGS.Security.WinUI;
 using Microsoft.Reporting.WinForms;
-using Braviro.General.UtilProject;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;

@@ -9,7 +9,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLDAVIO.Data;
 using System.Collections;
-using Braviro.SOLDAVIO.WarehouseUI.RPTsForms;
 
 
 namespace Braviro.SOLDAVIO.WarehouseUI

@@ -14,7 +14,6 @@ using MGS.Security.WinUI;
 using MGS.Data.Helper;
 using Janus.Windows.GridEX;
 using MGS.Infra.UI.Controls;
-using Braviro.General.UtilProject.Utils.Popup;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;

@@ -7,7 +7,6 @@ using MGS.Infra.Tiers;
 using MGS.Data;
 
 using Braviro.SOLDAVIO.Data;
-using Braviro.SOLDAVIO.Data.Common;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data.Base;

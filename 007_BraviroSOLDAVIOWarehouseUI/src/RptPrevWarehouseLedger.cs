@@ -4,14 +4,12 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using Janus.Windows.GridEX;
-using Janus.Data;
 
 using RepWin = Stimulsoft.Report;
 
 using MGS.Infra.UI.Controls.Ultra.Grid;
 
 using Braviro.General;
-using Braviro.General.UtilProject;
 
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;

@@ -6,7 +6,6 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
-using Braviro.General.UtilProject;
 using EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType;
 
 namespace Braviro.SOLDAVIO.WarehouseUI

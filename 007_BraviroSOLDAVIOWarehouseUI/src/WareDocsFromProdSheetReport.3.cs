@@ -4,7 +4,6 @@ using MGS.Infra.UI.Messages;
 using MGS.Infra.UI.Utils;
 using MGS.Security.Common;
 using MGS.Security.WinUI;
-using Braviro.General.Setting;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.QUARERIO.SharedGeneralLedger.ImportExport;

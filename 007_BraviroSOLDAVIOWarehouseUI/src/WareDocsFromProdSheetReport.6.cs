@@ -8,11 +8,8 @@ using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Messages;
 using Braviro.General;
 using Braviro.QUARERIO.SharedGeneralLedger;
-using Braviro.QUARERIO.SharedGeneralLedger.BFLInterface;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.QUARERIO.SharedGeneralLedger.UI;
-using Braviro.General.UtilProject;
 using Braviro.SOLDAVIO.Data;
 
 namespace Braviro.SOLDAVIO.WarehouseUI

@@ -8,7 +8,6 @@ using MGS.Data.Helper;
 using MGS.Infra.Tiers;
 using Braviro.General;
 using Braviro.QUARERIO.SharedGeneralLedger.ImportExport;
-using Utility = MGS.Infra.UI.Utils.Utility;
 using System.Windows.Forms;
 
 namespace Braviro.SOLDAVIO.WarehouseUI

@@ -18,7 +18,6 @@ using MGS.Infra.UI.Messages;
 
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.QUARERIO.SharedGeneralLedger.ImportExport.DataSets;
 using Braviro.QUARERIO.SharedGeneralLedger.ImportExport;
 using MGS.Data.Helper;
 

@@ -6,7 +6,6 @@ using MGS.Infra.UI;
 
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
-using Braviro.General.UtilProject;
 using Braviro.General;
 
 

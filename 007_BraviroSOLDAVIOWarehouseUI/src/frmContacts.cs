@@ -246,7 +246,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
         }
 
-        /// <summary>The contact's customer, supplier or staff row; a new one for a new contact.</summary>
+        /// <summary>The contact's customer, supplier or staff row; a new (detached) one for a new contact.</summary>
         private DataRow GetPartyRow(DataRow contactRow)
         {
             BusinessFacadeLayerBase service = PartyService();
@@ -259,16 +259,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 if (found.Rows.Count > 0)
                     return found.Rows[0];
             }
-            DataTable table = (DataTable)service.CreateData();
-            DataRow row = table.NewRow();
-            table.Rows.Add(row);
-            return row;
+            return ((DataTable)service.CreateData()).NewRow();
         }
 
         private void ShowPartyRow(DataRow contactRow)
         {
-            DataRow partyRow = contactRow == null || _ContactType == ContactsType.None ? null : GetPartyRow(contactRow);
-            bool exists = partyRow != null && partyRow.RowState != DataRowState.Added;
+            bool saved = contactRow != null && contactRow.RowState != DataRowState.Added && contactRow.RowState != DataRowState.Detached;
+            DataRow partyRow = !saved || _ContactType == ContactsType.None ? null : GetPartyRow(contactRow);
+            bool exists = partyRow != null && partyRow.RowState != DataRowState.Detached;
             switch (_ContactType)
             {
                 case ContactsType.Customer:

@@ -302,7 +302,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdRawArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdRawArticle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdRawArticle.FormattingEnabled = true;
-            this.cmbWareProdRawArticle.Location = new System.Drawing.Point(404, 20);
+            this.cmbWareProdRawArticle.Location = new System.Drawing.Point(344, 20);
             this.cmbWareProdRawArticle.Name = "cmbWareProdRawArticle";
             this.cmbWareProdRawArticle.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdRawArticle.Size = new System.Drawing.Size(220, 21);
@@ -322,7 +322,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdPaper.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdPaper.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdPaper.FormattingEnabled = true;
-            this.cmbWareProdPaper.Location = new System.Drawing.Point(404, 50);
+            this.cmbWareProdPaper.Location = new System.Drawing.Point(344, 50);
             this.cmbWareProdPaper.Name = "cmbWareProdPaper";
             this.cmbWareProdPaper.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdPaper.Size = new System.Drawing.Size(220, 21);
@@ -342,7 +342,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdPaperProduct.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdPaperProduct.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdPaperProduct.FormattingEnabled = true;
-            this.cmbWareProdPaperProduct.Location = new System.Drawing.Point(404, 80);
+            this.cmbWareProdPaperProduct.Location = new System.Drawing.Point(344, 80);
             this.cmbWareProdPaperProduct.Name = "cmbWareProdPaperProduct";
             this.cmbWareProdPaperProduct.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdPaperProduct.Size = new System.Drawing.Size(220, 21);
@@ -362,7 +362,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdPackageRawArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdPackageRawArticle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdPackageRawArticle.FormattingEnabled = true;
-            this.cmbWareProdPackageRawArticle.Location = new System.Drawing.Point(404, 110);
+            this.cmbWareProdPackageRawArticle.Location = new System.Drawing.Point(344, 110);
             this.cmbWareProdPackageRawArticle.Name = "cmbWareProdPackageRawArticle";
             this.cmbWareProdPackageRawArticle.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdPackageRawArticle.Size = new System.Drawing.Size(220, 21);
@@ -382,7 +382,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdPackage.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdPackage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdPackage.FormattingEnabled = true;
-            this.cmbWareProdPackage.Location = new System.Drawing.Point(404, 140);
+            this.cmbWareProdPackage.Location = new System.Drawing.Point(344, 140);
             this.cmbWareProdPackage.Name = "cmbWareProdPackage";
             this.cmbWareProdPackage.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdPackage.Size = new System.Drawing.Size(220, 21);
@@ -402,7 +402,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdCut.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdCut.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdCut.FormattingEnabled = true;
-            this.cmbWareProdCut.Location = new System.Drawing.Point(404, 170);
+            this.cmbWareProdCut.Location = new System.Drawing.Point(344, 170);
             this.cmbWareProdCut.Name = "cmbWareProdCut";
             this.cmbWareProdCut.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdCut.Size = new System.Drawing.Size(220, 21);
@@ -422,7 +422,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdPackaging.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdPackaging.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdPackaging.FormattingEnabled = true;
-            this.cmbWareProdPackaging.Location = new System.Drawing.Point(404, 200);
+            this.cmbWareProdPackaging.Location = new System.Drawing.Point(344, 200);
             this.cmbWareProdPackaging.Name = "cmbWareProdPackaging";
             this.cmbWareProdPackaging.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdPackaging.Size = new System.Drawing.Size(220, 21);
@@ -442,7 +442,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbWareProdWastage.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbWareProdWastage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWareProdWastage.FormattingEnabled = true;
-            this.cmbWareProdWastage.Location = new System.Drawing.Point(404, 230);
+            this.cmbWareProdWastage.Location = new System.Drawing.Point(344, 230);
             this.cmbWareProdWastage.Name = "cmbWareProdWastage";
             this.cmbWareProdWastage.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWareProdWastage.Size = new System.Drawing.Size(220, 21);
@@ -487,7 +487,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdRawArticle
             // 
             this.cmbContactIDWareProdRawArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdRawArticle.Location = new System.Drawing.Point(404, 20);
+            this.cmbContactIDWareProdRawArticle.Location = new System.Drawing.Point(344, 20);
             this.cmbContactIDWareProdRawArticle.Name = "cmbContactIDWareProdRawArticle";
             this.cmbContactIDWareProdRawArticle.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdRawArticle.Size = new System.Drawing.Size(220, 21);
@@ -505,7 +505,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdPaper
             // 
             this.cmbContactIDWareProdPaper.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdPaper.Location = new System.Drawing.Point(404, 50);
+            this.cmbContactIDWareProdPaper.Location = new System.Drawing.Point(344, 50);
             this.cmbContactIDWareProdPaper.Name = "cmbContactIDWareProdPaper";
             this.cmbContactIDWareProdPaper.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdPaper.Size = new System.Drawing.Size(220, 21);
@@ -523,7 +523,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdPaperProduct
             // 
             this.cmbContactIDWareProdPaperProduct.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdPaperProduct.Location = new System.Drawing.Point(404, 80);
+            this.cmbContactIDWareProdPaperProduct.Location = new System.Drawing.Point(344, 80);
             this.cmbContactIDWareProdPaperProduct.Name = "cmbContactIDWareProdPaperProduct";
             this.cmbContactIDWareProdPaperProduct.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdPaperProduct.Size = new System.Drawing.Size(220, 21);
@@ -541,7 +541,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdPackageRawArticle
             // 
             this.cmbContactIDWareProdPackageRawArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdPackageRawArticle.Location = new System.Drawing.Point(404, 110);
+            this.cmbContactIDWareProdPackageRawArticle.Location = new System.Drawing.Point(344, 110);
             this.cmbContactIDWareProdPackageRawArticle.Name = "cmbContactIDWareProdPackageRawArticle";
             this.cmbContactIDWareProdPackageRawArticle.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdPackageRawArticle.Size = new System.Drawing.Size(220, 21);
@@ -559,7 +559,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdPackage
             // 
             this.cmbContactIDWareProdPackage.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdPackage.Location = new System.Drawing.Point(404, 140);
+            this.cmbContactIDWareProdPackage.Location = new System.Drawing.Point(344, 140);
             this.cmbContactIDWareProdPackage.Name = "cmbContactIDWareProdPackage";
             this.cmbContactIDWareProdPackage.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdPackage.Size = new System.Drawing.Size(220, 21);
@@ -577,7 +577,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdCut
             // 
             this.cmbContactIDWareProdCut.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdCut.Location = new System.Drawing.Point(404, 170);
+            this.cmbContactIDWareProdCut.Location = new System.Drawing.Point(344, 170);
             this.cmbContactIDWareProdCut.Name = "cmbContactIDWareProdCut";
             this.cmbContactIDWareProdCut.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdCut.Size = new System.Drawing.Size(220, 21);
@@ -595,7 +595,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWarePackageing
             // 
             this.cmbContactIDWarePackageing.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWarePackageing.Location = new System.Drawing.Point(404, 200);
+            this.cmbContactIDWarePackageing.Location = new System.Drawing.Point(344, 200);
             this.cmbContactIDWarePackageing.Name = "cmbContactIDWarePackageing";
             this.cmbContactIDWarePackageing.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWarePackageing.Size = new System.Drawing.Size(220, 21);
@@ -613,7 +613,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbContactIDWareProdWastage
             // 
             this.cmbContactIDWareProdWastage.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbContactIDWareProdWastage.Location = new System.Drawing.Point(404, 230);
+            this.cmbContactIDWareProdWastage.Location = new System.Drawing.Point(344, 230);
             this.cmbContactIDWareProdWastage.Name = "cmbContactIDWareProdWastage";
             this.cmbContactIDWareProdWastage.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbContactIDWareProdWastage.Size = new System.Drawing.Size(220, 21);
@@ -645,7 +645,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdPaperSettingsPrintColorCount.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdPaperSettingsPrintColorCount.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdPaperSettingsPrintColorCount.FormattingEnabled = true;
-            this.cmbProdPaperSettingsPrintColorCount.Location = new System.Drawing.Point(404, 20);
+            this.cmbProdPaperSettingsPrintColorCount.Location = new System.Drawing.Point(344, 20);
             this.cmbProdPaperSettingsPrintColorCount.Name = "cmbProdPaperSettingsPrintColorCount";
             this.cmbProdPaperSettingsPrintColorCount.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdPaperSettingsPrintColorCount.Size = new System.Drawing.Size(220, 21);
@@ -1060,7 +1060,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbStaffID.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbStaffID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbStaffID.FormattingEnabled = true;
-            this.cmbStaffID.Location = new System.Drawing.Point(404, 20);
+            this.cmbStaffID.Location = new System.Drawing.Point(344, 20);
             this.cmbStaffID.Name = "cmbStaffID";
             this.cmbStaffID.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbStaffID.Size = new System.Drawing.Size(220, 21);
@@ -1080,7 +1080,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdSetResponsible.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdSetResponsible.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdSetResponsible.FormattingEnabled = true;
-            this.cmbProdSetResponsible.Location = new System.Drawing.Point(404, 50);
+            this.cmbProdSetResponsible.Location = new System.Drawing.Point(344, 50);
             this.cmbProdSetResponsible.Name = "cmbProdSetResponsible";
             this.cmbProdSetResponsible.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdSetResponsible.Size = new System.Drawing.Size(220, 21);
@@ -1100,7 +1100,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdSetResponsible1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdSetResponsible1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdSetResponsible1.FormattingEnabled = true;
-            this.cmbProdSetResponsible1.Location = new System.Drawing.Point(404, 80);
+            this.cmbProdSetResponsible1.Location = new System.Drawing.Point(344, 80);
             this.cmbProdSetResponsible1.Name = "cmbProdSetResponsible1";
             this.cmbProdSetResponsible1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdSetResponsible1.Size = new System.Drawing.Size(220, 21);
@@ -1120,7 +1120,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdSetResponsible2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdSetResponsible2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdSetResponsible2.FormattingEnabled = true;
-            this.cmbProdSetResponsible2.Location = new System.Drawing.Point(404, 110);
+            this.cmbProdSetResponsible2.Location = new System.Drawing.Point(344, 110);
             this.cmbProdSetResponsible2.Name = "cmbProdSetResponsible2";
             this.cmbProdSetResponsible2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdSetResponsible2.Size = new System.Drawing.Size(220, 21);
@@ -1140,7 +1140,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdSetResponsible3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdSetResponsible3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdSetResponsible3.FormattingEnabled = true;
-            this.cmbProdSetResponsible3.Location = new System.Drawing.Point(404, 140);
+            this.cmbProdSetResponsible3.Location = new System.Drawing.Point(344, 140);
             this.cmbProdSetResponsible3.Name = "cmbProdSetResponsible3";
             this.cmbProdSetResponsible3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdSetResponsible3.Size = new System.Drawing.Size(220, 21);
@@ -1160,7 +1160,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdSetResponsible4.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdSetResponsible4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdSetResponsible4.FormattingEnabled = true;
-            this.cmbProdSetResponsible4.Location = new System.Drawing.Point(404, 170);
+            this.cmbProdSetResponsible4.Location = new System.Drawing.Point(344, 170);
             this.cmbProdSetResponsible4.Name = "cmbProdSetResponsible4";
             this.cmbProdSetResponsible4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdSetResponsible4.Size = new System.Drawing.Size(220, 21);
@@ -1180,7 +1180,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbProdSetResponsible5.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.cmbProdSetResponsible5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProdSetResponsible5.FormattingEnabled = true;
-            this.cmbProdSetResponsible5.Location = new System.Drawing.Point(404, 200);
+            this.cmbProdSetResponsible5.Location = new System.Drawing.Point(344, 200);
             this.cmbProdSetResponsible5.Name = "cmbProdSetResponsible5";
             this.cmbProdSetResponsible5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbProdSetResponsible5.Size = new System.Drawing.Size(220, 21);
@@ -1210,7 +1210,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbMeasurementUnitID
             // 
             this.cmbMeasurementUnitID.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbMeasurementUnitID.Location = new System.Drawing.Point(404, 20);
+            this.cmbMeasurementUnitID.Location = new System.Drawing.Point(344, 20);
             this.cmbMeasurementUnitID.Name = "cmbMeasurementUnitID";
             this.cmbMeasurementUnitID.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbMeasurementUnitID.Size = new System.Drawing.Size(220, 21);
@@ -1242,7 +1242,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbWHWaterArticle
             // 
             this.cmbWHWaterArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbWHWaterArticle.Location = new System.Drawing.Point(404, 20);
+            this.cmbWHWaterArticle.Location = new System.Drawing.Point(344, 20);
             this.cmbWHWaterArticle.Name = "cmbWHWaterArticle";
             this.cmbWHWaterArticle.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbWHWaterArticle.Size = new System.Drawing.Size(220, 21);
@@ -1261,7 +1261,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // cmbGlueWastageWHArticle
             // 
             this.cmbGlueWastageWHArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.cmbGlueWastageWHArticle.Location = new System.Drawing.Point(404, 50);
+            this.cmbGlueWastageWHArticle.Location = new System.Drawing.Point(344, 50);
             this.cmbGlueWastageWHArticle.Name = "cmbGlueWastageWHArticle";
             this.cmbGlueWastageWHArticle.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbGlueWastageWHArticle.Size = new System.Drawing.Size(220, 21);

@@ -13,7 +13,6 @@ using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Janus.Windows.GridEX;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.General.UtilProject;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
 {

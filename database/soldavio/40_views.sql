@@ -2725,11 +2725,10 @@ SELECT w.`WHID`,
        w.`FinAccID`
 FROM `WarehouseInfo` w;
 
--- Stands in for the table-valued function dbo.GetNonCompletProductionOrders(WHContactID,
--- WHArticleID) of ProductionOrdersBFL / ProductionOrders2BFL: the production orders of a contact
--- and article whose delivered (issued) quantity is still below the ordered quantity. The data
--- layer reads it as (SELECT ProdOrderID FROM GetNonCompletProductionOrders WHERE WHContactID = a
--- AND WHArticleID = b).
+-- The rows of the table-valued function dbo.GetNonCompletProductionOrders(WHContactID, WHArticleID)
+-- of ProductionOrdersBFL / ProductionOrders2BFL: the production orders of a contact and article
+-- whose delivered (issued) quantity is still below the ordered quantity. The stored function of the
+-- same name (55_procedures_more.sql) returns them for one contact and article.
 CREATE OR REPLACE VIEW `GetNonCompletProductionOrders` AS
 SELECT o.`ProdOrderID`, o.`WHContactID`, o.`WHArticleID`, o.`ProdOrderQty`,
        COALESCE(SUM(CASE WHEN d.`WHDocID` IS NOT NULL THEN c.`WHCardexValueExit` END), 0) AS `DeliveredQty`

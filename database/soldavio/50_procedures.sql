@@ -1310,7 +1310,8 @@ END$$
 
 -- Prices the receipts of a warehouse in a date range that carry no price of their own but come
 -- from another line (a transfer or a production issue, WHParentCardexID): they take the
--- accounting price of that line, else its entry price. Returns the lines priced; p_ErrMsg ''.
+-- accounting price of that line, else its entry price. Lines whose source has no price either
+-- keep theirs and stay in tmp_Priced with NewPrice NULL.
 CREATE OR REPLACE PROCEDURE PRC_PriceEnterDocs(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME)
 BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_Priced;
@@ -1323,15 +1324,19 @@ BEGIN
     JOIN WarehouseCardex p ON p.WHCardexID = c.WHParentCardexID
     WHERE d.WHID = p_WHID AND d.WarePeriodID = p_WarePeriodID AND c.WHCardexValueEnter > 0
       AND (p_DateFrom IS NULL OR d.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR d.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY);
-    DELETE FROM tmp_Priced WHERE NewPrice IS NULL;
-    UPDATE WarehouseCardex c JOIN tmp_Priced t ON t.WHCardexID = c.WHCardexID SET c.WHCardexPriceEnter = t.NewPrice;
+    UPDATE WarehouseCardex c JOIN tmp_Priced t ON t.WHCardexID = c.WHCardexID SET c.WHCardexPriceEnter = t.NewPrice
+    WHERE t.NewPrice IS NOT NULL;
 END$$
 
+-- Returns the warnings (WarehouseCardexAccBFL reads the first column as ErrorDesc): the lines left
+-- unpriced; p_ErrMsg ''.
 CREATE OR REPLACE PROCEDURE Sp_SetEnterDocsPrice_Kernel(IN p_WHID BIGINT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
 BEGIN
     CALL PRC_PriceEnterDocs(p_WHID, p_WarePeriodID, p_DateFrom, p_DateTo);
     SET p_ErrMsg = '';
-    SELECT * FROM tmp_Priced ORDER BY WHDocDate, WHDocNo;
+    SELECT CONCAT('سند ', t.WHDocNo, ' کالای ', COALESCE(a.GenArticleCode, t.WHArticleID), ': سطر مبدا قیمت ندارد') AS ErrorDesc
+    FROM tmp_Priced t LEFT JOIN WareArticlesInfo a ON a.WHArticleID = t.WHArticleID
+    WHERE t.NewPrice IS NULL ORDER BY t.WHDocDate, t.WHDocNo;
 END$$
 
 -- The same pricing for each production warehouse pair; each prices the receiving warehouse.
@@ -1361,7 +1366,7 @@ BEGIN
 END$$
 
 -- Prices every warehouse in turn (warehouse code order, so a transfer's source is priced first)
--- and returns the lines priced.
+-- and returns the warnings of the lines left unpriced.
 CREATE OR REPLACE PROCEDURE Sp_SetAllPricesAutomatically(IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, OUT p_ErrMsg VARCHAR(500))
 BEGIN
     DECLARE v_done INT DEFAULT 0;
@@ -1382,7 +1387,9 @@ BEGIN
     END LOOP;
     CLOSE cur;
     SET p_ErrMsg = '';
-    SELECT * FROM tmp_AllPriced ORDER BY WHID, WHDocDate, WHDocNo;
+    SELECT CONCAT('سند ', t.WHDocNo, ' کالای ', COALESCE(a.GenArticleCode, t.WHArticleID), ': سطر مبدا قیمت ندارد') AS ErrorDesc
+    FROM tmp_AllPriced t LEFT JOIN WareArticlesInfo a ON a.WHArticleID = t.WHArticleID
+    WHERE t.NewPrice IS NULL ORDER BY t.WHID, t.WHDocDate, t.WHDocNo;
 END$$
 
 DELIMITER ;

@@ -150,7 +150,7 @@ BEGIN
     END;
     START TRANSACTION;
     UPDATE WareDocs SET FinTempDocID = NULL
-    WHERE WMainDocCode = CAST(p_FinEntityID AS CHAR) AND FIND_IN_SET(CAST(FinTempDocID AS INTEGER), v_ids) > 0;
+    WHERE WMainDocCode = p_FinEntityID AND FIND_IN_SET(CAST(FinTempDocID AS INTEGER), v_ids) > 0;
     DELETE i FROM SOLRONOR.FinTempDocItems i JOIN SOLRONOR.FinTempDocs t ON t.FinTempDocID = i.FinTempDocID
     WHERE t.FinEntityID = p_FinEntityID AND FIND_IN_SET(t.FinTempDocID, v_ids) > 0;
     DELETE FROM SOLRONOR.FinTempDocs WHERE FinEntityID = p_FinEntityID AND FIND_IN_SET(FinTempDocID, v_ids) > 0;

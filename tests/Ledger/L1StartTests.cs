@@ -72,7 +72,7 @@ namespace Braviro.Tests.Ledger
                 main.Show();
                 var items = main.menuMain.Items.Cast<ToolStripMenuItem>().Where(m => m != main.menuMain.MdiWindowListItem)
                     .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).ToList();
-                Assert.True(items.Count >= 60);
+                Assert.Equal(54, items.Count);
                 foreach (ToolStripItem item in items)
                 {
                     int before = main.MdiChildren.Length;

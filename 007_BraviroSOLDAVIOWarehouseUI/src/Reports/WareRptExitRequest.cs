@@ -4,7 +4,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using MGS.Data;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using Braviro.General.Controls;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;
 

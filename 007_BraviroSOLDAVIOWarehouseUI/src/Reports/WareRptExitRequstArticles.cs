@@ -3,7 +3,6 @@ using System.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using Braviro.General.Controls;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;
 

@@ -4,7 +4,6 @@ using MGS.Infra.Tiers;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using Braviro.General.UtilProject;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;

@@ -7,8 +7,6 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
-using Braviro.SOLDAVIO.WarehouseUI.Reports.Class.DataSets;
-using Braviro.SOLDAVIO.WarehouseUI.Reports.DataSet;
 using static Braviro.SOLDAVIO.WarehouseUI.Reports.Base.ShRptGeneralBase;
 
 namespace Braviro.SOLDAVIO.WarehouseUI.Reports

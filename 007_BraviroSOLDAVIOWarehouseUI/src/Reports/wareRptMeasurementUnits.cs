@@ -6,8 +6,6 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.BizFacadeLayer.Interfaces;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
-using Braviro.SOLDAVIO.WarehouseUI.Reports.Class.DataSets;
-using Braviro.SOLDAVIO.WarehouseUI.Reports.DataSet;
 using Braviro.SOLDAVIO.Data;
 using static Braviro.SOLDAVIO.WarehouseUI.Reports.Base.ShRptGeneralBase;
 

@@ -5,7 +5,6 @@ using MGS.Security.Common;
 using MGS.Security.WinUI;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLDAVIO.WarehouseUI.CommonForms;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Base;
 using Braviro.SOLDAVIO.WarehouseUI.Reports.Class;
 

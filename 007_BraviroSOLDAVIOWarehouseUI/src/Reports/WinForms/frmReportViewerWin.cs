@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Janus.Data;
 using Janus.Windows.GridEX;
 using MGS.Data;
 using MGS.Infra.Common.Utils;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using Braviro.SOLDAVIO.BizFacadeLayer.Base;
 using Braviro.SOLDAVIO.WarehouseUI;
 using Janus.Windows.GridEX;
 using MGS.Infra.UI.Controls.Ultra.Grid;
