@@ -50,7 +50,7 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
       return (dt.Rows[0][0] == System.DBNull.Value) ? 0 : dt.Rows[0][0];
 
     }
-    public object GetWHStore(object WhArticleID, object WHID, object WarePeriodID, DateTime? dttTo, long? exceptCardexID)
+    public object GetWHStore(object WhArticleID, object WHID, object WarePeriodID, DateTime? dttTo, long? exceptCardexID = null)
     {
 
       // All three keys must carry a value; if any is null or DBNull the balance is 0 and no query
@@ -734,9 +734,12 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
     {
       ArticleLedger = 1,
       WareLedger = 2,
-
+      All = 3,
+      AllInclude = 4,
+      StoreAll = 5,
       ArticleSrore = 6,
-      ArticleStoreLast = 7
+      ArticleStoreLast = 7,
+      RptLadgerDifferentialQuantity = 8
     }
     #endregion
   }

@@ -21,6 +21,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
       this.IsMdiContainer = true;
       this.RightToLeft = RightToLeft.Yes;
       this.RightToLeftLayout = true;
+      this.StartPosition = FormStartPosition.Manual;
+      this.Bounds = Screen.PrimaryScreen.WorkingArea;
       this.WindowState = FormWindowState.Maximized;
       this.Text = "حسابداری و کلینیک";
       if (App.finAccSysInfo != null)

@@ -31,7 +31,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         private MGS.Infra.UI.Controls.TextBox txtTotalPrice;
         private MGS.Infra.UI.Controls.TextBox txtRemainPrice;
         private MGS.Infra.UI.Controls.TextBox txtPayment;
-        private MGS.Infra.UI.Controls.UltraNavigator ultraNavigator1;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnExit;
         private System.ComponentModel.IContainer components = null;
@@ -76,7 +75,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             BindManager.Controls.Add(txtTotalPrice);
             BindManager.Controls.Add(txtRemainPrice);
             BindManager.Controls.Add(txtPayment);
-            BindManager.Navigator = ultraNavigator1;
             BindManager.LoadData(Criteria.EqualCriteria(ClinikAdmissionTableBase.AdmissionId.ColumnName, AdmissionId));
             // The dialog opens ready for the amount; with no admission it only shows empty boxes.
             if (BindManager.CurrentRow != null)
@@ -142,7 +140,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.txtTotalPrice = new MGS.Infra.UI.Controls.TextBox();
             this.txtRemainPrice = new MGS.Infra.UI.Controls.TextBox();
             this.txtPayment = new MGS.Infra.UI.Controls.TextBox();
-            this.ultraNavigator1 = new MGS.Infra.UI.Controls.UltraNavigator();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -222,17 +219,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.txtPayment.Size = new System.Drawing.Size(140, 23);
             this.txtPayment.TabIndex = 0;
             // 
-            // ultraNavigator1
-            // 
-            this.ultraNavigator1.AllowAdd = false;
-            this.ultraNavigator1.AllowDelete = false;
-            this.ultraNavigator1.Location = new System.Drawing.Point(10, 196);
-            this.ultraNavigator1.Name = "ultraNavigator1";
-            this.ultraNavigator1.Size = new System.Drawing.Size(230, 32);
-            // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(330, 196);
+            this.btnSave.Location = new System.Drawing.Point(210, 196);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(80, 30);
             this.btnSave.TabIndex = 1;
@@ -241,7 +230,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // 
             // btnExit
             // 
-            this.btnExit.Location = new System.Drawing.Point(244, 196);
+            this.btnExit.Location = new System.Drawing.Point(124, 196);
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new System.Drawing.Size(80, 30);
             this.btnExit.TabIndex = 2;
@@ -263,7 +252,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.Controls.Add(this.txtTotalPrice);
             this.Controls.Add(this.txtRemainPrice);
             this.Controls.Add(this.txtPayment);
-            this.Controls.Add(this.ultraNavigator1);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnExit);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

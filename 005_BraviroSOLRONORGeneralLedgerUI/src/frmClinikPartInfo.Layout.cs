@@ -152,14 +152,14 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // 
             // txtSichSrch
             // 
-            this.txtSichSrch.Location = new System.Drawing.Point(180, 16);
+            this.txtSichSrch.Location = new System.Drawing.Point(210, 16);
             this.txtSichSrch.Name = "txtSichSrch";
-            this.txtSichSrch.Size = new System.Drawing.Size(180, 23);
+            this.txtSichSrch.Size = new System.Drawing.Size(150, 23);
             this.txtSichSrch.TabIndex = 5;
             // 
             // btnSearch
             // 
-            this.btnSearch.Location = new System.Drawing.Point(105, 14);
+            this.btnSearch.Location = new System.Drawing.Point(115, 14);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(85, 28);
             this.btnSearch.TabIndex = 6;
@@ -168,7 +168,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // 
             // btnRemoveFilter
             // 
-            this.btnRemoveFilter.Location = new System.Drawing.Point(14, 14);
+            this.btnRemoveFilter.Location = new System.Drawing.Point(24, 14);
             this.btnRemoveFilter.Name = "btnRemoveFilter";
             this.btnRemoveFilter.Size = new System.Drawing.Size(85, 28);
             this.btnRemoveFilter.TabIndex = 7;

@@ -46,9 +46,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHID
             // 
             this.lblWHID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHID.Location = new System.Drawing.Point(530, 20);
+            this.lblWHID.Location = new System.Drawing.Point(530, 18);
             this.lblWHID.Name = "lblWHID";
-            this.lblWHID.Size = new System.Drawing.Size(80, 13);
+            this.lblWHID.Size = new System.Drawing.Size(80, 17);
             this.lblWHID.TabIndex = 0;
             this.lblWHID.Text = "انبار :";
             // 
@@ -71,9 +71,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHArticleID
             // 
             this.lblWHArticleID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHArticleID.Location = new System.Drawing.Point(250, 20);
+            this.lblWHArticleID.Location = new System.Drawing.Point(250, 18);
             this.lblWHArticleID.Name = "lblWHArticleID";
-            this.lblWHArticleID.Size = new System.Drawing.Size(80, 13);
+            this.lblWHArticleID.Size = new System.Drawing.Size(80, 17);
             this.lblWHArticleID.TabIndex = 2;
             this.lblWHArticleID.Text = "کالا :";
             // 
@@ -98,9 +98,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblDate
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDate.Location = new System.Drawing.Point(530, 52);
+            this.lblDate.Location = new System.Drawing.Point(530, 50);
             this.lblDate.Name = "lblDate";
-            this.lblDate.Size = new System.Drawing.Size(80, 13);
+            this.lblDate.Size = new System.Drawing.Size(80, 17);
             this.lblDate.TabIndex = 4;
             this.lblDate.Text = "تاریخ :";
             // 
@@ -118,18 +118,18 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblLastAccDocDate
             // 
             this.lblLastAccDocDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblLastAccDocDate.Location = new System.Drawing.Point(220, 52);
+            this.lblLastAccDocDate.Location = new System.Drawing.Point(220, 50);
             this.lblLastAccDocDate.Name = "lblLastAccDocDate";
-            this.lblLastAccDocDate.Size = new System.Drawing.Size(180, 13);
+            this.lblLastAccDocDate.Size = new System.Drawing.Size(180, 17);
             this.lblLastAccDocDate.TabIndex = 6;
             this.lblLastAccDocDate.Text = "تاریخ آخرین سند دارای حسابداری :";
             // 
             // lblLastAccDocDateValue
             // 
             this.lblLastAccDocDateValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblLastAccDocDateValue.Location = new System.Drawing.Point(130, 52);
+            this.lblLastAccDocDateValue.Location = new System.Drawing.Point(130, 50);
             this.lblLastAccDocDateValue.Name = "lblLastAccDocDateValue";
-            this.lblLastAccDocDateValue.Size = new System.Drawing.Size(85, 13);
+            this.lblLastAccDocDateValue.Size = new System.Drawing.Size(85, 17);
             this.lblLastAccDocDateValue.TabIndex = 7;
             this.lblLastAccDocDateValue.Text = "-";
             // 

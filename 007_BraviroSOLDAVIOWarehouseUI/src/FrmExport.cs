@@ -72,19 +72,29 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             if (kind.ByPeriod)
                 criteria = Criteria.AndCriteria(criteria, Criteria.EqualCriteria(WarePeriodsInfoTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID));
 
-            DataTable headers = ((DataTable)kind.Header().GetByCriteria(criteria)).Copy();
-            headers.TableName = kind.TableName;
+            DataTable headers = PlainCopy((DataTable)kind.Header().GetByCriteria(criteria), kind.TableName);
             List<object> keys = new List<object>();
             foreach (DataRow dr in headers.Rows)
                 keys.Add(dr[kind.KeyColumn]);
-            DataTable rows = keys.Count == 0 ? ((DataTable)kind.Rows().CreateData()).Clone()
-                : ((DataTable)kind.Rows().GetByCriteria(Criteria.InCriteria(kind.KeyColumn, keys.ToArray()))).Copy();
-            rows.TableName = kind.TableName + "Rows";
+            BusinessFacadeLayerBase rowsFacade = kind.Rows();
+            DataTable rows = PlainCopy(keys.Count == 0 ? (DataTable)rowsFacade.CreateData()
+                : (DataTable)rowsFacade.GetByCriteria(Criteria.InCriteria(kind.KeyColumn, keys.ToArray())), kind.TableName + "Rows");
 
             DataSet ds = new DataSet(kind.TableName);
             ds.Tables.Add(headers);
             ds.Tables.Add(rows);
             return ds;
+        }
+
+        /// <summary>The rows in a plain table of the same columns (the facades' tables have their own column class).</summary>
+        private static DataTable PlainCopy(DataTable source, string tableName)
+        {
+            DataTable copy = new DataTable(tableName);
+            foreach (DataColumn c in source.Columns)
+                copy.Columns.Add(c.ColumnName, c.DataType);
+            foreach (DataRow r in source.Rows)
+                copy.Rows.Add(r.ItemArray);
+            return copy;
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)

@@ -40,9 +40,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblFinEntityID
             // 
             this.lblFinEntityID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblFinEntityID.Location = new System.Drawing.Point(670, 20);
+            this.lblFinEntityID.Location = new System.Drawing.Point(670, 18);
             this.lblFinEntityID.Name = "lblFinEntityID";
-            this.lblFinEntityID.Size = new System.Drawing.Size(80, 13);
+            this.lblFinEntityID.Size = new System.Drawing.Size(80, 17);
             this.lblFinEntityID.TabIndex = 0;
             this.lblFinEntityID.Text = "نوع سند :";
             // 

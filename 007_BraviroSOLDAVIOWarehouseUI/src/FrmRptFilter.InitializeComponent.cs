@@ -971,7 +971,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.cmbDocType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbDocType.Size = new System.Drawing.Size(200, 21);
             this.cmbDocType.TabIndex = 1;
-            this.cmbDocType.SelectedValueChanged += new System.EventHandler(this.cmbDocType_SelectedValueChanged);
             // 
             // lstMinnorDoc
             // 
@@ -985,6 +984,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // pnlOptions
             // 
             this.pnlOptions.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
+            this.pnlOptions.Controls.Add(this.lblWarePeriodNO);
             this.pnlOptions.Location = new System.Drawing.Point(380, 404);
             this.pnlOptions.Name = "pnlOptions";
             this.pnlOptions.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1015,10 +1015,12 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // 
             // lblWarePeriodNO
             // 
+            this.lblWarePeriodNO.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.lblWarePeriodNO.AutoSize = true;
-            this.lblWarePeriodNO.Location = new System.Drawing.Point(0, 0);
+            this.lblWarePeriodNO.Location = new System.Drawing.Point(289, 5);
             this.lblWarePeriodNO.Name = "lblWarePeriodNO";
-            this.lblWarePeriodNO.TabIndex = 1;
+            this.lblWarePeriodNO.TabIndex = 0;
+            this.lblWarePeriodNO.Text = "دوره انبار :";
             // 
             // btnOK
             // 
@@ -1063,6 +1065,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.Load += new System.EventHandler(this.FrmRptFilter_Load);
             this.pnlRadioOption.ResumeLayout(false);
             this.pnlOptions.ResumeLayout(false);
+            this.pnlOptions.PerformLayout();
             this.tbMinnorDoc.ResumeLayout(false);
             this.tbMinnorDoc.PerformLayout();
             this.tbMainDoc.ResumeLayout(false);

@@ -255,10 +255,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             gridContacts.SetDataSource(dtContactSearch);
             gridFinAccCenter.SetDataSource(dtFinAccCntrSearch);
 
-            if (dtFrom.GregorianValue == DateTime.MinValue)
-                dtFrom.GregorianValue = App.CurrentPeriodStartDate;
-            if (dtTo.GregorianValue == DateTime.MinValue)
-                dtTo.GregorianValue = App.CurrentPeriodEndDate;
+            dtFrom.GregorianValue = App.CurrentPeriodStartDate;
+            dtTo.GregorianValue = App.CurrentPeriodEndDate;
             if (DisableAllDocumentRange)
             {
                 foreach (Control ctrl in grpDocRange.Controls)
@@ -279,7 +277,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         /// <summary>
         /// Fills the period, article type and document type combos. The period starts on the
-        /// current one; a report tied to one main document type keeps the document type fixed.
+        /// current one; a report tied to one main document type keeps the document type fixed,
+        /// which limits the document subtypes to it.
         /// </summary>
         private void FillCombos()
         {
@@ -288,6 +287,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             FillcmbArticleTypeSearrch();
             cmbDocType.Service = new WareDocsMainTypeBFL();
             cmbDocType.EnsureFilled();
+            // Listened to once the list is filled: the handler reads the selected value.
+            cmbDocType.SelectedValueChanged += new System.EventHandler(this.cmbDocType_SelectedValueChanged);
             if (_MainDocCode != null)
             {
                 cmbDocType.SelectedValue = _MainDocCode;

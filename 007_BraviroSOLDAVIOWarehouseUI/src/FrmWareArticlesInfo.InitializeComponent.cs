@@ -816,7 +816,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.grdArticleSuppliers.Size = new System.Drawing.Size(808, 124);
             this.grdArticleSuppliers.TabIndex = 0;
             this.grdArticleSuppliers.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
-            this.grdArticleSuppliers.Resize += new System.EventHandler(this.grdArticleSuppliers_Resize);
             // 
             // groupBox7
             // 
@@ -1073,6 +1072,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.grpSearch.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
+            this.grdArticleSuppliers.Resize += new System.EventHandler(this.grdArticleSuppliers_Resize);
 
         }
 

@@ -37,9 +37,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWarePeriods
             // 
             this.lblWarePeriods.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWarePeriods.Location = new System.Drawing.Point(300, 22);
+            this.lblWarePeriods.Location = new System.Drawing.Point(300, 20);
             this.lblWarePeriods.Name = "lblWarePeriods";
-            this.lblWarePeriods.Size = new System.Drawing.Size(90, 13);
+            this.lblWarePeriods.Size = new System.Drawing.Size(90, 17);
             this.lblWarePeriods.TabIndex = 0;
             this.lblWarePeriods.Text = "دوره انبار :";
             // 

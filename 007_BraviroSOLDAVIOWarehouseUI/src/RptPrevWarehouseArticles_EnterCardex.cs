@@ -312,7 +312,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // returned.
             if (FromDate.HasValue) crit = Criteria.AndCriteria(crit, Criteria.GreaterThanOrEqualCriteria(WarehouseCardexTableBase.WHDocDate.ColumnName, FromDate));
             if (ToDate.HasValue) crit = Criteria.AndCriteria(crit, Criteria.LessThanOrEqualCriteria(WarehouseCardexTableBase.WHDocDate.ColumnName, ToDate));
-            DataTable dt = warehouseCardexBfl.GetByCriteria(crit, orderBy);
+            DataTable dt = (DataTable)warehouseCardexBfl.GetByCriteria(crit, orderBy);
             // Replaces the empty table bound in the AfterSelect handler.
             grdMain.SetDataSource(dt);
         }

@@ -143,9 +143,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHContactCode
             // 
             this.lblWHContactCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHContactCode.Location = new System.Drawing.Point(470, 22);
+            this.lblWHContactCode.Location = new System.Drawing.Point(470, 20);
             this.lblWHContactCode.Name = "lblWHContactCode";
-            this.lblWHContactCode.Size = new System.Drawing.Size(80, 13);
+            this.lblWHContactCode.Size = new System.Drawing.Size(80, 17);
             this.lblWHContactCode.TabIndex = 6;
             this.lblWHContactCode.Text = "کد :";
             // 
@@ -167,9 +167,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHContactName
             // 
             this.lblWHContactName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHContactName.Location = new System.Drawing.Point(200, 22);
+            this.lblWHContactName.Location = new System.Drawing.Point(200, 20);
             this.lblWHContactName.Name = "lblWHContactName";
-            this.lblWHContactName.Size = new System.Drawing.Size(80, 13);
+            this.lblWHContactName.Size = new System.Drawing.Size(80, 17);
             this.lblWHContactName.TabIndex = 8;
             this.lblWHContactName.Text = "نام :";
             // 
@@ -191,9 +191,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHContactComment
             // 
             this.lblWHContactComment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHContactComment.Location = new System.Drawing.Point(470, 52);
+            this.lblWHContactComment.Location = new System.Drawing.Point(470, 50);
             this.lblWHContactComment.Name = "lblWHContactComment";
-            this.lblWHContactComment.Size = new System.Drawing.Size(80, 13);
+            this.lblWHContactComment.Size = new System.Drawing.Size(80, 17);
             this.lblWHContactComment.TabIndex = 10;
             this.lblWHContactComment.Text = "توضیحات :";
             // 
@@ -277,9 +277,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblCityID
             // 
             this.lblCityID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCityID.Location = new System.Drawing.Point(470, 22);
+            this.lblCityID.Location = new System.Drawing.Point(470, 20);
             this.lblCityID.Name = "lblCityID";
-            this.lblCityID.Size = new System.Drawing.Size(80, 13);
+            this.lblCityID.Size = new System.Drawing.Size(80, 17);
             this.lblCityID.TabIndex = 17;
             this.lblCityID.Text = "شهر :";
             // 
@@ -301,9 +301,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblStaffFirstName
             // 
             this.lblStaffFirstName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblStaffFirstName.Location = new System.Drawing.Point(470, 22);
+            this.lblStaffFirstName.Location = new System.Drawing.Point(470, 20);
             this.lblStaffFirstName.Name = "lblStaffFirstName";
-            this.lblStaffFirstName.Size = new System.Drawing.Size(80, 13);
+            this.lblStaffFirstName.Size = new System.Drawing.Size(80, 17);
             this.lblStaffFirstName.TabIndex = 19;
             this.lblStaffFirstName.Text = "نام :";
             // 
@@ -325,9 +325,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblStaffLastName
             // 
             this.lblStaffLastName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblStaffLastName.Location = new System.Drawing.Point(200, 22);
+            this.lblStaffLastName.Location = new System.Drawing.Point(200, 20);
             this.lblStaffLastName.Name = "lblStaffLastName";
-            this.lblStaffLastName.Size = new System.Drawing.Size(80, 13);
+            this.lblStaffLastName.Size = new System.Drawing.Size(80, 17);
             this.lblStaffLastName.TabIndex = 21;
             this.lblStaffLastName.Text = "نام خانوادگی :";
             // 
@@ -349,9 +349,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblTel
             // 
             this.lblTel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTel.Location = new System.Drawing.Point(470, 52);
+            this.lblTel.Location = new System.Drawing.Point(470, 50);
             this.lblTel.Name = "lblTel";
-            this.lblTel.Size = new System.Drawing.Size(80, 13);
+            this.lblTel.Size = new System.Drawing.Size(80, 17);
             this.lblTel.TabIndex = 23;
             this.lblTel.Text = "تلفن :";
             // 
@@ -373,9 +373,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblAddress
             // 
             this.lblAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblAddress.Location = new System.Drawing.Point(200, 52);
+            this.lblAddress.Location = new System.Drawing.Point(200, 50);
             this.lblAddress.Name = "lblAddress";
-            this.lblAddress.Size = new System.Drawing.Size(80, 13);
+            this.lblAddress.Size = new System.Drawing.Size(80, 17);
             this.lblAddress.TabIndex = 25;
             this.lblAddress.Text = "نشانی :";
             // 

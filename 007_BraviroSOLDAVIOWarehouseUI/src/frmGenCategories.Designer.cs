@@ -105,9 +105,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblGenCatType
             // 
             this.lblGenCatType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGenCatType.Location = new System.Drawing.Point(300, 20);
+            this.lblGenCatType.Location = new System.Drawing.Point(300, 18);
             this.lblGenCatType.Name = "lblGenCatType";
-            this.lblGenCatType.Size = new System.Drawing.Size(80, 13);
+            this.lblGenCatType.Size = new System.Drawing.Size(80, 17);
             this.lblGenCatType.TabIndex = 8;
             this.lblGenCatType.Text = "نوع گروه :";
             // 

@@ -59,6 +59,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             GridCategories.Tables[0].Columns["GenCatTypeITD"].DefaultValue = cmbGenCatTypeITD.SelectedValue;
         }
 
+        /// <summary>A category added through the editor belongs to the selected type.</summary>
+        private void GridBindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
+        {
+            if (e.Command == CommandExecTypes.AddNew && e.Row != null && cmbGenCatTypeITD.SelectedValue != null)
+                e.Row[GenCategoriesTableBase.GenCatTypeITD.ColumnName] = cmbGenCatTypeITD.SelectedValue;
+        }
+
         #endregion
 
         #region Methods
@@ -72,6 +79,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             GridBindManager.Navigator = gridEditor1;
             GridBindManager.Service = GenCategoriesBFL;
             GridBindManager.Grid = GridCategories;
+            GridBindManager.AfterCommandExec += new CommandExecEventHandler(GridBindManager_AfterCommandExec);
 
             cmbGenCatTypeITD.DisplayMember = GenCategoriesTypeTableBase.GenCatTypeName.ColumnName;
             cmbGenCatTypeITD.ValueMember = GenCategoriesTypeTableBase.GenCatTypeITD.ColumnName;

@@ -7,6 +7,7 @@ using MGS.Data;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Janus.Windows.GridEX;
 using MGS.Infra.UI.Messages;
+using MessageBox = MGS.Infra.UI.Messages.MessageBox;
 
 
 namespace Braviro.SOLDAVIO.WarehouseUI

@@ -91,9 +91,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderCode
             // 
             this.lblSupplierOrderCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderCode.Location = new System.Drawing.Point(640, 22);
+            this.lblSupplierOrderCode.Location = new System.Drawing.Point(640, 20);
             this.lblSupplierOrderCode.Name = "lblSupplierOrderCode";
-            this.lblSupplierOrderCode.Size = new System.Drawing.Size(90, 13);
+            this.lblSupplierOrderCode.Size = new System.Drawing.Size(90, 17);
             this.lblSupplierOrderCode.TabIndex = 1;
             this.lblSupplierOrderCode.Text = "شماره سفارش :";
             // 
@@ -116,9 +116,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderDate
             // 
             this.lblSupplierOrderDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderDate.Location = new System.Drawing.Point(420, 22);
+            this.lblSupplierOrderDate.Location = new System.Drawing.Point(420, 20);
             this.lblSupplierOrderDate.Name = "lblSupplierOrderDate";
-            this.lblSupplierOrderDate.Size = new System.Drawing.Size(90, 13);
+            this.lblSupplierOrderDate.Size = new System.Drawing.Size(90, 17);
             this.lblSupplierOrderDate.TabIndex = 3;
             this.lblSupplierOrderDate.Text = "تاریخ سفارش :";
             // 
@@ -136,9 +136,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderNeedDate
             // 
             this.lblSupplierOrderNeedDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderNeedDate.Location = new System.Drawing.Point(180, 22);
+            this.lblSupplierOrderNeedDate.Location = new System.Drawing.Point(180, 20);
             this.lblSupplierOrderNeedDate.Name = "lblSupplierOrderNeedDate";
-            this.lblSupplierOrderNeedDate.Size = new System.Drawing.Size(90, 13);
+            this.lblSupplierOrderNeedDate.Size = new System.Drawing.Size(90, 17);
             this.lblSupplierOrderNeedDate.TabIndex = 5;
             this.lblSupplierOrderNeedDate.Text = "تاریخ نیاز :";
             // 
@@ -156,9 +156,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHID
             // 
             this.lblWHID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHID.Location = new System.Drawing.Point(640, 52);
+            this.lblWHID.Location = new System.Drawing.Point(640, 50);
             this.lblWHID.Name = "lblWHID";
-            this.lblWHID.Size = new System.Drawing.Size(90, 13);
+            this.lblWHID.Size = new System.Drawing.Size(90, 17);
             this.lblWHID.TabIndex = 7;
             this.lblWHID.Text = "انبار :";
             // 
@@ -180,9 +180,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHContactID
             // 
             this.lblWHContactID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHContactID.Location = new System.Drawing.Point(360, 52);
+            this.lblWHContactID.Location = new System.Drawing.Point(360, 50);
             this.lblWHContactID.Name = "lblWHContactID";
-            this.lblWHContactID.Size = new System.Drawing.Size(110, 13);
+            this.lblWHContactID.Size = new System.Drawing.Size(110, 17);
             this.lblWHContactID.TabIndex = 9;
             this.lblWHContactID.Text = "تامین کننده :";
             // 
@@ -204,9 +204,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWMinnorDocsID
             // 
             this.lblWMinnorDocsID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWMinnorDocsID.Location = new System.Drawing.Point(120, 52);
+            this.lblWMinnorDocsID.Location = new System.Drawing.Point(120, 50);
             this.lblWMinnorDocsID.Name = "lblWMinnorDocsID";
-            this.lblWMinnorDocsID.Size = new System.Drawing.Size(75, 13);
+            this.lblWMinnorDocsID.Size = new System.Drawing.Size(75, 17);
             this.lblWMinnorDocsID.TabIndex = 11;
             this.lblWMinnorDocsID.Text = "نوع سفارش :";
             // 
@@ -228,9 +228,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderName
             // 
             this.lblSupplierOrderName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderName.Location = new System.Drawing.Point(640, 82);
+            this.lblSupplierOrderName.Location = new System.Drawing.Point(640, 80);
             this.lblSupplierOrderName.Name = "lblSupplierOrderName";
-            this.lblSupplierOrderName.Size = new System.Drawing.Size(90, 13);
+            this.lblSupplierOrderName.Size = new System.Drawing.Size(90, 17);
             this.lblSupplierOrderName.TabIndex = 13;
             this.lblSupplierOrderName.Text = "سفارش دهنده :";
             // 
@@ -252,9 +252,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderReferNo
             // 
             this.lblSupplierOrderReferNo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderReferNo.Location = new System.Drawing.Point(405, 82);
+            this.lblSupplierOrderReferNo.Location = new System.Drawing.Point(405, 80);
             this.lblSupplierOrderReferNo.Name = "lblSupplierOrderReferNo";
-            this.lblSupplierOrderReferNo.Size = new System.Drawing.Size(70, 13);
+            this.lblSupplierOrderReferNo.Size = new System.Drawing.Size(70, 17);
             this.lblSupplierOrderReferNo.TabIndex = 15;
             this.lblSupplierOrderReferNo.Text = "شماره عطف :";
             // 
@@ -276,9 +276,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderUrgency
             // 
             this.lblSupplierOrderUrgency.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderUrgency.Location = new System.Drawing.Point(260, 82);
+            this.lblSupplierOrderUrgency.Location = new System.Drawing.Point(260, 80);
             this.lblSupplierOrderUrgency.Name = "lblSupplierOrderUrgency";
-            this.lblSupplierOrderUrgency.Size = new System.Drawing.Size(65, 13);
+            this.lblSupplierOrderUrgency.Size = new System.Drawing.Size(65, 17);
             this.lblSupplierOrderUrgency.TabIndex = 17;
             this.lblSupplierOrderUrgency.Text = "درجه فوریت :";
             // 
@@ -302,9 +302,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblSupplierOrderComment
             // 
             this.lblSupplierOrderComment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSupplierOrderComment.Location = new System.Drawing.Point(160, 82);
+            this.lblSupplierOrderComment.Location = new System.Drawing.Point(160, 80);
             this.lblSupplierOrderComment.Name = "lblSupplierOrderComment";
-            this.lblSupplierOrderComment.Size = new System.Drawing.Size(60, 13);
+            this.lblSupplierOrderComment.Size = new System.Drawing.Size(60, 17);
             this.lblSupplierOrderComment.TabIndex = 19;
             this.lblSupplierOrderComment.Text = "توضیحات :";
             // 

@@ -85,6 +85,12 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
+            // The code a new order is given on saving is read back with it.
+            if (e.Command == CommandExecTypes.Save && e.Row != null)
+            {
+                _BindManager.Requery();
+                return;
+            }
             if (e.Command != CommandExecTypes.AddNew || e.Row == null)
                 return;
             if (e.Service == _BindManager.Service)

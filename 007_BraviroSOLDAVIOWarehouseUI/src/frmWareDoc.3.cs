@@ -35,7 +35,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             ProdPaperSettingsBFL paperSettingsBFL = new ProdPaperSettingsBFL();
             // The settings are reloaded each time the grid is set up. Only the first row is read,
             // and only by the goods-issue branch below.
-            this.SettingTable = paperSettingsBFL.GetAll() as DataTable;
+            this.SettingTable = (DataTable)paperSettingsBFL.GetAll();
             // Exactly one of the four blocks runs, chosen by document kind. Any other kind leaves
             // the grid with no columns. Each block builds its own column list, so a change to a
             // shared column, such as unit or centre, must be repeated in all four.
@@ -672,7 +672,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
                 WarePeriodsInfoBFL WarePeriodsInfoBFL = new WarePeriodsInfoBFL();
                 DataTable result = new DataTable();
-                result = WarePeriodsInfoBFL.GetAll() as DataTable;
+                result = (DataTable)WarePeriodsInfoBFL.GetAll();
                 // add the valuelist items on Grid ColumnDefinition
                 gridRows.Columns.Add(col);
                 // The value list is read from the GridEX root table, so this must come after the

@@ -87,9 +87,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWareExitRequestCode
             // 
             this.lblWareExitRequestCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWareExitRequestCode.Location = new System.Drawing.Point(640, 22);
+            this.lblWareExitRequestCode.Location = new System.Drawing.Point(640, 20);
             this.lblWareExitRequestCode.Name = "lblWareExitRequestCode";
-            this.lblWareExitRequestCode.Size = new System.Drawing.Size(90, 13);
+            this.lblWareExitRequestCode.Size = new System.Drawing.Size(90, 17);
             this.lblWareExitRequestCode.TabIndex = 1;
             this.lblWareExitRequestCode.Text = "شماره درخواست :";
             // 
@@ -112,9 +112,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWareExitRequestConfirmDate
             // 
             this.lblWareExitRequestConfirmDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWareExitRequestConfirmDate.Location = new System.Drawing.Point(420, 22);
+            this.lblWareExitRequestConfirmDate.Location = new System.Drawing.Point(420, 20);
             this.lblWareExitRequestConfirmDate.Name = "lblWareExitRequestConfirmDate";
-            this.lblWareExitRequestConfirmDate.Size = new System.Drawing.Size(90, 13);
+            this.lblWareExitRequestConfirmDate.Size = new System.Drawing.Size(90, 17);
             this.lblWareExitRequestConfirmDate.TabIndex = 3;
             this.lblWareExitRequestConfirmDate.Text = "تاریخ درخواست :";
             // 
@@ -132,9 +132,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWareExitRequestNecessityDate
             // 
             this.lblWareExitRequestNecessityDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWareExitRequestNecessityDate.Location = new System.Drawing.Point(180, 22);
+            this.lblWareExitRequestNecessityDate.Location = new System.Drawing.Point(180, 20);
             this.lblWareExitRequestNecessityDate.Name = "lblWareExitRequestNecessityDate";
-            this.lblWareExitRequestNecessityDate.Size = new System.Drawing.Size(90, 13);
+            this.lblWareExitRequestNecessityDate.Size = new System.Drawing.Size(90, 17);
             this.lblWareExitRequestNecessityDate.TabIndex = 5;
             this.lblWareExitRequestNecessityDate.Text = "تاریخ نیاز کالا :";
             // 
@@ -152,9 +152,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHID
             // 
             this.lblWHID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHID.Location = new System.Drawing.Point(640, 52);
+            this.lblWHID.Location = new System.Drawing.Point(640, 50);
             this.lblWHID.Name = "lblWHID";
-            this.lblWHID.Size = new System.Drawing.Size(90, 13);
+            this.lblWHID.Size = new System.Drawing.Size(90, 17);
             this.lblWHID.TabIndex = 7;
             this.lblWHID.Text = "انبار :";
             // 
@@ -176,9 +176,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHContactID
             // 
             this.lblWHContactID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHContactID.Location = new System.Drawing.Point(360, 52);
+            this.lblWHContactID.Location = new System.Drawing.Point(360, 50);
             this.lblWHContactID.Name = "lblWHContactID";
-            this.lblWHContactID.Size = new System.Drawing.Size(110, 13);
+            this.lblWHContactID.Size = new System.Drawing.Size(110, 17);
             this.lblWHContactID.TabIndex = 9;
             this.lblWHContactID.Text = "واحد درخواست کننده :";
             // 
@@ -200,9 +200,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWMinnorDocsID
             // 
             this.lblWMinnorDocsID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWMinnorDocsID.Location = new System.Drawing.Point(120, 52);
+            this.lblWMinnorDocsID.Location = new System.Drawing.Point(120, 50);
             this.lblWMinnorDocsID.Name = "lblWMinnorDocsID";
-            this.lblWMinnorDocsID.Size = new System.Drawing.Size(75, 13);
+            this.lblWMinnorDocsID.Size = new System.Drawing.Size(75, 17);
             this.lblWMinnorDocsID.TabIndex = 11;
             this.lblWMinnorDocsID.Text = "نوع درخواست :";
             // 
@@ -224,11 +224,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWareExitRequestName
             // 
             this.lblWareExitRequestName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWareExitRequestName.Location = new System.Drawing.Point(640, 82);
+            this.lblWareExitRequestName.Location = new System.Drawing.Point(640, 80);
             this.lblWareExitRequestName.Name = "lblWareExitRequestName";
-            this.lblWareExitRequestName.Size = new System.Drawing.Size(90, 13);
+            this.lblWareExitRequestName.Size = new System.Drawing.Size(90, 17);
             this.lblWareExitRequestName.TabIndex = 13;
-            this.lblWareExitRequestName.Text = "نام درخواست کننده :";
+            this.lblWareExitRequestName.Text = "درخواست کننده :";
             // 
             // txtWareExitRequestName
             // 
@@ -248,9 +248,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWareExitRequestReferNo
             // 
             this.lblWareExitRequestReferNo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWareExitRequestReferNo.Location = new System.Drawing.Point(360, 82);
+            this.lblWareExitRequestReferNo.Location = new System.Drawing.Point(360, 80);
             this.lblWareExitRequestReferNo.Name = "lblWareExitRequestReferNo";
-            this.lblWareExitRequestReferNo.Size = new System.Drawing.Size(110, 13);
+            this.lblWareExitRequestReferNo.Size = new System.Drawing.Size(110, 17);
             this.lblWareExitRequestReferNo.TabIndex = 15;
             this.lblWareExitRequestReferNo.Text = "شماره عطف :";
             // 
@@ -272,9 +272,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWareExitRequestComments
             // 
             this.lblWareExitRequestComments.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWareExitRequestComments.Location = new System.Drawing.Point(180, 82);
+            this.lblWareExitRequestComments.Location = new System.Drawing.Point(180, 80);
             this.lblWareExitRequestComments.Name = "lblWareExitRequestComments";
-            this.lblWareExitRequestComments.Size = new System.Drawing.Size(70, 13);
+            this.lblWareExitRequestComments.Size = new System.Drawing.Size(70, 17);
             this.lblWareExitRequestComments.TabIndex = 17;
             this.lblWareExitRequestComments.Text = "توضیحات :";
             // 

@@ -81,9 +81,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHCode
             // 
             this.lblWHCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHCode.Location = new System.Drawing.Point(470, 25);
+            this.lblWHCode.Location = new System.Drawing.Point(470, 23);
             this.lblWHCode.Name = "lblWHCode";
-            this.lblWHCode.Size = new System.Drawing.Size(80, 13);
+            this.lblWHCode.Size = new System.Drawing.Size(80, 17);
             this.lblWHCode.TabIndex = 1;
             this.lblWHCode.Text = "کد انبار :";
             // 
@@ -105,9 +105,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHName
             // 
             this.lblWHName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHName.Location = new System.Drawing.Point(200, 25);
+            this.lblWHName.Location = new System.Drawing.Point(200, 23);
             this.lblWHName.Name = "lblWHName";
-            this.lblWHName.Size = new System.Drawing.Size(80, 13);
+            this.lblWHName.Size = new System.Drawing.Size(80, 17);
             this.lblWHName.TabIndex = 3;
             this.lblWHName.Text = "نام انبار :";
             // 
@@ -129,9 +129,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHEnglishName
             // 
             this.lblWHEnglishName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHEnglishName.Location = new System.Drawing.Point(470, 55);
+            this.lblWHEnglishName.Location = new System.Drawing.Point(470, 53);
             this.lblWHEnglishName.Name = "lblWHEnglishName";
-            this.lblWHEnglishName.Size = new System.Drawing.Size(80, 13);
+            this.lblWHEnglishName.Size = new System.Drawing.Size(80, 17);
             this.lblWHEnglishName.TabIndex = 5;
             this.lblWHEnglishName.Text = "نام لاتین :";
             // 
@@ -153,9 +153,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHContactID
             // 
             this.lblWHContactID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHContactID.Location = new System.Drawing.Point(200, 55);
+            this.lblWHContactID.Location = new System.Drawing.Point(200, 53);
             this.lblWHContactID.Name = "lblWHContactID";
-            this.lblWHContactID.Size = new System.Drawing.Size(80, 13);
+            this.lblWHContactID.Size = new System.Drawing.Size(80, 17);
             this.lblWHContactID.TabIndex = 7;
             this.lblWHContactID.Text = "انباردار :";
             // 
@@ -177,9 +177,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // lblWHType
             // 
             this.lblWHType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblWHType.Location = new System.Drawing.Point(470, 85);
+            this.lblWHType.Location = new System.Drawing.Point(470, 83);
             this.lblWHType.Name = "lblWHType";
-            this.lblWHType.Size = new System.Drawing.Size(80, 13);
+            this.lblWHType.Size = new System.Drawing.Size(80, 17);
             this.lblWHType.TabIndex = 9;
             this.lblWHType.Text = "ماهیت انبار :";
             // 

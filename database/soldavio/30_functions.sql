@@ -51,26 +51,29 @@ BEGIN
     RETURN COALESCE(v_status, 0);
 END$$
 
--- Progress of an inventory count (GeneralTable type 160): 0 not started, 1 tags issued,
--- 2 first count, 3 second count, 4 measured (confirmed quantities set), 5 applied to the stock,
--- 6 applied in value as well.
+-- Progress of an inventory count (GeneralTable type 160), on the scale the stock-take screens
+-- use (frmInventory, InventoryGeneral): 0 not started, 1 tags issued, 3/5/7 first/second/third
+-- count, 9 measured (confirmed quantities set), 10 applied to the stock, 11 applied in value too.
 CREATE OR REPLACE FUNCTION SFN_GetInventoryStatus(p_InventoryID BIGINT)
 RETURNS SMALLINT READS SQL DATA
 BEGIN
     IF EXISTS (SELECT 1 FROM InventoryInfo WHERE InventoryID = p_InventoryID AND InventoryIsApprovedCurrency = 1) THEN
-        RETURN 6;
+        RETURN 11;
     END IF;
     IF EXISTS (SELECT 1 FROM InventoryInfo WHERE InventoryID = p_InventoryID AND InventoryIsApproved = 1) THEN
-        RETURN 5;
+        RETURN 10;
     END IF;
     IF EXISTS (SELECT 1 FROM InventoryTag WHERE InventoryID = p_InventoryID AND InventoryTagQtyConfirm IS NOT NULL) THEN
-        RETURN 4;
+        RETURN 9;
+    END IF;
+    IF EXISTS (SELECT 1 FROM InventoryEnumrations WHERE InventoryID = p_InventoryID AND InventoryEnumrationLevel = 3) THEN
+        RETURN 7;
     END IF;
     IF EXISTS (SELECT 1 FROM InventoryEnumrations WHERE InventoryID = p_InventoryID AND InventoryEnumrationLevel = 2) THEN
-        RETURN 3;
+        RETURN 5;
     END IF;
     IF EXISTS (SELECT 1 FROM InventoryEnumrations WHERE InventoryID = p_InventoryID AND InventoryEnumrationLevel = 1) THEN
-        RETURN 2;
+        RETURN 3;
     END IF;
     IF EXISTS (SELECT 1 FROM InventoryTag WHERE InventoryID = p_InventoryID) THEN
         RETURN 1;

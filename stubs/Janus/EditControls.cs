@@ -14,7 +14,7 @@ namespace Janus.Windows.EditControls
 
         void System.ComponentModel.ISupportInitialize.EndInit() { }
 
-        public Janus.Windows.UI.VisualStyle VisualStyle { get; set; }
+        public Janus.Windows.UI.Dock.PanelVisualStyle VisualStyle { get; set; }
     }
 
     public class UIButton : Button

@@ -270,6 +270,9 @@ namespace Janus.Windows.GridEX
 
         public CellLayoutMode CellLayoutMode { get; set; }
 
+        /// <summary>The rows of cells the column sets share in the UseColumnSets layout.</summary>
+        public int ColumnSetRowCount { get; set; } = 1;
+
         public override string ToString() { return Key; }
     }
 

@@ -19,6 +19,12 @@ namespace MGS.Data
             set { row[column] = value ?? System.DBNull.Value; }
         }
 
+        /// <summary>The column's value in the given version of the row (e.g. as last loaded: Original).</summary>
+        public object this[string column, DataRowVersion version]
+        {
+            get { return row[column, version]; }
+        }
+
         public DataRow ToDataRow()
         {
             return row;
@@ -33,12 +39,12 @@ namespace MGS.Data
         // are assigned to DataRowBase variables.
         public static implicit operator DataRow(DataRowBase r)
         {
-            return r.row;
+            return r == null ? null : r.row;
         }
 
         public static implicit operator DataRowBase(DataRow r)
         {
-            return new DataRowBase(r);
+            return r == null ? null : new DataRowBase(r);
         }
     }
 

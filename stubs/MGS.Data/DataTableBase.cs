@@ -68,6 +68,12 @@ namespace MGS.Data
             get { return table; }
         }
 
+        public string TableName
+        {
+            get { return table.TableName; }
+            set { table.TableName = value; }
+        }
+
         public DataColumnCollection Columns
         {
             get { return table.Columns; }
@@ -108,6 +114,20 @@ namespace MGS.Data
         public static explicit operator DataTable(DataTableBase dt)
         {
             return dt.ADODataTable;
+        }
+
+        /// <summary>Wraps a plain table (e.g. one taken out by the cast above and edited) as it is.</summary>
+        public static explicit operator DataTableBase(DataTable dt)
+        {
+            return dt == null ? null : new PlainTable(dt);
+        }
+
+        private class PlainTable : DataTableBase
+        {
+            public PlainTable(DataTable dt)
+                : base(dt)
+            {
+            }
         }
     }
 }

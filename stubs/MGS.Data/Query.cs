@@ -50,6 +50,12 @@ namespace MGS.Data
             Ordering = ordering;
         }
 
+        /// <summary>Ascending order on the column.</summary>
+        public OrderByItem(string column)
+            : this(column, OrderingType.Ascending)
+        {
+        }
+
         public string Column { get; private set; }
         public OrderingType Ordering { get; private set; }
     }

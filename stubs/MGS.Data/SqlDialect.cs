@@ -20,10 +20,11 @@ namespace MGS.Data
             new Regex(@"\bDB_NAME\s*\(\s*\)", IC),
             new Regex(@"\bCONVERT\s*\(\s*bigint\s*,\s*([^()]+?)\s*\)", IC),
             new Regex(@"\bAS\s+BIGINT\b", IC),
+            new Regex(@"\bSCOPE_IDENTITY\s*\(\s*\)", IC),
         };
         private static readonly string[] replacements =
         {
-            "", "", "`$1`", "IFNULL(", "NOW()", "DATABASE()", "CAST($1 AS SIGNED)", "AS SIGNED",
+            "", "", "`$1`", "IFNULL(", "NOW()", "DATABASE()", "CAST($1 AS SIGNED)", "AS SIGNED", "LAST_INSERT_ID()",
         };
 
         // a + 'text' + b (T-SQL string concatenation) becomes CONCAT(a, 'text', b).

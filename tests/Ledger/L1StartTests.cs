@@ -35,8 +35,7 @@ namespace Braviro.Tests.Ledger
             return timer;
         }
 
-        [Fact]
-        public void MainSignsInAndEndsAtTheValidationMessage()
+        public static void RunMain()
         {
             var seen = new List<string>();
             Exception error = null;
@@ -59,6 +58,22 @@ namespace Braviro.Tests.Ledger
             Assert.Null(App.finAccSysInfo);
         }
 
+        [Fact]
+        public void MainSignsInAndEndsAtTheValidationMessage()
+        {
+            // In a domain of its own: Main leaves its UI-thread handlers attached when it returns.
+            AppDomain domain = AppDomain.CreateDomain("L1Start", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var runner = (SolronorDomain)domain.CreateInstanceAndUnwrap(typeof(SolronorDomain).Assembly.FullName, typeof(SolronorDomain).FullName);
+                runner.Invoke(typeof(L1StartTests).AssemblyQualifiedName, nameof(RunMain));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         public static void OpenEveryScreen()
         {
             // Behind the licence check, as Main goes on: settings loaded, then the main window.
@@ -66,25 +81,39 @@ namespace Braviro.Tests.Ledger
             App.finAccCodedlg = new FinAccCode();
             App.finAccSysInfo.GetFinAccSystemInfo();
             var seen = new List<string>();
+            var errors = new List<Exception>();
+            ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
             var main = new MainForm();
-            using (CloseDialogs(seen))
+            try
             {
-                main.Show();
-                var items = main.menuMain.Items.Cast<ToolStripMenuItem>().Where(m => m != main.menuMain.MdiWindowListItem)
-                    .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).ToList();
-                Assert.Equal(54, items.Count);
-                foreach (ToolStripItem item in items)
+                using (CloseDialogs(seen))
                 {
-                    int before = main.MdiChildren.Length;
-                    item.PerformClick();
-                    Application.DoEvents();
-                    Assert.True(main.MdiChildren.Length == before + 1, item.Text + " opened no window");
-                    Assert.True(main.ActiveMdiChild.Visible, item.Text);
+                    main.Show();
+                    var items = main.menuMain.Items.Cast<ToolStripMenuItem>().Where(m => m != main.menuMain.MdiWindowListItem)
+                        .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).ToList();
+                    Assert.Equal(54, items.Count);
+                    foreach (ToolStripItem item in items)
+                    {
+                        int before = main.MdiChildren.Length;
+                        try
+                        {
+                            item.PerformClick();
+                            Application.DoEvents();
+                        }
+                        catch (Exception e) { throw new Exception(item.Text + ": " + e, e); }
+                        Assert.Empty(errors);
+                        Assert.True(main.MdiChildren.Length == before + 1 && main.ActiveMdiChild.Visible, item.Text + " opened no window");
+                    }
+                    // A window App keeps is brought forward, not opened twice.
+                    int open = main.MdiChildren.Length;
+                    items[0].PerformClick();
+                    Assert.Equal(open, main.MdiChildren.Length);
                 }
-                // A window App keeps is brought forward, not opened twice.
-                int open = main.MdiChildren.Length;
-                items[0].PerformClick();
-                Assert.Equal(open, main.MdiChildren.Length);
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
                 main.Close();
             }
             // The admission screen keeps its own date check: past its date it only says so.

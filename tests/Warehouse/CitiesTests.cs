@@ -36,7 +36,6 @@ namespace Braviro.Tests.Warehouse
                 GridEditor nav = Get<GridEditor>(form, "gridEditor1");
                 nav.PerformClick(nav.btnAddNew);
                 UltraGrid grid = Get<UltraGrid>(form, "GridCities");
-                grid.MoveToNewRecord();
                 grid.SetValue("CityCode", "TC1");
                 grid.SetValue("CityName", "شهر آزمون");
                 grid.SetValue("CountryID", country);

@@ -28,6 +28,7 @@ namespace Braviro.Tests.Warehouse
                 Assert.Equal(App.CurrentPeriodStartDate, form.SelectedDocsDateFrom);
                 Assert.Equal(App.CurrentPeriodEndDate, form.SelectedDocsDateTo);
 
+                Get<MGS.Infra.UI.Controls.TabControl>(form, "tbctrlReports").SelectedTab = Get<System.Windows.Forms.TabPage>(form, "tbpageOthers");
                 Get<System.Windows.Forms.RadioButton>(form, "rdMonthRange").Checked = true;
                 Get<MGS.Infra.UI.Controls.ComboBox>(form, "cmbFromMonth").SelectedIndex = 1;
                 Get<MGS.Infra.UI.Controls.ComboBox>(form, "cmbToMonth").SelectedIndex = 11;

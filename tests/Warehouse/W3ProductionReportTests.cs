@@ -166,6 +166,8 @@ namespace Braviro.Tests.Warehouse
             [Fact]
         public void ExportTakesTheReportsOfTheRangeWithTheirRows()
         {
+            Query("DELETE d FROM ProdSheetReportD d JOIN ProdSheetReportH h ON h.ProdSheetRptHID = d.ProdSheetRptHID WHERE h.ProdSheetRptHNo LIKE 'W3E-%';" +
+                "DELETE FROM ProdSheetReportH WHERE ProdSheetRptHNo LIKE 'W3E-%'; SELECT 1");
             string sheet = "INSERT INTO ProdSheetReportH (StaffShiftID, Flut1Paper, ProdSheetRptHNo, ProdSheetRptHPrepareDate, ProdSheetRptHDate, ProdSheetRPTHLayerCount, ProdSheetRPTHFlut1) " +
                 "VALUES (1, 1, @p0, @p1, @p1, 3, 1)";
             long inRange = Insert(sheet, "W3E-1", new DateTime(2031, 1, 10, 17, 30, 0));

@@ -15,7 +15,7 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class WareDocFormTests
     {
-        private static long Insert(string sql, params object[] values)
+        private static long Exec(string sql, params object[] values)
         {
             MySqlParameter[] pars = new MySqlParameter[values.Length];
             for (int i = 0; i < values.Length; i++)
@@ -31,13 +31,15 @@ namespace Braviro.Tests.Warehouse
         [Fact]
         public void ReceiptWithOneRowIsSavedWithItsCardexRow()
         {
-            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p1)", "TW4", "تامین کننده آزمون");
-            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p2, 1)", contact, "TW4", "انبار آزمون");
-            long unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES (@p0, 0, 0, 5)", "عدد");
-            long article = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, @p1, @p2, 0)", "TW4", unit, "کالای آزمون");
-            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, @p0, @p1, 1)",
+            // Codes are unique per run: warehouse codes are keys of the warehouse list.
+            string code = "T" + (DateTime.Now.Ticks % 100000000);
+            long contact = Exec("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p1)", code, "تامین کننده آزمون");
+            long wh = Exec("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p2, 1)", contact, code, "انبار آزمون");
+            long unit = Exec("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES (@p0, 0, 0, 5)", "عدد");
+            long article = Exec("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, @p1, @p2, 0)", code, unit, "کالای آزمون");
+            App.CurrentWarePeriodID = Exec("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, @p0, @p1, 1)",
                 new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
-            Insert("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 5)", wh);
+            Exec("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 5)", wh);
 
             frmWareDoc form = new frmWareDoc(WMianDocsTypes.EnterDocs);
             try
@@ -54,7 +56,7 @@ namespace Braviro.Tests.Warehouse
                 UltraGrid grid = Get<UltraGrid>(form, "gridRows");
                 grid.MoveToNewRecord();
                 grid.SetValue("WHArticleID", article);
-                grid.SetValue("WareAricleCode", "TW4 کالای آزمون");
+                grid.SetValue("WareAricleCode", code + " کالای آزمون");
                 grid.SetValue("UnitID", unit);
                 grid.SetValue("UnitName", "عدد");
                 grid.SetValue("WHCardexQty", 7m);
@@ -77,6 +79,9 @@ namespace Braviro.Tests.Warehouse
             finally
             {
                 form.Dispose();
+                Exec("DELETE FROM WarehouseCardex WHERE WHDocID IN (SELECT WHDocID FROM WareDocs WHERE WHID = @p0); DELETE FROM WareDocs WHERE WHID = @p0; " +
+                    "DELETE FROM WareDocAccess WHERE WHID = @p0; DELETE FROM WarehouseInfo WHERE WHID = @p0; DELETE FROM WareArticlesInfo WHERE WHArticleID = @p1; " +
+                    "DELETE FROM WareContactsInfo WHERE WHContactID = @p2", wh, article, contact);
             }
         }
     }

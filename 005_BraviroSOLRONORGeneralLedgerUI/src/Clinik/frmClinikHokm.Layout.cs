@@ -64,61 +64,61 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             this.label19 = new Label();
             this.txtPercasePrice = new TextBox();
             this.label20 = new Label();
-            this.txtMaxOverTime = new TextBox();
-            this.label21 = new Label();
             this.txtHardworkPercent = new TextBox();
             this.txtHardworkPrice = new TextBox();
-            this.label22 = new Label();
+            this.label21 = new Label();
             this.txtResponsibilityPercent = new TextBox();
             this.txtResponsibilityPrice = new TextBox();
-            this.label23 = new Label();
+            this.label22 = new Label();
             this.txtTechnicalPercent = new TextBox();
             this.txtTechnicalPrice = new TextBox();
-            this.label24 = new Label();
+            this.label23 = new Label();
             this.txtShiftPercent = new TextBox();
             this.txtShiftPrice = new TextBox();
-            this.label25 = new Label();
+            this.label24 = new Label();
             this.txtOverTimePercent = new TextBox();
             this.txtOverTimePrice = new TextBox();
-            this.label26 = new Label();
+            this.txtMaxOverTime = new TextBox();
+            this.label25 = new Label();
             this.txtScrobPercent = new TextBox();
             this.txtScrobPrice = new TextBox();
-            this.label27 = new Label();
+            this.label26 = new Label();
             this.txtScrob2Percent = new TextBox();
             this.txtScrob2Price = new TextBox();
-            this.label28 = new Label();
+            this.label27 = new Label();
             this.txtScrobFridayPercent = new TextBox();
             this.txtScrobFridayPrice = new TextBox();
-            this.label29 = new Label();
+            this.label28 = new Label();
             this.txtCircullerPercent = new TextBox();
             this.txtCircullerPrice = new TextBox();
-            this.label30 = new Label();
+            this.label29 = new Label();
             this.txtCirculler2Percent = new TextBox();
             this.txtCirculler2Price = new TextBox();
-            this.label31 = new Label();
+            this.label30 = new Label();
             this.txtCricullerFridayPercent = new TextBox();
             this.txtCircullerFridayPrice = new TextBox();
-            this.label32 = new Label();
+            this.label31 = new Label();
             this.txtAnthethiaPercent = new TextBox();
             this.txtAnthethiaPrice = new TextBox();
-            this.label33 = new Label();
+            this.label32 = new Label();
             this.txtAnthethia2Percent = new TextBox();
             this.txtAnthethia2Price = new TextBox();
-            this.label34 = new Label();
+            this.label33 = new Label();
             this.txtAnthethiaFridayPercent = new TextBox();
             this.txtAnthethiaFridayPrice = new TextBox();
-            this.label35 = new Label();
+            this.label34 = new Label();
             this.txtNurseDayPercent = new TextBox();
             this.txtNurseDayPrice = new TextBox();
-            this.label36 = new Label();
+            this.label35 = new Label();
             this.txtNurseNightPercent = new TextBox();
             this.txtNurseNightPrice = new TextBox();
-            this.label37 = new Label();
+            this.label36 = new Label();
             this.txtOtherIncrease = new TextBox();
             this.txtOtherIncreaseDescription = new TextBox();
-            this.label38 = new Label();
+            this.label37 = new Label();
             this.txtOtherDecrease = new TextBox();
             this.txtOtherDecreaseDescription = new TextBox();
+            this.label38 = new Label();
             this.txtHokmDescription = new TextBox();
             this.HokmNavigator = new UltraNavigator();
             this.btnExit = new Button();
@@ -168,7 +168,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             // 
             // btnSearch
             // 
-            this.btnSearch.Location = new System.Drawing.Point(250, 12);
+            this.btnSearch.Location = new System.Drawing.Point(240, 12);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(80, 28);
             this.btnSearch.TabIndex = 5;
@@ -177,7 +177,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             // 
             // btnRemoveFilter
             // 
-            this.btnRemoveFilter.Location = new System.Drawing.Point(164, 12);
+            this.btnRemoveFilter.Location = new System.Drawing.Point(154, 12);
             this.btnRemoveFilter.Name = "btnRemoveFilter";
             this.btnRemoveFilter.Size = new System.Drawing.Size(80, 28);
             this.btnRemoveFilter.TabIndex = 6;
@@ -510,447 +510,447 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(105, 20);
             this.label20.TabIndex = 46;
-            this.label20.Text = "سقف اضافه کار";
+            this.label20.Text = "سختی کار";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtMaxOverTime
+            // txtHardworkPercent
             // 
-            this.txtMaxOverTime.Location = new System.Drawing.Point(719, 550);
-            this.txtMaxOverTime.Name = "txtMaxOverTime";
-            this.txtMaxOverTime.Size = new System.Drawing.Size(60, 23);
-            this.txtMaxOverTime.TabIndex = 47;
+            this.txtHardworkPercent.Location = new System.Drawing.Point(729, 550);
+            this.txtHardworkPercent.Name = "txtHardworkPercent";
+            this.txtHardworkPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtHardworkPercent.TabIndex = 47;
+            this.txtHardworkPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtHardworkPercent_TextChanged);
+            // 
+            // txtHardworkPrice
+            // 
+            this.txtHardworkPrice.Location = new System.Drawing.Point(625, 550);
+            this.txtHardworkPrice.Name = "txtHardworkPrice";
+            this.txtHardworkPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtHardworkPrice.TabIndex = 48;
             // 
             // label21
             // 
             this.label21.Location = new System.Drawing.Point(335, 67);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(105, 20);
-            this.label21.TabIndex = 48;
-            this.label21.Text = "سختی کار";
+            this.label21.TabIndex = 49;
+            this.label21.Text = "مسئولیت";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtHardworkPercent
+            // txtResponsibilityPercent
             // 
-            this.txtHardworkPercent.Location = new System.Drawing.Point(281, 64);
-            this.txtHardworkPercent.Name = "txtHardworkPercent";
-            this.txtHardworkPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtHardworkPercent.TabIndex = 49;
-            this.txtHardworkPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtHardworkPercent_TextChanged);
+            this.txtResponsibilityPercent.Location = new System.Drawing.Point(281, 64);
+            this.txtResponsibilityPercent.Name = "txtResponsibilityPercent";
+            this.txtResponsibilityPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtResponsibilityPercent.TabIndex = 50;
+            this.txtResponsibilityPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtResponsibilityPercent_TextChanged);
             // 
-            // txtHardworkPrice
+            // txtResponsibilityPrice
             // 
-            this.txtHardworkPrice.Location = new System.Drawing.Point(177, 64);
-            this.txtHardworkPrice.Name = "txtHardworkPrice";
-            this.txtHardworkPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtHardworkPrice.TabIndex = 50;
+            this.txtResponsibilityPrice.Location = new System.Drawing.Point(177, 64);
+            this.txtResponsibilityPrice.Name = "txtResponsibilityPrice";
+            this.txtResponsibilityPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtResponsibilityPrice.TabIndex = 51;
             // 
             // label22
             // 
             this.label22.Location = new System.Drawing.Point(335, 94);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(105, 20);
-            this.label22.TabIndex = 51;
-            this.label22.Text = "مسئولیت";
+            this.label22.TabIndex = 52;
+            this.label22.Text = "فنی";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtResponsibilityPercent
+            // txtTechnicalPercent
             // 
-            this.txtResponsibilityPercent.Location = new System.Drawing.Point(281, 91);
-            this.txtResponsibilityPercent.Name = "txtResponsibilityPercent";
-            this.txtResponsibilityPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtResponsibilityPercent.TabIndex = 52;
-            this.txtResponsibilityPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtResponsibilityPercent_TextChanged);
+            this.txtTechnicalPercent.Location = new System.Drawing.Point(281, 91);
+            this.txtTechnicalPercent.Name = "txtTechnicalPercent";
+            this.txtTechnicalPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtTechnicalPercent.TabIndex = 53;
+            this.txtTechnicalPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTechnicalPercent_TextChanged);
             // 
-            // txtResponsibilityPrice
+            // txtTechnicalPrice
             // 
-            this.txtResponsibilityPrice.Location = new System.Drawing.Point(177, 91);
-            this.txtResponsibilityPrice.Name = "txtResponsibilityPrice";
-            this.txtResponsibilityPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtResponsibilityPrice.TabIndex = 53;
+            this.txtTechnicalPrice.Location = new System.Drawing.Point(177, 91);
+            this.txtTechnicalPrice.Name = "txtTechnicalPrice";
+            this.txtTechnicalPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtTechnicalPrice.TabIndex = 54;
             // 
             // label23
             // 
             this.label23.Location = new System.Drawing.Point(335, 121);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(105, 20);
-            this.label23.TabIndex = 54;
-            this.label23.Text = "فنی";
+            this.label23.TabIndex = 55;
+            this.label23.Text = "نوبت کاری";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtTechnicalPercent
+            // txtShiftPercent
             // 
-            this.txtTechnicalPercent.Location = new System.Drawing.Point(281, 118);
-            this.txtTechnicalPercent.Name = "txtTechnicalPercent";
-            this.txtTechnicalPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtTechnicalPercent.TabIndex = 55;
-            this.txtTechnicalPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTechnicalPercent_TextChanged);
+            this.txtShiftPercent.Location = new System.Drawing.Point(281, 118);
+            this.txtShiftPercent.Name = "txtShiftPercent";
+            this.txtShiftPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtShiftPercent.TabIndex = 56;
+            this.txtShiftPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtShiftPercent_TextChanged);
             // 
-            // txtTechnicalPrice
+            // txtShiftPrice
             // 
-            this.txtTechnicalPrice.Location = new System.Drawing.Point(177, 118);
-            this.txtTechnicalPrice.Name = "txtTechnicalPrice";
-            this.txtTechnicalPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtTechnicalPrice.TabIndex = 56;
+            this.txtShiftPrice.Location = new System.Drawing.Point(177, 118);
+            this.txtShiftPrice.Name = "txtShiftPrice";
+            this.txtShiftPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtShiftPrice.TabIndex = 57;
             // 
             // label24
             // 
             this.label24.Location = new System.Drawing.Point(335, 148);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(105, 20);
-            this.label24.TabIndex = 57;
-            this.label24.Text = "نوبت کاری";
+            this.label24.TabIndex = 58;
+            this.label24.Text = "اضافه کار / سقف";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtShiftPercent
+            // txtOverTimePercent
             // 
-            this.txtShiftPercent.Location = new System.Drawing.Point(281, 145);
-            this.txtShiftPercent.Name = "txtShiftPercent";
-            this.txtShiftPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtShiftPercent.TabIndex = 58;
-            this.txtShiftPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtShiftPercent_TextChanged);
+            this.txtOverTimePercent.Location = new System.Drawing.Point(281, 145);
+            this.txtOverTimePercent.Name = "txtOverTimePercent";
+            this.txtOverTimePercent.Size = new System.Drawing.Size(50, 23);
+            this.txtOverTimePercent.TabIndex = 59;
+            this.txtOverTimePercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtOverTimePercent_TextChanged);
             // 
-            // txtShiftPrice
+            // txtOverTimePrice
             // 
-            this.txtShiftPrice.Location = new System.Drawing.Point(177, 145);
-            this.txtShiftPrice.Name = "txtShiftPrice";
-            this.txtShiftPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtShiftPrice.TabIndex = 59;
+            this.txtOverTimePrice.Location = new System.Drawing.Point(177, 145);
+            this.txtOverTimePrice.Name = "txtOverTimePrice";
+            this.txtOverTimePrice.Size = new System.Drawing.Size(100, 23);
+            this.txtOverTimePrice.TabIndex = 60;
+            // 
+            // txtMaxOverTime
+            // 
+            this.txtMaxOverTime.Location = new System.Drawing.Point(123, 145);
+            this.txtMaxOverTime.Name = "txtMaxOverTime";
+            this.txtMaxOverTime.Size = new System.Drawing.Size(50, 23);
+            this.txtMaxOverTime.TabIndex = 61;
             // 
             // label25
             // 
             this.label25.Location = new System.Drawing.Point(335, 175);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(105, 20);
-            this.label25.TabIndex = 60;
-            this.label25.Text = "اضافه کار";
+            this.label25.TabIndex = 62;
+            this.label25.Text = "اسکراب";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtOverTimePercent
+            // txtScrobPercent
             // 
-            this.txtOverTimePercent.Location = new System.Drawing.Point(281, 172);
-            this.txtOverTimePercent.Name = "txtOverTimePercent";
-            this.txtOverTimePercent.Size = new System.Drawing.Size(50, 23);
-            this.txtOverTimePercent.TabIndex = 61;
-            this.txtOverTimePercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtOverTimePercent_TextChanged);
+            this.txtScrobPercent.Location = new System.Drawing.Point(281, 172);
+            this.txtScrobPercent.Name = "txtScrobPercent";
+            this.txtScrobPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtScrobPercent.TabIndex = 63;
+            this.txtScrobPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtScrobPercent_TextChanged);
             // 
-            // txtOverTimePrice
+            // txtScrobPrice
             // 
-            this.txtOverTimePrice.Location = new System.Drawing.Point(177, 172);
-            this.txtOverTimePrice.Name = "txtOverTimePrice";
-            this.txtOverTimePrice.Size = new System.Drawing.Size(100, 23);
-            this.txtOverTimePrice.TabIndex = 62;
+            this.txtScrobPrice.Location = new System.Drawing.Point(177, 172);
+            this.txtScrobPrice.Name = "txtScrobPrice";
+            this.txtScrobPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtScrobPrice.TabIndex = 64;
             // 
             // label26
             // 
             this.label26.Location = new System.Drawing.Point(335, 202);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(105, 20);
-            this.label26.TabIndex = 63;
-            this.label26.Text = "اسکراب";
+            this.label26.TabIndex = 65;
+            this.label26.Text = "اسکراب اتاق دوم";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtScrobPercent
+            // txtScrob2Percent
             // 
-            this.txtScrobPercent.Location = new System.Drawing.Point(281, 199);
-            this.txtScrobPercent.Name = "txtScrobPercent";
-            this.txtScrobPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtScrobPercent.TabIndex = 64;
-            this.txtScrobPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtScrobPercent_TextChanged);
+            this.txtScrob2Percent.Location = new System.Drawing.Point(281, 199);
+            this.txtScrob2Percent.Name = "txtScrob2Percent";
+            this.txtScrob2Percent.Size = new System.Drawing.Size(50, 23);
+            this.txtScrob2Percent.TabIndex = 66;
+            this.txtScrob2Percent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtScrob2Percent_TextChanged);
             // 
-            // txtScrobPrice
+            // txtScrob2Price
             // 
-            this.txtScrobPrice.Location = new System.Drawing.Point(177, 199);
-            this.txtScrobPrice.Name = "txtScrobPrice";
-            this.txtScrobPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtScrobPrice.TabIndex = 65;
+            this.txtScrob2Price.Location = new System.Drawing.Point(177, 199);
+            this.txtScrob2Price.Name = "txtScrob2Price";
+            this.txtScrob2Price.Size = new System.Drawing.Size(100, 23);
+            this.txtScrob2Price.TabIndex = 67;
             // 
             // label27
             // 
             this.label27.Location = new System.Drawing.Point(335, 229);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(105, 20);
-            this.label27.TabIndex = 66;
-            this.label27.Text = "اسکراب اتاق دوم";
+            this.label27.TabIndex = 68;
+            this.label27.Text = "اسکراب جمعه";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtScrob2Percent
+            // txtScrobFridayPercent
             // 
-            this.txtScrob2Percent.Location = new System.Drawing.Point(281, 226);
-            this.txtScrob2Percent.Name = "txtScrob2Percent";
-            this.txtScrob2Percent.Size = new System.Drawing.Size(50, 23);
-            this.txtScrob2Percent.TabIndex = 67;
-            this.txtScrob2Percent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtScrob2Percent_TextChanged);
+            this.txtScrobFridayPercent.Location = new System.Drawing.Point(281, 226);
+            this.txtScrobFridayPercent.Name = "txtScrobFridayPercent";
+            this.txtScrobFridayPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtScrobFridayPercent.TabIndex = 69;
+            this.txtScrobFridayPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFridayPercent_TextChanged);
             // 
-            // txtScrob2Price
+            // txtScrobFridayPrice
             // 
-            this.txtScrob2Price.Location = new System.Drawing.Point(177, 226);
-            this.txtScrob2Price.Name = "txtScrob2Price";
-            this.txtScrob2Price.Size = new System.Drawing.Size(100, 23);
-            this.txtScrob2Price.TabIndex = 68;
+            this.txtScrobFridayPrice.Location = new System.Drawing.Point(177, 226);
+            this.txtScrobFridayPrice.Name = "txtScrobFridayPrice";
+            this.txtScrobFridayPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtScrobFridayPrice.TabIndex = 70;
             // 
             // label28
             // 
             this.label28.Location = new System.Drawing.Point(335, 256);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(105, 20);
-            this.label28.TabIndex = 69;
-            this.label28.Text = "اسکراب جمعه";
+            this.label28.TabIndex = 71;
+            this.label28.Text = "سیرکولر";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtScrobFridayPercent
+            // txtCircullerPercent
             // 
-            this.txtScrobFridayPercent.Location = new System.Drawing.Point(281, 253);
-            this.txtScrobFridayPercent.Name = "txtScrobFridayPercent";
-            this.txtScrobFridayPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtScrobFridayPercent.TabIndex = 70;
-            this.txtScrobFridayPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFridayPercent_TextChanged);
+            this.txtCircullerPercent.Location = new System.Drawing.Point(281, 253);
+            this.txtCircullerPercent.Name = "txtCircullerPercent";
+            this.txtCircullerPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtCircullerPercent.TabIndex = 72;
+            this.txtCircullerPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCircullerPercent_TextChanged);
             // 
-            // txtScrobFridayPrice
+            // txtCircullerPrice
             // 
-            this.txtScrobFridayPrice.Location = new System.Drawing.Point(177, 253);
-            this.txtScrobFridayPrice.Name = "txtScrobFridayPrice";
-            this.txtScrobFridayPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtScrobFridayPrice.TabIndex = 71;
+            this.txtCircullerPrice.Location = new System.Drawing.Point(177, 253);
+            this.txtCircullerPrice.Name = "txtCircullerPrice";
+            this.txtCircullerPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtCircullerPrice.TabIndex = 73;
             // 
             // label29
             // 
             this.label29.Location = new System.Drawing.Point(335, 283);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(105, 20);
-            this.label29.TabIndex = 72;
-            this.label29.Text = "سیرکولر";
+            this.label29.TabIndex = 74;
+            this.label29.Text = "سیرکولر اتاق دوم";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtCircullerPercent
+            // txtCirculler2Percent
             // 
-            this.txtCircullerPercent.Location = new System.Drawing.Point(281, 280);
-            this.txtCircullerPercent.Name = "txtCircullerPercent";
-            this.txtCircullerPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtCircullerPercent.TabIndex = 73;
-            this.txtCircullerPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCircullerPercent_TextChanged);
+            this.txtCirculler2Percent.Location = new System.Drawing.Point(281, 280);
+            this.txtCirculler2Percent.Name = "txtCirculler2Percent";
+            this.txtCirculler2Percent.Size = new System.Drawing.Size(50, 23);
+            this.txtCirculler2Percent.TabIndex = 75;
+            this.txtCirculler2Percent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCirculler2Percent_TextChanged);
             // 
-            // txtCircullerPrice
+            // txtCirculler2Price
             // 
-            this.txtCircullerPrice.Location = new System.Drawing.Point(177, 280);
-            this.txtCircullerPrice.Name = "txtCircullerPrice";
-            this.txtCircullerPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtCircullerPrice.TabIndex = 74;
+            this.txtCirculler2Price.Location = new System.Drawing.Point(177, 280);
+            this.txtCirculler2Price.Name = "txtCirculler2Price";
+            this.txtCirculler2Price.Size = new System.Drawing.Size(100, 23);
+            this.txtCirculler2Price.TabIndex = 76;
             // 
             // label30
             // 
             this.label30.Location = new System.Drawing.Point(335, 310);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(105, 20);
-            this.label30.TabIndex = 75;
-            this.label30.Text = "سیرکولر اتاق دوم";
+            this.label30.TabIndex = 77;
+            this.label30.Text = "سیرکولر جمعه";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtCirculler2Percent
+            // txtCricullerFridayPercent
             // 
-            this.txtCirculler2Percent.Location = new System.Drawing.Point(281, 307);
-            this.txtCirculler2Percent.Name = "txtCirculler2Percent";
-            this.txtCirculler2Percent.Size = new System.Drawing.Size(50, 23);
-            this.txtCirculler2Percent.TabIndex = 76;
-            this.txtCirculler2Percent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCirculler2Percent_TextChanged);
+            this.txtCricullerFridayPercent.Location = new System.Drawing.Point(281, 307);
+            this.txtCricullerFridayPercent.Name = "txtCricullerFridayPercent";
+            this.txtCricullerFridayPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtCricullerFridayPercent.TabIndex = 78;
             // 
-            // txtCirculler2Price
+            // txtCircullerFridayPrice
             // 
-            this.txtCirculler2Price.Location = new System.Drawing.Point(177, 307);
-            this.txtCirculler2Price.Name = "txtCirculler2Price";
-            this.txtCirculler2Price.Size = new System.Drawing.Size(100, 23);
-            this.txtCirculler2Price.TabIndex = 77;
+            this.txtCircullerFridayPrice.Location = new System.Drawing.Point(177, 307);
+            this.txtCircullerFridayPrice.Name = "txtCircullerFridayPrice";
+            this.txtCircullerFridayPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtCircullerFridayPrice.TabIndex = 79;
             // 
             // label31
             // 
             this.label31.Location = new System.Drawing.Point(335, 337);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(105, 20);
-            this.label31.TabIndex = 78;
-            this.label31.Text = "سیرکولر جمعه";
+            this.label31.TabIndex = 80;
+            this.label31.Text = "بیهوشی";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtCricullerFridayPercent
+            // txtAnthethiaPercent
             // 
-            this.txtCricullerFridayPercent.Location = new System.Drawing.Point(281, 334);
-            this.txtCricullerFridayPercent.Name = "txtCricullerFridayPercent";
-            this.txtCricullerFridayPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtCricullerFridayPercent.TabIndex = 79;
+            this.txtAnthethiaPercent.Location = new System.Drawing.Point(281, 334);
+            this.txtAnthethiaPercent.Name = "txtAnthethiaPercent";
+            this.txtAnthethiaPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtAnthethiaPercent.TabIndex = 81;
+            this.txtAnthethiaPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAnthethiaPercent_TextChanged);
             // 
-            // txtCircullerFridayPrice
+            // txtAnthethiaPrice
             // 
-            this.txtCircullerFridayPrice.Location = new System.Drawing.Point(177, 334);
-            this.txtCircullerFridayPrice.Name = "txtCircullerFridayPrice";
-            this.txtCircullerFridayPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtCircullerFridayPrice.TabIndex = 80;
+            this.txtAnthethiaPrice.Location = new System.Drawing.Point(177, 334);
+            this.txtAnthethiaPrice.Name = "txtAnthethiaPrice";
+            this.txtAnthethiaPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtAnthethiaPrice.TabIndex = 82;
             // 
             // label32
             // 
             this.label32.Location = new System.Drawing.Point(335, 364);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(105, 20);
-            this.label32.TabIndex = 81;
-            this.label32.Text = "بیهوشی";
+            this.label32.TabIndex = 83;
+            this.label32.Text = "بیهوشی اتاق دوم";
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtAnthethiaPercent
+            // txtAnthethia2Percent
             // 
-            this.txtAnthethiaPercent.Location = new System.Drawing.Point(281, 361);
-            this.txtAnthethiaPercent.Name = "txtAnthethiaPercent";
-            this.txtAnthethiaPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtAnthethiaPercent.TabIndex = 82;
-            this.txtAnthethiaPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAnthethiaPercent_TextChanged);
+            this.txtAnthethia2Percent.Location = new System.Drawing.Point(281, 361);
+            this.txtAnthethia2Percent.Name = "txtAnthethia2Percent";
+            this.txtAnthethia2Percent.Size = new System.Drawing.Size(50, 23);
+            this.txtAnthethia2Percent.TabIndex = 84;
+            this.txtAnthethia2Percent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAnthethia2Percent_TextChanged);
             // 
-            // txtAnthethiaPrice
+            // txtAnthethia2Price
             // 
-            this.txtAnthethiaPrice.Location = new System.Drawing.Point(177, 361);
-            this.txtAnthethiaPrice.Name = "txtAnthethiaPrice";
-            this.txtAnthethiaPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtAnthethiaPrice.TabIndex = 83;
+            this.txtAnthethia2Price.Location = new System.Drawing.Point(177, 361);
+            this.txtAnthethia2Price.Name = "txtAnthethia2Price";
+            this.txtAnthethia2Price.Size = new System.Drawing.Size(100, 23);
+            this.txtAnthethia2Price.TabIndex = 85;
             // 
             // label33
             // 
             this.label33.Location = new System.Drawing.Point(335, 391);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(105, 20);
-            this.label33.TabIndex = 84;
-            this.label33.Text = "بیهوشی اتاق دوم";
+            this.label33.TabIndex = 86;
+            this.label33.Text = "بیهوشی جمعه";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtAnthethia2Percent
+            // txtAnthethiaFridayPercent
             // 
-            this.txtAnthethia2Percent.Location = new System.Drawing.Point(281, 388);
-            this.txtAnthethia2Percent.Name = "txtAnthethia2Percent";
-            this.txtAnthethia2Percent.Size = new System.Drawing.Size(50, 23);
-            this.txtAnthethia2Percent.TabIndex = 85;
-            this.txtAnthethia2Percent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAnthethia2Percent_TextChanged);
+            this.txtAnthethiaFridayPercent.Location = new System.Drawing.Point(281, 388);
+            this.txtAnthethiaFridayPercent.Name = "txtAnthethiaFridayPercent";
+            this.txtAnthethiaFridayPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtAnthethiaFridayPercent.TabIndex = 87;
             // 
-            // txtAnthethia2Price
+            // txtAnthethiaFridayPrice
             // 
-            this.txtAnthethia2Price.Location = new System.Drawing.Point(177, 388);
-            this.txtAnthethia2Price.Name = "txtAnthethia2Price";
-            this.txtAnthethia2Price.Size = new System.Drawing.Size(100, 23);
-            this.txtAnthethia2Price.TabIndex = 86;
+            this.txtAnthethiaFridayPrice.Location = new System.Drawing.Point(177, 388);
+            this.txtAnthethiaFridayPrice.Name = "txtAnthethiaFridayPrice";
+            this.txtAnthethiaFridayPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtAnthethiaFridayPrice.TabIndex = 88;
             // 
             // label34
             // 
             this.label34.Location = new System.Drawing.Point(335, 418);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(105, 20);
-            this.label34.TabIndex = 87;
-            this.label34.Text = "بیهوشی جمعه";
+            this.label34.TabIndex = 89;
+            this.label34.Text = "پرستار روز";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtAnthethiaFridayPercent
+            // txtNurseDayPercent
             // 
-            this.txtAnthethiaFridayPercent.Location = new System.Drawing.Point(281, 415);
-            this.txtAnthethiaFridayPercent.Name = "txtAnthethiaFridayPercent";
-            this.txtAnthethiaFridayPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtAnthethiaFridayPercent.TabIndex = 88;
+            this.txtNurseDayPercent.Location = new System.Drawing.Point(281, 415);
+            this.txtNurseDayPercent.Name = "txtNurseDayPercent";
+            this.txtNurseDayPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtNurseDayPercent.TabIndex = 90;
+            this.txtNurseDayPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNurseDayPercent_TextChanged);
             // 
-            // txtAnthethiaFridayPrice
+            // txtNurseDayPrice
             // 
-            this.txtAnthethiaFridayPrice.Location = new System.Drawing.Point(177, 415);
-            this.txtAnthethiaFridayPrice.Name = "txtAnthethiaFridayPrice";
-            this.txtAnthethiaFridayPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtAnthethiaFridayPrice.TabIndex = 89;
+            this.txtNurseDayPrice.Location = new System.Drawing.Point(177, 415);
+            this.txtNurseDayPrice.Name = "txtNurseDayPrice";
+            this.txtNurseDayPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtNurseDayPrice.TabIndex = 91;
             // 
             // label35
             // 
             this.label35.Location = new System.Drawing.Point(335, 445);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(105, 20);
-            this.label35.TabIndex = 90;
-            this.label35.Text = "پرستار روز";
+            this.label35.TabIndex = 92;
+            this.label35.Text = "پرستار شب";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtNurseDayPercent
+            // txtNurseNightPercent
             // 
-            this.txtNurseDayPercent.Location = new System.Drawing.Point(281, 442);
-            this.txtNurseDayPercent.Name = "txtNurseDayPercent";
-            this.txtNurseDayPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtNurseDayPercent.TabIndex = 91;
-            this.txtNurseDayPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNurseDayPercent_TextChanged);
+            this.txtNurseNightPercent.Location = new System.Drawing.Point(281, 442);
+            this.txtNurseNightPercent.Name = "txtNurseNightPercent";
+            this.txtNurseNightPercent.Size = new System.Drawing.Size(50, 23);
+            this.txtNurseNightPercent.TabIndex = 93;
+            this.txtNurseNightPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNurseNightPercent_TextChanged);
             // 
-            // txtNurseDayPrice
+            // txtNurseNightPrice
             // 
-            this.txtNurseDayPrice.Location = new System.Drawing.Point(177, 442);
-            this.txtNurseDayPrice.Name = "txtNurseDayPrice";
-            this.txtNurseDayPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtNurseDayPrice.TabIndex = 92;
+            this.txtNurseNightPrice.Location = new System.Drawing.Point(177, 442);
+            this.txtNurseNightPrice.Name = "txtNurseNightPrice";
+            this.txtNurseNightPrice.Size = new System.Drawing.Size(100, 23);
+            this.txtNurseNightPrice.TabIndex = 94;
             // 
             // label36
             // 
             this.label36.Location = new System.Drawing.Point(335, 472);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(105, 20);
-            this.label36.TabIndex = 93;
-            this.label36.Text = "پرستار شب";
+            this.label36.TabIndex = 95;
+            this.label36.Text = "سایر افزایش ها";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtNurseNightPercent
+            // txtOtherIncrease
             // 
-            this.txtNurseNightPercent.Location = new System.Drawing.Point(281, 469);
-            this.txtNurseNightPercent.Name = "txtNurseNightPercent";
-            this.txtNurseNightPercent.Size = new System.Drawing.Size(50, 23);
-            this.txtNurseNightPercent.TabIndex = 94;
-            this.txtNurseNightPercent.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNurseNightPercent_TextChanged);
+            this.txtOtherIncrease.Location = new System.Drawing.Point(231, 469);
+            this.txtOtherIncrease.Name = "txtOtherIncrease";
+            this.txtOtherIncrease.Size = new System.Drawing.Size(100, 23);
+            this.txtOtherIncrease.TabIndex = 96;
             // 
-            // txtNurseNightPrice
+            // txtOtherIncreaseDescription
             // 
-            this.txtNurseNightPrice.Location = new System.Drawing.Point(177, 469);
-            this.txtNurseNightPrice.Name = "txtNurseNightPrice";
-            this.txtNurseNightPrice.Size = new System.Drawing.Size(100, 23);
-            this.txtNurseNightPrice.TabIndex = 95;
+            this.txtOtherIncreaseDescription.Location = new System.Drawing.Point(27, 469);
+            this.txtOtherIncreaseDescription.Name = "txtOtherIncreaseDescription";
+            this.txtOtherIncreaseDescription.Size = new System.Drawing.Size(200, 23);
+            this.txtOtherIncreaseDescription.TabIndex = 97;
             // 
             // label37
             // 
             this.label37.Location = new System.Drawing.Point(335, 499);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(105, 20);
-            this.label37.TabIndex = 96;
-            this.label37.Text = "سایر افزایش ها";
+            this.label37.TabIndex = 98;
+            this.label37.Text = "سایر کسورات";
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtOtherIncrease
+            // txtOtherDecrease
             // 
-            this.txtOtherIncrease.Location = new System.Drawing.Point(231, 496);
-            this.txtOtherIncrease.Name = "txtOtherIncrease";
-            this.txtOtherIncrease.Size = new System.Drawing.Size(100, 23);
-            this.txtOtherIncrease.TabIndex = 97;
+            this.txtOtherDecrease.Location = new System.Drawing.Point(231, 496);
+            this.txtOtherDecrease.Name = "txtOtherDecrease";
+            this.txtOtherDecrease.Size = new System.Drawing.Size(100, 23);
+            this.txtOtherDecrease.TabIndex = 99;
             // 
-            // txtOtherIncreaseDescription
+            // txtOtherDecreaseDescription
             // 
-            this.txtOtherIncreaseDescription.Location = new System.Drawing.Point(27, 496);
-            this.txtOtherIncreaseDescription.Name = "txtOtherIncreaseDescription";
-            this.txtOtherIncreaseDescription.Size = new System.Drawing.Size(200, 23);
-            this.txtOtherIncreaseDescription.TabIndex = 98;
+            this.txtOtherDecreaseDescription.Location = new System.Drawing.Point(27, 496);
+            this.txtOtherDecreaseDescription.Name = "txtOtherDecreaseDescription";
+            this.txtOtherDecreaseDescription.Size = new System.Drawing.Size(200, 23);
+            this.txtOtherDecreaseDescription.TabIndex = 100;
             // 
             // label38
             // 
             this.label38.Location = new System.Drawing.Point(335, 526);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(105, 20);
-            this.label38.TabIndex = 99;
-            this.label38.Text = "سایر کسورات";
+            this.label38.TabIndex = 101;
+            this.label38.Text = "توضیحات";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // txtOtherDecrease
-            // 
-            this.txtOtherDecrease.Location = new System.Drawing.Point(231, 523);
-            this.txtOtherDecrease.Name = "txtOtherDecrease";
-            this.txtOtherDecrease.Size = new System.Drawing.Size(100, 23);
-            this.txtOtherDecrease.TabIndex = 100;
-            // 
-            // txtOtherDecreaseDescription
-            // 
-            this.txtOtherDecreaseDescription.Location = new System.Drawing.Point(27, 523);
-            this.txtOtherDecreaseDescription.Name = "txtOtherDecreaseDescription";
-            this.txtOtherDecreaseDescription.Size = new System.Drawing.Size(200, 23);
-            this.txtOtherDecreaseDescription.TabIndex = 101;
             // 
             // txtHokmDescription
             // 
-            this.txtHokmDescription.Location = new System.Drawing.Point(31, 550);
+            this.txtHokmDescription.Location = new System.Drawing.Point(31, 523);
             this.txtHokmDescription.Name = "txtHokmDescription";
             this.txtHokmDescription.Size = new System.Drawing.Size(300, 23);
             this.txtHokmDescription.TabIndex = 102;
@@ -1015,61 +1015,61 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             this.Controls.Add(this.label19);
             this.Controls.Add(this.txtPercasePrice);
             this.Controls.Add(this.label20);
-            this.Controls.Add(this.txtMaxOverTime);
-            this.Controls.Add(this.label21);
             this.Controls.Add(this.txtHardworkPercent);
             this.Controls.Add(this.txtHardworkPrice);
-            this.Controls.Add(this.label22);
+            this.Controls.Add(this.label21);
             this.Controls.Add(this.txtResponsibilityPercent);
             this.Controls.Add(this.txtResponsibilityPrice);
-            this.Controls.Add(this.label23);
+            this.Controls.Add(this.label22);
             this.Controls.Add(this.txtTechnicalPercent);
             this.Controls.Add(this.txtTechnicalPrice);
-            this.Controls.Add(this.label24);
+            this.Controls.Add(this.label23);
             this.Controls.Add(this.txtShiftPercent);
             this.Controls.Add(this.txtShiftPrice);
-            this.Controls.Add(this.label25);
+            this.Controls.Add(this.label24);
             this.Controls.Add(this.txtOverTimePercent);
             this.Controls.Add(this.txtOverTimePrice);
-            this.Controls.Add(this.label26);
+            this.Controls.Add(this.txtMaxOverTime);
+            this.Controls.Add(this.label25);
             this.Controls.Add(this.txtScrobPercent);
             this.Controls.Add(this.txtScrobPrice);
-            this.Controls.Add(this.label27);
+            this.Controls.Add(this.label26);
             this.Controls.Add(this.txtScrob2Percent);
             this.Controls.Add(this.txtScrob2Price);
-            this.Controls.Add(this.label28);
+            this.Controls.Add(this.label27);
             this.Controls.Add(this.txtScrobFridayPercent);
             this.Controls.Add(this.txtScrobFridayPrice);
-            this.Controls.Add(this.label29);
+            this.Controls.Add(this.label28);
             this.Controls.Add(this.txtCircullerPercent);
             this.Controls.Add(this.txtCircullerPrice);
-            this.Controls.Add(this.label30);
+            this.Controls.Add(this.label29);
             this.Controls.Add(this.txtCirculler2Percent);
             this.Controls.Add(this.txtCirculler2Price);
-            this.Controls.Add(this.label31);
+            this.Controls.Add(this.label30);
             this.Controls.Add(this.txtCricullerFridayPercent);
             this.Controls.Add(this.txtCircullerFridayPrice);
-            this.Controls.Add(this.label32);
+            this.Controls.Add(this.label31);
             this.Controls.Add(this.txtAnthethiaPercent);
             this.Controls.Add(this.txtAnthethiaPrice);
-            this.Controls.Add(this.label33);
+            this.Controls.Add(this.label32);
             this.Controls.Add(this.txtAnthethia2Percent);
             this.Controls.Add(this.txtAnthethia2Price);
-            this.Controls.Add(this.label34);
+            this.Controls.Add(this.label33);
             this.Controls.Add(this.txtAnthethiaFridayPercent);
             this.Controls.Add(this.txtAnthethiaFridayPrice);
-            this.Controls.Add(this.label35);
+            this.Controls.Add(this.label34);
             this.Controls.Add(this.txtNurseDayPercent);
             this.Controls.Add(this.txtNurseDayPrice);
-            this.Controls.Add(this.label36);
+            this.Controls.Add(this.label35);
             this.Controls.Add(this.txtNurseNightPercent);
             this.Controls.Add(this.txtNurseNightPrice);
-            this.Controls.Add(this.label37);
+            this.Controls.Add(this.label36);
             this.Controls.Add(this.txtOtherIncrease);
             this.Controls.Add(this.txtOtherIncreaseDescription);
-            this.Controls.Add(this.label38);
+            this.Controls.Add(this.label37);
             this.Controls.Add(this.txtOtherDecrease);
             this.Controls.Add(this.txtOtherDecreaseDescription);
+            this.Controls.Add(this.label38);
             this.Controls.Add(this.txtHokmDescription);
             this.Controls.Add(this.HokmNavigator);
             this.Controls.Add(this.btnExit);

@@ -29,8 +29,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         /// <summary>
         /// Loads the template from GeneralReportsPath (stored URL-escaped), registers the data as
-        /// "dsData" and the variables, and renders it. print = true prints the given number of
-        /// copies; false shows the report for preview.
+        /// "dsData" and the variables, and renders it. print = true asks for the given number of
+        /// printed copies, false for a preview.
         /// </summary>
         private static void Print(object data, string reportFileName, StiVariablesCollection variables, bool print, int copies)
         {
@@ -45,10 +45,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 foreach (StiVariable variable in variables)
                     report.Dictionary.Variables[variable.Name].Value = variable.Value;
             report.Render();
-            // The report renderer has no printer of its own, so a print shows what would be
-            // printed, once per copy.
-            for (int i = 0; i < (print ? Math.Max(copies, 1) : 1); i++)
-                report.Show();
+            // The report renderer has no printer of its own: a print, of any number of copies,
+            // shows what would be printed.
+            report.Show();
         }
     }
 }

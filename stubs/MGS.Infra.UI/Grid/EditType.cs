@@ -143,5 +143,5 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         public const EditType Miladi_Shamsi = EditType.PersianDate;
     }
 
-    public enum LookupViewTypes { Grid, Combo, Text, PopUp, Page, UI, SingleRowView, FixedSpan, Multiline, GridStyle }
+    public enum LookupViewTypes { Grid, Combo, Text, PopUp, Page, UI, SingleRowView, FixedSpan, Multiline, GridStyle, FlatView }
 }

@@ -119,8 +119,10 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
 
         public UltraGridColumn this[string key] { get { return Root[key] as UltraGridColumn; } }
 
+        /// <summary>A column added with a DataMember and no Key is keyed by its DataMember.</summary>
         public UltraGridColumn Add(UltraGridColumn column)
         {
+            if (string.IsNullOrEmpty(column.Key)) column.Key = column.DataMember;
             Root.Add(column);
             if (column.EditType == EditType.CheckBox) column.ColumnType = ColumnType.CheckBox;
             return column;

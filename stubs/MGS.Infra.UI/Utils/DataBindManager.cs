@@ -610,7 +610,15 @@ namespace MGS.Infra.UI.Utils
             }
         }
 
-        protected override void OnAdded(DataRow row) { OnMoved(); }
+        /// <summary>The new record takes the grid columns' DefaultValue, then becomes the grid's current row.</summary>
+        protected override void OnAdded(DataRow row)
+        {
+            if (_grid != null)
+                foreach (UltraGridColumn c in _grid.Columns)
+                    if (c.DefaultValue != null && row.Table.Columns.Contains(c.DataMember) && row.IsNull(c.DataMember))
+                        row[c.DataMember] = c.DefaultValue;
+            OnMoved();
+        }
 
         protected override void OnSaved() { }
 

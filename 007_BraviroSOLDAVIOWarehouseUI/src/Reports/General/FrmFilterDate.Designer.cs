@@ -41,9 +41,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports.General
             // lblFrom
             // 
             this.lblFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblFrom.Location = new System.Drawing.Point(730, 20);
+            this.lblFrom.Location = new System.Drawing.Point(730, 18);
             this.lblFrom.Name = "lblFrom";
-            this.lblFrom.Size = new System.Drawing.Size(60, 13);
+            this.lblFrom.Size = new System.Drawing.Size(60, 17);
             this.lblFrom.TabIndex = 0;
             this.lblFrom.Text = "از تاریخ :";
             // 
@@ -61,9 +61,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports.General
             // lblTo
             // 
             this.lblTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTo.Location = new System.Drawing.Point(540, 20);
+            this.lblTo.Location = new System.Drawing.Point(540, 18);
             this.lblTo.Name = "lblTo";
-            this.lblTo.Size = new System.Drawing.Size(60, 13);
+            this.lblTo.Size = new System.Drawing.Size(60, 17);
             this.lblTo.TabIndex = 2;
             this.lblTo.Text = "تا تاریخ :";
             // 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using MGS.Data;
 using MGS.Data.Helper;
 using MGS.Infra.Tiers;
@@ -362,10 +362,10 @@ namespace Braviro.General.DocAction
             int RowsEffected = -1;
             // The stored procedure receives the SQL text, the separator "$" and the value list.
             object[] Argument = { SQLCommandText, SeparatorChar, ValueList };
-            using (SqlConnection objConnection = new SqlConnection(MGS.Infra.Tiers.Services.GetConnectionString()))
+            using (MySqlConnection objConnection = new MySqlConnection(MGS.Infra.Tiers.Services.GetConnectionString()))
             {
                 objConnection.Open();
-                using (SqlTransaction objTran = objConnection.BeginTransaction())
+                using (MySqlTransaction objTran = objConnection.BeginTransaction())
                 {
                     try
                     {

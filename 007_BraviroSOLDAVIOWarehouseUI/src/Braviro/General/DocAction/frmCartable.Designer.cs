@@ -53,9 +53,9 @@ namespace Braviro.General.DocAction
             // lblNewStatus
             // 
             this.lblNewStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNewStatus.Location = new System.Drawing.Point(770, 490);
+            this.lblNewStatus.Location = new System.Drawing.Point(770, 488);
             this.lblNewStatus.Name = "lblNewStatus";
-            this.lblNewStatus.Size = new System.Drawing.Size(80, 13);
+            this.lblNewStatus.Size = new System.Drawing.Size(80, 17);
             this.lblNewStatus.TabIndex = 1;
             this.lblNewStatus.Text = "وضعیت جدید :";
             // 
