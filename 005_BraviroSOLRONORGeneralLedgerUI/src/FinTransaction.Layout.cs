@@ -194,6 +194,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.gridRows.CurrentCellChanged += new System.EventHandler(this.gridRows_CurrentCellChanged);
             this.gridRows.SelectionChanged += new System.EventHandler(this.gridRows_SelectionChanged);
             this.gridRows.CellUpdated += new Janus.Windows.GridEX.ColumnActionEventHandler(this.gridRows_CellUpdated);
+            this.gridRows.CellEdited += new Janus.Windows.GridEX.ColumnActionEventHandler(this.gridRows_CellEdited);
+            this.gridRows.UpdatingRecord += new System.ComponentModel.CancelEventHandler(this.gridRows_UpdatingRecord);
             this.gridRows.CurrentCellChanging += new Janus.Windows.GridEX.CurrentCellChangingEventHandler(this.gridRows_CurrentCellChanging);
             this.gridRows.CellValueChanged += new Janus.Windows.GridEX.ColumnActionEventHandler(this.gridRows_CellValueChanged);
             this.gridRows.InitCustomEdit += new Janus.Windows.GridEX.InitCustomEditEventHandler(this.gridRows_InitCustomEdit);

@@ -1277,6 +1277,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.grdOprationList.TabIndex = 123;
             this.grdOprationList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GrdOprationList_KeyDown);
             this.grdOprationList.KeyUp += new System.Windows.Forms.KeyEventHandler(this.GrdOprationList_KeyUp);
+            this.grdOprationList.CellEdited += new Janus.Windows.GridEX.ColumnActionEventHandler(this.GrdOprationList_CellEdited);
+            this.grdOprationList.RecordAdded += new System.EventHandler(this.GrdOprationList_RecordAdded);
+            this.grdOprationList.RecordsDeleted += new System.EventHandler(this.GrdOprationList_RecordsDeleted);
             // 
             // tabPage1
             // 
@@ -1334,6 +1337,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.grdDrugOfOperation.KeyUp += new System.Windows.Forms.KeyEventHandler(this.grdDrugOfOperation_KeyUp);
             this.grdDrugOfOperation.SelectionChanged += new System.EventHandler(this.grdDrugOfOperation_SelectionChanged);
             this.grdDrugOfOperation.LoadingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.grdDrugOfOperation_LoadingRow);
+            this.grdDrugOfOperation.CellEdited += new Janus.Windows.GridEX.ColumnActionEventHandler(this.grdDrugOfOperation_CellEdited);
+            this.grdDrugOfOperation.RecordAdded += new System.EventHandler(this.grdDrugOfOperation_RecordAdded);
             // 
             // label50
             // 

@@ -808,6 +808,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.grdDrugOfOperation.SelectionChanged += new System.EventHandler(this.grdDrugOfOperation_SelectionChanged);
             this.grdDrugOfOperation.Leave += new System.EventHandler(this.grdDrugOfOperation_Leave);
             this.grdDrugOfOperation.LoadingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.grdDrugOfOperation_LoadingRow);
+            this.grdDrugOfOperation.CellEdited += new Janus.Windows.GridEX.ColumnActionEventHandler(this.grdDrugOfOperation_CellEdited);
+            this.grdDrugOfOperation.RecordAdded += new System.EventHandler(this.grdDrugOfOperation_RecordAdded);
             // 
             // label57
             // 

@@ -328,7 +328,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 			BizFacadeLayer.GeneralTableBFL fl = new BizFacadeLayer.GeneralTableBFL();
 			// Vacation types come from general-table rows filtered by GeneralType. GeneralCode is
 			// the stored value and GeneralName is the displayed text.
-			DataTable dt = fl.GetByCriteria(Criteria.EqualCriteria(Data.Base.GeneralTableTableBase.GeneralType.ColumnName, 602)) as DataTable;
+			DataTable dt = (DataTable)fl.GetByCriteria(Criteria.EqualCriteria(Data.Base.GeneralTableTableBase.GeneralType.ColumnName, 602));
             
             GridEXValueListItemCollection vlic = this.gridResult.RootTable.Columns[Data.Base.ClinikVacationsTableBase.VacationType.ColumnName].ValueList;
             for (int i = 0; i < dt.Rows.Count; i++)

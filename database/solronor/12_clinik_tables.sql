@@ -646,6 +646,7 @@ CREATE TABLE ClinikOperationRoom (
   KDoctorId BIGINT NULL,
   KDoctorPrice BIGINT NULL,
   OprationDate DATETIME NULL,
+  OprationDescription VARCHAR(250) NULL,
   OprationGroup INT NULL,
   OprationId BIGINT NULL,
   OprationRoomFive SMALLINT NULL,

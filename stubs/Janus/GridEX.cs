@@ -75,6 +75,7 @@ namespace Janus.Windows.GridEX
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
             view.Sorted += (s, e) => SyncPositionFromView();
+            view.UserDeletedRow += (s, e) => RecordsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
         #region events
@@ -92,6 +93,10 @@ namespace Janus.Windows.GridEX
         public event EditingCellEventHandler EditingCell;
         public event DrawGridAreaEventHandler DrawGridArea;
         public event CancelEventHandler AddingRecord;
+        public event EventHandler RecordAdded;
+        public event CancelEventHandler UpdatingRecord;
+        public event EventHandler RecordsDeleted;
+        public event ColumnActionEventHandler CellEdited;
         public event ColumnActionEventHandler ColumnHeaderClick;
         public event RowActionEventHandler RowDoubleClick;
 
@@ -326,8 +331,14 @@ namespace Janus.Windows.GridEX
                     }
                 }
                 if (items.Count == 0 && GetRow() != null) items.Add(new GridEXSelectedItem(GetRow()));
-                return new GridEXSelectedItemCollection(items);
+                return new GridEXSelectedItemCollection(this, items);
             }
+        }
+
+        /// <summary>Adds the row at this position to the rows picked on the display.</summary>
+        internal void SelectRow(int index)
+        {
+            if (view.DataSource == data && index >= 0 && index < view.Rows.Count) view.Rows[index].Selected = true;
         }
 
         public bool MoveTo(int index)
@@ -384,6 +395,19 @@ namespace Janus.Windows.GridEX
             if (row != null) row.Cells[key].Value = value;
         }
 
+        /// <summary>The current row's value in the root table's column at this index.</summary>
+        public object GetValue(int column)
+        {
+            GridEXRow row = GetRow();
+            return row == null ? null : row.Cells[column].Value;
+        }
+
+        public void SetValue(int column, object value)
+        {
+            GridEXRow row = GetRow();
+            if (row != null) row.Cells[column].Value = value;
+        }
+
         /// <summary>Deletes the selected records.</summary>
         public void Delete()
         {
@@ -392,6 +416,7 @@ namespace Janus.Windows.GridEX
                 if (item.GetRow().RowView != null) rows.Add(item.GetRow().RowView);
             foreach (DataRowView r in rows) r.Delete();
             RefreshView();
+            if (rows.Count > 0) RecordsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Commits the cell being edited and the records being edited to the data.</summary>
@@ -399,8 +424,14 @@ namespace Janus.Windows.GridEX
         {
             if (view.IsCurrentCellInEditMode) view.EndEdit();
             if (data == null) return;
+            bool added = false;
             for (int i = 0; i < data.Count; i++)
-                if (data[i].IsEdit || data[i].IsNew) data[i].EndEdit();
+                if (data[i].IsEdit || data[i].IsNew)
+                {
+                    added |= data[i].IsNew;
+                    data[i].EndEdit();
+                }
+            if (added) RecordAdded?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Moves to the first row from startRow on (direction 1) or back (-1) matching the condition.</summary>
@@ -771,10 +802,22 @@ namespace Janus.Windows.GridEX
             }
             if (InitCustomEdit == null) return;
             InitCustomEditEventArgs init = new InitCustomEditEventArgs(row, column, value, '\0');
+            init.EditControl = ColumnEditControl(column, value);
             InitCustomEdit(this, init);
             if (init.EditControl == null) return;
             e.Cancel = true;
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
+        }
+
+        /// <summary>The column's own editor, shown over the cell with the value, that an InitCustomEdit
+        /// handler gets first (and may replace); null where the grid edits the cell itself.</summary>
+        protected virtual Control ColumnEditControl(GridEXColumn column, object value) { return null; }
+
+        /// <summary>When the editor is the column's own, the value it holds, written to the cell.</summary>
+        protected virtual bool ReadColumnEditControl(GridEXColumn column, Control editor, out object value)
+        {
+            value = null;
+            return false;
         }
 
         private void ShowCustomEdit(Control editor, GridEXRow row, GridEXColumn column, int colIndex, int rowIndex)
@@ -812,6 +855,8 @@ namespace Janus.Windows.GridEX
             if (commit)
             {
                 EndCustomEditEventArgs end = new EndCustomEditEventArgs(customEditRow, customEditColumn, editor, customEditRow.Cells[customEditColumn].Value);
+                object edited;
+                if (ReadColumnEditControl(customEditColumn, editor, out edited)) end.Value = edited;
                 EndCustomEdit?.Invoke(this, end);
                 if (!end.CancelUpdate && end.ValueSet)
                 {
@@ -823,6 +868,7 @@ namespace Janus.Windows.GridEX
                     catch (FormatException) { }
                     catch (InvalidCastException) { }
                     CellUpdated?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
+                    CellEdited?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                 }
             }
             Controls.Remove(editor);
@@ -854,7 +900,9 @@ namespace Janus.Windows.GridEX
         {
             if (syncing || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
-            if (column != null) CellUpdated?.Invoke(this, new ColumnActionEventArgs(column));
+            if (column == null) return;
+            CellUpdated?.Invoke(this, new ColumnActionEventArgs(column));
+            CellEdited?.Invoke(this, new ColumnActionEventArgs(column));
         }
 
         private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -947,8 +995,16 @@ namespace Janus.Windows.GridEX
         /// dropped); otherwise it is committed to the table.</summary>
         private void View_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
-            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count || !data[e.RowIndex].IsNew) return;
+            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count) return;
             DataRowView row = data[e.RowIndex];
+            if (row.IsEdit && !row.IsNew && UpdatingRecord != null)
+            {
+                CancelEventArgs updating = new CancelEventArgs();
+                UpdatingRecord(this, updating);
+                if (updating.Cancel) row.CancelEdit();
+                return;
+            }
+            if (!row.IsNew) return;
             position = e.RowIndex;
             CancelEventArgs adding = new CancelEventArgs();
             AddingRecord?.Invoke(this, adding);
@@ -960,6 +1016,7 @@ namespace Janus.Windows.GridEX
             try
             {
                 row.EndEdit();
+                RecordAdded?.Invoke(this, EventArgs.Empty);
             }
             catch (DataException ex)
             {

@@ -72,6 +72,9 @@ namespace Janus.Windows.GridEX
             }
         }
 
+        /// <summary>The column's index in its table's columns; -1 until it is added.</summary>
+        public int Index { get { return Table == null ? -1 : Table.Columns.IndexOf(this); } }
+
         /// <summary>The column shows a check box per row; the checked rows come from GetCheckedRows.</summary>
         public virtual bool ActAsSelector
         {
@@ -118,6 +121,8 @@ namespace Janus.Windows.GridEX
         public virtual object Tag { get; set; }
         public virtual object DefaultValue { get; set; }
         public virtual string InputMask { get; set; }
+        /// <summary>The editor of the column's cell in the filter row (the grid shows no filter row).</summary>
+        public virtual FilterEditType FilterEditType { get; set; }
 
         /// <summary>The column of the bound table this column shows, or null for an unbound one.</summary>
         internal DataColumn BoundColumn(DataTable table)

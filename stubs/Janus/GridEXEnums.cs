@@ -36,6 +36,8 @@ namespace Janus.Windows.GridEX
 
     public enum FilterMode { None, Automatic, Manual }
 
+    public enum FilterEditType { TextBox, DropDownList, MultiColumnCombo }
+
     public enum EditMode { EditOn, None, SelectChanged, EditOff }
 
     public enum CellLayoutMode { UseColumns, UseColumnSets, Static }

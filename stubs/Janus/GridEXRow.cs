@@ -186,12 +186,26 @@ namespace Janus.Windows.GridEX
     public class GridEXSelectedItemCollection : IEnumerable<GridEXSelectedItem>, IEnumerable
     {
         private readonly List<GridEXSelectedItem> list;
+        private readonly GridEX grid;
 
-        internal GridEXSelectedItemCollection(List<GridEXSelectedItem> list) { this.list = list; }
+        internal GridEXSelectedItemCollection(GridEX grid, List<GridEXSelectedItem> list)
+        {
+            this.grid = grid;
+            this.list = list;
+        }
 
         public int Count { get { return list.Count; } }
 
         public GridEXSelectedItem this[int index] { get { return list[index]; } }
+
+        /// <summary>Selects the row at this position on the grid.</summary>
+        public void Add(int position)
+        {
+            GridEXRow row = grid.GetRow(position);
+            if (row == null) return;
+            grid.SelectRow(position);
+            list.Add(new GridEXSelectedItem(row));
+        }
 
         public IEnumerator<GridEXSelectedItem> GetEnumerator() { return list.GetEnumerator(); }
 

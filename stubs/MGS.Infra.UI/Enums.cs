@@ -58,7 +58,6 @@ namespace MGS.Infra.UI
         Edit = 2,
         EditMode = 2,
         Save = 3,
-        SaveEdittedRow = 3,
         Update = 3,
         EndEdit = 3,
         Delete = 4,
@@ -70,6 +69,9 @@ namespace MGS.Infra.UI
         NavigateTo = 6,
         CurrentChanged = 6,
         EditModeChanged = 7,
+        /// <summary>One row of the save (the record, then each changed detail row), raised
+        /// before and after it is readied, both before the database write.</summary>
+        SaveEdittedRow = 8,
     }
 
     public enum ControlFocusStyle

@@ -67,6 +67,7 @@ namespace Braviro.Tests.Ledger
                 nav.PerformClick(nav.btnAddNew);
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtTransactionTitle").Text = "اجاره دی";
                 UltraGrid grid = Find<UltraGrid>(frm, "gridRows");
+                grid.Focus();
                 AddRow(grid, 9302, "940001", 500m, null);
                 AddRow(grid, 9303, "940002", null, 500m);
                 nav.PerformClick(nav.btnOk);

@@ -33,6 +33,21 @@ namespace Braviro.Tests.Warehouse
             return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        /// <summary>Presses a navigator button, closing any modal message box it shows.</summary>
+        private static void Press(NavigatorBase nav, System.Windows.Forms.Button button)
+        {
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                        if (open.Modal) { open.Close(); break; }
+                };
+                answer.Start();
+                nav.PerformClick(button);
+            }
+        }
+
         [Fact]
         public void CountryAddedInTheGridIsSaved()
         {
@@ -111,17 +126,7 @@ namespace Braviro.Tests.Warehouse
                 nav.PerformClick(nav.btnAddNew);
                 Get<TextBox>(form, "txtWHContactCode").Text = "W2S2";
                 Get<TextBox>(form, "txtWHContactName").Text = "بی شهر";
-                using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 })
-                {
-                    // Closes the warning box, which is modal.
-                    answer.Tick += (s, e) =>
-                    {
-                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
-                            if (open.Modal) { open.Close(); break; }
-                    };
-                    answer.Start();
-                    nav.PerformClick(nav.btnOk);
-                }
+                Press(nav, nav.btnOk);
                 Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM WareContactsInfo WHERE WHContactCode = 'W2S2'")));
                 nav.PerformClick(nav.btnCancel);
 
@@ -148,12 +153,13 @@ namespace Braviro.Tests.Warehouse
             try
             {
                 form.Show();
+                System.Windows.Forms.Application.DoEvents();
                 UltraNavigator nav = Get<UltraNavigator>(form, "WarehouseNavigator");
                 nav.PerformClick(nav.btnAddNew);
                 Get<TextBox>(form, "txtWHCode").Text = "W2WH";
                 Get<TextBox>(form, "txtWHName").Text = "انبار آزمون";
                 Get<ComboBox>(form, "cmbWHContactID").SelectedValue = keeper;
-                nav.PerformClick(nav.btnOk);
+                Press(nav, nav.btnOk);
                 Assert.Equal(1L, Convert.ToInt64(Scalar(
                     "SELECT COUNT(*) FROM WarehouseContacts x JOIN WarehouseInfo w ON w.WHID = x.WHID WHERE w.WHCode = 'W2WH' AND x.WHContactID = @p0", keeper)));
             }
@@ -192,7 +198,7 @@ namespace Braviro.Tests.Warehouse
                     grid.SetValue("WareExitValue", 3m * i);
                     grid.UpdateData();
                 }
-                nav.PerformClick(nav.btnOk);
+                Press(nav, nav.btnOk);
 
                 DataTable rows = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
                     "SELECT h.WareExitRequestCode, a.WareExitRequestARow, a.WareExitRequestValue FROM WareExitRequest h JOIN WareExitRequestArticles a ON a.WareExitRequestID = h.WareExitRequestID " +

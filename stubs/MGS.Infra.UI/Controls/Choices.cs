@@ -154,6 +154,15 @@ namespace MGS.Infra.UI.Controls
         public void ClearError() { Module.ClearErrorProviderMessage(this, ref _error); }
     }
 
+    public static class ComboItems
+    {
+        /// <summary>Adds an item by hand: its text with its value.</summary>
+        public static int Add(this System.Windows.Forms.ComboBox.ObjectCollection items, string text, int value)
+        {
+            return items.Add(new ComboBox.ComboItem(text, value));
+        }
+    }
+
     /// <summary>Shows the status value of a row as the text read from Service; the user cannot pick one.</summary>
     public class StatusChanger : UserControl, IControl
     {

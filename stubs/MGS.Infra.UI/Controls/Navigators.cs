@@ -89,6 +89,8 @@ namespace MGS.Infra.UI.Controls
         public void PerformClick(System.Windows.Forms.Button button)
         {
             if (_manager == null || !button.Enabled) return;
+            // A click takes the focus first: the control left validates, and may keep the focus.
+            if (button.CanFocus && !button.Focus()) return;
             var args = new ButtonClickEventArgs(button);
             BeforeButtonClick?.Invoke(this, args);
             if (args.Cancel) return;

@@ -95,6 +95,23 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             }
         }
 
+        /// <summary>Number and date columns are edited in their column's CustomEditControl.</summary>
+        protected override Control ColumnEditControl(GridEXColumn column, object value)
+        {
+            UltraGridColumn c = column as UltraGridColumn;
+            if (c == null || !c.HasOwnEditControl) return null;
+            ((IControl)c.CustomEditControl).SetValue(value);
+            return c.CustomEditControl;
+        }
+
+        protected override bool ReadColumnEditControl(GridEXColumn column, Control editor, out object value)
+        {
+            UltraGridColumn c = column as UltraGridColumn;
+            bool own = c != null && c.HasOwnEditControl && editor == c.CustomEditControl;
+            value = own ? ((IControl)editor).GetValue() : null;
+            return own;
+        }
+
         internal void MoveToDataRow(DataRow row)
         {
             for (int i = 0; i < RowCount; i++)
@@ -156,11 +173,28 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
     public class UltraGridColumn : GridEXColumn
     {
         private readonly ColumnDescriptorCollection _lookupColumns = new ColumnDescriptorCollection();
+        private Control _customEditControl;
 
         public UltraGridColumn() { }
 
+        /// <summary>The control the grid edits the column's cells in: a number box for numeric
+        /// columns, a Persian date box for date columns; null for the others.</summary>
+        public Control CustomEditControl
+        {
+            get
+            {
+                if (_customEditControl == null && EditType == EditType.Numeric)
+                    _customEditControl = new MGS.Infra.UI.Controls.TextBox { DataType = MGS.Infra.UI.Controls.ExType.Double, Width = Width };
+                else if (_customEditControl == null && EditType == EditType.Date)
+                    _customEditControl = new MGS.Infra.UI.Controls.DateTimePicker { Width = Width };
+                return _customEditControl;
+            }
+            set { _customEditControl = value; }
+        }
+
+        internal bool HasOwnEditControl { get { return CustomEditControl is IControl; } }
+
         public EditType EditType { get; set; }
-        public EditType FilterEditType { get; set; }
         public bool Required { get; set; }
         public bool LeftReadingOrder { get; set; }
         public bool HasSearch { get; set; }

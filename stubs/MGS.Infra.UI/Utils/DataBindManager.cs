@@ -129,10 +129,16 @@ namespace MGS.Infra.UI.Utils
             }
         }
 
-        /// <summary>The current record, or null when there is none.</summary>
+        /// <summary>The current record, or null when there is none; while it is added or edited
+        /// it holds what the bound controls show.</summary>
         public DataRowBase CurrentRow
         {
-            get { DataRow r = CurrentDataRow; return r == null ? null : new BoundRow(r); }
+            get
+            {
+                DataRow r = CurrentDataRow;
+                if (r != null) WriteInput(r);
+                return r == null ? null : new BoundRow(r);
+            }
         }
 
         /// <summary>True when there is no current record.</summary>
@@ -141,25 +147,35 @@ namespace MGS.Infra.UI.Utils
             get { return CurrentDataRow == null; }
         }
 
+        /// <summary>The record being added or edited; null while browsing.</summary>
+        protected DataRow EditRow { get; private set; }
+
         protected void SetEditMode(EditModeStyle mode)
         {
             if (_editMode == mode) return;
             _editMode = mode;
+            if (mode == EditModeStyle.None) EditRow = null;
             OnEditModeChanged();
             EditModeChanged?.Invoke(this, new EditModeChangedEventArgs(mode));
             After(CommandExecTypes.EditModeChanged, CurrentDataRow);
         }
 
+        /// <summary>The handlers see (and may change) the controls' values in the record being added
+        /// or edited, as a binding keeps them.</summary>
         protected bool Before(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service = null)
         {
             var e = new CommandExecEventArgs(command, row, service ?? Service);
+            WriteInput(CurrentDataRow);
             BeforeCommandExec?.Invoke(this, e);
+            WriteInput(CurrentDataRow);
             return !e.Cancel;
         }
 
         protected void After(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service = null)
         {
+            WriteInput(CurrentDataRow);
             AfterCommandExec?.Invoke(this, new CommandExecEventArgs(command, row, service ?? Service));
+            WriteInput(CurrentDataRow);
         }
 
         public void LoadData() { LoadData(null, null); }
@@ -242,6 +258,7 @@ namespace MGS.Infra.UI.Utils
             DataTable t = Table;
             AllowEmpty(t);
             DataRow row = t.NewRow();
+            OnAdding();
             // The handlers see the add mode already while they stamp the new record.
             SetEditMode(EditModeStyle.Add);
             if (!Before(CommandExecTypes.AddNew, row))
@@ -251,6 +268,7 @@ namespace MGS.Infra.UI.Utils
             }
             t.Rows.Add(row);
             _position = t.Rows.IndexOf(row);
+            EditRow = row;
             OnAdded(row);
             After(CommandExecTypes.AddNew, row);
             OnStamped(row);
@@ -262,6 +280,7 @@ namespace MGS.Infra.UI.Utils
             DataRow row = CurrentDataRow;
             if (_editMode != EditModeStyle.None || (row == null && RequiresRowToEdit)) return;
             if (!Before(CommandExecTypes.Edit, row)) return;
+            EditRow = row;
             SetEditMode(EditModeStyle.Edit);
             After(CommandExecTypes.Edit, row);
         }
@@ -284,6 +303,19 @@ namespace MGS.Infra.UI.Utils
             if (!v.IsValid || !CheckRequired()) return false;
             AfterValidateData?.Invoke(this, v);
             if (!v.IsValid) return false;
+            // Each row is readied before the write: the record, then the changed detail rows.
+            var rows = new List<KeyValuePair<DataRow, IBusinessFacadeLayerBase>>();
+            if (row != null) rows.Add(new KeyValuePair<DataRow, IBusinessFacadeLayerBase>(row, Service));
+            foreach (FacadeRelation rel in Service.Relations)
+                if (rel.RelatedService.Data != null)
+                    foreach (DataRow r in ((DataTable)rel.RelatedService.Data).Rows)
+                        if (r.RowState != DataRowState.Unchanged)
+                            rows.Add(new KeyValuePair<DataRow, IBusinessFacadeLayerBase>(r, rel.RelatedService));
+            foreach (var r in rows)
+            {
+                if (!Before(CommandExecTypes.SaveEdittedRow, r.Key, r.Value)) return false;
+                After(CommandExecTypes.SaveEdittedRow, r.Key, r.Value);
+            }
             try
             {
                 Service.SaveChanges();
@@ -379,6 +411,8 @@ namespace MGS.Infra.UI.Utils
         }
 
         protected virtual void OnEditModeChanged() { }
+        protected virtual void OnAdding() { }
+        protected virtual void WriteInput(DataRow row) { }
         protected virtual void OnLoaded() { OnMoved(); }
         protected virtual void OnMoved() { }
         protected virtual void OnAdded(DataRow row) { OnMoved(); }
@@ -403,6 +437,7 @@ namespace MGS.Infra.UI.Utils
         private readonly List<IControl> _controls = new List<IControl>();
         private readonly List<UltraGrid> _grids = new List<UltraGrid>();
         private readonly Dictionary<IControl, object> _shown = new Dictionary<IControl, object>();
+        private readonly Dictionary<IControl, object> _beforeAdd = new Dictionary<IControl, object>();
 
         public List<IControl> Controls { get { return _controls; } }
         public List<UltraGrid> Grids { get { return _grids; } }
@@ -427,10 +462,46 @@ namespace MGS.Infra.UI.Utils
             OnMoved();
         }
 
+        protected override void OnAdding()
+        {
+            _beforeAdd.Clear();
+            foreach (IControl c in _controls) _beforeAdd[c] = c.GetValue();
+        }
+
+        /// <summary>The new record is shown; what the AddNew handlers put in the controls stays
+        /// there and goes into the record.</summary>
         protected override void OnAdded(DataRow row)
         {
+            var set = new Dictionary<IControl, object>();
+            foreach (IControl c in _controls)
+            {
+                object was, v = c.GetValue();
+                if (_beforeAdd.TryGetValue(c, out was) && !Values.Same(was, v)) set[c] = v;
+            }
             ShowRow(row, true);
+            foreach (var kv in set) kv.Key.SetValue(kv.Value);
+            WriteInput(row);
             LoadDetails(row);
+        }
+
+        /// <summary>While the current record is added or edited, the controls changed since they
+        /// showed it write their value into it; a value the column refuses waits for the save,
+        /// which reports it.</summary>
+        protected override void WriteInput(DataRow row)
+        {
+            if (row == null || row != EditRow || row != CurrentDataRow || row.RowState == DataRowState.Deleted) return;
+            foreach (IControl c in _controls)
+            {
+                if (!HasColumn(row, c) || c is MGS.Infra.UI.Controls.Label) continue;
+                object v = c.GetValue(), was;
+                if (_shown.TryGetValue(c, out was) && Values.Same(was, v)) continue;
+                try
+                {
+                    row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
+                    _shown[c] = v;
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException || ex is DataException) { }
+            }
         }
 
         protected override void OnStamped(DataRow row)
@@ -565,8 +636,8 @@ namespace MGS.Infra.UI.Utils
             if (master != null && master.Table.Columns.Contains(rel.MasterColumnName) && row.Table.Columns.Contains(rel.DetailColumnName)
                 && !master.IsNull(rel.MasterColumnName))
                 row[rel.DetailColumnName] = master[rel.MasterColumnName];
-            if (Before(CommandExecTypes.InitNewRow, row, rel.RelatedService))
-                RaiseAfter(CommandExecTypes.InitNewRow, row, rel.RelatedService);
+            // Only the record's AddNew can be vetoed; a new detail row is only stamped.
+            RaiseAfter(CommandExecTypes.InitNewRow, row, rel.RelatedService);
         }
     }
 

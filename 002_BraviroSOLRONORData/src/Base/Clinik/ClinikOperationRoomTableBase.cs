@@ -61,6 +61,7 @@ namespace Braviro.SOLRONOR.Data.Base
 		public static DataColumnBase KDoctorId;
 		public static DataColumnBase KDoctorPrice;
 		public static DataColumnBase OprationDate;
+		public static DataColumnBase OprationDescription;
 		public static DataColumnBase OprationGroup;
 		public static DataColumnBase OprationId;
 		public static DataColumnBase OprationRoomFive;
@@ -152,6 +153,7 @@ namespace Braviro.SOLRONOR.Data.Base
 			KDoctorId = MGS.Data.DataTableBase.AddDataColumn(true, "KDoctorId", typeof(Int64), null, 8, false);
 			KDoctorPrice = MGS.Data.DataTableBase.AddDataColumn(true, "KDoctorPrice", typeof(Int64), null, 8, false);
 			OprationDate = MGS.Data.DataTableBase.AddDataColumn(true, "OprationDate", typeof(DateTime), null, 8, false);
+			OprationDescription = MGS.Data.DataTableBase.AddDataColumn(true, "OprationDescription", typeof(String), null, 250, false);
 			OprationGroup = MGS.Data.DataTableBase.AddDataColumn(true, "OprationGroup", typeof(Int32), null, 4, false);
 			OprationId = MGS.Data.DataTableBase.AddDataColumn(true, "OprationId", typeof(Int64), null, 8, false);
 			OprationRoomFive = MGS.Data.DataTableBase.AddDataColumn(true, "OprationRoomFive", typeof(Int16), null, 2, false);
@@ -221,6 +223,7 @@ namespace Braviro.SOLRONOR.Data.Base
 			this.Columns.Add(KDoctorId);
 			this.Columns.Add(KDoctorPrice);
 			this.Columns.Add(OprationDate);
+			this.Columns.Add(OprationDescription);
 			this.Columns.Add(OprationGroup);
 			this.Columns.Add(OprationId);
 			this.Columns.Add(OprationRoomFive);
@@ -810,6 +813,17 @@ namespace Braviro.SOLRONOR.Data.Base
 				set
 				{
 					base[ClinikOperationRoomTableBase.OprationDate.ColumnName] = value;
+				}
+			}
+			public String OprationDescription
+			{
+				get
+				{
+					return (String)base[ClinikOperationRoomTableBase.OprationDescription.ColumnName];
+				}
+				set
+				{
+					base[ClinikOperationRoomTableBase.OprationDescription.ColumnName] = value;
 				}
 			}
 			public Int32 OprationGroup
