@@ -3,7 +3,7 @@
 # the program built and run with Mono on $DISPLAY (Xvfb :99 when none is set).
 # As its code says, the program signs in and then checks its licence date
 # (MGS.Infra.Common.Utils.Utils.ValidDate), which never passes here: it shows
-# "Error Configuration !! Please Check Your Validation" and ends.
+# "Error Configuration !! Please Check Your Validation" and ends when that message is closed.
 set -e
 cd "$(dirname "$0")"
 bash database/start-mariadb.sh

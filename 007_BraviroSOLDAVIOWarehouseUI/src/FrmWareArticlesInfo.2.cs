@@ -471,6 +471,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void InitGrdArticleSuppliers()
         {
+            grdArticleSuppliers.Columns.Clear();
             UltraGridColumn column = new UltraGridColumn();
             column.Caption = "ردیف";
             column.EditType = EditType.RowNumbering;

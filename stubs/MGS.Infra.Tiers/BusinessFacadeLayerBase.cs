@@ -608,10 +608,13 @@ namespace MGS.Infra.Tiers
                     if (cache.TryGetValue(cacheKey, out info))
                         return info;
                     info = new TableInfo();
+                    // "Database.Table" names a table of another database on the same server.
+                    int dot = table.LastIndexOf('.');
                     using (var cmd = new MySqlCommand("SELECT COLUMN_NAME, COLUMN_KEY, EXTRA, IS_NULLABLE, COLUMN_DEFAULT IS NULL FROM information_schema.COLUMNS " +
-                        "WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t ORDER BY ORDINAL_POSITION", conn, tx))
+                        "WHERE TABLE_SCHEMA = COALESCE(@s, DATABASE()) AND TABLE_NAME = @t ORDER BY ORDINAL_POSITION", conn, tx))
                     {
-                        cmd.Parameters.AddWithValue("@t", table);
+                        cmd.Parameters.AddWithValue("@s", dot > 0 ? (object)table.Substring(0, dot) : DBNull.Value);
+                        cmd.Parameters.AddWithValue("@t", table.Substring(dot + 1));
                         using (var reader = cmd.ExecuteReader())
                             while (reader.Read())
                             {

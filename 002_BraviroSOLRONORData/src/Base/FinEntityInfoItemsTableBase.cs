@@ -6,12 +6,18 @@ namespace Braviro.SOLRONOR.Data.Base
 {
 	/// <summary>
 	/// This class Maps To 'FinEntityInfoItems' Table . 
-	/// No code reads a column of it yet, so only its key is described.
+	/// The ledger database's table, named with its database (SOLRONOR) so the warehouse program,
+	/// connected to SOLDAVIO, reads and writes the same rows CLR_InsertToTempDoc_Runner reads.
 	/// </summary>
-	[EntityDescriptor( "FinEntityInfoItems", "FinEntityInfoItems", "Braviro.SOLRONOR", SequenceName="AutoIncrement" )]
+	[EntityDescriptor( "SOLRONOR.FinEntityInfoItems", "FinEntityInfoItems", "Braviro.SOLRONOR", SequenceName="AutoIncrement" )]
 	public class FinEntityInfoItemsTableBase : DataTableBase
 	{
 		public static DataColumnBase FinEntityItemID;
+		public static DataColumnBase FinEntityID;
+		public static DataColumnBase FinEntityItemName;
+		public static DataColumnBase FinEntityItemDesc;
+		public static DataColumnBase FinEntityItemFkIDField;
+		public static DataColumnBase FinEntityItemSelectBaseTableDetails;
 
 		public FinEntityInfoItemsTableBase() : base()
 		{
@@ -42,11 +48,21 @@ namespace Braviro.SOLRONOR.Data.Base
 		private static void InitDataColumns()
 		{
 			FinEntityItemID = AddDataColumn(false, "FinEntityItemID", typeof(long), null, 8, true);
+			FinEntityID = AddDataColumn(false, "FinEntityID", typeof(long), null, 8, false);
+			FinEntityItemName = AddDataColumn(true, "FinEntityItemName", typeof(string), null, 255, false);
+			FinEntityItemDesc = AddDataColumn(true, "FinEntityItemDesc", typeof(string), null, 255, false);
+			FinEntityItemFkIDField = AddDataColumn(true, "FinEntityItemFkIDField", typeof(string), null, 100, false);
+			FinEntityItemSelectBaseTableDetails = AddDataColumn(true, "FinEntityItemSelectBaseTableDetails", typeof(string), null, 0, false);
 		}
 
 		private void AddDataColumnTable()
 		{
 			base.Columns.Add(FinEntityItemID);
+			base.Columns.Add(FinEntityID);
+			base.Columns.Add(FinEntityItemName);
+			base.Columns.Add(FinEntityItemDesc);
+			base.Columns.Add(FinEntityItemFkIDField);
+			base.Columns.Add(FinEntityItemSelectBaseTableDetails);
 			base.PrimaryKey = new DataColumnBase[]{FinEntityItemID};
 			CustomizeTable();
 		}

@@ -6,12 +6,19 @@ namespace Braviro.SOLRONOR.Data.Base
 {
 	/// <summary>
 	/// This class Maps To 'FinEntityInfoTemplateCriteria' Table . 
-	/// No code reads a column of it yet, so only its key is described.
+	/// The ledger database's table, named with its database (SOLRONOR) so the warehouse program,
+	/// connected to SOLDAVIO, reads and writes the same rows CLR_InsertToTempDoc_Runner reads.
 	/// </summary>
-	[EntityDescriptor( "FinEntityInfoTemplateCriteria", "FinEntityInfoTemplateCriteria", "Braviro.SOLRONOR", SequenceName="AutoIncrement" )]
+	[EntityDescriptor( "SOLRONOR.FinEntityInfoTemplateCriteria", "FinEntityInfoTemplateCriteria", "Braviro.SOLRONOR", SequenceName="AutoIncrement" )]
 	public class FinEntityInfoTemplateCriteriaTableBase : DataTableBase
 	{
 		public static DataColumnBase FinEntityInfoTemplateCriteriaID;
+		public static DataColumnBase FinEntityInfoTemplateID;
+		public static DataColumnBase FinEntityItemID;
+		public static DataColumnBase FinEntityFieldID;
+		public static DataColumnBase FinEntityFieldCriteriaValue;
+		public static DataColumnBase FinEntityFieldCriteriaOperation;
+		public static DataColumnBase FinEntityFieldCriteriaValueDesc;
 
 		public FinEntityInfoTemplateCriteriaTableBase() : base()
 		{
@@ -42,11 +49,23 @@ namespace Braviro.SOLRONOR.Data.Base
 		private static void InitDataColumns()
 		{
 			FinEntityInfoTemplateCriteriaID = AddDataColumn(false, "FinEntityInfoTemplateCriteriaID", typeof(long), null, 8, true);
+			FinEntityInfoTemplateID = AddDataColumn(false, "FinEntityInfoTemplateID", typeof(long), null, 8, false);
+			FinEntityItemID = AddDataColumn(true, "FinEntityItemID", typeof(long), null, 8, false);
+			FinEntityFieldID = AddDataColumn(false, "FinEntityFieldID", typeof(long), null, 8, false);
+			FinEntityFieldCriteriaValue = AddDataColumn(true, "FinEntityFieldCriteriaValue", typeof(string), null, 255, false);
+			FinEntityFieldCriteriaOperation = AddDataColumn(false, "FinEntityFieldCriteriaOperation", typeof(string), null, 20, false);
+			FinEntityFieldCriteriaValueDesc = AddDataColumn(true, "FinEntityFieldCriteriaValueDesc", typeof(string), null, 255, false);
 		}
 
 		private void AddDataColumnTable()
 		{
 			base.Columns.Add(FinEntityInfoTemplateCriteriaID);
+			base.Columns.Add(FinEntityInfoTemplateID);
+			base.Columns.Add(FinEntityItemID);
+			base.Columns.Add(FinEntityFieldID);
+			base.Columns.Add(FinEntityFieldCriteriaValue);
+			base.Columns.Add(FinEntityFieldCriteriaOperation);
+			base.Columns.Add(FinEntityFieldCriteriaValueDesc);
 			base.PrimaryKey = new DataColumnBase[]{FinEntityInfoTemplateCriteriaID};
 			CustomizeTable();
 		}

@@ -6,12 +6,22 @@ namespace Braviro.SOLRONOR.Data.Base
 {
 	/// <summary>
 	/// This class Maps To 'FinEntityInfoTemplateItems' Table . 
-	/// No code reads a column of it yet, so only its key is described.
+	/// The ledger database's table, named with its database (SOLRONOR) so the warehouse program,
+	/// connected to SOLDAVIO, reads and writes the same rows CLR_InsertToTempDoc_Runner reads.
 	/// </summary>
-	[EntityDescriptor( "FinEntityInfoTemplateItems", "FinEntityInfoTemplateItems", "Braviro.SOLRONOR", SequenceName="AutoIncrement" )]
+	[EntityDescriptor( "SOLRONOR.FinEntityInfoTemplateItems", "FinEntityInfoTemplateItems", "Braviro.SOLRONOR", SequenceName="AutoIncrement" )]
 	public class FinEntityInfoTemplateItemsTableBase : DataTableBase
 	{
 		public static DataColumnBase FinEntityInfoTemplateItemID;
+		public static DataColumnBase FinEntityInfoTemplateID;
+		public static DataColumnBase FinEntityItemID;
+		public static DataColumnBase FinEntityInfoTemplateItemAccCodeField;
+		public static DataColumnBase FinEntityInfoTemplateItemAccCode;
+		public static DataColumnBase FinEntityInfoTemplateItemCenterField;
+		public static DataColumnBase FinEntityInfoTemplateItemCenterCode;
+		public static DataColumnBase FinEntityInfoTemplateItemPriceFormula;
+		public static DataColumnBase FinEntityInfoTemplateItemDescFormula;
+		public static DataColumnBase FinEntityInfoTemplateItemMode;
 
 		public FinEntityInfoTemplateItemsTableBase() : base()
 		{
@@ -42,11 +52,29 @@ namespace Braviro.SOLRONOR.Data.Base
 		private static void InitDataColumns()
 		{
 			FinEntityInfoTemplateItemID = AddDataColumn(false, "FinEntityInfoTemplateItemID", typeof(long), null, 8, true);
+			FinEntityInfoTemplateID = AddDataColumn(false, "FinEntityInfoTemplateID", typeof(long), null, 8, false);
+			FinEntityItemID = AddDataColumn(true, "FinEntityItemID", typeof(long), null, 8, false);
+			FinEntityInfoTemplateItemAccCodeField = AddDataColumn(true, "FinEntityInfoTemplateItemAccCodeField", typeof(long), null, 8, false);
+			FinEntityInfoTemplateItemAccCode = AddDataColumn(true, "FinEntityInfoTemplateItemAccCode", typeof(string), null, 100, false);
+			FinEntityInfoTemplateItemCenterField = AddDataColumn(true, "FinEntityInfoTemplateItemCenterField", typeof(long), null, 8, false);
+			FinEntityInfoTemplateItemCenterCode = AddDataColumn(true, "FinEntityInfoTemplateItemCenterCode", typeof(string), null, 100, false);
+			FinEntityInfoTemplateItemPriceFormula = AddDataColumn(true, "FinEntityInfoTemplateItemPriceFormula", typeof(string), null, 1000, false);
+			FinEntityInfoTemplateItemDescFormula = AddDataColumn(true, "FinEntityInfoTemplateItemDescFormula", typeof(string), null, 1000, false);
+			FinEntityInfoTemplateItemMode = AddDataColumn(false, "FinEntityInfoTemplateItemMode", typeof(int), null, 4, false);
 		}
 
 		private void AddDataColumnTable()
 		{
 			base.Columns.Add(FinEntityInfoTemplateItemID);
+			base.Columns.Add(FinEntityInfoTemplateID);
+			base.Columns.Add(FinEntityItemID);
+			base.Columns.Add(FinEntityInfoTemplateItemAccCodeField);
+			base.Columns.Add(FinEntityInfoTemplateItemAccCode);
+			base.Columns.Add(FinEntityInfoTemplateItemCenterField);
+			base.Columns.Add(FinEntityInfoTemplateItemCenterCode);
+			base.Columns.Add(FinEntityInfoTemplateItemPriceFormula);
+			base.Columns.Add(FinEntityInfoTemplateItemDescFormula);
+			base.Columns.Add(FinEntityInfoTemplateItemMode);
 			base.PrimaryKey = new DataColumnBase[]{FinEntityInfoTemplateItemID};
 			CustomizeTable();
 		}
