@@ -91,7 +91,10 @@ namespace Braviro.Tests.Warehouse
                         {
                             opened.Close();
                             if (!opened.IsDisposed)
+                            {
+                                failures.Add(current + ": " + opened.Name + " did not close");
                                 opened.Dispose();
+                            }
                         }
                     }
                     catch (Exception ex)
