@@ -141,9 +141,9 @@ namespace Braviro.Tests.Warehouse
         [Fact]
         public void ReceiptFromProductionReportFindsItsIssueAndReportNumbers()
         {
-            string guid = Guid.NewGuid().ToString();
-            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES ('W3C', 'تولید')");
-            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, 'W3', 'انبار تولید', 1)", contact);
+            string guid = Guid.NewGuid().ToString(), code = "W3" + guid.Substring(0, 8);
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'تولید')", code);
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'انبار تولید', 1)", contact, code);
             long period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, NOW(), NOW(), 1)");
             string doc = "INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence, WHDocGUID) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, NOW(), @p6, @p7, 1, @p8)";

@@ -235,6 +235,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Controls
 
         void IControl.SetValue(object value)
         {
+            // A record with no account (or none at all) shows an empty box.
+            if (value == null || value == DBNull.Value) { Value = null; TextValue = ""; return; }
             FinAccCodesBFL Bfl = new FinAccCodesBFL();
             // Looks the account up by its ID and reads the first row for the code and description.
             // A row must exist for the given value.

@@ -28,6 +28,7 @@ namespace MGS.Infra.UI.Controls
         private bool _editLock;
         private IBusinessFacadeLayerBase _service;
         private Criteria _criteria;
+        private Criteria _serviceCriteria;
         private bool _dirty;
         private bool _filling;
 
@@ -46,7 +47,8 @@ namespace MGS.Infra.UI.Controls
         public IBusinessFacadeLayerBase Service
         {
             get { return _service; }
-            set { _service = value; _dirty = true; if (value == null) Clear(); }
+            // The service's Criteria as it stands now filters the list when the combo has none.
+            set { _service = value; _serviceCriteria = value == null ? null : value.Criteria; _dirty = true; if (value == null) Clear(); }
         }
 
         public Criteria Criteria
@@ -78,7 +80,8 @@ namespace MGS.Infra.UI.Controls
             {
                 EnsureFilled();
                 if (DataSource == null) return (SelectedItem as ComboItem)?.Value;
-                return base.SelectedValue;
+                // Nothing chosen reads as no value (DBNull), as the null item does.
+                return SelectedIndex < 0 ? DBNull.Value : base.SelectedValue;
             }
             set
             {
@@ -96,8 +99,13 @@ namespace MGS.Infra.UI.Controls
                 DataTable t = (DataTable)DataSource;
                 int found = -1;
                 if (!string.IsNullOrEmpty(ValueMember) && t.Columns.Contains(ValueMember))
+                {
+                    // The value is read as the column's type first, as a data view's find does ("09" is 9).
+                    Type type = t.Columns[ValueMember].DataType;
+                    if (value != DBNull.Value && type != typeof(string)) value = Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
                     for (int k = 0; k < t.Rows.Count; k++)
                         if (MGS.Infra.UI.Utils.Values.Same(t.Rows[k][ValueMember], value)) { found = k; break; }
+                }
                 SelectedIndex = found;
             }
         }
@@ -117,7 +125,7 @@ namespace MGS.Infra.UI.Controls
             if (BindingContext == null) BindingContext = new BindingContext();
             try
             {
-                DataTable t = (DataTable)_service.GetByCriteria(_criteria, _service.OrderBy);
+                DataTable t = (DataTable)_service.GetByCriteria(_criteria ?? _serviceCriteria, _service.OrderBy);
                 if (ShowNull)
                 {
                     DataRow r = t.NewRow();

@@ -42,19 +42,30 @@ namespace MGS.Infra.UI.Controls
         public bool TimeControlEnable { get; set; }
         public bool SolarValue { get; set; }
 
-        public bool AllowPromptAsInput { get { return _box.AllowPromptAsInput; } set { _box.AllowPromptAsInput = value; } }
-        public bool AsciiOnly { get { return _box.AsciiOnly; } set { _box.AsciiOnly = value; } }
+        public bool AllowPromptAsInput { get { return _box.AllowPromptAsInput; } set { Keep(() => _box.AllowPromptAsInput = value); } }
+        public bool AsciiOnly { get { return _box.AsciiOnly; } set { Keep(() => _box.AsciiOnly = value); } }
         public bool BeepOnError { get { return _box.BeepOnError; } set { _box.BeepOnError = value; } }
         public MaskFormat CutCopyMaskFormat { get { return _box.CutCopyMaskFormat; } set { _box.CutCopyMaskFormat = value; } }
         public bool HidePromptOnLeave { get { return _box.HidePromptOnLeave; } set { _box.HidePromptOnLeave = value; } }
         public InsertKeyMode InsertKeyMode { get { return _box.InsertKeyMode; } set { _box.InsertKeyMode = value; } }
-        public string Mask { get { return _box.Mask; } set { _box.Mask = value; } }
+        public string Mask { get { return _box.Mask; } set { Keep(() => _box.Mask = value); } }
         public char PromptChar { get { return _box.PromptChar; } set { _box.PromptChar = value; } }
         public bool RejectInputOnFirstFailure { get { return _box.RejectInputOnFirstFailure; } set { _box.RejectInputOnFirstFailure = value; } }
         public bool ResetOnPrompt { get { return _box.ResetOnPrompt; } set { _box.ResetOnPrompt = value; } }
         public bool ResetOnSpace { get { return _box.ResetOnSpace; } set { _box.ResetOnSpace = value; } }
         public bool SkipLiterals { get { return _box.SkipLiterals; } set { _box.SkipLiterals = value; } }
         public MaskFormat TextMaskFormat { get { return _box.TextMaskFormat; } set { _box.TextMaskFormat = value; } }
+
+        /// <summary>
+        /// Changes a setting of the masked box and keeps the date shown: the box re-applies its text
+        /// under .NET, where Mono's drops it.
+        /// </summary>
+        private void Keep(Action change)
+        {
+            string shown = _box.Text;
+            change();
+            _box.Text = shown;
+        }
 
         public bool EditLock
         {

@@ -185,7 +185,8 @@ namespace MGS.Infra.UI.Controls
                 if (_data == null)
                 {
                     if (_query != null) _data = (DataTable)new QueryBFL().ExecuteDataTable(_query);
-                    else if (_service != null) _data = (DataTable)_service.GetByCriteria(_criteria, _service.OrderBy);
+                    // With no Criteria of its own the choices are filtered by the service's Criteria.
+                    else if (_service != null) _data = (DataTable)_service.GetByCriteria(_criteria ?? _service.Criteria, _service.OrderBy);
                 }
                 return _data;
             }

@@ -155,6 +155,9 @@ namespace MGS.Infra.UI.Controls
         public MaskedEditBox() { }
         public MaskedEditBox(IContainer container) { if (container != null) container.Add(this); }
 
+        /// <summary>A null text clears the box, as under .NET (Mono's masked box throws on it).</summary>
+        public override string Text { get { return base.Text; } set { base.Text = value ?? ""; } }
+
         public string DataMember { get; set; }
         public string FarsiName { get; set; }
         public ControlFocusStyle FocusStyle { get; set; }
