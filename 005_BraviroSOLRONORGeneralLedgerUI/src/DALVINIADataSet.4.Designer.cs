@@ -734,7 +734,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI {
                 base.Columns.Add(this.columnPass);
                 this.columnFinPeriodId = new global::System.Data.DataColumn("FinPeriodId", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinPeriodId);
-                this.columnCreateUserId = new global::System.Data.DataColumn("CreateUserId", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnCreateUserId = new global::System.Data.DataColumn("CreateUserId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreateUserId);
                 this.columnCreateUserDate = new global::System.Data.DataColumn("CreateUserDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreateUserDate);

@@ -72,9 +72,11 @@ namespace Braviro.Tests.Ledger
                 AddRow(grid, 9303, "940002", null, 500m);
                 nav.PerformClick(nav.btnOk);
                 Assert.Empty(messages);
+                Assert.Single(accepted);
                 Assert.False(nav.btnOk.Enabled);
             }
             Assert.Equal("اجاره دی", Sql("SELECT FinTransactionsHTitle FROM FinTransactionsH WHERE FinPeriodID = @P", "@P", Period));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT FinTransactionsNo FROM FinTransactionsH WHERE FinPeriodID = @P", "@P", Period)));
             Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P", "@P", Period)));
             Assert.Equal(500m, Convert.ToDecimal(Sql("SELECT SUM(FinTransactionsDDebitPrice) FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P", "@P", Period)));
         }

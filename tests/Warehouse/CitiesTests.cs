@@ -38,7 +38,6 @@ namespace Braviro.Tests.Warehouse
                 UltraGrid grid = Get<UltraGrid>(form, "GridCities");
                 grid.SetValue("CityCode", "TC1");
                 grid.SetValue("CityName", "شهر آزمون");
-                grid.SetValue("CountryID", country);
                 grid.UpdateData();
                 nav.PerformClick(nav.btnOk);
 

@@ -826,10 +826,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Controls
         private void maskedEditBox_TextChanged(object sender, EventArgs e)
         {
             FinAccCodesBFL finCodeService = new FinAccCodesBFL();
-            // Queries the account table on every text change, using the full masked text as the
-            // complete code. A match refreshes the cached item and the description. No match
-            // blanks the description, which also stops Return from moving on.
-            MGS.Data.DataTableBase finAccDT = finCodeService.GetByCriteria(MGS.Data.Criteria.EqualCriteria(Data.Base.FinAccCodesTableBase.FinAccCompleteCode.ColumnName, maskedEditBox.Text));
+            // Queries the account table on every text change, using the code without its dashes
+            // as the complete code. A match refreshes the cached item and the description. No
+            // match blanks the description, which also stops Return from moving on.
+            MGS.Data.DataTableBase finAccDT = finCodeService.GetByCriteria(MGS.Data.Criteria.EqualCriteria(Data.Base.FinAccCodesTableBase.FinAccCompleteCode.ColumnName, TextWithOutMask));
             if (finAccDT.Rows.Count > 0)
             {
                 finAccItem = GetAccItemInfo(finAccDT.Rows[0][Data.Base.FinAccCodesTableBase.FinAccCompleteCode.ColumnName].ToString());

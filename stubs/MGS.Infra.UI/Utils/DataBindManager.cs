@@ -258,12 +258,13 @@ namespace MGS.Infra.UI.Utils
             DataTable t = Table;
             AllowEmpty(t);
             DataRow row = t.NewRow();
-            OnAdding();
+            OnAdding(row);
             // The handlers see the add mode already while they stamp the new record.
             SetEditMode(EditModeStyle.Add);
             if (!Before(CommandExecTypes.AddNew, row))
             {
                 SetEditMode(EditModeStyle.None);
+                OnMoved();
                 return;
             }
             t.Rows.Add(row);
@@ -411,7 +412,7 @@ namespace MGS.Infra.UI.Utils
         }
 
         protected virtual void OnEditModeChanged() { }
-        protected virtual void OnAdding() { }
+        protected virtual void OnAdding(DataRow row) { }
         protected virtual void WriteInput(DataRow row) { }
         protected virtual void OnLoaded() { OnMoved(); }
         protected virtual void OnMoved() { }
@@ -437,7 +438,6 @@ namespace MGS.Infra.UI.Utils
         private readonly List<IControl> _controls = new List<IControl>();
         private readonly List<UltraGrid> _grids = new List<UltraGrid>();
         private readonly Dictionary<IControl, object> _shown = new Dictionary<IControl, object>();
-        private readonly Dictionary<IControl, object> _beforeAdd = new Dictionary<IControl, object>();
 
         public List<IControl> Controls { get { return _controls; } }
         public List<UltraGrid> Grids { get { return _grids; } }
@@ -462,24 +462,15 @@ namespace MGS.Infra.UI.Utils
             OnMoved();
         }
 
-        protected override void OnAdding()
+        /// <summary>The new record shows (empty, or with the controls' defaults) before the AddNew
+        /// handlers run, so what they put in the controls goes into it.</summary>
+        protected override void OnAdding(DataRow row)
         {
-            _beforeAdd.Clear();
-            foreach (IControl c in _controls) _beforeAdd[c] = c.GetValue();
+            ShowRow(row, true);
         }
 
-        /// <summary>The new record is shown; what the AddNew handlers put in the controls stays
-        /// there and goes into the record.</summary>
         protected override void OnAdded(DataRow row)
         {
-            var set = new Dictionary<IControl, object>();
-            foreach (IControl c in _controls)
-            {
-                object was, v = c.GetValue();
-                if (_beforeAdd.TryGetValue(c, out was) && !Values.Same(was, v)) set[c] = v;
-            }
-            ShowRow(row, true);
-            foreach (var kv in set) kv.Key.SetValue(kv.Value);
             WriteInput(row);
             LoadDetails(row);
         }

@@ -75,10 +75,10 @@ namespace Braviro.SOLRONOR.Data.Base
 			ChequeNo = MGS.Data.DataTableBase.AddDataColumn(true, "ChequeNo", typeof(String), null, 250, false);
 			ChequePrice = MGS.Data.DataTableBase.AddDataColumn(true, "ChequePrice", typeof(Int64), null, 8, false);
 			CreateUserDate = MGS.Data.DataTableBase.AddDataColumn(true, "CreateUserDate", typeof(DateTime), null, 8, false);
-			CreateUserId = MGS.Data.DataTableBase.AddDataColumn(true, "CreateUserId", typeof(Int64), null, 8, false);
+			CreateUserId = MGS.Data.DataTableBase.AddDataColumn(true, "CreateUserId", typeof(String), null, 250, false);
 			DoctorId = MGS.Data.DataTableBase.AddDataColumn(true, "DoctorId", typeof(Int64), null, 8, false);
 			EditUserDate = MGS.Data.DataTableBase.AddDataColumn(true, "EditUserDate", typeof(DateTime), null, 8, false);
-			EditUserId = MGS.Data.DataTableBase.AddDataColumn(true, "EditUserId", typeof(Int64), null, 8, false);
+			EditUserId = MGS.Data.DataTableBase.AddDataColumn(true, "EditUserId", typeof(String), null, 250, false);
 			FactorDate = MGS.Data.DataTableBase.AddDataColumn(true, "FactorDate", typeof(DateTime), null, 8, false);
 			FactorNo = MGS.Data.DataTableBase.AddDataColumn(true, "FactorNo", typeof(String), null, 250, false);
 			FinAccCode = MGS.Data.DataTableBase.AddDataColumn(true, "FinAccCode", typeof(String), null, 250, false);

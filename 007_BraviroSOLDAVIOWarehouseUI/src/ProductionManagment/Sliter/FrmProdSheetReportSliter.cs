@@ -21,22 +21,20 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
     /// </summary>
     public partial class FrmProdSheetReportSliter : BaseForm
     {
-        private ContextMenu ctMenu;
-
         /// <summary>The base form's function keys read the bind manager through this property.</summary>
         public DataBindManager _BindManager { get; set; }
 
         public FrmProdSheetReportSliter()
         {
             InitializeComponent();
-            InitialContextMenu();
+            ProdReportForm.AddDeleteRowsMenu(gridRows, () => _BindManager);
             HasGrid = true;
             FormsGrid.Add(gridRows);
         }
 
         private void FrmProdSheetReportSliter_Load(object sender, EventArgs e)
         {
-            FillcmbProdOrder();
+            ProdReportForm.InitProdOrderCombo(cmbProdOrder);
             Initialize();
             SetWareArticleControls();
         }
@@ -47,11 +45,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         /// </summary>
         private void SetWareArticleControls()
         {
-            DataTable dt = (DataTable)new ProdPaperSettingsBFL().GetAll();
-            if (dt.Rows.Count == 0)
+            Warehouse warehouse = ProdReportForm.ProductionWarehouse();
+            if (warehouse == null)
                 return;
-            Warehouse warehouse = new Warehouse();
-            warehouse.SetValue(dt.Rows[0][ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName]);
             WArticleUsageInChoperID.WarehouseControl = warehouse;
         }
 
@@ -129,19 +125,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
 
             FillComboes();
 
-            FacadeRelation fR = new FacadeRelation(new ProdSheetReportSliterArticleUsageBFL(),
-                new Identity(new DataColumn(ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterID.ColumnName, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterID.DataType)));
-            _BindManager.Service.Relations.Add(fR);
-            gridRows.Relation = fR;
-            _BindManager.Grids.Add(gridRows);
+            ProdReportForm.AddRowsGrid(_BindManager, gridRows, new ProdSheetReportSliterArticleUsageBFL(), ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterID);
 
             _BindManager.Navigator = ultraNavigator1;
 
-            OrderBy orderBy = new OrderBy();
-            orderBy.Add(new OrderByItem(ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName, OrderingType.Ascending));
-            _BindManager.LoadData(null, orderBy);
-            if (_BindManager.CurrentRow != null)
-                _BindManager.MoveLast();
+            ProdReportForm.LoadLast(_BindManager, ProdSheetReportSliterTableBase.ProdSheetReportSliterID);
         }
 
         #region Comboes
@@ -174,16 +162,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
             cmbLayerCount.Service = new GeneralTableBFL();
         }
 
-        private void FillcmbProdOrder()
-        {
-            cmbProdOrder.ValueMember = ProductionOrders2TableBase.ProdOrderID.ColumnName;
-            cmbProdOrder.CodeMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
-            cmbProdOrder.TextMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
-            cmbProdOrder.Columns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(ProductionOrders2TableBase.ProdOrderNo.ColumnName,
-                "شماره سفارش", 120, HorizontalAlignment.Center, MGS.Infra.UI.Controls.Enumeration.SearchOperator.Contains));
-            cmbProdOrder.Service = new ProductionOrders2BFL();
-        }
-
         /// <summary>
         /// Choosing the order of a new report takes its layer count as the report's default.
         /// </summary>
@@ -203,121 +181,25 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-
-            UltraGridColumn col = new UltraGridColumn();
-            col.Caption = "ردیف";
-            col.Key = "GRIDROW";
-            col.Width = gridRows.Width * 7 / 100;
-            col.EditType = EditType.NoEdit;
-            col.DataMember = ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterASequence.ColumnName;
-            col.Selectable = false;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "کد و نام کالا";
-            col.Key = "WareAricleCode";
-            col.EditType = EditType.CustomEdit;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.LookupTextDataMember = ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode.ColumnName;
-            col.DataMember = ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode.ColumnName;
-            col.Width = gridRows.Width * 40 / 100;
-            col.Required = true;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "مشخصه کالا";
-            col.Key = "WHArticleID";
-            col.DataMember = ProdSheetReportSliterArticleUsageTableBase.WHArticleID.ColumnName;
-            col.Visible = false;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "نوع کالا";
-            col.Key = "ArticleType";
-            col.DataMember = ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAArticleType.ColumnName;
-            col.Visible = false;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "مقدار مصرف";
-            col.Key = "UsageValue";
-            col.DataMember = ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageValue.ColumnName;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.EditType = EditType.UFloat;
-            col.Width = gridRows.Width * 20 / 100;
-            col.Required = true;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "نرخ مصرف";
-            col.Key = "UsageRate";
-            col.DataMember = ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate.ColumnName;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.EditType = EditType.UFloat;
-            col.Width = gridRows.Width * 20 / 100;
-            gridRows.Columns.Add(col);
+            ProdReportForm.AddUsageColumns(gridRows, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterASequence, ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode, ProdSheetReportSliterArticleUsageTableBase.WHArticleID,
+                ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAArticleType, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageValue, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate);
         }
 
         /// <summary>The article cell is edited with an article picker of the production warehouse.</summary>
         private void gridRows_InitCustomEdit(object sender, InitCustomEditEventArgs e)
         {
-            if (e.Column.Key != "WareAricleCode")
-                return;
-            WareArticles ctrl = new WareArticles();
-            if (WArticleUsageInChoperID.WarehouseControl != null)
-                ctrl.WarehouseControl = WArticleUsageInChoperID.WarehouseControl;
-            ctrl.Width = e.Column.Width;
-            ctrl.SetValue(e.Row.Cells["WHArticleID"].Value);
-            e.EditControl = ctrl;
+            ProdReportForm.InitArticleEdit(e, WArticleUsageInChoperID.WarehouseControl);
         }
 
         private void gridRows_EndCustomEdit(object sender, EndCustomEditEventArgs e)
         {
-            if (e.Column.Key != "WareAricleCode")
-                return;
-            WareArticles ctrl = (WareArticles)e.EditControl;
-            e.Row.Cells["WHArticleID"].Value = ctrl.ID;
-            if (ctrl.CurrentArticleRow != null)
-                e.Row.Cells["ArticleType"].Value = ctrl.CurrentArticleRow[WareArticlesInfoTableBase.WHArticleType.ColumnName];
-            e.Value = ctrl.CodeName;
-        }
-
-        private void InitialContextMenu()
-        {
-            ctMenu = new ContextMenu();
-            ctMenu.RightToLeft = RightToLeft.Yes;
-            gridRows.ContextMenu = ctMenu;
-            MenuItem mnuDelete = new MenuItem();
-            mnuDelete.Text = "حذف رديفهاي انتخاب شده";
-            mnuDelete.Click += new EventHandler(menuDeleteSelectedRows_Click);
-            ctMenu.MenuItems.Add(mnuDelete);
-        }
-
-        private void menuDeleteSelectedRows_Click(object sender, EventArgs e)
-        {
-            if (_BindManager.EditMode == EditModeStyle.None)
-                return;
-            gridRows.Delete();
+            ProdReportForm.EndArticleEdit(e, true);
         }
 
         /// <summary>Rows without a sequence get the next one after the rows above them.</summary>
         private void gridRows_Validating(object sender, CancelEventArgs e)
         {
-            double last = 0;
-            for (int i = 0; i < gridRows.RowCount; i++)
-            {
-                GridEXRow row = gridRows.GetRow(i);
-                if (row.RowType != RowType.Record)
-                    continue;
-                if (row.Cells["GRIDROW"].Value == null || row.Cells["GRIDROW"].Value == DBNull.Value)
-                {
-                    row.BeginEdit();
-                    row.Cells["GRIDROW"].Value = last + 1;
-                    row.EndEdit();
-                }
-                last = Convert.ToDouble(row.Cells["GRIDROW"].Value);
-            }
+            ProdReportForm.NumberRows(gridRows);
         }
         #endregion
 
@@ -339,46 +221,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         /// <summary>A report of a closed warehouse period can't be deleted.</summary>
         private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
         {
-            if ((e.Command == CommandExecTypes.Delete || e.Command == CommandExecTypes.Edit) && e.Row != null
-                && e.Service == _BindManager.Service)
-            {
-                if (!new WarePeriodsInfoBFL().IsActiveWarePeriod(e.Row[ProdSheetReportSliterTableBase.WarePeriodID.ColumnName].ToString()))
-                {
-                    MGS.Infra.UI.Messages.MessageBox.ShowMessage("در دوره انبار بسته شده امکان انجام عملیات وجود ندارد.");
-                    e.Cancel = true;
-                }
-            }
+            ProdReportForm.RefuseInClosedPeriod(_BindManager, e, ProdSheetReportSliterTableBase.WarePeriodID);
         }
 
         /// <summary>Every usage row needs an article and a quantity, and an article may appear once.</summary>
         private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
         {
-            for (int i = 0; i < gridRows.RowCount; i++)
-            {
-                GridEXRow row = gridRows.GetRow(i);
-                if (row.RowType != RowType.Record)
-                    continue;
-                object article = row.Cells["WHArticleID"].Value;
-                object value = row.Cells["UsageValue"].Value;
-                if (article == null || article == DBNull.Value || value == null || value == DBNull.Value)
-                {
-                    e.IsValid = false;
-                    MGS.Infra.UI.Messages.MessageBox.ShowMessage("لطفا کالا و مقدار مصرف همه رديفها را وارد نماييد", "توجه",
-                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-                for (int j = i + 1; j < gridRows.RowCount; j++)
-                {
-                    object other = gridRows.GetRow(j).Cells["WHArticleID"].Value;
-                    if (other != null && other.ToString() == article.ToString())
-                    {
-                        e.IsValid = false;
-                        MGS.Infra.UI.Messages.MessageBox.ShowMessage("کالای زیر بیش از یک بار انتخاب شده است " + Environment.NewLine +
-                            Convert.ToString(row.Cells["WareAricleCode"].Value));
-                        return;
-                    }
-                }
-            }
+            ProdReportForm.ValidateUsageRows(gridRows, e);
         }
         #endregion
 
@@ -386,13 +235,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         private void btnSearch_Click(object sender, EventArgs e)
         {
             frmProdSheetReportSliterSearch docList = new frmProdSheetReportSliterSearch(this);
-            object docSelectedID = null;
-            if (docList.ShowDialog() == DialogResult.OK) docSelectedID = docList.SelectedDocID;
-            if (docSelectedID == null)
-                return;
-            Identity pIdentity = new Identity(new DataColumn(ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName, ProdSheetReportSliterTableBase.ProdSheetReportSliterID.DataType));
-            pIdentity.Columns[0].Value = Convert.ToInt64(docSelectedID);
-            _BindManager.MoveByID(pIdentity);
+            if (docList.ShowDialog() == DialogResult.OK)
+                ProdReportForm.MoveTo(_BindManager, ProdSheetReportSliterTableBase.ProdSheetReportSliterID, docList.SelectedDocID);
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
