@@ -20,7 +20,7 @@ namespace Braviro.Tests
     [AttributeUsage(AttributeTargets.Assembly)]
     public sealed class ModalWatchAttribute : BeforeAfterTestAttribute
     {
-        private static readonly List<string> closed = new List<string>();
+        private static readonly List<string> faults = new List<string>();
         private static readonly List<Form> asked = new List<Form>();
         private static readonly System.Threading.Timer timer = new System.Threading.Timer(Check, null, 500, 500);
         private static Form seen;
@@ -30,27 +30,29 @@ namespace Braviro.Tests
         {
             Application.ThreadException += (s, e) =>
             {
-                lock (closed)
-                    closed.Add("unhandled in an event handler: " + e.Exception);
+                lock (faults)
+                    faults.Add("an event handler threw " + e.Exception);
             };
         }
 
         public override void Before(MethodInfo methodUnderTest)
         {
-            lock (closed)
-                closed.Clear();
-            asked.Clear();
+            lock (faults)
+            {
+                faults.Clear();
+                asked.Clear();
+            }
         }
 
         public override void After(MethodInfo methodUnderTest)
         {
-            lock (closed)
+            lock (faults)
             {
-                if (closed.Count == 0)
+                if (faults.Count == 0)
                     return;
-                string texts = string.Join(" | ", closed);
-                closed.Clear();
-                throw new XunitException("A modal form stayed open and was closed, or an event handler threw: " + texts);
+                string texts = string.Join(" | ", faults);
+                faults.Clear();
+                throw new XunitException("During the test: " + texts);
             }
         }
 
@@ -63,32 +65,40 @@ namespace Braviro.Tests
                     if (f.Modal && f.IsHandleCreated)
                         modal = f;
             }
-            catch (InvalidOperationException)
+            catch (Exception)
             {
-                return;
+                return; // the list changed while read: next tick
             }
             ticks = modal != null && modal == seen ? ticks + 1 : 0;
             seen = modal;
-            bool again;
-            lock (closed)
-                again = closed.Count > 0;
-            // Ten ticks (5 s) for the first one of a test, one for any further; one that refused to close is disposed.
-            if (modal == null || ticks < (again ? 1 : 10))
-                return;
-            bool refused = asked.Contains(modal);
-            asked.Add(modal);
-            modal.BeginInvoke((MethodInvoker)delegate
+            bool refused;
+            lock (faults)
             {
-                if (refused)
-                {
-                    modal.Dispose();
+                // Ten ticks (5 s) for the first one of a test, one for any further; one that refused to close is disposed.
+                if (modal == null || ticks < (faults.Count > 0 ? 1 : 10))
                     return;
-                }
-                FieldInfo text = modal.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                lock (closed)
-                    closed.Add(modal.Text + ": " + (text != null ? text.GetValue(modal) : modal.GetType().Name));
-                modal.Close();
-            });
+                refused = asked.Contains(modal);
+                asked.Add(modal);
+            }
+            try
+            {
+                modal.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (refused)
+                    {
+                        modal.Dispose();
+                        return;
+                    }
+                    FieldInfo text = modal.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    lock (faults)
+                        faults.Add("a modal form stayed open and was closed: " + modal.Text + ": " + (text != null ? text.GetValue(modal) : modal.GetType().Name));
+                    modal.Close();
+                });
+            }
+            catch (Exception)
+            {
+                // Closed meanwhile. (A timer callback must not throw: that would end the test run.)
+            }
         }
     }
 }

@@ -97,8 +97,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             gridTempDocs.SetDataSource(GetDocs(Criteria.EqualCriteria(WareDocsTableBase.WMainDocID.ColumnName, cmbFinEntityID.SelectedValue)));
         }
 
-        /// <summary>The current period's documents that are in a temporary document, and match criteria.</summary>
-        private static DataTable GetDocs(Criteria criteria)
+        /// <summary>
+        /// The current period's documents that are in a temporary document, and match criteria (when
+        /// given), by temporary document and date.
+        /// </summary>
+        internal static DataTable GetDocs(Criteria criteria)
         {
             OrderBy order = new OrderBy();
             order.Add(new OrderByItem(WareDocsTableBase.FinTempDocID.ColumnName, OrderingType.Ascending));
@@ -116,23 +119,23 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             col.Width = gridTempDocs.Width * 6 / 100;
             col.ActAsSelector = true;
             gridTempDocs.Columns.Add(col);
-            AddColumn("شماره سند موقت", WareDocsTableBase.FinTempDocID.ColumnName, 14);
-            AddColumn("انبار", WareDocsTableBase.WHName.ColumnName, 18);
-            AddColumn("شماره سند", WareDocsTableBase.WHDocNo.ColumnName, 12);
-            AddColumn("تاریخ سند", WareDocsTableBase.WHDocDate.ColumnName, 14);
-            AddColumn("طرف حساب", WareDocsTableBase.WHContactName.ColumnName, 18);
-            AddColumn("نوع سند", WareDocsTableBase.WMinnorDocsName.ColumnName, 16);
+            AddColumn(gridTempDocs, "شماره سند موقت", WareDocsTableBase.FinTempDocID.ColumnName, 14);
+            AddColumn(gridTempDocs, "انبار", WareDocsTableBase.WHName.ColumnName, 18);
+            AddColumn(gridTempDocs, "شماره سند", WareDocsTableBase.WHDocNo.ColumnName, 12);
+            AddColumn(gridTempDocs, "تاریخ سند", WareDocsTableBase.WHDocDate.ColumnName, 14);
+            AddColumn(gridTempDocs, "طرف حساب", WareDocsTableBase.WHContactName.ColumnName, 18);
+            AddColumn(gridTempDocs, "نوع سند", WareDocsTableBase.WMinnorDocsName.ColumnName, 16);
         }
 
-        private void AddColumn(string caption, string dataMember, int percent)
+        internal static void AddColumn(UltraGrid grid, string caption, string dataMember, int percent)
         {
             UltraGridColumn col = new UltraGridColumn();
             col.Caption = caption;
             col.Key = dataMember;
             col.DataMember = dataMember;
-            col.Width = gridTempDocs.Width * percent / 100;
+            col.Width = grid.Width * percent / 100;
             col.HeaderAlignment = TextAlignment.Center;
-            gridTempDocs.Columns.Add(col);
+            grid.Columns.Add(col);
         }
     }
 }

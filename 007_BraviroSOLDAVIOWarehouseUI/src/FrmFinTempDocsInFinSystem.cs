@@ -49,33 +49,17 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void LoadDocs()
         {
-            OrderBy order = new OrderBy();
-            order.Add(new OrderByItem(WareDocsTableBase.FinTempDocID.ColumnName, OrderingType.Ascending));
-            order.Add(new OrderByItem(WareDocsTableBase.WHDocDate.ColumnName, OrderingType.Ascending));
-            gridTempDocs.SetDataSource((DataTable)new WareDocsBFL().GetByCriteria(Criteria.AndCriteria(
-                Criteria.EqualCriteria(WareDocsTableBase.WarePeriodID.ColumnName, App.CurrentWarePeriodID),
-                Criteria.NotCriteria(Criteria.IsNullCriteria(WareDocsTableBase.FinTempDocID.ColumnName))), order));
+            gridTempDocs.SetDataSource(FrmFinEntityManager.GetDocs(null));
         }
 
         protected override void InitGrid()
         {
-            AddColumn("شماره سند موقت", WareDocsTableBase.FinTempDocID.ColumnName, 14);
-            AddColumn("نوع سند", WareDocsTableBase.WMinnorDocsName.ColumnName, 16);
-            AddColumn("انبار", WareDocsTableBase.WHName.ColumnName, 18);
-            AddColumn("شماره سند", WareDocsTableBase.WHDocNo.ColumnName, 12);
-            AddColumn("تاریخ سند", WareDocsTableBase.WHDocDate.ColumnName, 14);
-            AddColumn("طرف حساب", WareDocsTableBase.WHContactName.ColumnName, 22);
-        }
-
-        private void AddColumn(string caption, string dataMember, int percent)
-        {
-            UltraGridColumn col = new UltraGridColumn();
-            col.Caption = caption;
-            col.Key = dataMember;
-            col.DataMember = dataMember;
-            col.Width = gridTempDocs.Width * percent / 100;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridTempDocs.Columns.Add(col);
+            FrmFinEntityManager.AddColumn(gridTempDocs, "شماره سند موقت", WareDocsTableBase.FinTempDocID.ColumnName, 14);
+            FrmFinEntityManager.AddColumn(gridTempDocs, "نوع سند", WareDocsTableBase.WMinnorDocsName.ColumnName, 16);
+            FrmFinEntityManager.AddColumn(gridTempDocs, "انبار", WareDocsTableBase.WHName.ColumnName, 18);
+            FrmFinEntityManager.AddColumn(gridTempDocs, "شماره سند", WareDocsTableBase.WHDocNo.ColumnName, 12);
+            FrmFinEntityManager.AddColumn(gridTempDocs, "تاریخ سند", WareDocsTableBase.WHDocDate.ColumnName, 14);
+            FrmFinEntityManager.AddColumn(gridTempDocs, "طرف حساب", WareDocsTableBase.WHContactName.ColumnName, 22);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             {
                 LockControls();
             }
-            else if (e.Command == CommandExecTypes.Load)
+            else if (e.Command == CommandExecTypes.Load && _BindManager.CurrentRow != null)
             {
                 if (e.Row != null)
                 {

@@ -70,13 +70,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void frmSupplierOrders_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (_BindManager == null || _BindManager.EditMode == EditModeStyle.None)
-                return;
-            DialogResult result = MessageBox.ShowMessage("آیا مایل به ذخیره تغییرات هستید؟", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (result == DialogResult.Yes && !_BindManager.SaveChanges())
-                e.Cancel = true;
-            if (result == DialogResult.Cancel)
-                e.Cancel = true;
+            frmWareExitRequest.AskToSave(_BindManager, e);
         }
 
         #endregion
@@ -116,18 +110,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
         {
-            DataTable articles = gridArticles.GetDataSource();
-            foreach (DataRow row in articles.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted)
-                    continue;
-                if (row.IsNull(SupplierOrderArticlesTableBase.WHArticleID.ColumnName) || row.IsNull(SupplierOrderArticlesTableBase.SupplierOrderValue.ColumnName))
-                {
-                    MessageBox.ShowMessage("کالا و مقدار سفارش در همه رديف ها بايد وارد شود", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    e.IsValid = false;
-                    return;
-                }
-            }
+            frmWareExitRequest.ValidateArticleRows(gridArticles.GetDataSource(), SupplierOrderArticlesTableBase.WHArticleID,
+                SupplierOrderArticlesTableBase.SupplierOrderValue, "کالا و مقدار سفارش در همه رديف ها بايد وارد شود", e);
         }
 
         /// <summary>
@@ -225,61 +209,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         protected override void InitGrid()
         {
-            UltraGridColumn col = new UltraGridColumn();
-            col.Caption = "رديف";
-            col.Key = "GRIDROW";
-            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderASequence.ColumnName;
-            col.Width = gridArticles.Width * 7 / 100;
-            col.EditType = EditType.NoEdit;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.Selectable = false;
-            gridArticles.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "کد و نام کالا";
-            col.Key = "WHArticleID";
-            col.DataMember = SupplierOrderArticlesTableBase.WHArticleID.ColumnName;
-            col.Width = gridArticles.Width * 30 / 100;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.Required = true;
-            frmWareExitRequest.FillArticles(col);
-            gridArticles.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "واحد";
-            col.Key = "UnitID";
-            col.DataMember = SupplierOrderArticlesTableBase.GenMeasureUnitID.ColumnName;
-            col.Width = gridArticles.Width * 12 / 100;
-            col.HeaderAlignment = TextAlignment.Center;
-            frmWareExitRequest.FillUnits(col);
-            gridArticles.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "مقدار";
-            col.Key = "SupplierOrderValue";
-            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderValue.ColumnName;
-            col.Width = gridArticles.Width * 12 / 100;
-            col.EditType = EditType.Numeric;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.Required = true;
-            gridArticles.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "تعداد سفارش";
-            col.Key = "SupplierOrderQty";
-            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderQty.ColumnName;
-            col.Width = gridArticles.Width * 12 / 100;
-            col.EditType = EditType.Numeric;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridArticles.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "ملاحظات";
-            col.Key = "SupplierOrderAComment";
-            col.DataMember = SupplierOrderArticlesTableBase.SupplierOrderAComment.ColumnName;
-            col.Width = gridArticles.Width * 25 / 100;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridArticles.Columns.Add(col);
+            frmWareExitRequest.AddArticleColumns(gridArticles, SupplierOrderArticlesTableBase.SupplierOrderASequence, SupplierOrderArticlesTableBase.WHArticleID, SupplierOrderArticlesTableBase.GenMeasureUnitID,
+                SupplierOrderArticlesTableBase.SupplierOrderValue, "SupplierOrderValue", SupplierOrderArticlesTableBase.SupplierOrderQty, "تعداد سفارش", "SupplierOrderQty",
+                SupplierOrderArticlesTableBase.SupplierOrderAComment, "SupplierOrderAComment");
         }
 
         #endregion

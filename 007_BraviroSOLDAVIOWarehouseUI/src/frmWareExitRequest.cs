@@ -70,13 +70,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void frmWareExitRequest_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (_BindManager == null || _BindManager.EditMode == EditModeStyle.None)
-                return;
-            DialogResult result = MessageBox.ShowMessage("آیا مایل به ذخیره تغییرات هستید؟", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (result == DialogResult.Yes && !_BindManager.SaveChanges())
-                e.Cancel = true;
-            if (result == DialogResult.Cancel)
-                e.Cancel = true;
+            AskToSave(_BindManager, e);
         }
 
         #endregion
@@ -115,18 +109,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
         {
-            DataTable articles = gridArticles.GetDataSource();
-            foreach (DataRow row in articles.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted)
-                    continue;
-                if (row.IsNull(WareExitRequestArticlesTableBase.WHArticleID.ColumnName) || row.IsNull(WareExitRequestArticlesTableBase.WareExitRequestValue.ColumnName))
-                {
-                    MessageBox.ShowMessage("کالا و مقدار درخواست در همه رديف ها بايد وارد شود", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    e.IsValid = false;
-                    return;
-                }
-            }
+            ValidateArticleRows(gridArticles.GetDataSource(), WareExitRequestArticlesTableBase.WHArticleID,
+                WareExitRequestArticlesTableBase.WareExitRequestValue, "کالا و مقدار درخواست در همه رديف ها بايد وارد شود", e);
         }
 
         /// <summary>
@@ -221,61 +205,101 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         protected override void InitGrid()
         {
+            AddArticleColumns(gridArticles, WareExitRequestArticlesTableBase.WareExitRequestARow, WareExitRequestArticlesTableBase.WHArticleID, WareExitRequestArticlesTableBase.GenMeasureUnitID,
+                WareExitRequestArticlesTableBase.WareExitRequestValue, "WareExitValue", WareExitRequestArticlesTableBase.WareExitRequestQty, "تعداد درخواست", "WareExitQTY",
+                WareExitRequestArticlesTableBase.WareExitRequestAComment, "WareExitRequestAComment");
+        }
+
+        /// <summary>
+        /// The article rows of a request or an order: row number, article, unit, amount, count and
+        /// comment. The amount, count and comment cells keep the keys and caption each screen gives.
+        /// </summary>
+        internal static void AddArticleColumns(UltraGrid grid, DataColumnBase row, DataColumnBase article, DataColumnBase unit,
+            DataColumnBase value, string valueKey, DataColumnBase qty, string qtyCaption, string qtyKey, DataColumnBase comment, string commentKey)
+        {
             UltraGridColumn col = new UltraGridColumn();
             col.Caption = "رديف";
             col.Key = "GRIDROW";
-            col.DataMember = WareExitRequestArticlesTableBase.WareExitRequestARow.ColumnName;
-            col.Width = gridArticles.Width * 7 / 100;
+            col.DataMember = row.ColumnName;
+            col.Width = grid.Width * 7 / 100;
             col.EditType = EditType.NoEdit;
             col.HeaderAlignment = TextAlignment.Center;
             col.Selectable = false;
-            gridArticles.Columns.Add(col);
+            grid.Columns.Add(col);
 
             col = new UltraGridColumn();
             col.Caption = "کد و نام کالا";
             col.Key = "WHArticleID";
-            col.DataMember = WareExitRequestArticlesTableBase.WHArticleID.ColumnName;
-            col.Width = gridArticles.Width * 30 / 100;
+            col.DataMember = article.ColumnName;
+            col.Width = grid.Width * 30 / 100;
             col.HeaderAlignment = TextAlignment.Center;
             col.Required = true;
             FillArticles(col);
-            gridArticles.Columns.Add(col);
+            grid.Columns.Add(col);
 
             col = new UltraGridColumn();
             col.Caption = "واحد";
             col.Key = "UnitID";
-            col.DataMember = WareExitRequestArticlesTableBase.GenMeasureUnitID.ColumnName;
-            col.Width = gridArticles.Width * 12 / 100;
+            col.DataMember = unit.ColumnName;
+            col.Width = grid.Width * 12 / 100;
             col.HeaderAlignment = TextAlignment.Center;
             FillUnits(col);
-            gridArticles.Columns.Add(col);
+            grid.Columns.Add(col);
 
             col = new UltraGridColumn();
             col.Caption = "مقدار";
-            col.Key = "WareExitValue";
-            col.DataMember = WareExitRequestArticlesTableBase.WareExitRequestValue.ColumnName;
-            col.Width = gridArticles.Width * 12 / 100;
+            col.Key = valueKey;
+            col.DataMember = value.ColumnName;
+            col.Width = grid.Width * 12 / 100;
             col.EditType = EditType.Numeric;
             col.HeaderAlignment = TextAlignment.Center;
             col.Required = true;
-            gridArticles.Columns.Add(col);
+            grid.Columns.Add(col);
 
             col = new UltraGridColumn();
-            col.Caption = "تعداد درخواست";
-            col.Key = "WareExitQTY";
-            col.DataMember = WareExitRequestArticlesTableBase.WareExitRequestQty.ColumnName;
-            col.Width = gridArticles.Width * 12 / 100;
+            col.Caption = qtyCaption;
+            col.Key = qtyKey;
+            col.DataMember = qty.ColumnName;
+            col.Width = grid.Width * 12 / 100;
             col.EditType = EditType.Numeric;
             col.HeaderAlignment = TextAlignment.Center;
-            gridArticles.Columns.Add(col);
+            grid.Columns.Add(col);
 
             col = new UltraGridColumn();
             col.Caption = "ملاحظات";
-            col.Key = "WareExitRequestAComment";
-            col.DataMember = WareExitRequestArticlesTableBase.WareExitRequestAComment.ColumnName;
-            col.Width = gridArticles.Width * 25 / 100;
+            col.Key = commentKey;
+            col.DataMember = comment.ColumnName;
+            col.Width = grid.Width * 25 / 100;
             col.HeaderAlignment = TextAlignment.Center;
-            gridArticles.Columns.Add(col);
+            grid.Columns.Add(col);
+        }
+
+        /// <summary>Every article row needs its article and amount; the message says which are missing.</summary>
+        internal static void ValidateArticleRows(DataTable articles, DataColumnBase article, DataColumnBase value, string message, ValidateDataEventArgs e)
+        {
+            foreach (DataRow row in articles.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
+                if (row.IsNull(article.ColumnName) || row.IsNull(value.ColumnName))
+                {
+                    MessageBox.ShowMessage(message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    e.IsValid = false;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>Closing while a record is being written asks whether to save it first.</summary>
+        internal static void AskToSave(DataBindManager bindManager, FormClosingEventArgs e)
+        {
+            if (bindManager == null || bindManager.EditMode == EditModeStyle.None)
+                return;
+            DialogResult result = MessageBox.ShowMessage("آیا مایل به ذخیره تغییرات هستید؟", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (result == DialogResult.Yes && !bindManager.SaveChanges())
+                e.Cancel = true;
+            if (result == DialogResult.Cancel)
+                e.Cancel = true;
         }
 
         /// <summary>The article cells show the article's code and name for the stored id.</summary>

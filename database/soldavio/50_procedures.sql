@@ -632,49 +632,13 @@ END$$
 -- Documents with their lines for printing (WarehouseCardexBFL).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_DocPrint(IN p_MainDocs LONGTEXT, IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_AccCenters LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
-    SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
-           c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHCardexID, c.WHCardexSequence,
-           c.WHArticleID, c.GenArticleCode, c.WHArticleName, c.GenMeasureUnitName, c.WHCardexValueEnter, c.WHCardexValueExit,
-           c.WHCardexPriceEnter, c.WHCardexPrice, 
-           COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexEnterTotal,
-           c.FinAccCenterID, c.FinAccCenterCode, c.FinAccCenterPersianName, c.SupplierOrderID, c.SupplierOrderCode,
-           c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment
-    FROM v_rpt_Cardex c
-    WHERE SFN_InXmlList(p_MainDocs, 'WMainDocCode', c.WMainDocCode) = 1
-      AND SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', c.WMinnorDocsID) = 1
-      AND SFN_InXmlList(p_Contacts, 'WHContactID', c.WHContactID) = 1
-      AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1
-      AND SFN_ArticleInCats(p_ArticleCats, c.WHArticleID) = 1
-      AND SFN_InXmlList(p_AccCenters, 'FinAccCenterID', c.FinAccCenterID) = 1
-      AND SFN_InXmlList(p_Warehouses, 'WHID', c.WHID) = 1
-      AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR c.WarePeriodID = p_WarePeriodID)
-      AND (p_DateFrom IS NULL OR c.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR c.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) <= p_NoTo)
-    ORDER BY c.WHDocDate, c.WHDocNo, c.WHCardexSequence;
+    CALL Sp_Rpt_DocList(p_MainDocs, p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_AccCenters, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo);
 END$$
 
 -- Receipt and issue lines by article.
 CREATE OR REPLACE PROCEDURE Sp_Rpt_DocListByArticle(IN p_MainDocs LONGTEXT, IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_AccCenters LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
-    SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
-           c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHCardexID, c.WHCardexSequence,
-           c.WHArticleID, c.GenArticleCode, c.WHArticleName, c.GenMeasureUnitName, c.WHCardexValueEnter, c.WHCardexValueExit,
-           c.WHCardexPriceEnter, c.WHCardexPrice, 
-           COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexEnterTotal,
-           c.FinAccCenterID, c.FinAccCenterCode, c.FinAccCenterPersianName, c.SupplierOrderID, c.SupplierOrderCode,
-           c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment
-    FROM v_rpt_Cardex c
-    WHERE SFN_InXmlList(p_MainDocs, 'WMainDocCode', c.WMainDocCode) = 1
-      AND SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', c.WMinnorDocsID) = 1
-      AND SFN_InXmlList(p_Contacts, 'WHContactID', c.WHContactID) = 1
-      AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1
-      AND SFN_ArticleInCats(p_ArticleCats, c.WHArticleID) = 1
-      AND SFN_InXmlList(p_AccCenters, 'FinAccCenterID', c.FinAccCenterID) = 1
-      AND SFN_InXmlList(p_Warehouses, 'WHID', c.WHID) = 1
-      AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR c.WarePeriodID = p_WarePeriodID)
-      AND (p_DateFrom IS NULL OR c.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR c.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) <= p_NoTo)
-    ORDER BY c.WHDocDate, c.WHDocNo, c.WHCardexSequence;
+    CALL Sp_Rpt_DocList(p_MainDocs, p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_AccCenters, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo);
 END$$
 
 -- Receipt and issue lines by article with the accounting (cardex-acc) price.
@@ -755,26 +719,7 @@ END$$
 -- Supplier order lines by article (WareDocsBFL).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrderListByArticle(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
-    SELECT s.SupplierOrderID, s.SupplierOrderCode, s.SupplierOrderDate, s.SupplierOrderNeedDate, s.SupplierOrderUrgency,
-           s.SupplierOrderName, s.SupplierOrderComment, s.WHID, s.WHCode, s.WHName, s.WHContactID, s.WHContactName,
-           s.WMinnorDocsID, s.WMinnorDocsName, s.DocStatus, s.SupplierOrderAID, s.SupplierOrderASequence, s.WHArticleID,
-           s.GenArticleCode, s.WHArticleName, s.GenMeasureUnitName, s.SupplierOrderQty, s.SupplierOrderValue,
-           s.SupplierOrderValueConfirm,
-           (SELECT SUM(k.WHCardexValueEnter) FROM WarehouseCardex k WHERE k.SupplierOrderAID = s.SupplierOrderAID) AS EnteredValue,
-           NULL AS WareExitRequestID, NULL AS WareExitRequestCode
-    FROM (SELECT h.*, w.WHCode AS WHCode, a.SupplierOrderAID, a.SupplierOrderASequence, a.WHArticleID, a.GenArticleCode,
-                 a.WHArticleName, a.GenMeasureUnitName, a.SupplierOrderQty, a.SupplierOrderValue, a.SupplierOrderValueConfirm
-          FROM v_SupplierOrders h JOIN v_SupplierOrderArticles a ON a.SupplierOrderID = h.SupplierOrderID
-          LEFT JOIN WarehouseInfo w ON w.WHID = h.WHID) s
-    WHERE SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', s.WMinnorDocsID) = 1
-      AND SFN_InXmlList(p_Contacts, 'WHContactID', s.WHContactID) = 1
-      AND SFN_InXmlList(p_Articles, 'WHArticleID', s.WHArticleID) = 1
-      AND SFN_ArticleInCats(p_ArticleCats, s.WHArticleID) = 1
-      AND SFN_InXmlList(p_Warehouses, 'WHID', s.WHID) = 1
-      AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR s.WarePeriodID = p_WarePeriodID)
-      AND (p_DateFrom IS NULL OR s.SupplierOrderDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR s.SupplierOrderDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) <= p_NoTo)
-    ORDER BY s.SupplierOrderDate, s.SupplierOrderCode, s.SupplierOrderASequence;
+    CALL Sp_Rpt_SupplierOrdersList(p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo, NULL);
 END$$
 
 -- Supplier orders with their lines (SupplierOrdersBFL).
@@ -852,28 +797,7 @@ END$$
 -- Exit requests with their lines (WareExitRequestBFL).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_WareExitRequestList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_ExitReqNo VARCHAR(50))
 BEGIN
-    SELECT r.WareExitRequestID, r.WareExitRequestCode, r.WareExitRequestConfirmDate, r.WareExitRequestNecessityDate,
-           r.WareExitRequestName, r.WareExitRequestComments, r.WHID, r.WHCode, r.WHName, r.WHContactID, r.WHContactName,
-           r.WMinnorDocsID, r.WMinnorDocsName, r.DocStatus, r.WareExitRequestAID, r.WareExitRequestARow, r.WHArticleID,
-           r.GenArticleCode AS ArticleCode, r.WHArticleName AS ArticleName, r.GenArticleCode, r.WHArticleName, r.GenMeasureUnitName,
-           r.WareExitRequestQty, r.WareExitRequestValue AS Amount, r.WareExitRequestValue, r.WareExitRequestValueConfirm,
-           (SELECT SUM(k.WHCardexValueExit) FROM WarehouseCardex k WHERE k.WareExitRequestAID = r.WareExitRequestAID) AS ExitedValue,
-           (SELECT SUM(k.WHCardexValueExit * COALESCE(k.WHCardexPriceEnter, 0)) / NULLIF(SUM(k.WHCardexValueExit), 0)
-            FROM WarehouseCardex k WHERE k.WareExitRequestAID = r.WareExitRequestAID) AS Price
-    FROM (SELECT h.*, w.WHCode AS WHCode, a.WareExitRequestAID, a.WareExitRequestARow, a.WHArticleID, a.GenArticleCode,
-                 a.WHArticleName, a.GenMeasureUnitName, a.WareExitRequestQty, a.WareExitRequestValue, a.WareExitRequestValueConfirm
-          FROM V_WareExitRequest h JOIN v_WareExitRequestArticles a ON a.WareExitRequestID = h.WareExitRequestID
-          LEFT JOIN WarehouseInfo w ON w.WHID = h.WHID) r
-    WHERE SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', r.WMinnorDocsID) = 1
-      AND SFN_InXmlList(p_Contacts, 'WHContactID', r.WHContactID) = 1
-      AND SFN_InXmlList(p_Articles, 'WHArticleID', r.WHArticleID) = 1
-      AND SFN_ArticleInCats(p_ArticleCats, r.WHArticleID) = 1
-      AND SFN_InXmlList(p_Warehouses, 'WHID', r.WHID) = 1
-      AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR r.WarePeriodID = p_WarePeriodID)
-      AND (p_DateFrom IS NULL OR r.WareExitRequestConfirmDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR r.WareExitRequestConfirmDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(r.WareExitRequestCode AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(r.WareExitRequestCode AS DECIMAL(20,0)) <= p_NoTo)
-      AND (p_ExitReqNo IS NULL OR TRIM(p_ExitReqNo) = '' OR r.WareExitRequestReferNo = p_ExitReqNo)
-    ORDER BY r.WareExitRequestConfirmDate, r.WareExitRequestCode, r.WareExitRequestARow;
+    CALL Sp_Rpt_WareExitRequestListByArticle(p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo, p_ExitReqNo);
 END$$
 
 -- Stock figures of each warehouse and article of a period over a date range: first (before the

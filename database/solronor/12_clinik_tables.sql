@@ -66,7 +66,7 @@ CREATE TABLE ClinikAdmission (
   GuideOptionPrice BIGINT NULL,
   HasEKG SMALLINT NULL,
   InssuranceType SMALLINT NULL,
-  IsDischarge TINYINT(1) NULL,
+  IsDischarge TINYINT(1) NULL DEFAULT 0,
   IsDischargeTemporary TINYINT(1) NULL,
   IsFood SMALLINT NULL,
   IsForeign SMALLINT NULL,

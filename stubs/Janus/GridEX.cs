@@ -534,6 +534,7 @@ namespace Janus.Windows.GridEX
         internal string FormatValue(GridEXColumn column, object value)
         {
             if (value == null || value == DBNull.Value) return "";
+            value = DisplayValue(column, value);
             if (column.ValueList.Count > 0)
             {
                 GridEXValueListItem item = column.ValueList.GetValueListItem(value);
@@ -809,6 +810,9 @@ namespace Janus.Windows.GridEX
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
         }
 
+        /// <summary>The value a cell of the column shows in place of the one it holds (the value itself here).</summary>
+        protected virtual object DisplayValue(GridEXColumn column, object value) { return value; }
+
         /// <summary>The column's own editor, shown over the cell with the value, that an InitCustomEdit
         /// handler gets first (and may replace); null where the grid edits the cell itself.</summary>
         protected virtual Control ColumnEditControl(GridEXColumn column, object value) { return null; }
@@ -940,6 +944,12 @@ namespace Janus.Windows.GridEX
                     e.Value = item.Text;
                     e.FormattingApplied = true;
                 }
+            }
+            object shown = e.Value == null || e.Value == DBNull.Value ? e.Value : DisplayValue(column, e.Value);
+            if (!Equals(shown, e.Value))
+            {
+                e.Value = shown;
+                e.FormattingApplied = true;
             }
             if (data != null && e.RowIndex < data.Count)
             {

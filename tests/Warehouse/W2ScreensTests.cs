@@ -179,7 +179,7 @@ namespace Braviro.Tests.Warehouse
             long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, 'W2R', 'انبار', 1)", contact);
             long unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('W2 عدد', 0, 0, 5)");
             long article = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES ('W2R', @p0, 'کالا', 0)", unit);
-            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, '2024-03-20', '2025-03-20', 1)");
+            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2024-03-20', '2025-03-20', 1, 'W2')");
 
             frmWareExitRequest form = new frmWareExitRequest();
             try

@@ -54,9 +54,10 @@ namespace Braviro.Tests.Warehouse
             long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES (@p0)", "شیفت W3");
             long paper = Article("W3P");
             long ink = Article("W3I");
+            // The order screen keeps the layer count as the position of its choice (0: three layers).
             long order = Insert("INSERT INTO ProductionOrders2 (WHArticleID, ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderSpacePhotocell, " +
-                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, 'W3-1', NOW(), 100, 3, 0, 0, 0, 'W3', 'W3', 'W3', 1)", paper);
-            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, @p0, @p1, 1)",
+                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, 'W3-1', NOW(), 100, 0, 0, 0, 0, 'W3', 'W3', 'W3', 1)", paper);
+            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'W3')",
                 new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
 
             FrmProdSheetReportChop form = new FrmProdSheetReportChop();
@@ -144,7 +145,7 @@ namespace Braviro.Tests.Warehouse
             string guid = Guid.NewGuid().ToString(), code = "W3" + guid.Substring(0, 8);
             long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'تولید')", code);
             long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'انبار تولید', 1)", contact, code);
-            long period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, NOW(), NOW(), 1)");
+            long period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, NOW(), NOW(), 1, 'W3')");
             string doc = "INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence, WHDocGUID) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, NOW(), @p6, @p7, 1, @p8)";
             long receipt = Insert(doc, wh, contact, period, 3, 1, 9001, 1, 0, guid);

@@ -37,7 +37,7 @@ namespace Braviro.Tests.Warehouse
             long wh = Exec("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p2, 1)", contact, code, "انبار آزمون");
             long unit = Exec("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES (@p0, 0, 0, 5)", "عدد");
             long article = Exec("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, @p1, @p2, 0)", code, unit, "کالای آزمون");
-            App.CurrentWarePeriodID = Exec("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus) VALUES (1, @p0, @p1, 1)",
+            App.CurrentWarePeriodID = Exec("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'T')",
                 new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
             Exec("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 5)", wh);
 

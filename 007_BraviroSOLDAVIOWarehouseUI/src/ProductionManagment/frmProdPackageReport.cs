@@ -204,16 +204,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         /// </summary>
         private void cmbFlut_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (_BindManager == null || _BindManager.EditMode == EditModeStyle.None)
-                return;
             MGS.Infra.UI.Controls.ComboBox flut = (MGS.Infra.UI.Controls.ComboBox)sender;
-            MGS.Infra.UI.Controls.TextBox coff = flut == cmbFlut1 ? txtProdPaperFlutCoffValue1 : txtProdPaperFlutCoffValue2;
-            if (flut.SelectedValue == null || flut.SelectedValue == DBNull.Value)
-                return;
-            DataTable dt = (DataTable)new ProdPaperFlutCoffBFL().GetByCriteria(
-                Criteria.EqualCriteria(ProdPaperFlutCoffTableBase.ProdPaperFlutType.ColumnName, flut.SelectedValue));
-            if (dt.Rows.Count > 0)
-                coff.Text = Convert.ToString(dt.Rows[0][ProdPaperFlutCoffTableBase.ProdPaperFlutCoffValue.ColumnName]);
+            ProdReportForm.SetFlutCoff(_BindManager, flut, flut == cmbFlut1 ? txtProdPaperFlutCoffValue1 : txtProdPaperFlutCoffValue2);
         }
         #endregion
 
@@ -221,8 +213,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-            ProdReportForm.AddUsageColumns(gridRows, ProdPackageReportArticleUsageTableBase.ProdPackageReportASequence, ProdPackageReportArticleUsageTableBase.WHArticleNameCode, ProdPackageReportArticleUsageTableBase.WHArticleID,
-                ProdPackageReportArticleUsageTableBase.ProdPackageReportAArticleType, ProdPackageReportArticleUsageTableBase.ProdPackageReportAUsageValue, ProdPackageReportArticleUsageTableBase.ProdPackageReportAUsageRate);
+            ProdReportForm.AddUsageColumns(gridRows, ProdPackageReportArticleUsageTableBase.ProdPackageReportASequence,
+                ProdPackageReportArticleUsageTableBase.WHArticleNameCode, ProdPackageReportArticleUsageTableBase.WHArticleID,
+                ProdPackageReportArticleUsageTableBase.ProdPackageReportAArticleType, ProdPackageReportArticleUsageTableBase.ProdPackageReportAUsageValue,
+                ProdPackageReportArticleUsageTableBase.ProdPackageReportAUsageRate);
         }
 
         /// <summary>The article cell is edited with an article picker of the production warehouse.</summary>

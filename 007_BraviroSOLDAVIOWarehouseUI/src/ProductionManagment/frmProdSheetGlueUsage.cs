@@ -21,15 +21,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
     /// </summary>
     public partial class frmProdSheetGlueUsage : BaseForm
     {
-        private ContextMenu ctMenu;
-
         /// <summary>The base form's function keys read the bind manager through this property.</summary>
         public DataBindManager _BindManager { get; set; }
 
         public frmProdSheetGlueUsage()
         {
             InitializeComponent();
-            InitialContextMenu();
+            ProdReportForm.AddDeleteRowsMenu(gridRows, () => _BindManager);
             HasGrid = true;
             FormsGrid.Add(gridRows);
         }
@@ -65,55 +63,21 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
 
             cmbStaffShiftID.Service = new StaffShiftsInfoBFL();
 
-            FacadeRelation rel = new FacadeRelation(new ProdSheetGlueUsageDBFL(),
-                new Identity(new DataColumn(ProdSheetGlueUsageDTableBase.ProdSheetGlueHID.ColumnName, ProdSheetGlueUsageDTableBase.ProdSheetGlueHID.DataType)));
-            _BindManager.Service.Relations.Add(rel);
-            gridRows.Relation = rel;
-            _BindManager.Grids.Add(gridRows);
+            ProdReportForm.AddRowsGrid(_BindManager, gridRows, new ProdSheetGlueUsageDBFL(), ProdSheetGlueUsageDTableBase.ProdSheetGlueHID);
 
             _BindManager.Navigator = ultraNavigator1;
             _BindManager.EditModeChanged += new EditModeChangedEventHandler(_BindManager_EditModeChanged);
             _BindManager.AfterCommandExec += new CommandExecEventHandler(_BindManager_AfterCommandExec);
             _BindManager.BeforeValidateData += new ValidateDataEventHandler(_BindManager_BeforeValidateData);
 
-            OrderBy orderBy = new OrderBy();
-            orderBy.Add(new OrderByItem(ProdSheetGlueUsageHTableBase.ProdSheetGlueHID.ColumnName, OrderingType.Ascending));
-            _BindManager.LoadData(null, orderBy);
-            if (_BindManager.CurrentRow != null)
-                _BindManager.MoveLast();
+            ProdReportForm.LoadLast(_BindManager, ProdSheetGlueUsageHTableBase.ProdSheetGlueHID);
         }
 
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-
-            UltraGridColumn col = new UltraGridColumn();
-            col.Caption = "ردیف";
-            col.Key = "GRIDROW";
-            col.Width = gridRows.Width * 7 / 100;
-            col.EditType = EditType.NoEdit;
-            col.DataMember = ProdSheetGlueUsageDTableBase.ProdSheetGlueDSequence.ColumnName;
-            col.Selectable = false;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "کد و نام کالا";
-            col.Key = "WareAricleCode";
-            col.EditType = EditType.CustomEdit;
-            col.HeaderAlignment = TextAlignment.Center;
-            col.LookupTextDataMember = ProdSheetGlueUsageDTableBase.WHArticleNameCode.ColumnName;
-            col.DataMember = ProdSheetGlueUsageDTableBase.WHArticleNameCode.ColumnName;
-            col.Width = gridRows.Width * 30 / 100;
-            col.Required = true;
-            gridRows.Columns.Add(col);
-
-            col = new UltraGridColumn();
-            col.Caption = "مشخصه کالا";
-            col.Key = "WHArticleID";
-            col.DataMember = ProdSheetGlueUsageDTableBase.WHArticleID.ColumnName;
-            col.Visible = false;
-            gridRows.Columns.Add(col);
+            ProdReportForm.AddArticleColumns(gridRows, ProdSheetGlueUsageDTableBase.ProdSheetGlueDSequence,
+                ProdSheetGlueUsageDTableBase.WHArticleNameCode, ProdSheetGlueUsageDTableBase.WHArticleID, 30);
 
             AddAmountColumn("موجودی از قبل", "ProdSheetGlueDRemainBefore", ProdSheetGlueUsageDTableBase.ProdSheetGlueDRemainBefore.ColumnName, true);
             AddAmountColumn("دریافتی از انبار", "ProdSheetGlueDGetWarehouse", ProdSheetGlueUsageDTableBase.ProdSheetGlueDGetWarehouse.ColumnName, true);
@@ -158,65 +122,19 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         /// <summary>The article cell is edited with an article picker of the production warehouse.</summary>
         private void gridRows_InitCustomEdit(object sender, InitCustomEditEventArgs e)
         {
-            if (e.Column.Key != "WareAricleCode")
-                return;
-            WareArticles ctrl = new WareArticles();
-            DataTable dt = (DataTable)new ProdPaperSettingsBFL().GetAll();
-            if (dt.Rows.Count > 0)
-            {
-                Warehouse ctrlWH = new Warehouse();
-                ctrlWH.SetValue(dt.Rows[0][ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName]);
-                ctrl.WarehouseControl = ctrlWH;
-            }
-            ctrl.Width = e.Column.Width;
-            ctrl.SetValue(e.Row.Cells["WHArticleID"].Value);
-            e.EditControl = ctrl;
+            if (e.Column.Key == "WareAricleCode")
+                ProdReportForm.InitArticleEdit(e, ProdReportForm.ProductionWarehouse());
         }
 
         private void gridRows_EndCustomEdit(object sender, EndCustomEditEventArgs e)
         {
-            if (e.Column.Key != "WareAricleCode")
-                return;
-            WareArticles ctrl = (WareArticles)e.EditControl;
-            e.Row.Cells["WHArticleID"].Value = ctrl.ID;
-            e.Value = ctrl.CodeName;
+            ProdReportForm.EndArticleEdit(e, false);
         }
 
         /// <summary>Rows without a sequence get the next one after the rows above them.</summary>
         private void gridRows_Validating(object sender, CancelEventArgs e)
         {
-            double last = 0;
-            for (int i = 0; i < gridRows.RowCount; i++)
-            {
-                GridEXRow row = gridRows.GetRow(i);
-                if (row.RowType != RowType.Record)
-                    continue;
-                if (row.Cells["GRIDROW"].Value == null || row.Cells["GRIDROW"].Value == DBNull.Value)
-                {
-                    row.BeginEdit();
-                    row.Cells["GRIDROW"].Value = last + 1;
-                    row.EndEdit();
-                }
-                last = Convert.ToDouble(row.Cells["GRIDROW"].Value);
-            }
-        }
-
-        private void InitialContextMenu()
-        {
-            ctMenu = new ContextMenu();
-            ctMenu.RightToLeft = RightToLeft.Yes;
-            gridRows.ContextMenu = ctMenu;
-            MenuItem mnuDelete = new MenuItem();
-            mnuDelete.Text = "حذف رديفهاي انتخاب شده";
-            mnuDelete.Click += new EventHandler(menuDeleteSelectedRows_Click);
-            ctMenu.MenuItems.Add(mnuDelete);
-        }
-
-        private void menuDeleteSelectedRows_Click(object sender, EventArgs e)
-        {
-            if (_BindManager.EditMode == EditModeStyle.None)
-                return;
-            gridRows.Delete();
+            ProdReportForm.NumberRows(gridRows);
         }
         #endregion
 

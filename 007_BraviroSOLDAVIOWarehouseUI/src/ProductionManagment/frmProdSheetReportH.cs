@@ -32,7 +32,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
 
         private void frmProdSheetReportH_Load(object sender, EventArgs e)
         {
-            FillcmbProdOrder();
+            ProdReportForm.InitProdOrderCombo(cmbProdOrder);
             Initialize();
             SetWareArticleControls();
         }
@@ -40,11 +40,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         /// <summary>The paper pickers use the production warehouse of the first paper settings row.</summary>
         private void SetWareArticleControls()
         {
-            DataTable dt = (DataTable)new ProdPaperSettingsBFL().GetAll();
-            if (dt.Rows.Count == 0)
+            Warehouse warehouse = ProdReportForm.ProductionWarehouse();
+            if (warehouse == null)
                 return;
-            Warehouse warehouse = new Warehouse();
-            warehouse.SetValue(dt.Rows[0][ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName]);
             foreach (WareArticles article in PaperPickers())
                 article.WarehouseControl = warehouse;
         }
@@ -104,19 +102,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
 
             FillComboes();
 
-            FacadeRelation fR = new FacadeRelation(new ProdSheetReportDBFL(),
-                new Identity(new DataColumn(ProdSheetReportDTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportDTableBase.ProdSheetRptHID.DataType)));
-            _BindManager.Service.Relations.Add(fR);
-            gridRows.Relation = fR;
-            _BindManager.Grids.Add(gridRows);
+            ProdReportForm.AddRowsGrid(_BindManager, gridRows, new ProdSheetReportDBFL(), ProdSheetReportDTableBase.ProdSheetRptHID);
 
             _BindManager.Navigator = ultraNavigator1;
 
-            OrderBy orderBy = new OrderBy();
-            orderBy.Add(new OrderByItem(ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName, OrderingType.Ascending));
-            _BindManager.LoadData(null, orderBy);
-            if (_BindManager.CurrentRow != null)
-                _BindManager.MoveLast();
+            ProdReportForm.LoadLast(_BindManager, ProdSheetReportHTableBase.ProdSheetRptHID);
         }
 
         #region Comboes
@@ -150,26 +140,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         /// </summary>
         private void cmbFlut_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (_BindManager == null || _BindManager.EditMode == EditModeStyle.None)
-                return;
             MGS.Infra.UI.Controls.ComboBox flut = (MGS.Infra.UI.Controls.ComboBox)sender;
-            MGS.Infra.UI.Controls.TextBox coff = flut == cmbFlut1 ? txtProdPaperFlutCoffValue1 : txtProdPaperFlutCoffValue2;
-            if (flut.SelectedValue == null || flut.SelectedValue == DBNull.Value)
-                return;
-            DataTable dt = (DataTable)new ProdPaperFlutCoffBFL().GetByCriteria(
-                Criteria.EqualCriteria(ProdPaperFlutCoffTableBase.ProdPaperFlutType.ColumnName, flut.SelectedValue));
-            if (dt.Rows.Count > 0)
-                coff.Text = Convert.ToString(dt.Rows[0][ProdPaperFlutCoffTableBase.ProdPaperFlutCoffValue.ColumnName]);
-        }
-
-        private void FillcmbProdOrder()
-        {
-            cmbProdOrder.ValueMember = ProductionOrders2TableBase.ProdOrderID.ColumnName;
-            cmbProdOrder.CodeMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
-            cmbProdOrder.TextMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
-            cmbProdOrder.Columns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(ProductionOrders2TableBase.ProdOrderNo.ColumnName,
-                "شماره سفارش", 120, HorizontalAlignment.Center, MGS.Infra.UI.Controls.Enumeration.SearchOperator.Contains));
-            cmbProdOrder.Service = new ProductionOrders2BFL();
+            ProdReportForm.SetFlutCoff(_BindManager, flut, flut == cmbFlut1 ? txtProdPaperFlutCoffValue1 : txtProdPaperFlutCoffValue2);
         }
 
         /// <summary>
@@ -201,19 +173,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
                 return;
             long prodOrderID = Convert.ToInt64(cmbProdOrder.Value);
             DataTable gridDT = gridRows.GetDataSource();
-            foreach (DataRow r in gridDT.Rows)
-                if (r.RowState != DataRowState.Deleted && r[ProdSheetReportDTableBase.ProdOrderID.ColumnName] != DBNull.Value
-                    && Convert.ToInt64(r[ProdSheetReportDTableBase.ProdOrderID.ColumnName]) == prodOrderID)
-                    return;
-
-            DataRow pRow = new ProductionOrders2BFL().GetProdOrderRec(prodOrderID);
-            if (pRow == null)
+            DataRow row = ProdReportForm.NewOrderRow(gridDT, prodOrderID);
+            if (row == null)
                 return;
-            DataRow row = gridDT.NewRow();
-            row[ProdSheetReportDTableBase.ProdOrderID.ColumnName] = prodOrderID;
-            row[ProdSheetReportDTableBase.ProdOrderNo.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderNo.ColumnName];
-            row[ProdSheetReportDTableBase.ProductCode.ColumnName] = pRow[ProductionOrders2TableBase.ProductCode.ColumnName];
-            row[ProdSheetReportDTableBase.ProdOrderQty.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderQty.ColumnName];
             DataRow defaults = new ProdSheetReportHBFL().GetForDefult(prodOrderID);
             if (defaults != null)
             {
@@ -231,30 +193,16 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-            AddColumn("مشخصه سفارش", "ProdOrderID", ProdSheetReportDTableBase.ProdOrderID.ColumnName, 0, EditType.NoEdit, false);
-            AddColumn("شماره سفارش تولید", "ProdOrderNo", ProdSheetReportDTableBase.ProdOrderNo.ColumnName, 13, EditType.NoEdit, false);
-            AddColumn("شماره کالا", "ProductCode", ProdSheetReportDTableBase.ProductCode.ColumnName, 12, EditType.NoEdit, false);
-            AddColumn("مقدار سفارش", "ProdOrderQty", ProdSheetReportDTableBase.ProdOrderQty.ColumnName, 11, EditType.NoEdit, false);
-            AddColumn("طول", "ProdSheetRptDLength", ProdSheetReportDTableBase.ProdSheetRptDLength.ColumnName, 10, EditType.UFloat, true);
-            AddColumn("عرض", "ProdSheetRptDWidth", ProdSheetReportDTableBase.ProdSheetRptDWidth.ColumnName, 10, EditType.UFloat, true);
-            AddColumn("تعداد در عرض", "ProdSheetRptDQtyPerWidth", ProdSheetReportDTableBase.ProdSheetRptDQtyPerWidth.ColumnName, 11, EditType.UFloat, true);
-            AddColumn("مقدار توليد", "ProdSheetRptDQty", ProdSheetReportDTableBase.ProdSheetRptDQty.ColumnName, 11, EditType.UFloat, true);
-            AddColumn("تعداد ضايعات", "ProdSheetRptDWastageQty", ProdSheetReportDTableBase.ProdSheetRptDWastageQty.ColumnName, 10, EditType.UFloat, false);
-            AddColumn("وزن ضايعات", "ProdSheetRptDWastageWeight", ProdSheetReportDTableBase.ProdSheetRptDWastageWeight.ColumnName, 10, EditType.UFloat, true);
-        }
-
-        private void AddColumn(string caption, string key, string dataMember, int widthPercent, EditType editType, bool required)
-        {
-            UltraGridColumn col = new UltraGridColumn();
-            col.Caption = caption;
-            col.Key = key;
-            col.DataMember = dataMember;
-            col.Width = gridRows.Width * widthPercent / 100;
-            col.Visible = widthPercent > 0;
-            col.EditType = editType;
-            col.Required = required;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridRows.Columns.Add(col);
+            ProdReportForm.AddColumn(gridRows, "مشخصه سفارش", "ProdOrderID", ProdSheetReportDTableBase.ProdOrderID.ColumnName, 0, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "شماره سفارش تولید", "ProdOrderNo", ProdSheetReportDTableBase.ProdOrderNo.ColumnName, 13, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "شماره کالا", "ProductCode", ProdSheetReportDTableBase.ProductCode.ColumnName, 12, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "مقدار سفارش", "ProdOrderQty", ProdSheetReportDTableBase.ProdOrderQty.ColumnName, 11, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "طول", "ProdSheetRptDLength", ProdSheetReportDTableBase.ProdSheetRptDLength.ColumnName, 10, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "عرض", "ProdSheetRptDWidth", ProdSheetReportDTableBase.ProdSheetRptDWidth.ColumnName, 10, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "تعداد در عرض", "ProdSheetRptDQtyPerWidth", ProdSheetReportDTableBase.ProdSheetRptDQtyPerWidth.ColumnName, 11, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "مقدار توليد", "ProdSheetRptDQty", ProdSheetReportDTableBase.ProdSheetRptDQty.ColumnName, 11, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "تعداد ضايعات", "ProdSheetRptDWastageQty", ProdSheetReportDTableBase.ProdSheetRptDWastageQty.ColumnName, 10, EditType.UFloat, false);
+            ProdReportForm.AddColumn(gridRows, "وزن ضايعات", "ProdSheetRptDWastageWeight", ProdSheetReportDTableBase.ProdSheetRptDWastageWeight.ColumnName, 10, EditType.UFloat, true);
         }
         #endregion
 
@@ -275,20 +223,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         /// <summary>A report needs at least one order, each with its production and wastage figures.</summary>
         private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
         {
-            bool notValid = gridRows.RowCount == 0;
-            string[] required = { "ProdSheetRptDLength", "ProdSheetRptDWidth", "ProdSheetRptDQtyPerWidth", "ProdSheetRptDQty", "ProdSheetRptDWastageWeight" };
-            for (int i = 0; i < gridRows.RowCount && !notValid; i++)
-                foreach (string key in required)
-                {
-                    object v = gridRows.GetRow(i).Cells[key].Value;
-                    if (v == null || v == DBNull.Value) { notValid = true; break; }
-                }
-            if (notValid)
-            {
-                e.IsValid = false;
-                MGS.Infra.UI.Messages.MessageBox.ShowMessage("لطفا فیلدهای مورد نیاز مربوط به سفارشات را وارد نمایید", "توجه",
-                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
+            ProdReportForm.ValidateOrderRows(gridRows, e, new string[] { "ProdSheetRptDLength", "ProdSheetRptDWidth", "ProdSheetRptDQtyPerWidth", "ProdSheetRptDQty", "ProdSheetRptDWastageWeight" });
         }
         #endregion
 
@@ -296,13 +231,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
         private void btnSearch_Click(object sender, EventArgs e)
         {
             frmSearchProdSheetReport docList = new frmSearchProdSheetReport(this);
-            object docSelectedID = null;
-            if (docList.ShowDialog() == DialogResult.OK) docSelectedID = docList.SelectedDocID;
-            if (docSelectedID == null)
-                return;
-            Identity pIdentity = new Identity(new DataColumn(ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportHTableBase.ProdSheetRptHID.DataType));
-            pIdentity.Columns[0].Value = Convert.ToInt64(docSelectedID);
-            _BindManager.MoveByID(pIdentity);
+            if (docList.ShowDialog() == DialogResult.OK)
+                ProdReportForm.MoveTo(_BindManager, ProdSheetReportHTableBase.ProdSheetRptHID, docList.SelectedDocID);
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

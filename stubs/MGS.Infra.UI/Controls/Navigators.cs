@@ -64,9 +64,9 @@ namespace MGS.Infra.UI.Controls
             get { return _manager; }
             set
             {
-                if (_manager != null) _manager.EditModeChanged -= Manager_EditModeChanged;
+                if (_manager != null) { _manager.EditModeChanged -= Manager_EditModeChanged; _manager.AfterCommandExec -= Manager_AfterCommandExec; }
                 _manager = value;
-                if (_manager != null) _manager.EditModeChanged += Manager_EditModeChanged;
+                if (_manager != null) { _manager.EditModeChanged += Manager_EditModeChanged; _manager.AfterCommandExec += Manager_AfterCommandExec; }
                 UpdateButtons();
             }
         }
@@ -84,6 +84,8 @@ namespace MGS.Infra.UI.Controls
         public FlatStyle FlatStyle { get; set; }
 
         private void Manager_EditModeChanged(object sender, EditModeChangedEventArgs e) { UpdateButtons(); }
+        // Loads and moves made by the form's code (not through the buttons) change which buttons apply.
+        private void Manager_AfterCommandExec(object sender, CommandExecEventArgs e) { UpdateButtons(); }
 
         /// <summary>Presses one button: the same path a mouse click takes.</summary>
         public void PerformClick(System.Windows.Forms.Button button)

@@ -112,6 +112,13 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             return own;
         }
 
+        /// <summary>Date columns show the day in the solar calendar, as their editor does.</summary>
+        protected override object DisplayValue(GridEXColumn column, object value)
+        {
+            UltraGridColumn c = column as UltraGridColumn;
+            return c != null && c.EditType == EditType.Date && value is DateTime ? MGS.Infra.UI.Controls.DateTimePicker.ToSolar((DateTime)value) : value;
+        }
+
         internal void MoveToDataRow(DataRow row)
         {
             for (int i = 0; i < RowCount; i++)

@@ -535,7 +535,8 @@ namespace MGS.Infra.UI.Utils
 
         /// <summary>
         /// Writes into the record the controls whose value the user changed since it was shown, so
-        /// values the handlers or the form wrote into the record stay.
+        /// values the handlers or the form wrote into the record stay. A value the record refuses (a
+        /// wrong type, or a unique code already in use) is shown as not valid and nothing is saved.
         /// </summary>
         protected override bool ReadInput(DataRow row)
         {
@@ -551,7 +552,7 @@ namespace MGS.Infra.UI.Utils
                 {
                     row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
                 }
-                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException)
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException || ex is DataException)
                 {
                     c.SetError(ex.Message);
                     MessageBox.ShowMessage("مقدار " + (c.FarsiName ?? c.DataMember) + " معتبر نيست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -170,8 +170,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-            ProdReportForm.AddUsageColumns(gridRows, ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopASequence, ProdSheetReportChopArticleUsageTableBase.WHArticleNameCode, ProdSheetReportChopArticleUsageTableBase.WHArticleID,
-                ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAArticleType, ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAUsageValue, ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAUsageRate);
+            ProdReportForm.AddUsageColumns(gridRows, ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopASequence,
+                ProdSheetReportChopArticleUsageTableBase.WHArticleNameCode, ProdSheetReportChopArticleUsageTableBase.WHArticleID,
+                ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAArticleType, ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAUsageValue,
+                ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAUsageRate);
         }
 
         /// <summary>The article cell is edited with an article picker of the production warehouse.</summary>

@@ -32,7 +32,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
 
         private void FrmProdSheetReportHotmelt_Load(object sender, EventArgs e)
         {
-            FillcmbProdOrder();
+            ProdReportForm.InitProdOrderCombo(cmbProdOrder);
             Initialize();
             SetWareArticleControls();
         }
@@ -40,11 +40,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         /// <summary>The paper pickers use the production warehouse of the first paper settings row.</summary>
         private void SetWareArticleControls()
         {
-            DataTable dt = (DataTable)new ProdPaperSettingsBFL().GetAll();
-            if (dt.Rows.Count == 0)
+            Warehouse warehouse = ProdReportForm.ProductionWarehouse();
+            if (warehouse == null)
                 return;
-            Warehouse warehouse = new Warehouse();
-            warehouse.SetValue(dt.Rows[0][ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName]);
             foreach (WareArticles article in PaperPickers())
                 article.WarehouseControl = warehouse;
         }
@@ -96,19 +94,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
 
             FillComboes();
 
-            FacadeRelation fR = new FacadeRelation(new ProdSheetReportHotmeltDBFL(),
-                new Identity(new DataColumn(ProdSheetReportHotmeltDTableBase.ProdSheetRptHID.ColumnName, ProdSheetReportHotmeltDTableBase.ProdSheetRptHID.DataType)));
-            _BindManager.Service.Relations.Add(fR);
-            gridRows.Relation = fR;
-            _BindManager.Grids.Add(gridRows);
+            ProdReportForm.AddRowsGrid(_BindManager, gridRows, new ProdSheetReportHotmeltDBFL(), ProdSheetReportHotmeltDTableBase.ProdSheetRptHID);
 
             _BindManager.Navigator = ultraNavigator1;
 
-            OrderBy orderBy = new OrderBy();
-            orderBy.Add(new OrderByItem(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName, OrderingType.Ascending));
-            _BindManager.LoadData(null, orderBy);
-            if (_BindManager.CurrentRow != null)
-                _BindManager.MoveLast();
+            ProdReportForm.LoadLast(_BindManager, ProdSheetReportHotmeltHTableBase.ProdSheetRptHID);
         }
 
         #region Comboes
@@ -125,16 +115,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
             cmbStaffShiftID.Service = new StaffShiftsInfoBFL();
             cmbLayerCount.Criteria = Criteria.EqualCriteria(GeneralTableTableBase.GeneralType.ColumnName, 113);
             cmbLayerCount.Service = new GeneralTableBFL();
-        }
-
-        private void FillcmbProdOrder()
-        {
-            cmbProdOrder.ValueMember = ProductionOrders2TableBase.ProdOrderID.ColumnName;
-            cmbProdOrder.CodeMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
-            cmbProdOrder.TextMember = ProductionOrders2TableBase.ProdOrderNo.ColumnName;
-            cmbProdOrder.Columns.Add(new MGS.Infra.UI.Controls.ColumnDescriptor(ProductionOrders2TableBase.ProdOrderNo.ColumnName,
-                "شماره سفارش", 120, HorizontalAlignment.Center, MGS.Infra.UI.Controls.Enumeration.SearchOperator.Contains));
-            cmbProdOrder.Service = new ProductionOrders2BFL();
         }
 
         /// <summary>
@@ -165,19 +145,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
                 return;
             long prodOrderID = Convert.ToInt64(cmbProdOrder.Value);
             DataTable gridDT = gridRows.GetDataSource();
-            foreach (DataRow r in gridDT.Rows)
-                if (r.RowState != DataRowState.Deleted && r[ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName] != DBNull.Value
-                    && Convert.ToInt64(r[ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName]) == prodOrderID)
-                    return;
-
-            DataRow pRow = new ProductionOrders2BFL().GetProdOrderRec(prodOrderID);
-            if (pRow == null)
+            DataRow row = ProdReportForm.NewOrderRow(gridDT, prodOrderID);
+            if (row == null)
                 return;
-            DataRow row = gridDT.NewRow();
-            row[ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName] = prodOrderID;
-            row[ProdSheetReportHotmeltDTableBase.ProdOrderNo.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderNo.ColumnName];
-            row[ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName] = pRow[ProductionOrders2TableBase.ProductCode.ColumnName];
-            row[ProdSheetReportHotmeltDTableBase.ProdOrderQty.ColumnName] = pRow[ProductionOrders2TableBase.ProdOrderQty.ColumnName];
             DataRow defaults = new ProdSheetReportHotmeltHBFL().GetForDefult(prodOrderID);
             if (defaults != null)
             {
@@ -194,30 +164,16 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-            AddColumn("مشخصه سفارش", "ProdOrderID", ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName, 0, EditType.NoEdit, false);
-            AddColumn("شماره سفارش تولید", "ProdOrderNo", ProdSheetReportHotmeltDTableBase.ProdOrderNo.ColumnName, 13, EditType.NoEdit, false);
-            AddColumn("شماره کالا", "ProductCode", ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName, 12, EditType.NoEdit, false);
-            AddColumn("مقدار سفارش", "ProdOrderQty", ProdSheetReportHotmeltDTableBase.ProdOrderQty.ColumnName, 11, EditType.NoEdit, false);
-            AddColumn("طول", "ProdSheetRptDLength", ProdSheetReportHotmeltDTableBase.ProdSheetRptDLength.ColumnName, 10, EditType.UFloat, true);
-            AddColumn("عرض مفيد", "ProdSheetRptDHeight", ProdSheetReportHotmeltDTableBase.ProdSheetRptDHeight.ColumnName, 10, EditType.UFloat, false);
-            AddColumn("مقدار توليد", "ProdSheetRptDQty", ProdSheetReportHotmeltDTableBase.ProdSheetRptDQty.ColumnName, 11, EditType.UFloat, true);
-            AddColumn("متراژ توليد", "ProdSheetRptDMetraj", ProdSheetReportHotmeltDTableBase.ProdSheetRptDMetraj.ColumnName, 11, EditType.UFloat, true);
-            AddColumn("تعداد ضايعات", "ProdSheetRptDWastageQty", ProdSheetReportHotmeltDTableBase.ProdSheetRptDWastageQty.ColumnName, 10, EditType.UFloat, true);
-            AddColumn("وزن ضايعات", "ProdSheetRptDWastageWeight", ProdSheetReportHotmeltDTableBase.ProdSheetRptDWastageWeight.ColumnName, 10, EditType.UFloat, true);
-        }
-
-        private void AddColumn(string caption, string key, string dataMember, int widthPercent, EditType editType, bool required)
-        {
-            UltraGridColumn col = new UltraGridColumn();
-            col.Caption = caption;
-            col.Key = key;
-            col.DataMember = dataMember;
-            col.Width = gridRows.Width * widthPercent / 100;
-            col.Visible = widthPercent > 0;
-            col.EditType = editType;
-            col.Required = required;
-            col.HeaderAlignment = TextAlignment.Center;
-            gridRows.Columns.Add(col);
+            ProdReportForm.AddColumn(gridRows, "مشخصه سفارش", "ProdOrderID", ProdSheetReportHotmeltDTableBase.ProdOrderID.ColumnName, 0, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "شماره سفارش تولید", "ProdOrderNo", ProdSheetReportHotmeltDTableBase.ProdOrderNo.ColumnName, 13, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "شماره کالا", "ProductCode", ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName, 12, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "مقدار سفارش", "ProdOrderQty", ProdSheetReportHotmeltDTableBase.ProdOrderQty.ColumnName, 11, EditType.NoEdit, false);
+            ProdReportForm.AddColumn(gridRows, "طول", "ProdSheetRptDLength", ProdSheetReportHotmeltDTableBase.ProdSheetRptDLength.ColumnName, 10, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "عرض مفيد", "ProdSheetRptDHeight", ProdSheetReportHotmeltDTableBase.ProdSheetRptDHeight.ColumnName, 10, EditType.UFloat, false);
+            ProdReportForm.AddColumn(gridRows, "مقدار توليد", "ProdSheetRptDQty", ProdSheetReportHotmeltDTableBase.ProdSheetRptDQty.ColumnName, 11, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "متراژ توليد", "ProdSheetRptDMetraj", ProdSheetReportHotmeltDTableBase.ProdSheetRptDMetraj.ColumnName, 11, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "تعداد ضايعات", "ProdSheetRptDWastageQty", ProdSheetReportHotmeltDTableBase.ProdSheetRptDWastageQty.ColumnName, 10, EditType.UFloat, true);
+            ProdReportForm.AddColumn(gridRows, "وزن ضايعات", "ProdSheetRptDWastageWeight", ProdSheetReportHotmeltDTableBase.ProdSheetRptDWastageWeight.ColumnName, 10, EditType.UFloat, true);
         }
         #endregion
 
@@ -238,32 +194,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Hotmelt
         /// <summary>A report of a closed warehouse period can't be changed or deleted.</summary>
         private void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
         {
-            if ((e.Command == CommandExecTypes.Delete || e.Command == CommandExecTypes.Edit) && e.Row != null
-                && e.Service == _BindManager.Service
-                && !new WarePeriodsInfoBFL().IsActiveWarePeriod(e.Row[ProdSheetReportHotmeltHTableBase.WarePeriodID.ColumnName].ToString()))
-            {
-                MGS.Infra.UI.Messages.MessageBox.ShowMessage("در دوره انبار بسته شده امکان انجام عملیات وجود ندارد.");
-                e.Cancel = true;
-            }
+            ProdReportForm.RefuseInClosedPeriod(_BindManager, e, ProdSheetReportHotmeltHTableBase.WarePeriodID);
         }
 
         /// <summary>A report needs at least one order, each with its production and wastage figures.</summary>
         private void _BindManager_BeforeValidateData(object sender, ValidateDataEventArgs e)
         {
-            bool notValid = gridRows.RowCount == 0;
-            string[] required = { "ProdSheetRptDLength", "ProdSheetRptDQty", "ProdSheetRptDMetraj", "ProdSheetRptDWastageQty", "ProdSheetRptDWastageWeight" };
-            for (int i = 0; i < gridRows.RowCount && !notValid; i++)
-                foreach (string key in required)
-                {
-                    object v = gridRows.GetRow(i).Cells[key].Value;
-                    if (v == null || v == DBNull.Value) { notValid = true; break; }
-                }
-            if (notValid)
-            {
-                e.IsValid = false;
-                MGS.Infra.UI.Messages.MessageBox.ShowMessage("لطفا فیلدهای مورد نیاز مربوط به سفارشات را وارد نمایید", "توجه",
-                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
+            ProdReportForm.ValidateOrderRows(gridRows, e, new string[] { "ProdSheetRptDLength", "ProdSheetRptDQty", "ProdSheetRptDMetraj", "ProdSheetRptDWastageQty", "ProdSheetRptDWastageWeight" });
         }
         #endregion
 

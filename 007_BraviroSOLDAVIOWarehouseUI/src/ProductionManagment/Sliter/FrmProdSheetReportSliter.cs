@@ -181,8 +181,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Sliter
         protected override void InitGrid()
         {
             gridRows.Columns.Clear();
-            ProdReportForm.AddUsageColumns(gridRows, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterASequence, ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode, ProdSheetReportSliterArticleUsageTableBase.WHArticleID,
-                ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAArticleType, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageValue, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate);
+            ProdReportForm.AddUsageColumns(gridRows, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterASequence,
+                ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode, ProdSheetReportSliterArticleUsageTableBase.WHArticleID,
+                ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAArticleType, ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageValue,
+                ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate);
         }
 
         /// <summary>The article cell is edited with an article picker of the production warehouse.</summary>
