@@ -145,9 +145,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // The date range is always applied, so What is never null after this line and the null
             // branches below never run.
             What = Criteria.BetweenCriteria(ClinikOperationRoomTableBase.OprationDate.ColumnName, txtFromOprationDate.GregorianValue, txtToOprationDate.GregorianValue);
-            // The doctor filter is skipped only when the combo holds a database null; any other
-            // value, including a plain null, adds an equality term.
-            if (!(cmbSrchDoctor.Value == DBNull.Value))
+            // The doctor filter is skipped when no doctor is picked (the combo holds null or a
+            // database null), as in the admission search.
+            if (cmbSrchDoctor.Value != null && cmbSrchDoctor.Value != DBNull.Value)
                 What = What == null ? Criteria.EqualCriteria(ClinikOperationRoomTableBase.DoctorId.ColumnName, cmbSrchDoctor.Value) : Criteria.AndCriteria(What, Criteria.EqualCriteria(ClinikAdmissionTableBase.DoctorId.ColumnName, cmbSrchDoctor.Value));
             // The patient text is wrapped in wildcards so it matches anywhere inside the full
             // name.

@@ -1,0 +1,84 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.GeneralLedgerUI;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls;
+using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
+
+namespace Braviro.Tests.Ledger
+{
+    /// <summary>The receipt and operating-room screens, driven through their controls as MainForm opens them.</summary>
+    [Collection("solronor")]
+    public class L5ClinikScreenTests
+    {
+        private static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        private static void LoadSystemInfo()
+        {
+            App.finAccSysInfo = new FinAccSystemInfo();
+            App.finAccSysInfo.GetFinAccSystemInfo();
+        }
+
+        public static void Receipt()
+        {
+            Sql("DELETE FROM ClinikReceipt WHERE Payee = 'L5-R1'; DELETE FROM FinAccCodes WHERE FinAccID IN (95101, 95102);" +
+                "INSERT INTO FinAccCodes (FinAccID, FinAccCode, FinAccPersianName, FinAccLevel, FinAccCompleteCode, FinAccCompleteDesc) VALUES " +
+                "(95101, '951', 'درآمد', 1, '951', 'درآمد'), (95102, '001', 'اجاره', 2, '951001', 'درآمد-اجاره')");
+            LoadSystemInfo();
+            using (frmReceipt frm = new frmReceipt())
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "CustomerNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                // The account is typed as its code; the box shows it with the mask's dash and finds the account.
+                Find<MaskedEditBox>(frm, "maskedEditBox").Text = "951001";
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtReceiptPrice").Text = "2500000";
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtPayee").Text = "L5-R1";
+                nav.PerformClick(nav.btnOk);
+                Assert.Equal(EditModeStyle.None, frm.BindManager.EditMode);
+            }
+            Assert.Equal(95102L, Convert.ToInt64(Sql("SELECT FinAccId FROM ClinikReceipt WHERE Payee = 'L5-R1'")));
+            Assert.Equal(2500000L, Convert.ToInt64(Sql("SELECT ReceiptPrice FROM ClinikReceipt WHERE Payee = 'L5-R1'")));
+        }
+
+        [Fact]
+        public void ReceiptSavedWithTheAccountTypedAsItsCode() { Run(typeof(L5ClinikScreenTests), nameof(Receipt)); }
+
+        public static void OperationRoom()
+        {
+            LoadSystemInfo();
+            Sql("DELETE FROM ClinikOperationRoom WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE AdmissionCode = 'L5-701');" +
+                "DELETE FROM ClinikParts WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE AdmissionCode = 'L5-701');" +
+                "DELETE FROM ClinikAdmission WHERE AdmissionCode = 'L5-701';" +
+                "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, AdmissionDate, FinPeriodId) VALUES ('L5-701', 'Hasan Moradi', CURDATE(), @P);" +
+                "INSERT INTO ClinikOperationRoom (AdmissionId, FinPeriodId, OprationDate) SELECT AdmissionId, @P, CURDATE() FROM ClinikAdmission WHERE AdmissionCode = 'L5-701';" +
+                "INSERT INTO ClinikParts (AdmissionId, FinPeriodId) SELECT AdmissionId, @P FROM ClinikAdmission WHERE AdmissionCode = 'L5-701'",
+                "@P", App.finAccSysInfo.CurrentFinPeriodID);
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            {
+                frm.Show();
+                // Searched by its file number alone (no doctor picked), the admitted patient's record comes up.
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L5-701";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal("Hasan Moradi", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+                // Not discharged: the record can be edited.
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                Find<MaskTextBox>(frm, "txtStartTime").Text = "08:30";
+                Find<MaskTextBox>(frm, "txtEndTime").Text = "10:15";
+                Assert.Equal("1:45", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtOperationTotalTime").Text);
+                nav.PerformClick(nav.btnOk);
+            }
+            Assert.Equal("1:45", Sql("SELECT o.TotalTime FROM ClinikOperationRoom o JOIN ClinikAdmission a ON a.AdmissionId = o.AdmissionId WHERE a.AdmissionCode = 'L5-701'"));
+        }
+
+        [Fact]
+        public void OperationRoomRecordFoundByFileNumberAndItsTimesSaved() { Run(typeof(L5ClinikScreenTests), nameof(OperationRoom)); }
+    }
+}
