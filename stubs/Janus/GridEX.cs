@@ -13,7 +13,7 @@ namespace Janus.Windows.GridEX
 {
     public class GridEX : Control, ISupportInitialize
     {
-        private readonly DataGridView view;
+        private readonly Display view;
         private readonly GridEXTable rootTable;
         private object dataSource;
         private string dataMember = "";
@@ -39,7 +39,7 @@ namespace Janus.Windows.GridEX
         public GridEX()
         {
             rootTable = new GridEXTable { GridEX = this };
-            view = new DataGridView
+            view = new Display
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -65,6 +65,7 @@ namespace Janus.Windows.GridEX
             view.RowPrePaint += View_RowPrePaint;
             view.RowLeave += View_RowLeave;
             view.CellDoubleClick += View_CellDoubleClick;
+            view.CellClick += View_CellClick;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.DataError += (s, e) => e.ThrowException = false;
             view.DoubleClick += (s, e) => OnDoubleClick(e);
@@ -204,10 +205,26 @@ namespace Janus.Windows.GridEX
 
         private void Data_ListChanged(object sender, ListChangedEventArgs e)
         {
+            // A record added and then committed is announced as added twice, and the display
+            // shows a row for each; once the change is over the display is bound anew.
+            if (e.ListChangedType == ListChangedType.ItemAdded && IsHandleCreated) BeginInvoke((MethodInvoker)ResyncRows);
             if (e.ListChangedType == ListChangedType.Reset) formattedRows.Clear();
             else if (e.ListChangedType == ListChangedType.ItemChanged && !formatting && e.NewIndex >= 0 && e.NewIndex < data.Count)
                 formattedRows.Remove(data[e.NewIndex].Row);
             ClampPosition();
+        }
+
+        private void ResyncRows()
+        {
+            if (data == null || view.DataSource != data || view.RowCount == data.Count) return;
+            syncing = true;
+            try
+            {
+                view.DataSource = null;
+                view.DataSource = data;
+            }
+            finally { syncing = false; }
+            PushPosition();
         }
 
         private void ClampPosition()
@@ -791,6 +808,14 @@ namespace Janus.Windows.GridEX
         {
             GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
             if (column == null) return;
+            // From the keyboard only a typed character starts an edit (see Display), and only one
+            // editor is shown at a time.
+            if ((view.KeyMessage != 0 && view.KeyMessage != Display.WM_CHAR) || customEditControl != null)
+            {
+                e.Cancel = true;
+                return;
+            }
+            char editChar = view.KeyMessage == Display.WM_CHAR ? view.KeyChar : '\0';
             position = e.RowIndex;
             GridEXRow row = RowAt(e.RowIndex);
             object value = row.RowView == null ? null : row.Cells[column].Value;
@@ -802,12 +827,28 @@ namespace Janus.Windows.GridEX
                 return;
             }
             if (InitCustomEdit == null) return;
-            InitCustomEditEventArgs init = new InitCustomEditEventArgs(row, column, value, '\0');
-            init.EditControl = ColumnEditControl(column, value);
+            InitCustomEditEventArgs init = new InitCustomEditEventArgs(row, column, value, editChar);
+            Control own = ColumnEditControl(column, value);
+            init.EditControl = own;
             InitCustomEdit(this, init);
             if (init.EditControl == null) return;
             e.Cancel = true;
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
+            // The column's own editor starts with the typed character; an editor the handler gave
+            // gets it as EditChar.
+            TextBoxBase box = own as TextBoxBase ?? (own != null && own.Controls.Count > 0 ? own.Controls[0] as TextBoxBase : null);
+            if (init.EditControl == own && editChar != '\0' && box != null)
+            {
+                box.Text = editChar.ToString();
+                box.Select(1, 0);
+            }
+        }
+
+        /// <summary>A click on a cell starts its edit, as a typed character does.</summary>
+        private void View_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && view.CurrentCell == view[e.ColumnIndex, e.RowIndex] && !(view.CurrentCell is DataGridViewCheckBoxCell))
+                view.BeginEdit(true);
         }
 
         /// <summary>The value a cell of the column shows in place of the one it holds (the value itself here).</summary>
@@ -841,6 +882,16 @@ namespace Janus.Windows.GridEX
         }
 
         private void CustomEdit_Leave(object sender, EventArgs e) { EndCustomEditing(true); }
+
+        /// <summary>Enter and Escape end the edit from a control inside the editor too.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape))
+                return base.ProcessDialogKey(keyData);
+            // Ended from the message loop, where a handler's error is reported like the others.
+            BeginInvoke((MethodInvoker)(() => EndCustomEditing(keyData == Keys.Enter)));
+            return true;
+        }
 
         private void CustomEdit_KeyDown(object sender, KeyEventArgs e)
         {
@@ -1005,7 +1056,7 @@ namespace Janus.Windows.GridEX
         /// dropped); otherwise it is committed to the table.</summary>
         private void View_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
-            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count) return;
+            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count || view.MovingTo == e.RowIndex) return;
             DataRowView row = data[e.RowIndex];
             if (row.IsEdit && !row.IsNew && UpdatingRecord != null)
             {
@@ -1045,6 +1096,42 @@ namespace Janus.Windows.GridEX
         {
             GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
             if (column != null) ColumnHeaderClick?.Invoke(this, new ColumnActionEventArgs(column));
+        }
+
+        /// <summary>
+        /// The display. A typed character of any script starts the edit of the current cell and
+        /// goes into its editor; the key messages before and after it (its key-down, Shift, the
+        /// key-up) start none, so a custom editor is shown once and gets the character as EditChar.
+        /// </summary>
+        private sealed class Display : DataGridView
+        {
+            internal const int WM_CHAR = 0x102;
+            internal int KeyMessage;
+            internal char KeyChar;
+            /// <summary>The row the current cell moves to, while it moves: a move inside the row
+            /// raises RowLeave as well.</summary>
+            internal int MovingTo = -1;
+
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                int was = MovingTo;
+                MovingTo = rowIndex;
+                try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+                finally { MovingTo = was; }
+            }
+
+            protected override bool ProcessKeyEventArgs(ref Message m)
+            {
+                int was = KeyMessage;
+                KeyMessage = m.Msg;
+                KeyChar = (char)m.WParam.ToInt64();
+                try
+                {
+                    if (m.Msg == WM_CHAR && !char.IsControl(KeyChar) && !IsCurrentCellInEditMode && CurrentCell != null) BeginEdit(true);
+                    return base.ProcessKeyEventArgs(ref m);
+                }
+                finally { KeyMessage = was; }
+            }
         }
 
         #endregion

@@ -7,6 +7,9 @@ namespace MGS.Data
 {
     public class DataColumnBase : DataColumn
     {
+        /// <summary>DataTable.Copy/Clone create each column's copy through this one.</summary>
+        public DataColumnBase() { }
+
         public DataColumnBase(string columnName, Type dataType)
             : base(columnName, dataType)
         {

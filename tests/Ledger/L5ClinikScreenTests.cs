@@ -39,6 +39,7 @@ namespace Braviro.Tests.Ledger
                 // The account is typed as its code; the box shows it with the mask's dash and finds the account.
                 Find<MaskedEditBox>(frm, "maskedEditBox").Text = "951001";
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtReceiptPrice").Text = "2500000";
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtReceiptDesc").Text = "اجاره داروخانه";
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtPayee").Text = "L5-R1";
                 nav.PerformClick(nav.btnOk);
                 Assert.Equal(EditModeStyle.None, frm.BindManager.EditMode);

@@ -65,7 +65,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             get
             {
                 DataTable dt = Data;
-                DataRowView view = cmbItems.SelectedItem as DataRowView;
+                // Text typed (or completed) into the box picks the row it names.
+                int typed = cmbItems.SelectedItem == null && cmbItems.Text.Length > 0 ? cmbItems.FindStringExact(cmbItems.Text) : -1;
+                DataRowView view = (typed >= 0 ? cmbItems.Items[typed] : cmbItems.SelectedItem) as DataRowView;
                 return view == null ? null : view.Row;
             }
             set { SetValue(value == null ? null : value[IDColumn]); }
