@@ -320,7 +320,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 					// The check and the stamp apply only when the bound service works on the
 					// operation-room table.
 					if (_BindManager.Service.DataTableType.Name ==
-						Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.DataTableName)
+						Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.DataTableName + "Table")
 					{
 						var criteria = MGS.Data.Criteria.EqualCriteria(Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.AdmissionId.ColumnName,e.Row[Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.AdmissionId.ColumnName]);
 						var part = parts.GetByCriteria(criteria);

@@ -310,7 +310,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 {
                     // Stamping and the discharge check apply only when the service's table is the
                     // parts table. Commands raised for other tables pass through unchanged.
-                    if (this._BindManager.Service.DataTableType.Name == ClinikPartsTableBase.DataTableName)
+                    if (this._BindManager.Service.DataTableType.Name == ClinikPartsTableBase.DataTableName + "Table")
                     {
                         // The discharge flag is read again from the database by AdmissionId rather
                         // than taken from the row in memory, so a discharge recorded after this
