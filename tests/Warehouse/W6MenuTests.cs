@@ -17,7 +17,7 @@ namespace Braviro.Tests.Warehouse
     {
         /// <summary>
         /// Not clicked: menuExitApp ends the program; restoreToolStripMenuItem copies a file from and
-        /// to the FTP server (an outside server).
+        /// to the FTP server, which only F2FtpTests starts.
         /// </summary>
         private static readonly string[] Skipped = { "menuExitApp", "restoreToolStripMenuItem" };
 
