@@ -681,6 +681,13 @@ namespace Janus.Windows.GridEX
             PushPosition();
         }
 
+        /// <summary>Leaving the grid updates the record being added or edited (as on a save).</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            UpdateData();
+            base.OnLeave(e);
+        }
+
         protected override void OnContextMenuChanged(EventArgs e)
         {
             base.OnContextMenuChanged(e);
@@ -888,8 +895,9 @@ namespace Janus.Windows.GridEX
         {
             if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape))
                 return base.ProcessDialogKey(keyData);
-            // Ended from the message loop, where a handler's error is reported like the others.
-            BeginInvoke((MethodInvoker)(() => EndCustomEditing(keyData == Keys.Enter)));
+            // A handler's error is reported as the message loop reports the others.
+            try { EndCustomEditing(keyData == Keys.Enter); }
+            catch (Exception ex) { Application.OnThreadException(ex); }
             return true;
         }
 
@@ -907,6 +915,10 @@ namespace Janus.Windows.GridEX
             customEditControl = null;
             editor.Leave -= CustomEdit_Leave;
             editor.KeyDown -= CustomEdit_KeyDown;
+            // The grid takes the focus back from an editor it ends, not from one left for another control.
+            bool focused = editor.ContainsFocus;
+            Controls.Remove(editor);
+            if (focused) view.Focus();
             if (commit)
             {
                 EndCustomEditEventArgs end = new EndCustomEditEventArgs(customEditRow, customEditColumn, editor, customEditRow.Cells[customEditColumn].Value);
@@ -926,8 +938,6 @@ namespace Janus.Windows.GridEX
                     CellEdited?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                 }
             }
-            Controls.Remove(editor);
-            view.Focus();
         }
 
         private void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -1046,8 +1056,12 @@ namespace Janus.Windows.GridEX
             if (e.Handled || allowAddNew != InheritableBoolean.True || data == null || !data.AllowNew || view.IsCurrentCellInEditMode) return;
             if (e.KeyCode != Keys.Down && e.KeyCode != Keys.Enter) return;
             if (position != data.Count - 1 && data.Count > 0) return;
+            // Down from the record being added adds it, as leaving it does, and starts another.
+            if (e.KeyCode == Keys.Down && data.Count > 0 && data[position].IsNew) View_RowLeave(view, new DataGridViewCellEventArgs(0, position));
+            ClampPosition();
             if (data.Count > 0 && data[position].IsNew) return;
             data.AddNew();
+            ResyncRows();
             MoveTo(data.Count - 1);
             e.Handled = true;
         }
