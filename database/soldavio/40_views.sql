@@ -1087,7 +1087,18 @@ SELECT t.`WHArticleMinnorUnitID` AS `WHArticleMinnorUnitID`,
        COALESCE(t.`WHArticleName`, j0.`WHArticleName`) AS `WHArticleName`
 FROM `WareArticleMinnorUnits` t
 LEFT JOIN `WareArticlesInfo` j0 ON j0.`WHArticleID` = t.`WHArticleID`
-LEFT JOIN `v_MeasurementUnits` j1 ON j1.`GenMeasureUnitID` = t.`GenMeasureUnitID`;
+LEFT JOIN `v_MeasurementUnits` j1 ON j1.`GenMeasureUnitID` = t.`GenMeasureUnitID`
+UNION ALL
+-- Each article's main unit, under the negative article id GetMainUnit looks for.
+SELECT -a.`WHArticleID`,
+       a.`WHArticleID`,
+       a.`GenMeasureUnitID`,
+       m.`GenMeasureUnitName`,
+       a.`GenArticleCode`,
+       m.`GenMeasureSymbol`,
+       a.`WHArticleName`
+FROM `WareArticlesInfo` a
+LEFT JOIN `v_MeasurementUnits` m ON m.`GenMeasureUnitID` = a.`GenMeasureUnitID`;
 
 CREATE OR REPLACE VIEW `v_WareDocs` AS
 SELECT t.`WHDocID` AS `WHDocID`,

@@ -456,7 +456,8 @@ namespace MGS.Infra.Tiers
         /// Writes every change of Data and of the relations' Data in one transaction: deleted detail
         /// rows first, then the master rows (a deleted master takes its stored detail rows with it;
         /// keys the database gives new masters are written into their detail rows), then the added
-        /// and changed detail rows. On success all the tables accept their changes.
+        /// and changed detail rows. On success all the tables accept their changes; on failure the
+        /// added and changed rows get back the values (temporary keys) they had before.
         /// </summary>
         public void SaveChanges()
         {
@@ -464,55 +465,66 @@ namespace MGS.Infra.Tiers
                 return;
             DataTable master = (DataTable)data;
             var details = relations.Where(r => r.Service.data != null).ToList();
-            using (TierTransaction tx = TierTransaction.Begin())
+            var before = new[] { master }.Concat(details.Select(r => (DataTable)r.Service.data)).SelectMany(t => t.Rows.Cast<DataRow>())
+                .Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified).ToDictionary(r => r, r => r.ItemArray);
+            try
             {
-                foreach (FacadeRelation rel in details)
-                    foreach (DataRow row in ((DataTable)rel.Service.data).Rows.Cast<DataRow>().ToList())
-                        if (row.RowState == DataRowState.Deleted)
-                            rel.Service.Delete(row);
-                var newKeys = new Dictionary<FacadeRelation, Dictionary<string, object>>();
-                var added = new List<DataRow>();
-                foreach (DataRow row in master.Rows.Cast<DataRow>().ToList())
+                using (TierTransaction tx = TierTransaction.Begin())
                 {
-                    if (row.RowState == DataRowState.Deleted)
+                    foreach (FacadeRelation rel in details)
+                        foreach (DataRow row in ((DataTable)rel.Service.data).Rows.Cast<DataRow>().ToList())
+                            if (row.RowState == DataRowState.Deleted)
+                                rel.Service.Delete(row);
+                    var newKeys = new Dictionary<FacadeRelation, Dictionary<string, object>>();
+                    var added = new List<DataRow>();
+                    foreach (DataRow row in master.Rows.Cast<DataRow>().ToList())
                     {
-                        foreach (FacadeRelation rel in relations)
-                            rel.Service.Delete(Criteria.EqualCriteria(rel.DetailColumnName, row[rel.MasterColumnName, DataRowVersion.Original]));
-                        Delete(row);
-                    }
-                    else if (row.RowState == DataRowState.Added)
-                    {
-                        var old = relations.ToDictionary(r => r, r => row[r.MasterColumnName]);
-                        Insert(row);
-                        added.Add(row);
-                        foreach (FacadeRelation rel in relations)
+                        if (row.RowState == DataRowState.Deleted)
                         {
-                            if (!newKeys.ContainsKey(rel))
-                                newKeys[rel] = new Dictionary<string, object>();
-                            newKeys[rel][Convert.ToString(old[rel], CultureInfo.InvariantCulture)] = row[rel.MasterColumnName];
+                            foreach (FacadeRelation rel in relations)
+                                rel.Service.Delete(Criteria.EqualCriteria(rel.DetailColumnName, row[rel.MasterColumnName, DataRowVersion.Original]));
+                            Delete(row);
+                        }
+                        else if (row.RowState == DataRowState.Added)
+                        {
+                            var old = relations.ToDictionary(r => r, r => row[r.MasterColumnName]);
+                            Insert(row);
+                            added.Add(row);
+                            foreach (FacadeRelation rel in relations)
+                            {
+                                if (!newKeys.ContainsKey(rel))
+                                    newKeys[rel] = new Dictionary<string, object>();
+                                newKeys[rel][Convert.ToString(old[rel], CultureInfo.InvariantCulture)] = row[rel.MasterColumnName];
+                            }
+                        }
+                        else if (row.RowState == DataRowState.Modified)
+                            Update(row);
+                    }
+                    foreach (FacadeRelation rel in details)
+                    {
+                        foreach (DataRow row in ((DataTable)rel.Service.data).Rows.Cast<DataRow>().ToList())
+                        {
+                            if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified)
+                                continue;
+                            object newKey;
+                            if (newKeys.ContainsKey(rel) && newKeys[rel].TryGetValue(Convert.ToString(row[rel.DetailColumnName], CultureInfo.InvariantCulture), out newKey))
+                                row[rel.DetailColumnName] = newKey;
+                            else if (row.IsNull(rel.DetailColumnName) && added.Count == 1)
+                                row[rel.DetailColumnName] = added[0][rel.MasterColumnName];
+                            if (row.RowState == DataRowState.Added)
+                                rel.Service.Insert(row);
+                            else
+                                rel.Service.Update(row);
                         }
                     }
-                    else if (row.RowState == DataRowState.Modified)
-                        Update(row);
+                    tx.Commit();
                 }
-                foreach (FacadeRelation rel in details)
-                {
-                    foreach (DataRow row in ((DataTable)rel.Service.data).Rows.Cast<DataRow>().ToList())
-                    {
-                        if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified)
-                            continue;
-                        object newKey;
-                        if (newKeys.ContainsKey(rel) && newKeys[rel].TryGetValue(Convert.ToString(row[rel.DetailColumnName], CultureInfo.InvariantCulture), out newKey))
-                            row[rel.DetailColumnName] = newKey;
-                        else if (row.IsNull(rel.DetailColumnName) && added.Count == 1)
-                            row[rel.DetailColumnName] = added[0][rel.MasterColumnName];
-                        if (row.RowState == DataRowState.Added)
-                            rel.Service.Insert(row);
-                        else
-                            rel.Service.Update(row);
-                    }
-                }
-                tx.Commit();
+            }
+            catch
+            {
+                foreach (var saved in before)
+                    saved.Key.ItemArray = saved.Value;
+                throw;
             }
             master.AcceptChanges();
             foreach (FacadeRelation rel in details)

@@ -74,12 +74,24 @@ namespace Braviro.Tests.BizFacade
             ((DataTable)service.Data).Rows.Add(m);
             DataTable flut = (DataTable)flutService.Data;
             flut.Columns[ProdPaperFlutCoffTableBase.ProdPaperFlutType.ColumnName].AllowDBNull = true;
-            AddFlut(flut, m[ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName], DBNull.Value);
+            object temp = m[ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName];
+            DataRow d = AddFlut(flut, temp, DBNull.Value);
 
             Assert.ThrowsAny<Exception>(() => service.SaveChanges());
 
             Assert.Equal(before, new ProdPaperSettingsBFL().GetRecordCount(null, null));
             Assert.Equal(DataRowState.Added, m.RowState);
+            // The rolled-back keys are taken out again, so fixing the bad row and saving again
+            // links the detail to the master that is really saved.
+            Assert.Equal(temp, m[ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName]);
+            Assert.Equal(temp, d[ProdPaperFlutCoffTableBase.ProdPaperSettingsID.ColumnName]);
+            d[ProdPaperFlutCoffTableBase.ProdPaperFlutType.ColumnName] = 1;
+            service.SaveChanges();
+            object id = m[ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName];
+            Assert.Equal(Convert.ToInt64(id), Convert.ToInt64(d[ProdPaperFlutCoffTableBase.ProdPaperSettingsID.ColumnName]));
+            Assert.Equal(1, new ProdPaperSettingsBFL().GetRecordCount(Criteria.EqualCriteria(ProdPaperSettingsTableBase.ProdPaperSettingsID.ColumnName, id), null));
+            m.Delete();
+            service.SaveChanges();
         }
     }
 }

@@ -57,9 +57,13 @@ namespace Braviro.Tests.Warehouse
                 grid.MoveToNewRecord();
                 grid.SetValue("WHArticleID", article);
                 grid.SetValue("WareAricleCode", code + " کالای آزمون");
-                grid.SetValue("UnitID", unit);
-                grid.SetValue("UnitName", "عدد");
+                // The form's own CellUpdated handler fills the unit from the article's main unit.
+                MethodInfo cellUpdated = typeof(frmWareDoc).GetMethod("gridRows_CellUpdated", BindingFlags.Instance | BindingFlags.NonPublic);
+                cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WareAricleCode"]) });
+                Assert.Equal(unit, Convert.ToInt64(grid.GetValue("UnitID")));
+                Assert.Equal("عدد", grid.GetValue("UnitName"));
                 grid.SetValue("WHCardexQty", 7m);
+                cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WHCardexQty"]) });
                 grid.SetValue("WHCardexDeclareValue", 7m);
                 grid.SetValue("WHCardexValueEnter", 7m);
                 grid.UpdateData();

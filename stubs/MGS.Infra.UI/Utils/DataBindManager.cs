@@ -385,6 +385,10 @@ namespace MGS.Infra.UI.Utils
         public void MoveLast() { MoveTo(Table == null ? -1 : Table.Rows.Count - 1); }
         public void MoveNext() { MoveTo(_position + 1); }
         public void MovePrevious() { MoveTo(_position - 1); }
+        /// <summary>Whether there is no record before the current one.</summary>
+        public bool IsFirst() { return Position <= 0; }
+        /// <summary>Whether there is no record after the current one.</summary>
+        public bool IsLast() { return Position < 0 || Position >= Table.Rows.Count - 1; }
 
         /// <summary>Goes to the record whose key columns hold the identity's values.</summary>
         public bool MoveByID(Identity id)
