@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over ElectronicDaftar of the ledger database, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(ElectronicDaftarTable))]
-    public class ElectronicDaftarBFL : BusinessFacadeLayerBase, IElectronicDaftarBFL
+    public class ElectronicDaftarBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public ElectronicDaftarBFL()

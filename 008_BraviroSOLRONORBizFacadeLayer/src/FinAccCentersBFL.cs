@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over FinAccCenters of the ledger database, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(FinAccCentersTable))]
-    public class FinAccCentersBFL : BusinessFacadeLayerBase, IFinAccCentersBFL
+    public class FinAccCentersBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public FinAccCentersBFL()

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -12,7 +11,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over the chart of accounts: lookups by complete code, children and leaf accounts.
     /// </summary>
     [MGS.Data.DataTableType(typeof(FinAccCodesTable))]
-    public class FinAccCodesBFL : BusinessFacadeLayerBase, IFinAccCodesBFL
+    public class FinAccCodesBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public FinAccCodesBFL()

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -12,7 +11,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over the financial periods; also checks the dates of a new electronic-book period.
     /// </summary>
     [MGS.Data.DataTableType(typeof(FinPeriodInfoTable))]
-    public class FinPeriodInfoBFL : BusinessFacadeLayerBase, IFinPeriodInfoBFL
+    public class FinPeriodInfoBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public FinPeriodInfoBFL()

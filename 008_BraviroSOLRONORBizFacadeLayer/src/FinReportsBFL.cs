@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -13,7 +12,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// number range of a period, computed by the database's balance procedures.
     /// </summary>
     [MGS.Data.DataTableType(typeof(FinTransactionRowTable))]
-    public class FinReportsBFL : BusinessFacadeLayerBase, IFinReportsBFL
+    public class FinReportsBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public FinReportsBFL()

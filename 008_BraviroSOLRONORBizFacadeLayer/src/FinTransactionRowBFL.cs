@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -12,7 +11,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over voucher rows; also gives an account's turnover up to a row of a voucher.
     /// </summary>
     [MGS.Data.DataTableType(typeof(FinTransactionRowTable))]
-    public class FinTransactionRowBFL : BusinessFacadeLayerBase, IFinTransactionRowBFL
+    public class FinTransactionRowBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public FinTransactionRowBFL()

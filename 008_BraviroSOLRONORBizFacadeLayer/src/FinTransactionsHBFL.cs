@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -15,7 +14,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// renumbering when a voucher moves, and the import of vouchers sent from another system.
     /// </summary>
     [MGS.Data.DataTableType(typeof(FinTransactionsHTable))]
-    public class FinTransactionsHBFL : BusinessFacadeLayerBase, IFinTransactionsHBFL
+    public class FinTransactionsHBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public FinTransactionsHBFL()

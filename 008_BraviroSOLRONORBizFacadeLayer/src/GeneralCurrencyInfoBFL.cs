@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over GeneralCurrencyInfo of the ledger database, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(GeneralCurrencyInfoTable))]
-    public class GeneralCurrencyInfoBFL : BusinessFacadeLayerBase, IGeneralCurrencyInfoBFL
+    public class GeneralCurrencyInfoBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public GeneralCurrencyInfoBFL()

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -12,7 +11,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over the dated currency rates.
     /// </summary>
     [MGS.Data.DataTableType(typeof(GeneralCurrencyRateTable))]
-    public class GeneralCurrencyRateBFL : BusinessFacadeLayerBase, IGeneralCurrencyRateBFL
+    public class GeneralCurrencyRateBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public GeneralCurrencyRateBFL()

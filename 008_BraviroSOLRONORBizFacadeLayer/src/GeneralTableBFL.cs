@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over GeneralTable of the ledger database, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(GeneralTableTable))]
-    public class GeneralTableBFL : BusinessFacadeLayerBase, IGeneralTableBFL
+    public class GeneralTableBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public GeneralTableBFL()

@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over tblGorohamval of the ledger database, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(tblGorohamvalTable))]
-    public class tblGorohamvalBFL : BusinessFacadeLayerBase, ItblGorohamvalBFL
+    public class tblGorohamvalBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public tblGorohamvalBFL()

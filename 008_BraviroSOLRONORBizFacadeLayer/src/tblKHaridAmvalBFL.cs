@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over tblKHaridAmval of the ledger database, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(tblKHaridAmvalTable))]
-    public class tblKHaridAmvalBFL : BusinessFacadeLayerBase, ItblKHaridAmvalBFL
+    public class tblKHaridAmvalBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public tblKHaridAmvalBFL()

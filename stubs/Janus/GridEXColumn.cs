@@ -132,8 +132,6 @@ namespace Janus.Windows.GridEX
             return string.IsNullOrEmpty(member) || !table.Columns.Contains(member) ? null : table.Columns[member];
         }
 
-        internal void SetPositionHint(int value) { position = value; }
-
         internal int PositionHint { get { return position; } }
 
         /// <summary>Tells the grid the column's shape changed so the display is rebuilt.</summary>

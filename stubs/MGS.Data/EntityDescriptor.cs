@@ -11,11 +11,9 @@ namespace MGS.Data
         public EntityDescriptorAttribute(string tableName, string entityName, string schemaTag)
         {
             TableName = tableName;
-            EntityName = entityName;
         }
 
         public string TableName { get; private set; }
-        public string EntityName { get; private set; }
         public string ViewName { get; set; }
         /// <summary>"AutoIncrement": the key is filled by the database on insert.</summary>
         public string SequenceName { get; set; }
@@ -26,9 +24,7 @@ namespace MGS.Data
     public class EntityDescriptor
     {
         public string TableName { get; internal set; }
-        public string EntityName { get; internal set; }
         public string ViewName { get; internal set; }
-        public string SequenceName { get; internal set; }
         public string InsertSpName { get; internal set; }
         public string UpdateSpName { get; internal set; }
 
@@ -58,9 +54,7 @@ namespace MGS.Data
                     d = new EntityDescriptor
                     {
                         TableName = a.TableName,
-                        EntityName = a.EntityName,
                         ViewName = a.ViewName,
-                        SequenceName = a.SequenceName,
                         InsertSpName = a.InsertSpName,
                         UpdateSpName = a.UpdateSpName
                     };
@@ -87,11 +81,6 @@ namespace MGS.Data
         {
             type = tableType;
             typeName = tableType.AssemblyQualifiedName;
-        }
-
-        public string TypeName
-        {
-            get { return typeName; }
         }
 
         public Type TableType

@@ -347,8 +347,9 @@ namespace MGS.Infra.Tiers
             string auto = info.AutoKey;
             return TierTransaction.Run((conn, tx) =>
             {
-                var parameters = ProcedureParameters(conn, tx, procedure);
-                using (var cmd = new MySqlCommand(procedure.Replace("[", "").Replace("]", "").Replace("dbo.", ""), conn, tx))
+                string name = MGS.Data.Helper.Helper.ProcedureName(procedure);
+                var parameters = MGS.Data.Helper.Helper.GetProcedureParameters(conn, tx, name);
+                using (var cmd = new MySqlCommand(name, conn, tx))
                 {
                     cmd.CommandType = CommandType.StoredProcedure;
                     var columns = new Dictionary<MySqlParameter, string>();
@@ -387,35 +388,6 @@ namespace MGS.Infra.Tiers
                     return n;
                 }
             });
-        }
-
-        private static readonly Dictionary<string, List<KeyValuePair<string, ParameterDirection>>> procedureCache =
-            new Dictionary<string, List<KeyValuePair<string, ParameterDirection>>>(StringComparer.OrdinalIgnoreCase);
-
-        private static List<KeyValuePair<string, ParameterDirection>> ProcedureParameters(MySqlConnection conn, MySqlTransaction tx, string procedure)
-        {
-            string name = procedure.Replace("[", "").Replace("]", "").Replace("dbo.", "");
-            lock (procedureCache)
-            {
-                List<KeyValuePair<string, ParameterDirection>> list;
-                if (procedureCache.TryGetValue(conn.Database + "." + name, out list))
-                    return list;
-                list = new List<KeyValuePair<string, ParameterDirection>>();
-                using (var cmd = new MySqlCommand("SELECT PARAMETER_NAME, PARAMETER_MODE FROM information_schema.PARAMETERS " +
-                    "WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @p AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", conn, tx))
-                {
-                    cmd.Parameters.AddWithValue("@p", name);
-                    using (var reader = cmd.ExecuteReader())
-                        while (reader.Read())
-                        {
-                            string mode = reader.GetString(1).ToUpperInvariant();
-                            list.Add(new KeyValuePair<string, ParameterDirection>(reader.GetString(0),
-                                mode == "OUT" ? ParameterDirection.Output : mode == "INOUT" ? ParameterDirection.InputOutput : ParameterDirection.Input));
-                        }
-                }
-                procedureCache[conn.Database + "." + name] = list;
-                return list;
-            }
         }
 
         private static string MatchColumn(string parameter, DataTable table)

@@ -2,7 +2,6 @@
 // and QueryBFL call made on this thread while it is open, so a master row, its detail rows and
 // any other writes commit or roll back together.
 using System;
-using System.Data;
 using MySqlConnector;
 
 namespace MGS.Infra.Tiers
@@ -37,11 +36,6 @@ namespace MGS.Infra.Tiers
         {
             current = new TierTransaction(current);
             return current;
-        }
-
-        internal static TierTransaction Current
-        {
-            get { return current; }
         }
 
         private TierTransaction Root
@@ -94,14 +88,6 @@ namespace MGS.Infra.Tiers
                 conn.Open();
                 return work(conn, null);
             }
-        }
-
-        internal static DataTable Fill(MySqlCommand cmd)
-        {
-            var dt = new DataTable();
-            using (var adapter = new MySqlDataAdapter(cmd))
-                adapter.Fill(dt);
-            return dt;
         }
     }
 }

@@ -6,13 +6,7 @@ namespace SHSaramadLock.Device
     {
         public Lock(string applicationKey, string serverIP)
         {
-            ApplicationKey = applicationKey;
-            ServerIP = serverIP;
         }
-
-        public string ApplicationKey { get; private set; }
-
-        public string ServerIP { get; private set; }
 
         public string NetworkRead()
         {

@@ -29,12 +29,6 @@ namespace Stimulsoft.Report
             get { return _Dictionary; }
         }
 
-        /// <summary>The data registered by name: a DataSet, DataTable or DataView.</summary>
-        public Dictionary<string, object> DataSources
-        {
-            get { return _DataSources; }
-        }
-
         public string ReportFile { get; private set; }
 
         public string ReportName
@@ -42,17 +36,9 @@ namespace Stimulsoft.Report
             get { return ReportFile == null ? string.Empty : Path.GetFileNameWithoutExtension(ReportFile.Replace('\\', '/')); }
         }
 
-        public bool IsCompiled { get; private set; }
-
-        public bool IsRendered { get; private set; }
-
-        public Form Viewer { get; private set; }
-
         public void Load(string path)
         {
             ReportFile = path;
-            IsCompiled = false;
-            IsRendered = false;
         }
 
         public void RegData(string name, object data)
@@ -70,9 +56,9 @@ namespace Stimulsoft.Report
         {
         }
 
+        /// <summary>Nothing is laid out (see the top of the file): nothing to compile or render.</summary>
         public void Compile()
         {
-            IsCompiled = true;
         }
 
         public void Render()
@@ -82,7 +68,6 @@ namespace Stimulsoft.Report
 
         public void Render(bool showProgress)
         {
-            IsRendered = true;
         }
 
         public object Clone()
@@ -92,7 +77,6 @@ namespace Stimulsoft.Report
             foreach (StiVariable variable in _Dictionary.Variables)
                 copy._Dictionary.Variables.Add(variable.Name, variable.Value);
             copy._DataSources = new Dictionary<string, object>(_DataSources);
-            copy.Viewer = null;
             return copy;
         }
 
@@ -150,7 +134,6 @@ namespace Stimulsoft.Report
             file.Text = ReportFile;
             form.Controls.Add(tabs);
             form.Controls.Add(file);
-            Viewer = form;
             form.Show();
         }
 

@@ -17,8 +17,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
 
         private global::MySqlConnector.MySqlCommand[] _commandCollection;
 
-        private bool _clearBeforeFill;
-
         private readonly string _view;
 
         private readonly string[] _columns;
@@ -34,7 +32,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
             this._columns = columns;
             this._condition = condition;
             this._keyParameter = keyParameter;
-            this.ClearBeforeFill = true;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -76,16 +73,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::MySqlConnector.MySqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -113,20 +100,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
             if ((this._keyParameter != null)) {
                 this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter(this._keyParameter, global::MySqlConnector.MySqlDbType.Int64));
             }
-        }
-
-        /// <summary>Fills the table with the rows of the key (none when the query has no key).</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected int FillTable(global::System.Data.DataTable dataTable, long? key) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((key != null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = key.Value;
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
         }
 
         /// <summary>A new table of the rows of the key (all rows when the query has no key).</summary>
@@ -175,11 +148,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int FillByAdmissionId(DALVINIADataSet.V_ClinikAdmissionDataTable dataTable, long AdmissionId) {
-            return this.FillTable(dataTable, AdmissionId);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual DALVINIADataSet.V_ClinikAdmissionDataTable GetDataByAdmissionId(long AdmissionId) {
             return this.GetTable<DALVINIADataSet.V_ClinikAdmissionDataTable>(AdmissionId);
         }
@@ -201,11 +169,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(DALVINIADataSet.V_ClinikReceiptDataTable dataTable, long ReceiptId) {
-            return this.FillTable(dataTable, ReceiptId);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual DALVINIADataSet.V_ClinikReceiptDataTable GetData(long ReceiptId) {
             return this.GetTable<DALVINIADataSet.V_ClinikReceiptDataTable>(ReceiptId);
         }
@@ -223,11 +186,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.DALVINIADataSetTableAdapters {
             "OprationDescription", "OprationDate", "persianOprationDate", "SickStatus", "InputTimePart", "SendTimeToOpration", "ExitFromOpration", "StartTime",
             "EndTimet", "IsOR", "IsWR" },
                   "ORDER BY AdmissionDate, AdmissionCode", null) {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(DALVINIADataSet.V_ClinikReportLatestStatusSickDataTable dataTable) {
-            return this.FillTable(dataTable, null);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

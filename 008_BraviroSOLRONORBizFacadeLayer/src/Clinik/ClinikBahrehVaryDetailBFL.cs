@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over the clinic entity BahrehVaryDetail, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(ClinikBahrehVaryDetailTableBase))]
-    public class ClinikBahrehVaryDetailBFL : BusinessFacadeLayerBase, IClinikBahrehVaryDetailBFL
+    public class ClinikBahrehVaryDetailBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public ClinikBahrehVaryDetailBFL()

@@ -1,4 +1,3 @@
-using Braviro.SOLRONOR.BizFacadeLayer.Interfaces;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using MGS.Infra.Tiers;
@@ -10,7 +9,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// Facade over the clinic entity Drags, using only base-class behaviour.
     /// </summary>
     [MGS.Data.DataTableType(typeof(ClinikDragsTableBase))]
-    public class ClinikDragsBFL : BusinessFacadeLayerBase, IClinikDragsBFL
+    public class ClinikDragsBFL : BusinessFacadeLayerBase
     {
         #region Constructor
         public ClinikDragsBFL()

@@ -8,6 +8,8 @@ using System.Data.Common;
 using System.Linq;
 using MySqlConnector;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("MGS.Infra.Tiers")]
+
 namespace MGS.Data.Helper
 {
     public enum DataBaseType
@@ -124,7 +126,7 @@ namespace MGS.Data.Helper
         }
 
         /// <summary>The procedure's parameters in order, from information_schema.PARAMETERS.</summary>
-        private static List<KeyValuePair<string, ParameterDirection>> GetProcedureParameters(MySqlConnection conn, MySqlTransaction tx, string name)
+        internal static List<KeyValuePair<string, ParameterDirection>> GetProcedureParameters(MySqlConnection conn, MySqlTransaction tx, string name)
         {
             string key = conn.Database + "." + name;
             lock (procedureParameters)

@@ -161,7 +161,7 @@ namespace MGS.Infra.UI.Controls
             {
                 if (value == DBNull.Value) value = null;
                 DataRow row = value == null ? null : Find(ValueMember, value);
-                Show(row, value);
+                Show(row);
             }
         }
 
@@ -209,7 +209,7 @@ namespace MGS.Infra.UI.Controls
             return null;
         }
 
-        private void Show(DataRow row, object value)
+        private void Show(DataRow row)
         {
             object old = _value;
             string oldText = _text.Text;
@@ -229,7 +229,7 @@ namespace MGS.Infra.UI.Controls
             if (_editLock) return;
             string code = _code.Text.Trim();
             DataRow row = code.Length == 0 ? null : Find(string.IsNullOrEmpty(CodeMember) ? ValueMember : CodeMember, code);
-            Show(row, null);
+            Show(row);
         }
 
         /// <summary>Shows the choices under the control; the row picked with Enter or a double click becomes the value.</summary>
@@ -265,7 +265,7 @@ namespace MGS.Infra.UI.Controls
                 form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.DialogResult = DialogResult.Cancel; };
                 if (form.ShowDialog(FindForm()) == DialogResult.OK && picked != null)
                 {
-                    Show(picked, null);
+                    Show(picked);
                     if (NextControlFocus != null) NextControlFocus.Focus();
                 }
             }

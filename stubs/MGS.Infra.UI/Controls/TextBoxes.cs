@@ -144,11 +144,8 @@ namespace MGS.Infra.UI.Controls
         public void ClearError() { Module.ClearErrorProviderMessage(this, ref _error); }
     }
 
-    public class MaskedEditBox : System.Windows.Forms.MaskedTextBox, IControl
+    public class MaskedEditBox : MaskTextBox
     {
-        private ErrorProvider _error;
-        private bool _editLock;
-
         private Janus.Windows.GridEX.TextAlignment _alignment;
         private Janus.Windows.GridEX.BorderStyle _border;
 
@@ -158,13 +155,6 @@ namespace MGS.Infra.UI.Controls
         /// <summary>A null text clears the box, as under .NET (Mono's masked box throws on it).</summary>
         public override string Text { get { return base.Text; } set { base.Text = value ?? ""; } }
 
-        public string DataMember { get; set; }
-        public string FarsiName { get; set; }
-        public ControlFocusStyle FocusStyle { get; set; }
-        public KeyboardLanguages Language { get; set; }
-        public bool Required { get; set; }
-        public bool Resetable { get; set; }
-        public object DefaultValue { get; set; }
         public Janus.Windows.GridEX.TextAlignment TextAlignment
         {
             get { return _alignment; }
@@ -183,19 +173,6 @@ namespace MGS.Infra.UI.Controls
         }
         public Size AutoScrollMargin { get; set; }
         public Size AutoScrollMinSize { get; set; }
-
-        public bool EditLock
-        {
-            get { return _editLock; }
-            set { _editLock = value; ReadOnly = value; }
-        }
-
-        public object GetValue() { return Text.Length == 0 ? (object)DBNull.Value : Text; }
-        public void SetValue(object value) { Text = value == null || value == DBNull.Value ? "" : value.ToString(); }
-        public void Reset() { SetValue(DefaultValue); }
-        void IControl.Focus() { Focus(); }
-        public void SetError(string message) { Module.SetErrorProviderMessage(this, ref _error, message); }
-        public void ClearError() { Module.ClearErrorProviderMessage(this, ref _error); }
     }
 
     /// <summary>A label that shows the bound column's value.</summary>

@@ -67,12 +67,6 @@ namespace MGS.Infra.UI.Utils
         }
     }
 
-    /// <summary>The current record, read and written by column name.</summary>
-    internal class BoundRow : DataRowBase
-    {
-        public BoundRow(DataRow row) : base(row) { }
-    }
-
     /// <summary>
     /// The engine shared by both managers: the facade's records, the current one, the edit mode and
     /// the commands. Browse (None) → AddNew/Edit → SaveChanges or Cancel → browse.
@@ -137,7 +131,7 @@ namespace MGS.Infra.UI.Utils
             {
                 DataRow r = CurrentDataRow;
                 if (r != null) WriteInput(r);
-                return r == null ? null : new BoundRow(r);
+                return r;
             }
         }
 
@@ -425,11 +419,6 @@ namespace MGS.Infra.UI.Utils
         protected virtual void OnSaved() { OnMoved(); }
         protected virtual bool ReadInput(DataRow row) { return true; }
         protected virtual bool CheckRequired() { return true; }
-
-        protected void RaiseAfter(CommandExecTypes command, DataRow row, IBusinessFacadeLayerBase service)
-        {
-            After(command, row, service);
-        }
     }
 
     /// <summary>
@@ -633,7 +622,7 @@ namespace MGS.Infra.UI.Utils
                 && !master.IsNull(rel.MasterColumnName))
                 row[rel.DetailColumnName] = master[rel.MasterColumnName];
             // Only the record's AddNew can be vetoed; a new detail row is only stamped.
-            RaiseAfter(CommandExecTypes.InitNewRow, row, rel.RelatedService);
+            After(CommandExecTypes.InitNewRow, row, rel.RelatedService);
         }
     }
 
