@@ -191,11 +191,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         /// <summary>
         /// Stamps the creator's name, the current fiscal period and this form's department type
         /// onto master rows before a command runs. This keeps saved rows within the filter this
-        /// form loads with. It acts only in Edit mode.
+        /// form loads with. It acts only on a new day (AddNew mode).
         /// </summary>
         void _BindManager_BeforeCommandExec(object sender, CommandExecEventArgs e)
         {
-            if (e.Row != null && _BindManager.EditMode == EditModeStyle.Edit)
+            if (e.Row != null && _BindManager.EditMode == EditModeStyle.AddNew)
             {
                 // Matched by type name, so renaming the table class would silently stop the
                 // stamping.

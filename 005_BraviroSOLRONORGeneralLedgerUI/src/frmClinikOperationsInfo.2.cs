@@ -317,9 +317,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 				if (_BindManager.EditMode == MGS.Infra.UI.EditModeStyle.UpEdit)
 				{
 					var parts = new Braviro.SOLRONOR.BizFacadeLayer.ClinikPartsBFL();
-					// The check and the stamp apply only when the bound service works on the
+					// The check and the stamp apply only when the row's service works on the
 					// operation-room table.
-					if (_BindManager.Service.DataTableType.Name ==
+					if (e.Service.DataTableType.Name ==
 						Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.DataTableName + "Table")
 					{
 						var criteria = MGS.Data.Criteria.EqualCriteria(Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.AdmissionId.ColumnName,e.Row[Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.AdmissionId.ColumnName]);

@@ -308,9 +308,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             {
                 if (this._BindManager.EditMode == EditModeStyle.EditMode)
                 {
-                    // Stamping and the discharge check apply only when the service's table is the
-                    // parts table. Commands raised for other tables pass through unchanged.
-                    if (this._BindManager.Service.DataTableType.Name == ClinikPartsTableBase.DataTableName + "Table")
+                    // Stamping and the discharge check apply only when the row's service's table is
+                    // the parts table. Commands raised for other tables pass through unchanged.
+                    if (e.Service.DataTableType.Name == ClinikPartsTableBase.DataTableName + "Table")
                     {
                         // The discharge flag is read again from the database by AdmissionId rather
                         // than taken from the row in memory, so a discharge recorded after this

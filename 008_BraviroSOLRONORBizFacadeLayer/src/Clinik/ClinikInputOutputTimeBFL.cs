@@ -8,7 +8,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// <summary>
     /// Facade over the clinic entity InputOutputTime, using only base-class behaviour.
     /// </summary>
-    [MGS.Data.DataTableType(typeof(ClinikInputOutputTimeTableBase))]
+    [MGS.Data.DataTableType(typeof(ClinikInputOutputTimeTable))]
     public class ClinikInputOutputTimeBFL : BusinessFacadeLayerBase
     {
         #region Constructor

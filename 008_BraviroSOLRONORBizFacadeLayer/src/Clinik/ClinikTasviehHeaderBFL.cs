@@ -8,7 +8,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
     /// <summary>
     /// Facade over the clinic entity TasviehHeader, using only base-class behaviour.
     /// </summary>
-    [MGS.Data.DataTableType(typeof(ClinikTasviehHeaderTableBase))]
+    [MGS.Data.DataTableType(typeof(ClinikTasviehHeaderTable))]
     public class ClinikTasviehHeaderBFL : BusinessFacadeLayerBase
     {
         #region Constructor

@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.GeneralLedgerUI;
+using MGS.Infra.UI;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
+using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
+
+namespace Braviro.Tests.Ledger
+{
+    /// <summary>Clinic jobs (staff in/out, operating room, ward, productivity pay, settlements) through their screens.</summary>
+    [Collection("solronor")]
+    public class L12ClinikJobsTests
+    {
+        private static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>The program's settings, in a financial period of the test's own.</summary>
+        private static void InPeriod(long period)
+        {
+            FinAccSystemInfo info = new FinAccSystemInfo();
+            info.GetFinAccSystemInfo();
+            info.CurrentFinPeriodID = period;
+            App.finAccSysInfo = info;
+        }
+
+        private static string UserName
+        {
+            get { return MGS.Security.Common.Share.SecurityContext.CurrentUser.FirstName + " " + MGS.Security.Common.Share.SecurityContext.CurrentUser.LastName; }
+        }
+
+        private static long Person(string code)
+        {
+            Sql("DELETE FROM ClinikCustomersInfo WHERE CustomerCode = @C;" +
+                "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, DepartmentCode, CustomerStatus) VALUES (@C, @C, 1, 2, 1)", "@C", code);
+            return Convert.ToInt64(Sql("SELECT CustomerID FROM ClinikCustomersInfo WHERE CustomerCode = @C", "@C", code));
+        }
+
+        public static void InputOutput()
+        {
+            const long period = 91201;
+            long person = Person("L12-IO");
+            Sql("DELETE d FROM ClinikInputOutputTimeDetail d JOIN ClinikInputOutputTime h ON h.InputOutPutId = d.InputOutPutId WHERE h.FinePeriodId = @P OR h.FinePeriodId IS NULL;" +
+                "DELETE FROM ClinikInputOutputTime WHERE FinePeriodId = @P OR FinePeriodId IS NULL", "@P", period);
+            InPeriod(period);
+            var day = new DateTime(2026, 3, 1);
+            using (var frm = new frmClinikInputOutputTime(2))
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Find<DateTimePicker>(frm, "txtInputDate").SetValue(day);
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                grid.MoveToNewRecord();
+                grid.SetValue("CustomerId", person);
+                grid.SetValue("InputTime", "07:30");
+                grid.SetValue("OutputDate", day);
+                grid.SetValue("OutputTime", "15:00");
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+            }
+            // The day is kept for the operating room's in/out, in this period, under its creator's name.
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT PartType FROM ClinikInputOutputTime WHERE FinePeriodId = @P", "@P", period)));
+            Assert.Equal(UserName, Sql("SELECT CreateUserName FROM ClinikInputOutputTime WHERE FinePeriodId = @P", "@P", period));
+            // Opened again, the screen shows the day and its row; the search by date finds it too.
+            using (var frm = new frmClinikInputOutputTime(2))
+            {
+                frm.Show();
+                Assert.Equal(day, Find<DateTimePicker>(frm, "txtInputDate").GregorianValue);
+                Assert.Equal(person, Convert.ToInt64(Find<UltraGrid>(frm, "gridResult").GetValue("CustomerId")));
+                Find<DateTimePicker>(frm, "txtFromInputDate").SetValue(day.AddDays(-1));
+                Find<DateTimePicker>(frm, "txtToInputDate").SetValue(day.AddDays(1));
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal(day, Find<DateTimePicker>(frm, "txtInputDate").GregorianValue);
+            }
+        }
+
+        [Fact]
+        public void StaffInOutDaySavedAndFoundAgain() { Run(typeof(L12ClinikJobsTests), nameof(InputOutput)); }
+
+        public static void OperationRoomRows()
+        {
+            const long period = 91203;
+            InPeriod(period);
+            Sql("DELETE FROM ClinikDrags WHERE DragCode = 'L12-D'; DELETE FROM ClinikKjTbl WHERE KJ_ID = 91203;" +
+                "DELETE d FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P;" +
+                "DELETE k FROM ClinikOprationRoomKJ k JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = k.ClinikOperationRoomId WHERE o.FinPeriodId = @P;" +
+                "DELETE FROM ClinikOperationRoom WHERE FinPeriodId = @P; DELETE FROM ClinikParts WHERE FinPeriodId = @P; DELETE FROM ClinikAdmission WHERE FinPeriodId = @P;" +
+                "INSERT INTO ClinikDrags (DragCode, DragPersianName, DragStatus) VALUES ('L12-D', 'سرم', 1);" +
+                "INSERT INTO ClinikKjTbl (KJ_ID, KJ_MeliNo, KJ_Name) VALUES (91203, '91203', 'آپاندکتومی');" +
+                "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, AdmissionDate, FinPeriodId) VALUES ('L12-703', 'Sara Rahimi', CURDATE(), @P);" +
+                "INSERT INTO ClinikOperationRoom (AdmissionId, FinPeriodId, OprationDate) SELECT AdmissionId, @P, CURDATE() FROM ClinikAdmission WHERE FinPeriodId = @P;" +
+                "INSERT INTO ClinikParts (AdmissionId, FinPeriodId) SELECT AdmissionId, @P FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period);
+            long drug = Convert.ToInt64(Sql("SELECT DragId FROM ClinikDrags WHERE DragCode = 'L12-D'"));
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-703";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                UltraGrid drugs = Find<UltraGrid>(frm, "grdDrugOfOperation");
+                drugs.MoveToNewRecord();
+                drugs.SetValue("DrugId", drug);
+                drugs.SetValue("Count", 2);
+                drugs.SetValue("UnitPrice", 150000);
+                drugs.SetValue("Price", 300000);
+                drugs.UpdateData();
+                UltraGrid operations = Find<UltraGrid>(frm, "grdOprationList");
+                operations.MoveToNewRecord();
+                operations.SetValue("KJ_ID", 91203L);
+                operations.SetValue("KTadeel", 1.5m);
+                operations.UpdateData();
+                nav.PerformClick(nav.btnOk);
+            }
+            // Both rows are kept under the operation record, which carries the editor's stamp.
+            Assert.Equal(300000L, Convert.ToInt64(Sql("SELECT d.Price FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P AND d.DrugId = @D", "@P", period, "@D", drug)));
+            Assert.Equal(1.5m, Convert.ToDecimal(Sql("SELECT k.KTadeel FROM ClinikOprationRoomKJ k JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = k.ClinikOperationRoomId WHERE o.FinPeriodId = @P AND k.KJ_ID = 91203", "@P", period)));
+            Assert.Equal(UserName, Sql("SELECT EditUserName FROM ClinikOperationRoom WHERE FinPeriodId = @P", "@P", period));
+        }
+
+        [Fact]
+        public void OperationRoomRecordSavedWithAnOperationAndADrugRow() { Run(typeof(L12ClinikJobsTests), nameof(OperationRoomRows)); }
+    }
+}
