@@ -30,6 +30,22 @@ namespace Braviro.Tests.Ledger
             App.finAccSysInfo = info;
         }
 
+        /// <summary>Closes each dialog that opens and keeps its text.</summary>
+        private static Timer CloseDialogs(System.Collections.Generic.List<string> seen)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    seen.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         private static string UserName
         {
             get { return MGS.Security.Common.Share.SecurityContext.CurrentUser.FirstName + " " + MGS.Security.Common.Share.SecurityContext.CurrentUser.LastName; }
@@ -127,5 +143,64 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void OperationRoomRecordSavedWithAnOperationAndADrugRow() { Run(typeof(L12ClinikJobsTests), nameof(OperationRoomRows)); }
+
+        /// <summary>
+        /// The admission screen as its constructor builds it when its own date check passes: the
+        /// check stays (its message is closed), and the controls it would create are created.
+        /// </summary>
+        private static frmClinikAdmission AdmissionScreen()
+        {
+            frmClinikAdmission frm;
+            using (CloseDialogs(new System.Collections.Generic.List<string>()))
+                frm = new frmClinikAdmission();
+            typeof(frmClinikAdmission).GetMethod("InitializeComponent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, null);
+            return frm;
+        }
+
+        public static void AdmissionRows()
+        {
+            const long period = 91204;
+            InPeriod(period);
+            Sql("DELETE FROM ClinikOperationRoom WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P);" +
+                "DELETE FROM ClinikParts WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P);" +
+                "DELETE FROM ClinikAdmission WHERE FinPeriodId = @P; DELETE FROM ClinikCustomersInfo WHERE CustomerCode = 'L12-DR'; DELETE FROM ClinikOpration WHERE OprationCode = 'L12-OP';" +
+                "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, CustomerStatus) VALUES ('L12-DR', 'Dr Karimi', 3, 1);" +
+                "INSERT INTO ClinikOpration (OprationCode, OprationDesc) VALUES ('L12-OP', 'Rhinoplasty');" +
+                "INSERT INTO ClinikAdmission (AdmissionCode, CustomerName, CustomerLastName, CustomerFullName, BrithDate, AdmissionDate, OprationDate, FinPeriodId, DoctorId, OprationId, " +
+                "IsDischarge, TasviehStatus, InssuranceType, OprationType, OprationGroup, AnesthesiaType, OutpatientsStatus, IsForeign, CancelStaus, IsOR, IsWR, IsFood, SexualityType, MarriedType) " +
+                "SELECT 'L12-704', 'Mina', 'Sadeghi', 'Mina Sadeghi', '1990-04-02', CURDATE(), CURDATE(), @P, c.CustomerID, o.Id, 0, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 " +
+                "FROM ClinikCustomersInfo c, ClinikOpration o WHERE c.CustomerCode = 'L12-DR' AND o.OprationCode = 'L12-OP'",
+                "@P", period);
+            // The admission is edited and saved: its operating-room and ward records are created.
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikAdmission frm = AdmissionScreen())
+            using (CloseDialogs(messages))
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                nav.PerformClick(nav.btnOk);
+                Assert.Equal(EditModeStyle.None, frm._BindManager.EditMode);
+            }
+            Assert.Empty(messages);
+            // The operating-room and ward screens find them by the file number.
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-704";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal("Mina Sadeghi", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+            }
+            using (frmClinikPartInfo frm = new frmClinikPartInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-704";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.StartsWith("Mina Sadeghi", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+            }
+        }
+
+        [Fact]
+        public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionRows)); }
     }
 }
