@@ -473,9 +473,11 @@ public class FinReportElectronicDafater : System.Windows.Forms.Form
             long _editingFinPeriodId = -1;
             if (_BindManager.EditMode == EditModeStyle.Addnew)
                 _editingFinPeriodId = -1;
+            else
+                _editingFinPeriodId = Convert.ToInt64(_BindManager.CurrentRow[ElectronicDaftarTable.Id.ColumnName]);
 
-            // The checker gets -1 as the editing id whether adding or editing, so an existing row
-            // being edited is checked as if it were new.
+            // The checker gets -1 as the editing id when adding, and the row's own id when
+            // editing, so an existing row being edited is not checked against itself.
             int _result = _finPeriodService.IsValidToCreateThisPeriodDaftar(Convert.ToDateTime(this.dtStartPeriodDate.GregorianValue), Convert.ToDateTime(this.dtEndPeriodDate.GregorianValue), _editingFinPeriodId);
 
             // Zero means the dates are accepted. 1 and 2 have their own messages, and any other

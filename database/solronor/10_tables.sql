@@ -381,7 +381,7 @@ CREATE TABLE `tblGorohamval` (
 CREATE TABLE `tblKHaridAmval` (
   `KharidId` BIGINT NOT NULL AUTO_INCREMENT,
   `ShomarehSabt` FLOAT NOT NULL,
-  `CodeSherkat` INT NOT NULL,
+  `CodeSherkat` INT NOT NULL DEFAULT 1, -- no caller sets the company code
   `TarikhSabtMiladi` DATETIME NOT NULL,
   `TarikhSabt` VARCHAR(8) NULL,
   `CodeGoroh` INT NULL,

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.GeneralLedgerUI;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
+
+namespace Braviro.Tests.Ledger
+{
+    /// <summary>E-book periods, currency rates and asset purchases, typed into the screens MainForm opens.</summary>
+    [Collection("solronor")]
+    public class L6LedgerJobsTests
+    {
+        private static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Behind the licence check, as App.Main goes on: the settings, then MainForm, whose menu item opens the screen.</summary>
+        private static Form Open(MainForm main, string item)
+        {
+            main.Show();
+            main.menuMain.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Text == item).PerformClick();
+            Application.DoEvents();
+            return main.ActiveMdiChild;
+        }
+
+        private static MainForm Main()
+        {
+            App.finAccSysInfo = new FinAccSystemInfo();
+            App.finAccCodedlg = new FinAccCode();
+            App.finAccSysInfo.GetFinAccSystemInfo();
+            return new MainForm();
+        }
+
+        /// <summary>Presses a navigator button; a message box it shows is closed and fails the test.</summary>
+        private static void Press(NavigatorBase nav, Button button)
+        {
+            var seen = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        seen.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(t => !string.IsNullOrEmpty(t))));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                nav.PerformClick(button);
+            }
+            Assert.Empty(seen);
+        }
+
+        public static void AssetPurchase()
+        {
+            Sql("DELETE FROM tblKHaridAmval WHERE ShomarehSabt = 96101; DELETE FROM tblGorohamval WHERE CodeGoroh = 961; DELETE FROM tblMarakezAmval WHERE CodeMarkaz = 9610;" +
+                "INSERT INTO tblGorohamval (CodeGoroh, CodeSherkat, sharhgoroh) VALUES (961, 1, 'اثاثیه');" +
+                "INSERT INTO tblMarakezAmval (CodeMarkaz, CodeSherkat, SharhMarkaz, IDMarkazHazineh) VALUES (9610, 1, 'اداری', 1)");
+            using (MainForm main = Main())
+            {
+                Form frm = Open(main, "خرید اموال");
+                GridEditor nav = Find<GridEditor>(frm, "gridEditor");
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                Press(nav, nav.btnAddNew);
+                grid.MoveLast();
+                grid.SetValue("ShomarehSabt", 96101);
+                grid.SetValue("TarikhSabtMiladi", DateTime.Today);
+                grid.SetValue("CodeGoroh", 961);
+                grid.SetValue("CodeMarkaz", "9610");
+                grid.SetValue("NameAmval", "میز L6");
+                grid.SetValue("MablaghSanad", 2500000);
+                grid.UpdateData();
+                Press(nav, nav.btnOk);
+            }
+            Assert.Equal("میز L6", Sql("SELECT NameAmval FROM tblKHaridAmval WHERE ShomarehSabt = 96101"));
+            Assert.Equal(961, Convert.ToInt32(Sql("SELECT CodeGoroh FROM tblKHaridAmval WHERE ShomarehSabt = 96101")));
+        }
+
+        [Fact]
+        public void AssetPurchaseTypedInTheGridIsSaved() { Run(typeof(L6LedgerJobsTests), nameof(AssetPurchase)); }
+    }
+}
