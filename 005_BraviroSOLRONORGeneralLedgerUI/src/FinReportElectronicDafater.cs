@@ -414,10 +414,10 @@ public class FinReportElectronicDafater : System.Windows.Forms.Form
             // through even when the current row is final.
             if (e.Command == CommandExecTypes.Update || e.Command == CommandExecTypes.Delete)
             {
-                // With no current row, as on an empty table, the final check is skipped and the
-                // command runs.
-                if (_BindManager.CurrentRow != null)
-                    if (System.Convert.ToBoolean(_BindManager.CurrentRow[ElectronicDaftarTable.IsFinal.ColumnName]) == true)
+                // With no current row, as on an empty table, or a period being added, the final
+                // check is skipped and the command runs. A period is final as stored, not as ticked.
+                if (_BindManager.CurrentRow != null && _BindManager.EditMode != EditModeStyle.Addnew)
+                    if (System.Convert.ToBoolean(_BindManager.CurrentRow[ElectronicDaftarTable.IsFinal.ColumnName, DataRowVersion.Original]) == true)
                     {
 
                         MGS.Infra.UI.Messages.MessageBox.ShowMessage("امکان ویرایش دوره جاري وجود ندارد.");
