@@ -95,7 +95,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 ShowPartyRow(null);
                 return;
             }
-            if (e.Command == CommandExecTypes.Save && e.Row != null
+            if (e.Command == CommandExecTypes.EndEdit && e.Row != null
                 && Convert.ToBoolean(e.Row[WareContactsInfoTableBase.WHForAllWarehouse.ColumnName]))
                 new WarehouseContactsBFL().SetContactForAllWarehouse(Convert.ToInt64(e.Row[WareContactsInfoTableBase.WHContactID.ColumnName]));
             ShowPartyRow(e.Row);

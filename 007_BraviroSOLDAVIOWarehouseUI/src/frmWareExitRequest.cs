@@ -80,7 +80,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             // The code a new request is given on saving is read back with it.
-            if (e.Command == CommandExecTypes.Save && e.Row != null)
+            if (e.Command == CommandExecTypes.EndEdit && e.Row != null)
             {
                 _BindManager.Requery();
                 return;

@@ -65,7 +65,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private void _BindManager_AfterCommandExec(object sender, CommandExecEventArgs e)
         {
             // The contacts that serve every warehouse are linked to a warehouse once it exists.
-            if (e.Command == CommandExecTypes.Save && _SavingNew && e.Row != null)
+            if (e.Command == CommandExecTypes.EndEdit && _SavingNew && e.Row != null)
             {
                 _SavingNew = false;
                 new WarehouseContactsBFL().SetContactForNewWarehouse(Convert.ToInt64(e.Row[WarehouseInfoTableBase.WHID.ColumnName]));

@@ -27,7 +27,6 @@ namespace MGS.Infra.UI
         Addition = 1,
         InsertFromExisting = 1,
         Copy = 1,
-        AutoProgram = 1,
         Edit = 2,
         EditMode = 2,
         Update = 2,
@@ -38,6 +37,8 @@ namespace MGS.Infra.UI
         UpEdit = 2,
         InlineEdit = 2,
         ReadyForEdit = 2,
+        /// <summary>The save has written the record: its handlers add what needs the keys it was given.</summary>
+        AutoProgram = 3,
     }
 
     public enum CommandExecTypes
@@ -57,9 +58,10 @@ namespace MGS.Infra.UI
         FillDefaultValues = 1,
         Edit = 2,
         EditMode = 2,
+        /// <summary>The save of the added or edited record: Before is raised before the checks,
+        /// After before the write (EditMode Update) and after it (EditMode AutoProgram).</summary>
         Save = 3,
         Update = 3,
-        EndEdit = 3,
         Delete = 4,
         DeleteMode = 4,
         Cancel = 5,
@@ -72,6 +74,9 @@ namespace MGS.Infra.UI
         /// <summary>One row of the save (the record, then each changed detail row), raised
         /// before and after it is readied, both before the database write.</summary>
         SaveEdittedRow = 8,
+        /// <summary>The end of a saved add or edit: Before while the mode is still set, After
+        /// once it is back to browsing.</summary>
+        EndEdit = 9,
     }
 
     public enum ControlFocusStyle

@@ -76,6 +76,7 @@ namespace MGS.Infra.UI.Utils
         private EditModeStyle _editMode = EditModeStyle.None;
         private NavigatorBase _navigator;
         protected int _position = -1;
+        private object[] _savedKey;
 
         public IBusinessFacadeLayerBase Service { get; set; }
 
@@ -196,6 +197,8 @@ namespace MGS.Infra.UI.Utils
 
         private void Load(object[] stayOn)
         {
+            // A reload by the save's own handlers stays on the record just saved.
+            if (stayOn == null) stayOn = _savedKey;
             if (!Before(CommandExecTypes.Load, null)) return;
             SetEditMode(EditModeStyle.None);
             Service.Data = Service.GetByCriteria(Service.Criteria, Service.OrderBy);
@@ -311,20 +314,55 @@ namespace MGS.Infra.UI.Utils
                 if (!Before(CommandExecTypes.SaveEdittedRow, r.Key, r.Value)) return false;
                 After(CommandExecTypes.SaveEdittedRow, r.Key, r.Value);
             }
+            // After(Save) comes twice, the edit mode telling which: in Update the handlers complete
+            // the record for its write; in AutoProgram, after the write, they add what needs the
+            // keys it gave, which is written too. Neither step raises EditModeChanged.
+            EditModeStyle saving = _editMode;
+            _editMode = EditModeStyle.Update;
+            After(CommandExecTypes.Save, row);
+            if (!Write())
+            {
+                _editMode = saving;
+                return false;
+            }
+            _savedKey = row != null && row.RowState != DataRowState.Detached ? KeyOf(row) : null;
+            try
+            {
+                _editMode = EditModeStyle.AutoProgram;
+                After(CommandExecTypes.Save, CurrentDataRow);
+                if (HasChanges()) Write();
+                // EndEdit ends the add or edit: raised before and after the return to browsing.
+                Before(CommandExecTypes.EndEdit, CurrentDataRow);
+                SetEditMode(EditModeStyle.None);
+                if (_savedKey != null && IndexOfKey(_savedKey) >= 0) _position = IndexOfKey(_savedKey);
+            }
+            finally { _savedKey = null; }
+            OnSaved();
+            After(CommandExecTypes.EndEdit, CurrentDataRow);
+            return true;
+        }
+
+        /// <summary>Writes the changes of the records and their detail rows; false (reported) when refused.</summary>
+        private bool Write()
+        {
             try
             {
                 Service.SaveChanges();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.ShowMessage(ex);
                 return false;
             }
-            SetEditMode(EditModeStyle.None);
-            if (row != null && row.RowState != DataRowState.Detached) _position = Table.Rows.IndexOf(row);
-            OnSaved();
-            After(CommandExecTypes.Save, CurrentDataRow);
-            return true;
+        }
+
+        private bool HasChanges()
+        {
+            if (Table != null && Table.GetChanges() != null) return true;
+            foreach (FacadeRelation rel in Service.Relations)
+                if (rel.RelatedService.Data != null && ((DataTable)rel.RelatedService.Data).GetChanges() != null) return true;
+            return false;
         }
 
         /// <summary>Deletes the current record (and its detail rows) at once.</summary>
@@ -478,7 +516,7 @@ namespace MGS.Infra.UI.Utils
             {
                 if (!HasColumn(row, c) || c is MGS.Infra.UI.Controls.Label) continue;
                 object v = c.GetValue(), was;
-                if (_shown.TryGetValue(c, out was) && Values.Same(was, v)) continue;
+                if (_shown.TryGetValue(c, out was) && Values.Same(was, v) && !Unwritten(row, c)) continue;
                 try
                 {
                     row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
@@ -497,6 +535,12 @@ namespace MGS.Infra.UI.Utils
                     c.SetValue(row[c.DataMember]);
                     _shown[c] = c.GetValue();
                 }
+        }
+
+        /// <summary>An unticked checkbox shows a value too: a new record whose column is still empty takes it.</summary>
+        private static bool Unwritten(DataRow row, IControl c)
+        {
+            return c is MGS.Infra.UI.Controls.CheckBox && row.RowState == DataRowState.Added && row.IsNull(c.DataMember);
         }
 
         private static bool HasColumn(DataRow row, IControl c)
@@ -540,7 +584,7 @@ namespace MGS.Infra.UI.Utils
                 if (!HasColumn(row, c) || c is MGS.Infra.UI.Controls.Label) continue;
                 object v = c.GetValue();
                 object was;
-                if (_shown.TryGetValue(c, out was) && Values.Same(was, v)) continue;
+                if (_shown.TryGetValue(c, out was) && Values.Same(was, v) && !Unwritten(row, c)) continue;
                 try
                 {
                     row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
