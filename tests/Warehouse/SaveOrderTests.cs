@@ -1,0 +1,86 @@
+using System;
+using System.Data;
+using System.Reflection;
+using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.Tests.Data;
+using MGS.Data.Helper;
+using MGS.Infra.UI.Controls;
+using MySqlConnector;
+using Xunit;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>Records whose save depends on the bind manager's save order and on unticked checkboxes.</summary>
+    [Collection("db")]
+    public class SaveOrderTests
+    {
+        private static object Scalar(string sql, params object[] values)
+        {
+            MySqlParameter[] pars = new MySqlParameter[values.Length];
+            for (int i = 0; i < values.Length; i++)
+                pars[i] = new MySqlParameter("@p" + i, values[i]);
+            return Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql, pars);
+        }
+
+        private static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void NewStockTakingIsSavedInTheCurrentPeriod()
+        {
+            long period = Convert.ToInt64(Scalar("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2026-03-21', '2027-03-20', 1, 'B5'); SELECT LAST_INSERT_ID()"));
+            Scalar("DELETE FROM WareContactsInfo WHERE WHContactCode = 'B5K'");
+            long keeper = Convert.ToInt64(Scalar("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('B5K', 'B5 انباردار', 1); SELECT LAST_INSERT_ID()"));
+            long was = App.CurrentWarePeriodID;
+            App.CurrentWarePeriodID = period;
+            frmInventory form = new frmInventory();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Get<ComboBox>(form, "cmbInventoryType").SelectedValue = 1;
+                Get<DateTimePicker>(form, "dtInventoryStartDateTime").Value = "1405/01/10";
+                Get<DateTimePicker>(form, "dtInventoryEndDateTime").Value = "1405/01/12";
+                Get<LookupCombo>(form, "cmbWHContactID").SetValue(keeper);
+                Get<TextBox>(form, "txtInventoryComment").Text = "B5 stock";
+                nav.PerformClick(nav.btnOk);
+                Assert.Equal(period, Convert.ToInt64(Scalar("SELECT WarePeriodID FROM InventoryInfo WHERE InventoryComment = 'B5 stock'")));
+            }
+            finally
+            {
+                form.Dispose();
+                App.CurrentWarePeriodID = was;
+                Scalar("DELETE FROM InventoryInfo WHERE WarePeriodID = @p0", period);
+                Scalar("DELETE FROM WarePeriodsInfo WHERE WarePeriodID = @p0", period);
+                Scalar("DELETE FROM WareContactsInfo WHERE WHContactID = @p0", keeper);
+            }
+        }
+
+        [Fact]
+        public void PlainMeasurementUnitIsSavedNotCompound()
+        {
+            Scalar("DELETE FROM GenMeasurementUnits WHERE GenMeasureUnitName = 'B5 واحد'");
+            frmGenMeasurementUnits form = new frmGenMeasurementUnits();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "GenMeasurementUnitsNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtGenMeasureUnitName").Text = "B5 واحد";
+                Get<TextBox>(form, "txtGenMeasureDecimalPoint").Text = "2";
+                ComboBox type = Get<ComboBox>(form, "cmbGenMeasureType");
+                type.SelectedIndex = 0;
+                nav.PerformClick(nav.btnOk);
+                Assert.Equal("0|2", Scalar("SELECT CONCAT(GenMeasureIsCompound, '|', GenMeasureDecimalPoint) FROM GenMeasurementUnits WHERE GenMeasureUnitName = 'B5 واحد'"));
+            }
+            finally
+            {
+                form.Dispose();
+                Scalar("DELETE FROM GenMeasurementUnits WHERE GenMeasureUnitName = 'B5 واحد'");
+            }
+        }
+    }
+}
