@@ -27,6 +27,41 @@ namespace Braviro.Tests.Warehouse
             return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        /// <summary>Types the characters into the date box as the keyboard does, key by key.</summary>
+        private static void Type(DateTimePicker date, string keys)
+        {
+            System.Windows.Forms.Control box = date.Controls[0];
+            MethodInfo press = box.GetType().GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            box.Focus();
+            foreach (char c in keys)
+                press.Invoke(box, new object[] { new System.Windows.Forms.KeyPressEventArgs(c) });
+        }
+
+        [Fact]
+        public void TypedPeriodDatesAreSavedAsTyped()
+        {
+            long fin = Convert.ToInt64(Scalar("INSERT INTO FinPeriodInfo (FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES ('2026-03-21', '2027-03-20', 'B1', 1, 1405); SELECT LAST_INSERT_ID()"));
+            frmWarePeriodInfo form = new frmWarePeriodInfo();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtWarePeriodDesc").Text = "B1 period";
+                Type(Get<DateTimePicker>(form, "dtWarePeriodStartDate"), "14050215");
+                Type(Get<DateTimePicker>(form, "dtWarePeriodEndDate"), "1405/12/29");
+                Get<ComboBox>(form, "cmbPeriods").SelectedValue = fin;
+                nav.PerformClick(nav.btnOk);
+                Assert.Equal("2026-05-05|2027-03-20", Scalar("SELECT CONCAT(DATE(WarePeriodStartDate), '|', DATE(WarePeriodEndDate)) FROM WarePeriodsInfo WHERE FinPeriodID = @p0", fin));
+            }
+            finally
+            {
+                form.Dispose();
+                Scalar("DELETE FROM WarePeriodsInfo WHERE FinPeriodID = @p0", fin);
+                Scalar("DELETE FROM FinPeriodInfo WHERE FinPeriodID = @p0", fin);
+            }
+        }
+
         [Fact]
         public void NewStockTakingIsSavedInTheCurrentPeriod()
         {

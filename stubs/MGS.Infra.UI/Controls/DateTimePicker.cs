@@ -10,10 +10,12 @@ namespace MGS.Infra.UI.Controls
     public class DateTimePicker : UserControl, IControl
     {
         private static readonly PersianCalendar Solar = new PersianCalendar();
-        private readonly MaskedTextBox _box = new MaskedTextBox();
+        private readonly DateBox _box = new DateBox();
         private ErrorProvider _error;
         private bool _editLock;
         private TimeSpan _time;
+        /// <summary>The digits and slashes typed since the box was entered or clicked; null before the first.</summary>
+        private string _typed;
 
         public event EventHandler Changed;
 
@@ -25,6 +27,9 @@ namespace MGS.Infra.UI.Controls
             _box.RightToLeft = RightToLeft.No;
             _box.TextChanged += (s, e) => Changed?.Invoke(this, EventArgs.Empty);
             _box.KeyDown += (s, e) => OnKeyDown(e);
+            _box.Typing = BoxKeyPress;
+            _box.Enter += (s, e) => _typed = null;
+            _box.MouseDown += (s, e) => _typed = null;
             Controls.Add(_box);
             Height = _box.Height;
             Value = ToSolar(DateTime.Today);
@@ -65,6 +70,50 @@ namespace MGS.Infra.UI.Controls
             string shown = _box.Text;
             change();
             _box.Text = shown;
+        }
+
+        /// <summary>
+        /// Typing writes a new date from its start, whatever the box showed and wherever the caret
+        /// was: four digits of year, then two of month and of day; a slash ends a shorter month or
+        /// day ("1405/2/5" is 1405/02/05). Mono's masked box would insert the digits at the caret.
+        /// </summary>
+        private void BoxKeyPress(object sender, KeyPressEventArgs e)
+        {
+            char c = e.KeyChar;
+            if (_box.ReadOnly || !(char.IsDigit(c) || c == '/' || c == '\b')) return;
+            e.Handled = true;
+            string typed = _typed ?? "";
+            string[] parts = typed.Split('/');
+            string part = parts[parts.Length - 1];
+            if (c == '\b')
+                typed = typed.Length == 0 ? "" : typed.Substring(0, typed.Length - (typed.EndsWith("/") ? 2 : 1)).TrimEnd('/');
+            else if (c == '/')
+            {
+                if (parts.Length == 1 && part.Length == 4) typed += "/";
+                else if (parts.Length == 2 && part.Length > 0) typed = typed.Substring(0, typed.Length - part.Length) + part.PadLeft(2, '0') + "/";
+                else if (parts.Length == 3 && part.Length == 1) typed = typed.Substring(0, typed.Length - 1) + "0" + part;
+            }
+            else
+            {
+                char digit = (char)('0' + (int)char.GetNumericValue(c));
+                if (part.Length < (parts.Length == 1 ? 4 : 2)) typed += digit;
+                else if (parts.Length < 3) typed += "/" + digit;
+            }
+            _typed = typed;
+            _box.Text = typed;
+            _box.SelectionStart = typed.Length;
+        }
+
+        /// <summary>The masked box, with the typed characters going to the picker first.</summary>
+        private class DateBox : MaskedTextBox
+        {
+            public Action<object, KeyPressEventArgs> Typing;
+
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                Typing?.Invoke(this, e);
+                if (!e.Handled) base.OnKeyPress(e);
+            }
         }
 
         public bool EditLock
