@@ -828,10 +828,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     ctrl = new RptPrevCardexDetailEnter(RptPrevCardexDetailEnter.ReportTypes.ReturnFromDocList);
                     (ctrl as RptPrevCardexDetailEnter).MainDocTypes.Add(4);
                 }
-                // This is skipped only when no cardex option matched and no earlier branch
-                // assigned ctrl. The shared filter values below are then applied once, whichever
-                // option produced the control.
-                if (ctrl != null)
+                // This is skipped when no cardex option matched; ctrl then keeps the control an
+                // earlier branch built (the return-document lists). The shared filter values below
+                // are applied once, whichever option produced the control.
+                if (ctrl is RptPrevCardexDetailEnter)
                 {
                     (ctrl as RptPrevCardexDetailEnter).ToDate = FilterForm.SelectedDocsDateTo;
                     (ctrl as RptPrevCardexDetailEnter).FromDate = FilterForm.SelectedDocsDateFrom;

@@ -323,7 +323,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             {
                 // The stock card query takes none of the ledgerless, storeless or merge flags.
                 // Those flags only affect ledger mode.
-                dt = _WarehouseCardexBFL.Sp_Rpt_Cardex_GetResult(ArticleMembers, CatMembers, wareMembers, WarePeriodID, FromDate, ToDate, ShowCurrencyColumns);
+                dt = _WarehouseCardexBFL.Sp_Rpt_Cardex_GetResult(new ArrayList { SelectedArticleID }, CatMembers, wareMembers, WarePeriodID, FromDate, ToDate, ShowCurrencyColumns);
             }
             grdMain.DataSource = dt;
         }

@@ -358,9 +358,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             else
             {
-                // The selected article is added to the list taken from ArticleMembers before the
-                // stock card query.
-                ArticleIDList.Add(SelectedArticleID);
+                // The stock card is for the selected article alone; the filter's own list is
+                // left as it is.
+                ArticleIDList = new ArrayList { SelectedArticleID };
 
                 dt = bulPreview.Sp_Rpt_Cardex_GetResult(ArticleIDList, CategoryList, WareHouseList, WarePeriodID, FromDate,
                                                         ToDate, ShowCurrencyColumns);

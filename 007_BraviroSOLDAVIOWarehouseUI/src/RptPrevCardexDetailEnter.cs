@@ -673,14 +673,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         /// <summary>
         /// Loads the rows for one warehouse (whID) or, when whID is null, for every warehouse that
-        /// passes the other filters. Exit and ReturnFrom reports use the first query only when
-        /// ShowCurrencyColumns is true. Otherwise they, like the other report types, use the second
-        /// query.
+        /// passes the other filters. Exit and ReturnFrom reports use the first query (issued
+        /// quantities); the other report types use the second query.
         /// </summary>
         private DataTable FetchData(object whID)
         {
             DataTable dt = new DataTable(); ;
-            if( (_RepType==ReportTypes.CardexDetailExit && ShowCurrencyColumns == true) ||(_RepType == ReportTypes.ReturnFromDocList && ShowCurrencyColumns == true))
+            if( (_RepType==ReportTypes.CardexDetailExit) ||(_RepType == ReportTypes.ReturnFromDocList))
             {
                 QueryParameterCollection prmcol = new QueryParameterCollection();
                 prmcol.Add(new QueryParameter("WHCode"));

@@ -694,9 +694,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             else
             {
-                // The stock card adds the selected article to the article filter passed to the
-                // query.
-                art.Add(SelectedArticleID);
+                // The stock card is for the selected article alone; the filter's own list is
+                // left as it is.
+                art = new ArrayList { SelectedArticleID };
                 DT = dockMang.Sp_Rpt_Cardex_GetResult(art, cat, war, WarePeriodID, FromDate, ToDate, ShowCurrencyColumns);
             }
 

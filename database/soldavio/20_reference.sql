@@ -145,3 +145,9 @@ INSERT INTO GeneralTable (GeneralID, GeneralType, GeneralCode, GeneralName, Gene
  (185003, 185, 3, 'محصول', NULL),
  (185004, 185, 4, 'ضایعات', NULL),
  (185005, 185, 5, 'کالای عمومی', NULL);
+
+-- Financial (accounting) period: no screen of either program defines one, and a warehouse period
+-- (frmWarePeriodInfo) must name one. One open period (status 1), solar year 1405; further years
+-- are entered by SQL (README). The same row stands in SOLRONOR.
+INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES
+ (1, '2026-03-21', '2027-03-20 23:59:59', 'سال مالی 1405', 1, 1405);

@@ -54,6 +54,8 @@ END$$
 -- Progress of an inventory count (GeneralTable type 160), on the scale the stock-take screens
 -- use (frmInventory, InventoryGeneral): 0 not started, 1 tags issued, 3/5/7 first/second/third
 -- count, 9 measured (confirmed quantities set), 10 applied to the stock, 11 applied in value too.
+-- A count row names its tag only (frmInventoryEnumeration fills InventoryTagID); the tag names
+-- the stock-take.
 CREATE OR REPLACE FUNCTION SFN_GetInventoryStatus(p_InventoryID BIGINT)
 RETURNS SMALLINT READS SQL DATA
 BEGIN
@@ -66,13 +68,16 @@ BEGIN
     IF EXISTS (SELECT 1 FROM InventoryTag WHERE InventoryID = p_InventoryID AND InventoryTagQtyConfirm IS NOT NULL) THEN
         RETURN 9;
     END IF;
-    IF EXISTS (SELECT 1 FROM InventoryEnumrations WHERE InventoryID = p_InventoryID AND InventoryEnumrationLevel = 3) THEN
+    IF EXISTS (SELECT 1 FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID
+               WHERE g.InventoryID = p_InventoryID AND e.InventoryEnumrationLevel = 3) THEN
         RETURN 7;
     END IF;
-    IF EXISTS (SELECT 1 FROM InventoryEnumrations WHERE InventoryID = p_InventoryID AND InventoryEnumrationLevel = 2) THEN
+    IF EXISTS (SELECT 1 FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID
+               WHERE g.InventoryID = p_InventoryID AND e.InventoryEnumrationLevel = 2) THEN
         RETURN 5;
     END IF;
-    IF EXISTS (SELECT 1 FROM InventoryEnumrations WHERE InventoryID = p_InventoryID AND InventoryEnumrationLevel = 1) THEN
+    IF EXISTS (SELECT 1 FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID
+               WHERE g.InventoryID = p_InventoryID AND e.InventoryEnumrationLevel = 1) THEN
         RETURN 3;
     END IF;
     IF EXISTS (SELECT 1 FROM InventoryTag WHERE InventoryID = p_InventoryID) THEN

@@ -722,8 +722,11 @@ BEGIN
     CALL Sp_Rpt_SupplierOrdersList(p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo, NULL);
 END$$
 
--- Supplier orders with their lines (SupplierOrdersBFL).
-CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo VARCHAR(50))
+-- Supplier orders with their lines (SupplierOrdersBFL). The report controls (RptPrevSupplierOrder,
+-- RptPrevWarehouseForDocs) pass the chosen order's id last and its number as both bounds, and 0
+-- for each when no order is chosen: an id or upper bound of 0 (or NULL) is no filter, and a given
+-- id alone picks the order.
+CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo BIGINT)
 BEGIN
     SELECT s.SupplierOrderID, s.SupplierOrderCode, s.SupplierOrderDate, s.SupplierOrderNeedDate, s.SupplierOrderUrgency,
            s.SupplierOrderName, s.SupplierOrderComment, s.WHID, s.WHCode, s.WHName, s.WHContactID, s.WHContactName,
@@ -743,12 +746,14 @@ BEGIN
       AND SFN_InXmlList(p_Warehouses, 'WHID', s.WHID) = 1
       AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR s.WarePeriodID = p_WarePeriodID)
       AND (p_DateFrom IS NULL OR s.SupplierOrderDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR s.SupplierOrderDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) <= p_NoTo) AND (p_SuppNo IS NULL OR TRIM(p_SuppNo) = '' OR s.SupplierOrderReferNo = p_SuppNo)
+      AND (COALESCE(p_SuppNo, 0) = 0 OR s.SupplierOrderID = p_SuppNo)
+      AND (COALESCE(p_SuppNo, 0) <> 0 OR ((p_NoFrom IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) >= p_NoFrom)
+                                          AND (COALESCE(p_NoTo, 0) = 0 OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) <= p_NoTo)))
     ORDER BY s.SupplierOrderDate, s.SupplierOrderCode, s.SupplierOrderASequence;
 END$$
 
--- Supplier order headers (SupplierOrdersBFL).
-CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersListP(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo VARCHAR(50))
+-- Supplier order headers (SupplierOrdersBFL); the order id and number bounds as above.
+CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersListP(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo BIGINT)
 BEGIN
     SELECT s.SupplierOrderID, s.SupplierOrderCode, s.SupplierOrderDate, s.SupplierOrderNeedDate, s.SupplierOrderUrgency,
            s.SupplierOrderName, s.SupplierOrderComment, s.WHID, w.WHCode, s.WHName, s.WHContactID, s.WHContactName,
@@ -760,15 +765,17 @@ BEGIN
       AND SFN_InXmlList(p_Warehouses, 'WHID', s.WHID) = 1
       AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR s.WarePeriodID = p_WarePeriodID)
       AND (p_DateFrom IS NULL OR s.SupplierOrderDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR s.SupplierOrderDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) <= p_NoTo)
-      AND (p_SuppNo IS NULL OR TRIM(p_SuppNo) = '' OR s.SupplierOrderReferNo = p_SuppNo)
+      AND (COALESCE(p_SuppNo, 0) = 0 OR s.SupplierOrderID = p_SuppNo)
+      AND (COALESCE(p_SuppNo, 0) <> 0 OR ((p_NoFrom IS NULL OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) >= p_NoFrom)
+                                          AND (COALESCE(p_NoTo, 0) = 0 OR CAST(s.SupplierOrderCode AS DECIMAL(20,0)) <= p_NoTo)))
       AND EXISTS (SELECT 1 FROM SupplierOrderArticles a WHERE a.SupplierOrderID = s.SupplierOrderID
                   AND SFN_InXmlList(p_Articles, 'WHArticleID', a.WHArticleID) = 1 AND SFN_ArticleInCats(p_ArticleCats, a.WHArticleID) = 1)
     ORDER BY s.SupplierOrderDate, s.SupplierOrderCode;
 END$$
 
--- Exit request lines by article (WareExitRequestBFL).
-CREATE OR REPLACE PROCEDURE Sp_Rpt_WareExitRequestListByArticle(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_ExitReqNo VARCHAR(50))
+-- Exit request lines by article (WareExitRequestBFL). As for the supplier orders, the callers pass
+-- the chosen request's id last (0: none) and its number as both bounds (0: none).
+CREATE OR REPLACE PROCEDURE Sp_Rpt_WareExitRequestListByArticle(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_ExitReqNo BIGINT)
 BEGIN
     SELECT r.WareExitRequestID, r.WareExitRequestCode, r.WareExitRequestConfirmDate, r.WareExitRequestNecessityDate,
            r.WareExitRequestName, r.WareExitRequestComments, r.WHID, r.WHCode, r.WHName, r.WHContactID, r.WHContactName,
@@ -789,36 +796,43 @@ BEGIN
       AND SFN_InXmlList(p_Warehouses, 'WHID', r.WHID) = 1
       AND (p_WarePeriodID IS NULL OR p_WarePeriodID = 0 OR r.WarePeriodID = p_WarePeriodID)
       AND (p_DateFrom IS NULL OR r.WareExitRequestConfirmDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR r.WareExitRequestConfirmDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-      AND (p_NoFrom IS NULL OR CAST(r.WareExitRequestCode AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(r.WareExitRequestCode AS DECIMAL(20,0)) <= p_NoTo)
-      AND (p_ExitReqNo IS NULL OR TRIM(p_ExitReqNo) = '' OR r.WareExitRequestReferNo = p_ExitReqNo)
+      AND (COALESCE(p_ExitReqNo, 0) = 0 OR r.WareExitRequestID = p_ExitReqNo)
+      AND (COALESCE(p_ExitReqNo, 0) <> 0 OR ((p_NoFrom IS NULL OR CAST(r.WareExitRequestCode AS DECIMAL(20,0)) >= p_NoFrom)
+                                             AND (COALESCE(p_NoTo, 0) = 0 OR CAST(r.WareExitRequestCode AS DECIMAL(20,0)) <= p_NoTo)))
     ORDER BY r.WareExitRequestConfirmDate, r.WareExitRequestCode, r.WareExitRequestARow;
 END$$
 
 -- Exit requests with their lines (WareExitRequestBFL).
-CREATE OR REPLACE PROCEDURE Sp_Rpt_WareExitRequestList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_ExitReqNo VARCHAR(50))
+CREATE OR REPLACE PROCEDURE Sp_Rpt_WareExitRequestList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_ExitReqNo BIGINT)
 BEGIN
     CALL Sp_Rpt_WareExitRequestListByArticle(p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo, p_ExitReqNo);
 END$$
 
 -- Stock figures of each warehouse and article of a period over a date range: first (before the
--- range), receipts and issues in it, and last, with values at the average receipt price. Filled
--- into the temporary table tmp_Ledger for the ledger and store reports below.
+-- range), and in it the receipts, returns to the warehouse (main type 3), issues and returns from
+-- the warehouse (main type 4), with the receipt value and the average receipt price. With
+-- p_MergeReturnDocs 1 the returns count as receipts and issues. Filled into the temporary table
+-- tmp_Ledger for the ledger and store reports below.
 CREATE OR REPLACE PROCEDURE PRC_FillLedger(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT,
-                                           IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME)
+                                           IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME,
+                                           IN p_MergeReturnDocs TINYINT)
 BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_Ledger;
     CREATE TEMPORARY TABLE tmp_Ledger AS
     SELECT c.WHID, c.WHArticleID,
-           SUM(CASE WHEN p_DateFrom IS NOT NULL AND c.WHDocDate < DATE(p_DateFrom)
-                    THEN COALESCE(c.WHCardexValueEnter, 0) - COALESCE(c.WHCardexValueExit, 0) ELSE 0 END) AS FirstAmount,
-           SUM(CASE WHEN (p_DateFrom IS NULL OR c.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR c.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-                    THEN COALESCE(c.WHCardexValueEnter, 0) ELSE 0 END) AS EnterAmount,
-           SUM(CASE WHEN (p_DateFrom IS NULL OR c.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR c.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
-                    THEN COALESCE(c.WHCardexValueExit, 0) ELSE 0 END) AS ExitAmount,
+           SUM(CASE WHEN NOT c.InRange THEN COALESCE(c.WHCardexValueEnter, 0) - COALESCE(c.WHCardexValueExit, 0) ELSE 0 END) AS FirstAmount,
+           SUM(CASE WHEN c.InRange AND c.RetKind = 0 THEN COALESCE(c.WHCardexValueEnter, 0) ELSE 0 END) AS EnterAmount,
+           SUM(CASE WHEN c.InRange AND c.RetKind = 0 THEN COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) ELSE 0 END) AS EnterValue,
+           SUM(CASE WHEN c.InRange AND c.RetKind <> 0 THEN COALESCE(c.WHCardexValueEnter, 0) ELSE 0 END) AS RetToAmount,
+           SUM(CASE WHEN c.InRange AND c.RetKind = 0 THEN COALESCE(c.WHCardexValueExit, 0) ELSE 0 END) AS ExitAmount,
+           SUM(CASE WHEN c.InRange AND c.RetKind <> 0 THEN COALESCE(c.WHCardexValueExit, 0) ELSE 0 END) AS RetFromAmount,
            COALESCE(SUM(CASE WHEN c.WHCardexValueEnter > 0 THEN c.WHCardexValueEnter * COALESCE(c.WHCardexPriceEnter, 0) END)
                     / NULLIF(SUM(CASE WHEN c.WHCardexValueEnter > 0 THEN c.WHCardexValueEnter END), 0), 0) AS AvgPrice
-    FROM (SELECT k.WHArticleID, k.WHCardexValueEnter, k.WHCardexValueExit, k.WHCardexPriceEnter, d.WHID, d.WHDocDate
+    FROM (SELECT k.WHArticleID, k.WHCardexValueEnter, k.WHCardexValueExit, k.WHCardexPriceEnter, d.WHID,
+                 (p_DateFrom IS NULL OR d.WHDocDate >= DATE(p_DateFrom)) AS InRange,
+                 CASE WHEN COALESCE(p_MergeReturnDocs, 0) = 0 AND COALESCE(m.WMainDocID, d.WMainDocID) IN (3, 4) THEN 1 ELSE 0 END AS RetKind
           FROM WarehouseCardex k JOIN WareDocs d ON d.WHDocID = k.WHDocID
+          LEFT JOIN WareDocsMinnorType m ON m.WMinnorDocsID = d.WMinnorDocsID
           WHERE d.WarePeriodID = p_WarePeriodID
             AND (p_DateTo IS NULL OR d.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
             AND COALESCE(d.WHDocsStatus, 0) <> 2) c
@@ -828,74 +842,117 @@ BEGIN
     GROUP BY c.WHID, c.WHArticleID;
 END$$
 
--- The ledger rows of tmp_Ledger with names, amounts and values.
-CREATE OR REPLACE PROCEDURE PRC_SelectLedger(IN p_WithoutMovement TINYINT, IN p_WithoutStore TINYINT)
+-- The rows of tmp_Ledger per warehouse and article, under the column names the report grids bind
+-- (RptPrevArticlesLedger, RptPrevWarehouseLedger, RptPrevArticlesStore, RptPrevArticlesStoreLast,
+-- RptPrevArticlesStoreInfo): amounts, unit prices (…Price) and values (…PriceTotal), the stock
+-- (StoreAmount = Amount = AmountNow) and the article's order figures. StorePrice is the unit price
+-- of the stock, or its value when p_StorePriceIsTotal is 1 (the store lists show Amount, Price and
+-- StorePrice as quantity, unit price and value).
+CREATE OR REPLACE PROCEDURE PRC_SelectLedger(IN p_WithoutMovement TINYINT, IN p_WithoutStore TINYINT, IN p_StorePriceIsTotal TINYINT)
 BEGIN
-    SELECT l.WHID, w.WHCode, w.WHName, l.WHArticleID, a.GenArticleCode, a.WHArticleName, u.GenMeasureUnitName,
-           a.WHArticleOrderPoint, a.WHArticleMinOrderPoint, a.WHArticleMaxOrderPoint,
-           l.FirstAmount, l.FirstAmount * l.AvgPrice AS FirstPrice,
-           l.EnterAmount, l.EnterAmount * l.AvgPrice AS EnterPrice,
-           l.ExitAmount, l.ExitAmount * l.AvgPrice AS ExitPrice,
-           l.FirstAmount + l.EnterAmount - l.ExitAmount AS LastAmount,
-           (l.FirstAmount + l.EnterAmount - l.ExitAmount) * l.AvgPrice AS LastPrice,
-           l.FirstAmount + l.EnterAmount - l.ExitAmount AS Amount,
-           l.AvgPrice AS Price,
-           (l.FirstAmount + l.EnterAmount - l.ExitAmount) * l.AvgPrice AS StorePrice
-    FROM tmp_Ledger l
-    JOIN WarehouseInfo w ON w.WHID = l.WHID
-    JOIN WareArticlesInfo a ON a.WHArticleID = l.WHArticleID
-    LEFT JOIN GenMeasurementUnits u ON u.GenMeasureUnitID = a.GenMeasureUnitID
-    WHERE (COALESCE(p_WithoutMovement, 0) = 1 OR l.EnterAmount <> 0 OR l.ExitAmount <> 0)
-      AND (COALESCE(p_WithoutStore, 0) = 1 OR l.FirstAmount + l.EnterAmount - l.ExitAmount <> 0)
-    ORDER BY w.WHCode, a.GenArticleCode;
+    SELECT q.*,
+           q.FirstAmount * q.AvgPrice AS FirstPriceTotal,
+           q.EnterValue / NULLIF(q.EnterAmount, 0) AS EnterPrice, q.EnterValue AS EnterPriceTotal,
+           q.AvgPrice AS RetToPrice, q.RetToAmount * q.AvgPrice AS RetToPriceT, q.RetToAmount * q.AvgPrice AS RetToPriceTotal,
+           q.AvgPrice AS ExitPrice, q.ExitAmount * q.AvgPrice AS ExitPriceTotal,
+           q.AvgPrice AS RetFromPrice, q.RetFromAmount * q.AvgPrice AS RetFromPriceTotal,
+           q.StoreAmount AS Amount, q.StoreAmount AS AmountNow, q.AvgPrice AS Price,
+           IF(COALESCE(p_StorePriceIsTotal, 0) = 1, q.StoreAmount * q.AvgPrice, q.AvgPrice) AS StorePrice,
+           q.StoreAmount * q.AvgPrice AS StorePriceTotal
+    FROM (SELECT l.WHID, w.WHCode, w.WHName, l.WHArticleID, a.GenArticleCode, a.WHArticleName, u.GenMeasureUnitName,
+                 a.GenArticleCode AS ArticleCode, a.WHArticleName AS ArticleName, u.GenMeasureUnitName AS MeasureUnit,
+                 a.WHArticleOrderPoint, a.WHArticleMinOrderPoint, a.WHArticleMaxOrderPoint,
+                 a.WHArticleOrderPoint AS OrderPoint, a.WHArticleMinQTY AS MinAmiount, a.WHArticleMaxQTY AS MaxAmount,
+                 a.WHArticleMinOrderPoint AS MinOrder, a.WHArticleMaxOrderPoint AS MaxOrder,
+                 NULL AS TimeOfReceipt, x.WHArticleExitType AS ArticleTypeExit,
+                 l.FirstAmount, l.AvgPrice AS FirstPrice, l.EnterAmount, l.EnterValue, l.RetToAmount, l.ExitAmount, l.RetFromAmount,
+                 l.FirstAmount + l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount AS StoreAmount,
+                 l.FirstAmount + l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount AS LastAmount,
+                 l.AvgPrice
+          FROM tmp_Ledger l
+          JOIN WarehouseInfo w ON w.WHID = l.WHID
+          JOIN WareArticlesInfo a ON a.WHArticleID = l.WHArticleID
+          LEFT JOIN GenMeasurementUnits u ON u.GenMeasureUnitID = a.GenMeasureUnitID
+          LEFT JOIN WareArticlesWarehouse x ON x.WHID = l.WHID AND x.WHArticleID = l.WHArticleID
+          WHERE (COALESCE(p_WithoutMovement, 0) = 1 OR l.EnterAmount <> 0 OR l.RetToAmount <> 0 OR l.ExitAmount <> 0 OR l.RetFromAmount <> 0)
+            AND (COALESCE(p_WithoutStore, 0) = 1 OR l.FirstAmount + l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount <> 0)) q
+    ORDER BY q.WHCode, q.GenArticleCode;
 END$$
 
 -- Warehouse ledger (WarehouseCardexBFL): per warehouse and article over the range. p_Ledgerless 1
--- keeps articles with no movement, p_Storeless 1 those with no stock left.
+-- keeps articles with no movement, p_Storeless 1 those with no stock left. The store lists
+-- (p_ReportType 4 AllInclude, 5 StoreAll) show StorePrice as the stock's value.
 CREATE OR REPLACE PROCEDURE Sp_Rpt_Ledger_Warehouse(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT,
     IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_Ledgerless TINYINT, IN p_Storeless TINYINT,
     IN p_MergeReturnDocs TINYINT, IN p_MoreArticleCols TINYINT, IN p_ShowCurrency TINYINT, IN p_ReportType INT)
 BEGIN
-    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo);
-    CALL PRC_SelectLedger(p_Ledgerless, p_Storeless);
+    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_MergeReturnDocs);
+    CALL PRC_SelectLedger(p_Ledgerless, p_Storeless, p_ReportType IN (4, 5));
 END$$
 
+-- Ledger per warehouse (RptPrevWarehouseLedger, RptPrevWarehouseStore): one row per warehouse with
+-- the amounts and values of its articles added up; unit prices are value / amount.
 CREATE OR REPLACE PROCEDURE Sp_Rpt_Ledger_Warehouse_Optimized(IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME,
     IN p_ShowCurrency TINYINT, IN p_Warehouses LONGTEXT)
 BEGIN
-    CALL PRC_FillLedger(NULL, NULL, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo);
-    CALL PRC_SelectLedger(1, 1);
+    CALL PRC_FillLedger(NULL, NULL, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, 0);
+    SELECT q.*,
+           q.FirstPriceTotal / NULLIF(q.FirstAmount, 0) AS FirstPrice,
+           q.EnterPriceTotal / NULLIF(q.EnterAmount, 0) AS EnterPrice,
+           q.RetToPriceT AS RetToPriceTotal, q.RetToPriceT / NULLIF(q.RetToAmount, 0) AS RetToPrice,
+           q.ExitPriceTotal / NULLIF(q.ExitAmount, 0) AS ExitPrice,
+           q.RetFromPriceTotal / NULLIF(q.RetFromAmount, 0) AS RetFromPrice,
+           q.StorePriceTotal / NULLIF(q.StoreAmount, 0) AS StorePrice,
+           q.StoreAmount AS Amount, q.StorePriceTotal / NULLIF(q.StoreAmount, 0) AS Price
+    FROM (SELECT l.WHID, w.WHCode, w.WHName,
+                 SUM(l.FirstAmount) AS FirstAmount, SUM(l.FirstAmount * l.AvgPrice) AS FirstPriceTotal,
+                 SUM(l.EnterAmount) AS EnterAmount, SUM(l.EnterValue) AS EnterPriceTotal,
+                 SUM(l.RetToAmount) AS RetToAmount, SUM(l.RetToAmount * l.AvgPrice) AS RetToPriceT,
+                 SUM(l.ExitAmount) AS ExitAmount, SUM(l.ExitAmount * l.AvgPrice) AS ExitPriceTotal,
+                 SUM(l.RetFromAmount) AS RetFromAmount, SUM(l.RetFromAmount * l.AvgPrice) AS RetFromPriceTotal,
+                 SUM(l.FirstAmount + l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount) AS StoreAmount,
+                 SUM((l.FirstAmount + l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount) * l.AvgPrice) AS StorePriceTotal
+          FROM tmp_Ledger l JOIN WarehouseInfo w ON w.WHID = l.WHID
+          GROUP BY l.WHID, w.WHCode, w.WHName) q
+    ORDER BY q.WHCode;
 END$$
 
--- Stock of the articles per warehouse in a period (Amount, Price, StorePrice); the P variant adds
--- up the warehouses per article.
+-- Stock of the articles per warehouse in a period (RptPrevArticlesStoreInfo, columns as in
+-- PRC_SelectLedger); the P variant (currency option) adds up the warehouses per article and gives
+-- Amount and Price, the screen adding StorePrice itself.
 CREATE OR REPLACE PROCEDURE Sp_Rpt_ArticleStoreInfo(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT)
 BEGIN
-    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, NULL, NULL);
-    CALL PRC_SelectLedger(1, 0);
+    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, NULL, NULL, 0);
+    CALL PRC_SelectLedger(1, 0, 0);
 END$$
 
 CREATE OR REPLACE PROCEDURE Sp_Rpt_ArticleStoreInfoP(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT)
 BEGIN
-    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, NULL, NULL);
-    SELECT l.WHArticleID, a.GenArticleCode, a.WHArticleName, u.GenMeasureUnitName,
-           SUM(l.EnterAmount - l.ExitAmount) AS Amount,
-           SUM((l.EnterAmount - l.ExitAmount) * l.AvgPrice) / NULLIF(SUM(l.EnterAmount - l.ExitAmount), 0) AS Price,
-           SUM((l.EnterAmount - l.ExitAmount) * l.AvgPrice) AS StorePrice
-    FROM tmp_Ledger l JOIN WareArticlesInfo a ON a.WHArticleID = l.WHArticleID
-    LEFT JOIN GenMeasurementUnits u ON u.GenMeasureUnitID = a.GenMeasureUnitID
-    GROUP BY l.WHArticleID, a.GenArticleCode, a.WHArticleName, u.GenMeasureUnitName
-    HAVING SUM(l.EnterAmount - l.ExitAmount) <> 0
-    ORDER BY a.GenArticleCode;
+    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, NULL, NULL, 0);
+    SELECT q.*, q.Amount AS AmountNow
+    FROM (SELECT l.WHArticleID, a.GenArticleCode, a.WHArticleName, u.GenMeasureUnitName,
+                 a.GenArticleCode AS ArticleCode, a.WHArticleName AS ArticleName, u.GenMeasureUnitName AS MeasureUnit,
+                 a.WHArticleOrderPoint AS OrderPoint, a.WHArticleMinQTY AS MinAmiount, a.WHArticleMaxQTY AS MaxAmount,
+                 a.WHArticleMinOrderPoint AS MinOrder, a.WHArticleMaxOrderPoint AS MaxOrder, NULL AS TimeOfReceipt,
+                 SUM(l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount) AS Amount,
+                 SUM((l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount) * l.AvgPrice)
+                   / NULLIF(SUM(l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount), 0) AS Price
+          FROM tmp_Ledger l JOIN WareArticlesInfo a ON a.WHArticleID = l.WHArticleID
+          LEFT JOIN GenMeasurementUnits u ON u.GenMeasureUnitID = a.GenMeasureUnitID
+          GROUP BY l.WHArticleID, a.GenArticleCode, a.WHArticleName, u.GenMeasureUnitName, a.WHArticleOrderPoint,
+                   a.WHArticleMinQTY, a.WHArticleMaxQTY, a.WHArticleMinOrderPoint, a.WHArticleMaxOrderPoint
+          HAVING SUM(l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount) <> 0) q
+    ORDER BY q.GenArticleCode;
 END$$
 
--- Articles whose stock is at or under their order point.
+-- Articles whose stock is at or under their order point (columns as in PRC_SelectLedger).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_ArticleUnderOrderPoint(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT)
 BEGIN
-    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, NULL, NULL);
+    CALL PRC_FillLedger(p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, NULL, NULL, 0);
     DELETE l FROM tmp_Ledger l JOIN WareArticlesInfo a ON a.WHArticleID = l.WHArticleID
-    WHERE a.WHArticleOrderPoint IS NULL OR l.EnterAmount - l.ExitAmount > a.WHArticleOrderPoint;
-    CALL PRC_SelectLedger(1, 1);
+    WHERE a.WHArticleOrderPoint IS NULL
+       OR l.FirstAmount + l.EnterAmount + l.RetToAmount - l.ExitAmount - l.RetFromAmount > a.WHArticleOrderPoint;
+    CALL PRC_SelectLedger(1, 1, 0);
 END$$
 
 -- Cardex lines after which the article's stock in the warehouse went below zero.
@@ -904,7 +961,8 @@ CREATE OR REPLACE PROCEDURE Sp_Rpt_ArticleNegativeStore(IN p_Articles LONGTEXT, 
 BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WMainDocName, c.WHArticleID,
            c.GenArticleCode AS ArticleCode, c.WHArticleName AS ArticleName, c.GenArticleCode, c.WHArticleName,
-           c.WHCardexValueEnter, c.WHCardexValueExit, c.WHCardexStore, c.WHCardexStore AS Amount
+           c.GenMeasureUnitName AS MeasureUnit, c.WHCardexValueEnter, c.WHCardexValueExit, c.WHCardexStore,
+           c.WHCardexStore AS Amount, c.WHCardexStore AS AmountNow
     FROM v_rpt_Cardex c
     WHERE c.WarePeriodID = p_WarePeriodID AND c.WHCardexStore < 0
       AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1

@@ -20,6 +20,44 @@ BEGIN
     RETURN p_formula;
 END$$
 
+-- A description formula of a template item is T-SQL text, where '+' between strings joins them
+-- ('رسید ' + @Param_123). MariaDB reads '+' as a sum, so the formula is rewritten as
+-- CONCAT(term, term, ...) of its terms split at each '+' outside quotes and parentheses; a formula
+-- without such a '+' stays as it is.
+CREATE OR REPLACE FUNCTION SFN_TSqlConcat(p_formula LONGTEXT)
+RETURNS LONGTEXT DETERMINISTIC
+BEGIN
+    DECLARE v_i INT DEFAULT 1;
+    DECLARE v_n INT;
+    DECLARE v_ch CHAR(1);
+    DECLARE v_quote TINYINT DEFAULT 0;
+    DECLARE v_depth INT DEFAULT 0;
+    DECLARE v_start INT DEFAULT 1;
+    DECLARE v_terms LONGTEXT DEFAULT NULL;
+    IF p_formula IS NULL THEN
+        RETURN NULL;
+    END IF;
+    SET v_n = CHAR_LENGTH(p_formula);
+    WHILE v_i <= v_n DO
+        SET v_ch = SUBSTRING(p_formula, v_i, 1);
+        IF v_ch = '''' THEN
+            SET v_quote = 1 - v_quote;
+        ELSEIF v_quote = 0 AND v_ch = '(' THEN
+            SET v_depth = v_depth + 1;
+        ELSEIF v_quote = 0 AND v_ch = ')' THEN
+            SET v_depth = v_depth - 1;
+        ELSEIF v_quote = 0 AND v_depth = 0 AND v_ch = '+' THEN
+            SET v_terms = CONCAT_WS(', ', v_terms, TRIM(SUBSTRING(p_formula, v_start, v_i - v_start)));
+            SET v_start = v_i + 1;
+        END IF;
+        SET v_i = v_i + 1;
+    END WHILE;
+    IF v_terms IS NULL THEN
+        RETURN p_formula;
+    END IF;
+    RETURN CONCAT('CONCAT(', v_terms, ', ', TRIM(SUBSTRING(p_formula, v_start)), ')');
+END$$
+
 -- The conditions of a template (p_ItemID NULL: those on the document, alias d = WareDocs; else
 -- those on the rows of that item, alias s) joined with AND; NULL when there are none.
 CREATE OR REPLACE FUNCTION SFN_FinEntityCriteria(p_FinEntityID BIGINT, p_TemplateID BIGINT, p_ItemID BIGINT)
@@ -120,7 +158,7 @@ BEGIN
                      SFN_FinEntityFormula(p_FinEntityID, CONCAT('@Param_', i.FinEntityInfoTemplateItemAccCodeField), 's'), 'NULL'), ', ',
             COALESCE(IF(COALESCE(i.FinEntityInfoTemplateItemCenterCode, '') = '', NULL, QUOTE(i.FinEntityInfoTemplateItemCenterCode)),
                      SFN_FinEntityFormula(p_FinEntityID, CONCAT('@Param_', i.FinEntityInfoTemplateItemCenterField), 's'), 'NULL'), ', ',
-            COALESCE(SFN_FinEntityFormula(p_FinEntityID, NULLIF(i.FinEntityInfoTemplateItemDescFormula, ''), 's'), 'NULL'), ', SUM(',
+            COALESCE(SFN_TSqlConcat(SFN_FinEntityFormula(p_FinEntityID, NULLIF(i.FinEntityInfoTemplateItemDescFormula, ''), 's')), 'NULL'), ', SUM(',
             COALESCE(SFN_FinEntityFormula(p_FinEntityID, NULLIF(i.FinEntityInfoTemplateItemPriceFormula, ''), 's'), '0'), '), ',
             i.FinEntityInfoTemplateItemMode,
             ' FROM tmp_FinDocs x JOIN (', COALESCE(NULLIF(TRIM(i.FinEntityItemSelectBaseTableDetails), ''), 'SELECT * FROM v_WarehouseCardex'),

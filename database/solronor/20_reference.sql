@@ -49,3 +49,9 @@ INSERT INTO GeneralSystemInfo (SystemInfoKey, SystemInfoValue, SystemInfoDesc) V
 (15, '1', 'IsMultiCurrency'), (16, '0', 'HaveIndepAcc'), (17, '1', 'CalendarType (1 solar)'),
 (18, '1', 'StartDayOfPeriodDefault'), (19, '1', 'StartMonthOfPeriodDefault'),
 (20, '#,##0', 'PriceValFormat'), (21, '#,##0.##', 'CurrencyFormat');
+
+-- Financial period: no screen defines one; the ledger reads the open one (FinAccSystemInfo, status
+-- 1 = open) for its title and dates. Solar year 1405, as in SOLDAVIO; further years by SQL (README).
+DELETE FROM FinPeriodInfo WHERE FinPeriodID = 1;
+INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES
+(1, '2026-03-21', '2027-03-20 23:59:59', 'سال مالی 1405', 1, 1405);

@@ -1,0 +1,300 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Braviro.SOLDAVIO.BizFacadeLayer;
+using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.Tests.BizFacade;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using Xunit;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>
+    /// Stock-taking counts and decision, the stock and ledger reports, the purchase-order list and
+    /// the accounting documents, each through its screen or report control.
+    /// </summary>
+    [Collection("db")]
+    public class C2StockTakingAndReportTests
+    {
+        private static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>Runs the action, closing any message box it shows.</summary>
+        private static void Answering(Action action)
+        {
+            using (Timer answer = new Timer { Interval = 200 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.Modal) { open.Close(); break; }
+                };
+                answer.Start();
+                action();
+            }
+        }
+
+        private static int Status(long inventory)
+        {
+            return Convert.ToInt32(OwnStock.Rows("SELECT SFN_GetInventoryStatus(@p0)", inventory).Rows[0][0]);
+        }
+
+        /// <summary>Counts tag 1 in the given round as the counting screen is used: tag number, quantity twice, Save.</summary>
+        private static void Count(long inventory, int level, string qty)
+        {
+            frmInventoryEnumeration form = new frmInventoryEnumeration(inventory, level);
+            try
+            {
+                form.Show();
+                var tagNo = Get<MGS.Infra.UI.Controls.TextBox>(form, "txtInventoryTagNo");
+                tagNo.Text = "1";
+                form.GetType().GetMethod("txtInventoryTagNo_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { tagNo, EventArgs.Empty });
+                Get<MGS.Infra.UI.Controls.TextBox>(form, "txtInventoryEnumrationQty").Text = qty;
+                Get<MGS.Infra.UI.Controls.TextBox>(form, "txtInventoryEnumrationQtyConfrim").Text = qty;
+                Button save = Get<Button>(form, "btnSave");
+                Assert.True(save.Enabled, "round " + level + " refused at status " + Status(inventory));
+                save.PerformClick();
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void SecondCountAndDecisionReachTheirStatus()
+        {
+            using (var s = new OwnStock())
+            {
+                long contact = OwnStock.Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('C2INV', 'شمارشگر', 1)");
+                try
+                {
+                    s.Doc(1, 5, 10, 0, 3.0);
+                    long inventory = OwnStock.Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID, InventoryType) " +
+                        "VALUES (@p0, 1, @p1, @p1, @p2, @p3, 2)", s.Period, OwnStock.Day.AddDays(1), s.WH, contact);
+                    new InventoryInfoBFL().GenerateInventoryTags(inventory);
+                    Assert.Equal(1, Status(inventory));
+
+                    Count(inventory, 1, "8");
+                    Assert.Equal(3, Status(inventory));
+                    Count(inventory, 2, "8");
+                    Assert.Equal(5, Status(inventory));
+
+                    frmInventoryDecision decision = new frmInventoryDecision(inventory);
+                    try
+                    {
+                        decision.Show();
+                        Get<RadioButton>(decision, "rdoByEnum3").Checked = true;
+                        Get<Button>(decision, "btnMakeDecision").PerformClick();
+                        Answering(() => Get<Button>(decision, "btnSave").PerformClick());
+                        Assert.Equal(9, Status(inventory));
+                        Answering(() => Get<Button>(decision, "btnApply").PerformClick());
+                        Assert.Equal(10, Status(inventory));
+                    }
+                    finally { decision.Dispose(); }
+                    Assert.Equal(8.0, Convert.ToDouble(OwnStock.Rows("SELECT InventoryTagQtyConfirm FROM InventoryTag WHERE InventoryID = @p0", inventory).Rows[0][0]));
+                }
+                finally
+                {
+                    OwnStock.Rows("DELETE e FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID WHERE g.WHID = @p0;" +
+                        "DELETE FROM InventoryTag WHERE WHID = @p0; DELETE FROM InventoryInfo WHERE WHID = @p0; DELETE FROM WareContactsInfo WHERE WHContactID = @p1; SELECT 1", s.WH, contact);
+                }
+            }
+        }
+
+        /// <summary>Opens a report of the warehouse program for one warehouse as the filter's OK button does.</summary>
+        private static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter)
+        {
+            App.CurrentWarePeriodID = s.Period;
+            App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
+            App.CurrentPeriodEndDate = new DateTime(2032, 3, 20);
+            filter = new FrmRptFilter(type, "گزارش");
+            filter.Show();
+            Get<DataTable>(filter, "dtWHsearch").Rows.Add("C2", "C2", s.WH);
+            FrmRptPrev prev = new FrmRptPrev(type, filter);
+            prev.Show();
+            return prev;
+        }
+
+        private static T ReportControl<T>(FrmRptPrev prev) where T : Control
+        {
+            return Get<Panel>(prev, "pnlMain").Controls.OfType<T>().Single();
+        }
+
+        [Fact]
+        public void StockReportFillsTheArticleCodeAndStockColumns()
+        {
+            using (var s = new OwnStock())
+            {
+                s.Doc(1, 5, 10, 0, 4.0);
+                s.Doc(2, 7, 0, 3);
+                s.Doc(3, 8, 2, 0, 4.0);
+                FrmRptFilter filter;
+                FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptLedgerArticle, s, out filter);
+                try
+                {
+                    var ctrl = ReportControl<RptPrevArticlesLedger>(prev);
+                    TreeView tree = ctrl.TreeSide;
+                    tree.SelectedNode = tree.Nodes[0];
+                    UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
+                    DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal("C2", row["GenArticleCode"]);
+                    Assert.Equal(10.0, Convert.ToDouble(row["EnterAmount"]));
+                    Assert.Equal(2.0, Convert.ToDouble(row["RetToAmount"]));
+                    Assert.Equal(9.0, Convert.ToDouble(row["StoreAmount"]));
+                    Assert.Equal(36.0, Convert.ToDouble(row["StorePriceTotal"]));
+                }
+                finally { prev.Dispose(); filter.Dispose(); }
+
+                prev = OpenReport(FrmRptFilter.ReportTypes.RptStoreArticle, s, out filter);
+                try
+                {
+                    var ctrl = ReportControl<RptPrevArticlesStore>(prev);
+                    ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
+                    DataRow row = ((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal("C2", row["ArticleCode"]);
+                    Assert.Equal(9.0, Convert.ToDouble(row["Amount"]));
+                }
+                finally { prev.Dispose(); filter.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void ArticleLedgerCardShowsTheChosenArticleOnly()
+        {
+            using (var s = new OwnStock())
+            {
+                long other = OwnStock.Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable, WHArticleForAllWarehouse) VALUES ('C2B', 1, 'C2B', 0, 0)");
+                try
+                {
+                    s.Doc(1, 5, 10, 0, 4.0);
+                    OwnStock.Rows("INSERT INTO WarehouseCardex (WHDocID, WHArticleID, GenMeasureUnitID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
+                        "SELECT WHDocID, @p0, 1, 7, 7, 0, WHCardexEffectiveDate, 20 FROM WarehouseCardex WHERE WHArticleID = @p1; SELECT 1", other, s.Article);
+                    FrmRptFilter filter;
+                    FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptLedgerArticle, s, out filter);
+                    try
+                    {
+                        var ctrl = ReportControl<RptPrevArticlesLedger>(prev);
+                        TreeNode wh = ctrl.TreeSide.Nodes[0];
+                        TreeNode article = wh.Nodes.Cast<TreeNode>().Single(n => Convert.ToInt64(n.Tag) == s.Article);
+                        ctrl.TreeSide.SelectedNode = article;
+                        DataTable card = (DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource;
+                        Assert.NotEmpty(card.Rows.Cast<DataRow>());
+                        Assert.All(card.Rows.Cast<DataRow>(), r => Assert.Equal(s.Article, Convert.ToInt64(r["WHArticleID"])));
+                    }
+                    finally { prev.Dispose(); filter.Dispose(); }
+                }
+                finally
+                {
+                    OwnStock.Rows("DELETE FROM WarehouseCardex WHERE WHArticleID = @p0; DELETE FROM WareArticlesInfo WHERE WHArticleID = @p0; SELECT 1", other);
+                }
+            }
+        }
+
+        [Fact]
+        public void PurchaseOrderListWithNoNumberListsTheOrders()
+        {
+            using (var s = new OwnStock())
+            {
+                long order = OwnStock.Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
+                    "VALUES (@p0, @p1, 1, '17', 10, @p2, 1)", s.WH, s.Period, OwnStock.Day);
+                try
+                {
+                    OwnStock.Rows("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5); SELECT 1", s.Article, order);
+                    FrmRptFilter filter;
+                    FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptSupplierOrdersList, s, out filter);
+                    try
+                    {
+                        var ctrl = ReportControl<RptPrevSupplierOrder>(prev);
+                        TreeNode wh = ctrl.TreeSide.Nodes[0];
+                        // A double-click (or Enter) on the warehouse lists its orders under it.
+                        ctrl.FillDocs(wh);
+                        Assert.Equal(new object[] { order }, wh.Nodes.Cast<TreeNode>().Select(n => (object)Convert.ToInt64(n.Tag)).ToArray());
+                        ctrl.TreeSide.SelectedNode = wh;
+                        DataTable list = (DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource;
+                        Assert.Equal("17", list.Rows.Cast<DataRow>().Single()["SupplierOrderCode"]);
+                    }
+                    finally { prev.Dispose(); filter.Dispose(); }
+                }
+                finally
+                {
+                    OwnStock.Rows("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0; SELECT 1", order);
+                }
+            }
+        }
+
+        [Fact]
+        public void IssuedAccountingDocumentKeepsTheDescriptionText()
+        {
+            using (var s = new OwnStock())
+            {
+                // Receipts (entity 1), fields 101 WHID, 104 WHDocNo, 126 quantity, 128 price; documents of this warehouse only.
+                long template = OwnStock.Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplates (FinEntityID) VALUES (1)");
+                try
+                {
+                    OwnStock.Rows("INSERT INTO SOLRONOR.FinEntityInfoTemplateCriteria (FinEntityInfoTemplateID, FinEntityFieldID, FinEntityFieldCriteriaOperation, FinEntityFieldCriteriaValue) " +
+                        "VALUES (@p0, 101, '=', @p1);" +
+                        "INSERT INTO SOLRONOR.FinEntityInfoTemplateItems (FinEntityInfoTemplateID, FinEntityInfoTemplateItemAccCode, FinEntityInfoTemplateItemDescFormula, " +
+                        "FinEntityInfoTemplateItemPriceFormula, FinEntityInfoTemplateItemMode) VALUES (@p0, '1101', @p2, '@Param_126 * @Param_128', 1); SELECT 1",
+                        template, s.WH.ToString(), "'رسید ' + @Param_104");
+                    DataRow doc = s.Doc(1, 5, 2, 0, 10.0);
+                    object docNo = OwnStock.Rows("SELECT WHDocNo FROM WareDocs WHERE WHDocID = @p0", doc["WHDocID"]).Rows[0][0];
+                    // Registered in accounting (status 3), as the screen "ثبت حسابداری اسناد" leaves it.
+                    OwnStock.Rows("UPDATE WareDocs SET WHDocsStatus = 3 WHERE WHDocID = @p0; SELECT 1", doc["WHDocID"]);
+                    App.CurrentWarePeriodID = s.Period;
+
+                    FrmSearchDocs form = new FrmSearchDocs(FrmSearchDocs.FormTypes.FinEntity, null, null);
+                    try
+                    {
+                        form.Show();
+                        Get<MGS.Infra.UI.Controls.ComboBox>(form, "cmbMainDocTypes").SelectedValue = 1;
+                        Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucWarehouseInfo").SetValue(s.WH);
+                        Get<Button>(form, "btnSearch").PerformClick();
+                        UltraGrid docs = Get<UltraGrid>(form, "grdHeader");
+                        docs.Row = docs.GetRows().Single(r => Convert.ToInt64(r.Cells["WHDocID"].Value) == Convert.ToInt64(doc["WHDocID"])).RowIndex;
+                        Answering(() => Get<Button>(form, "btnOK").PerformClick());
+                    }
+                    finally { form.Dispose(); }
+
+                    DataTable lines = OwnStock.Rows("SELECT i.FinTempDocItemDesc, i.FinTempDocItemPrice FROM SOLRONOR.FinTempDocItems i " +
+                        "JOIN WareDocs d ON d.FinTempDocID = i.FinTempDocID WHERE d.WHDocID = @p0", doc["WHDocID"]);
+                    Assert.Equal("رسید " + docNo, lines.Rows[0][0]);
+                    Assert.Equal(20.0, Convert.ToDouble(lines.Rows[0][1]));
+                }
+                finally
+                {
+                    OwnStock.Rows("DELETE i, t FROM SOLRONOR.FinTempDocs t LEFT JOIN SOLRONOR.FinTempDocItems i ON i.FinTempDocID = t.FinTempDocID " +
+                        "WHERE t.FinTempDocID IN (SELECT FinTempDocID FROM WareDocs WHERE WHID = @p1);" +
+                        "UPDATE WareDocs SET FinTempDocID = NULL WHERE WHID = @p1;" +
+                        "DELETE FROM SOLRONOR.FinEntityInfoTemplateItems WHERE FinEntityInfoTemplateID = @p0;" +
+                        "DELETE FROM SOLRONOR.FinEntityInfoTemplateCriteria WHERE FinEntityInfoTemplateID = @p0;" +
+                        "DELETE FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityInfoTemplateID = @p0; SELECT 1", template, s.WH);
+                }
+            }
+        }
+
+        [Fact]
+        public void ReturnDocumentListOpensWithoutACardexOption()
+        {
+            using (var s = new OwnStock())
+            {
+                s.Doc(3, 8, 2, 0, 4.0);
+                FrmRptFilter filter;
+                FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptReturnToDocList, s, out filter);
+                try
+                {
+                    Assert.Single(Get<Panel>(prev, "pnlMain").Controls.OfType<RptPrevWarehouseDocs_List>());
+                }
+                finally { prev.Dispose(); filter.Dispose(); }
+            }
+        }
+    }
+}
