@@ -51,8 +51,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private MGS.Infra.UI.Controls.ComboBox cmbLayerCount;
         private MGS.Infra.UI.Controls.Label lblProdSheetRPTHLayerCount;
         /// <summary>
-        /// Hidden textbox bound to the same ProdOrderLayerCount column as cmbLayerCount. It holds
-        /// the stored value, and the two change handlers keep it and the combo in step.
+        /// Hidden textbox holding the position of cmbLayerCount's item; the two change handlers
+        /// keep it and the combo in step. Only the combo is added to the bind manager, so the
+        /// column gets the chosen GeneralCode.
         /// </summary>
         protected MGS.Infra.UI.Controls.TextBox txtb;
         private Braviro.SOLDAVIO.WarehouseUI.Controls.Units units1;
@@ -131,7 +132,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             _BindManager.Controls.Add(txtProdOrderCutLenght);
             _BindManager.Controls.Add(txtProdOrderTotalCutLenght);
             _BindManager.Controls.Add(txtProdOrderSpacePhotocell);
-            _BindManager.Controls.Add(txtb);
             _BindManager.Controls.Add(units1);
 
 
@@ -217,9 +217,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         }
 
         /// <summary>
-        /// The stored layer count is read as a zero-based position in the combo list, not as a
-        /// GeneralCode. Reordering or filtering the list therefore changes which item a saved value
-        /// selects. Empty text clears the selection.
+        /// The text is read as a zero-based position in the combo list, not as a GeneralCode.
+        /// Empty text clears the selection.
         /// </summary>
         private void txtb_Changed(object sender, EventArgs e)
         {
