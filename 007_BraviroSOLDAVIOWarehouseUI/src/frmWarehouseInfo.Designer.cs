@@ -45,6 +45,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.chkWHForcePriceType = new MGS.Infra.UI.Controls.CheckBox();
             this.chkWHForceExitType = new MGS.Infra.UI.Controls.CheckBox();
             this.chkWHForceBatchType = new MGS.Infra.UI.Controls.CheckBox();
+            this.sectionGridWareDocAccess = new MGS.Infra.UI.Controls.SectionGridWithSelector();
             this.WarehouseNavigator = new MGS.Infra.UI.Controls.UltraNavigator();
             this.btnExit = new System.Windows.Forms.Button();
             this.btnPrint = new System.Windows.Forms.Button();
@@ -208,7 +209,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.chkWHIsActive.Name = "chkWHIsActive";
             this.chkWHIsActive.Size = new System.Drawing.Size(170, 17);
             this.chkWHIsActive.TabIndex = 11;
-            this.chkWHIsActive.Text = "انبار فعال است";
+            this.chkWHIsActive.Text = "انبار غیر فعال است";
             // 
             // chkWHNegativeAccept
             // 
@@ -260,6 +261,16 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.chkWHForceBatchType.TabIndex = 16;
             this.chkWHForceBatchType.Text = "الزام روش بچی/مقداری";
             // 
+            // sectionGridWareDocAccess
+            // 
+            this.sectionGridWareDocAccess.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.sectionGridWareDocAccess.Location = new System.Drawing.Point(12, 218);
+            this.sectionGridWareDocAccess.Name = "sectionGridWareDocAccess";
+            this.sectionGridWareDocAccess.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.sectionGridWareDocAccess.Size = new System.Drawing.Size(561, 170);
+            this.sectionGridWareDocAccess.TabIndex = 17;
+            // 
             // WarehouseNavigator
             // 
             this.WarehouseNavigator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
@@ -271,10 +282,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.WarehouseNavigator.UpdatePermissionName = "SOLDAVIO_BASEINFO_WAREHOUSEINFO_EDIT";
             this.WarehouseNavigator.DeletePermissionName = "SOLDAVIO_BASEINFO_WAREHOUSEINFO_DELETE";
             this.WarehouseNavigator.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.WarehouseNavigator.Location = new System.Drawing.Point(139, 224);
+            this.WarehouseNavigator.Location = new System.Drawing.Point(139, 400);
             this.WarehouseNavigator.Name = "WarehouseNavigator";
             this.WarehouseNavigator.Size = new System.Drawing.Size(434, 27);
-            this.WarehouseNavigator.TabIndex = 17;
+            this.WarehouseNavigator.TabIndex = 18;
             this.WarehouseNavigator.SelfSecuritySupport = true;
             this.WarehouseNavigator.ShowEditor = true;
             this.WarehouseNavigator.ShowNavigation = true;
@@ -285,10 +296,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.btnExit.BackColor = System.Drawing.Color.Gray;
             this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.btnExit.UseVisualStyleBackColor = false;
-            this.btnExit.Location = new System.Drawing.Point(12, 228);
+            this.btnExit.Location = new System.Drawing.Point(12, 404);
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new System.Drawing.Size(58, 23);
-            this.btnExit.TabIndex = 18;
+            this.btnExit.TabIndex = 19;
             this.btnExit.Text = "خروج";
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
@@ -298,10 +309,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.btnPrint.BackColor = System.Drawing.Color.Gray;
             this.btnPrint.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.btnPrint.UseVisualStyleBackColor = false;
-            this.btnPrint.Location = new System.Drawing.Point(74, 228);
+            this.btnPrint.Location = new System.Drawing.Point(74, 404);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(58, 23);
-            this.btnPrint.TabIndex = 19;
+            this.btnPrint.TabIndex = 20;
             this.btnPrint.Text = "چاپ";
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
@@ -310,8 +321,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.Gray;
             this.CancelButton = this.btnExit;
-            this.ClientSize = new System.Drawing.Size(585, 264);
+            this.ClientSize = new System.Drawing.Size(585, 440);
             this.Controls.Add(this.grpWarehouse);
+            this.Controls.Add(this.sectionGridWareDocAccess);
             this.Controls.Add(this.WarehouseNavigator);
             this.Controls.Add(this.btnExit);
             this.Controls.Add(this.btnPrint);
@@ -345,6 +357,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private MGS.Infra.UI.Controls.CheckBox chkWHForcePriceType;
         private MGS.Infra.UI.Controls.CheckBox chkWHForceExitType;
         private MGS.Infra.UI.Controls.CheckBox chkWHForceBatchType;
+        private MGS.Infra.UI.Controls.SectionGridWithSelector sectionGridWareDocAccess;
         private MGS.Infra.UI.Controls.UltraNavigator WarehouseNavigator;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnPrint;

@@ -5,6 +5,7 @@ using Braviro.SOLDAVIO.Data.Base;
 
 using MGS.Data;
 using MGS.Infra.UI;
+using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
 
 namespace Braviro.SOLDAVIO.WarehouseUI
@@ -12,7 +13,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     /// <summary>
     /// Warehouses: one WarehouseInfo record at a time in the bound controls, moved, added, edited
     /// and deleted through the navigator. A new warehouse is given every contact marked for all
-    /// warehouses.
+    /// warehouses. The ticked document types are the warehouse's rows in WareDocAccess, which the
+    /// stock documents and the document search offer for it. WHIsActive set keeps the warehouse out
+    /// of the warehouse lookup of the documents (Controls.Warehouse lists WHIsActive = 0).
     /// </summary>
     public partial class frmWarehouseInfo : Braviro.SOLDAVIO.WarehouseUI.Base_Form.BaseForm
     {
@@ -89,6 +92,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             chkWHForceExitType.DataMember = WarehouseInfoTableBase.WHForceExitType.ColumnName;
             chkWHForceBatchType.DataMember = WarehouseInfoTableBase.WHForceBatchType.ColumnName;
             InitComboes();
+            InitsectionGridWareDocAccess();
 
             _BindManager = new DataBindManager();
             OrderBy order = OrderBy ?? new OrderBy();
@@ -110,6 +114,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             _BindManager.Controls.Add(chkWHForcePriceType);
             _BindManager.Controls.Add(chkWHForceExitType);
             _BindManager.Controls.Add(chkWHForceBatchType);
+            _BindManager.Controls.Add(sectionGridWareDocAccess);
 
             FillComboes();
 
@@ -123,6 +128,28 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             cmbWHContactID.DisplayMember = WareContactsInfoTableBase.WHContactName.ColumnName;
             cmbWHContactID.ValueMember = WareContactsInfoTableBase.WHContactID.ColumnName;
             cmbWHContactID.DataMember = WarehouseInfoTableBase.WHContactID.ColumnName;
+        }
+
+        private void InitsectionGridWareDocAccess()
+        {
+            sectionGridWareDocAccess.Service = new WareDocAccessBFL();
+            sectionGridWareDocAccess.ListService = new WareDocsMinnorTypeBFL();
+            sectionGridWareDocAccess.ListService.OrderBy = new OrderBy();
+            sectionGridWareDocAccess.ListService.OrderBy.Add(new OrderByItem(WareDocsMinnorTypeTableBase.WMinnorDocsID.ColumnName, OrderingType.Ascending));
+            sectionGridWareDocAccess.DataMember = WareDocAccessTableBase.WHID.ColumnName;
+            sectionGridWareDocAccess.ValueMember = WareDocAccessTableBase.WMinnorDocsID.ColumnName;
+            sectionGridWareDocAccess.CodeListMember = WareDocsMinnorTypeTableBase.WMinnorDocsID.ColumnName;
+            ColumnDescriptor column = new ColumnDescriptor();
+            column.ColumnName = WareDocsMinnorTypeTableBase.WMainDocName.ColumnName;
+            column.Caption = "نوع اصلی";
+            sectionGridWareDocAccess.ColumnCollection.Add(column);
+            column = new ColumnDescriptor();
+            column.ColumnName = WareDocsMinnorTypeTableBase.WMinnorDocsName.ColumnName;
+            column.Caption = "نوع سند";
+            column.Width = 250;
+            sectionGridWareDocAccess.ColumnCollection.Add(column);
+            sectionGridWareDocAccess.Caption = "مجاز";
+            sectionGridWareDocAccess.InitGrid();
         }
 
         private void FillComboes()
