@@ -677,7 +677,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private void ucSourceWHID_SelectionChanged(object sender, EventArgs e)
         {
             gridRowSource.DataSource = DBNull.Value;
-            gridRowDestination.DataSource = DBNull.Value;
+            gridRowDestination.GetDataSource().Rows.Clear();
             cmbSourceWHDocID.Value = null;
             // Service is null until FillcmbSourceWHDocID has run. Before that, the voucher list is
             // left unfiltered.

@@ -218,9 +218,10 @@ namespace MGS.Infra.Tiers
             if (!string.IsNullOrEmpty(d.InsertSpName))
                 return CallProcedure(d.InsertSpName, row, info, true);
             // Empty values are left to the column's default; where the column has none they are
-            // sent, so the database refuses the row.
+            // sent, so the database refuses the row. The identity column always takes the
+            // database's next value, as SQL Server gives it whatever the row holds.
             var cols = info.Columns.Where(c => row.Table.Columns.Contains(c) && (!row.IsNull(c) || info.Required.Contains(c))
-                && !(info.IsAutoKey(c) && IsTemporaryKey(row[c]))).ToList();
+                && !info.IsAutoKey(c)).ToList();
             return TierTransaction.Run((conn, tx) =>
             {
                 using (var cmd = new MySqlCommand { Connection = conn, Transaction = tx })
@@ -230,7 +231,7 @@ namespace MGS.Infra.Tiers
                         + ") VALUES (" + string.Join(", ", cols.Select(c => r.Value(row[c]))) + ")";
                     int n = cmd.ExecuteNonQuery();
                     string auto = info.AutoKey;
-                    if (auto != null && row.Table.Columns.Contains(auto) && IsTemporaryKey(row[auto]))
+                    if (auto != null && row.Table.Columns.Contains(auto))
                         SetValue(row, auto, cmd.LastInsertedId);
                     return n;
                 }
