@@ -13,14 +13,15 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     /// <summary>
     /// ارسال اطلاعات انبار: the counterpart of FrmImport. Writes the documents of one kind that FrmImport
     /// takes in (exit requests, supplier orders, warehouse documents, package and sheet production
-    /// reports) in a date range, with their rows, to an XML file (a DataSet with its schema).
+    /// reports) in a date range, with their rows, to an XML file (a DataSet with its schema). Both
+    /// tables carry their database table's name, which is where FrmImport writes them back.
     /// </summary>
     public partial class FrmExport : BaseForm
     {
-        /// <summary>One exportable kind: its header and row facades, the key joining them, its date and whether it is kept per period.</summary>
+        /// <summary>One exportable kind: its header and row tables and facades, the key joining them, its date and whether it is kept per period.</summary>
         private class ExportKind
         {
-            public string Caption, TableName, KeyColumn, DateColumn;
+            public string Caption, TableName, RowsTableName, KeyColumn, DateColumn;
             public bool ByPeriod;
             public Func<BusinessFacadeLayerBase> Header, Rows;
             public override string ToString() { return Caption; }
@@ -28,19 +29,19 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         private static readonly List<ExportKind> Kinds = new List<ExportKind>
         {
-            new ExportKind { Caption = "درخواست خروج کالا", TableName = "WareExitRequest", KeyColumn = WareExitRequestTableBase.WareExitRequestID.ColumnName,
+            new ExportKind { Caption = "درخواست خروج کالا", TableName = "WareExitRequest", RowsTableName = "WareExitRequestArticles", KeyColumn = WareExitRequestTableBase.WareExitRequestID.ColumnName,
                 DateColumn = WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, ByPeriod = true,
                 Header = () => new WareExitRequestBFL(), Rows = () => new WareExitRequestArticlesBFL() },
-            new ExportKind { Caption = "سفارش خرید", TableName = "SupplierOrders", KeyColumn = SupplierOrdersTableBase.SupplierOrderID.ColumnName,
+            new ExportKind { Caption = "سفارش خرید", TableName = "SupplierOrders", RowsTableName = "SupplierOrderArticles", KeyColumn = SupplierOrdersTableBase.SupplierOrderID.ColumnName,
                 DateColumn = SupplierOrdersTableBase.SupplierOrderDate.ColumnName, ByPeriod = true,
                 Header = () => new SupplierOrdersBFL(), Rows = () => new SupplierOrderArticlesBFL() },
-            new ExportKind { Caption = "اسناد انبار", TableName = "WareDocs", KeyColumn = WareDocsTableBase.WHDocID.ColumnName,
+            new ExportKind { Caption = "اسناد انبار", TableName = "WareDocs", RowsTableName = "WarehouseCardex", KeyColumn = WareDocsTableBase.WHDocID.ColumnName,
                 DateColumn = WareDocsTableBase.WHDocDate.ColumnName, ByPeriod = true,
                 Header = () => new WareDocsBFL(), Rows = () => new WarehouseCardexBFL() },
-            new ExportKind { Caption = "گزارش تولید کارتن", TableName = "ProdPackageReportH", KeyColumn = ProdPackageReportHTableBase.ProdPackageReportHID.ColumnName,
+            new ExportKind { Caption = "گزارش تولید کارتن", TableName = "ProdPackageReportH", RowsTableName = "ProdPackageReportArticleUsage", KeyColumn = ProdPackageReportHTableBase.ProdPackageReportHID.ColumnName,
                 DateColumn = ProdPackageReportHTableBase.ProdPackageReportHDate.ColumnName,
                 Header = () => new ProdPackageReportHBFL(), Rows = () => new ProdPackageReportArticleUsageBFL() },
-            new ExportKind { Caption = "گزارش تولید ورق", TableName = "ProdSheetReportH", KeyColumn = ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName,
+            new ExportKind { Caption = "گزارش تولید ورق", TableName = "ProdSheetReportH", RowsTableName = "ProdSheetReportD", KeyColumn = ProdSheetReportHTableBase.ProdSheetRptHID.ColumnName,
                 DateColumn = ProdSheetReportHTableBase.ProdSheetRptHDate.ColumnName,
                 Header = () => new ProdSheetReportHBFL(), Rows = () => new ProdSheetReportDBFL() },
         };
@@ -78,7 +79,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 keys.Add(dr[kind.KeyColumn]);
             BusinessFacadeLayerBase rowsFacade = kind.Rows();
             DataTable rows = PlainCopy(keys.Count == 0 ? (DataTable)rowsFacade.CreateData()
-                : (DataTable)rowsFacade.GetByCriteria(Criteria.InCriteria(kind.KeyColumn, keys.ToArray())), kind.TableName + "Rows");
+                : (DataTable)rowsFacade.GetByCriteria(Criteria.InCriteria(kind.KeyColumn, keys.ToArray())), kind.RowsTableName);
 
             DataSet ds = new DataSet(kind.TableName);
             ds.Tables.Add(headers);

@@ -54,9 +54,9 @@ namespace Braviro.Tests.Warehouse
             long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES (@p0)", "شیفت W3");
             long paper = Article("W3P");
             long ink = Article("W3I");
-            // The order screen keeps the layer count as the position of its choice (0: three layers).
+            // The order screen keeps the layer count as its choice's GeneralCode (3: three layers).
             long order = Insert("INSERT INTO ProductionOrders2 (WHArticleID, ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderSpacePhotocell, " +
-                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, 'W3-1', NOW(), 100, 0, 0, 0, 0, 'W3', 'W3', 'W3', 1)", paper);
+                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, 'W3-1', NOW(), 100, 3, 0, 0, 0, 'W3', 'W3', 'W3', 1)", paper);
             App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'W3')",
                 new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
 
@@ -179,8 +179,8 @@ namespace Braviro.Tests.Warehouse
             DataSet ds = FrmExport.GetExportData("ProdSheetReportH", new DateTime(2031, 1, 1), new DateTime(2031, 1, 10));
             Assert.Equal(1, ds.Tables["ProdSheetReportH"].Rows.Count);
             Assert.Equal("W3E-1", ds.Tables["ProdSheetReportH"].Rows[0]["ProdSheetRptHNo"]);
-            Assert.Equal(1, ds.Tables["ProdSheetReportHRows"].Rows.Count);
-            Assert.Equal(5.0, Convert.ToDouble(ds.Tables["ProdSheetReportHRows"].Rows[0]["ProdSheetRptDQty"]), 3);
+            Assert.Equal(1, ds.Tables["ProdSheetReportD"].Rows.Count);
+            Assert.Equal(5.0, Convert.ToDouble(ds.Tables["ProdSheetReportD"].Rows[0]["ProdSheetRptDQty"]), 3);
         }
 
         [Fact]
