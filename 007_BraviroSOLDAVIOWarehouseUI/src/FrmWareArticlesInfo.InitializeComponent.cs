@@ -361,6 +361,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // units1
             // 
             this.units1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            this.units1.DataMember = "GenMeasureUnitID";
             this.units1.Location = new System.Drawing.Point(504, 170);
             this.units1.Name = "units1";
             this.units1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
