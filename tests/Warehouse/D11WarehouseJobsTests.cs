@@ -1,0 +1,258 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.Tests.Data;
+using MGS.Data.Helper;
+using MGS.Infra.UI.Controls;
+using MySqlConnector;
+using Xunit;
+using ComboBox = MGS.Infra.UI.Controls.ComboBox;
+using TextBox = MGS.Infra.UI.Controls.TextBox;
+using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>Warehouses, production orders, transfers, articles and export/import driven through their screens.</summary>
+    [Collection("db")]
+    public class D11WarehouseJobsTests
+    {
+        private static DataTable Query(string sql, params object[] values)
+        {
+            MySqlParameter[] pars = new MySqlParameter[values.Length];
+            for (int i = 0; i < values.Length; i++)
+                pars[i] = new MySqlParameter("@p" + i, values[i]);
+            return Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text, sql, pars).Tables[0];
+        }
+
+        private static long Insert(string sql, params object[] values)
+        {
+            return Convert.ToInt64(Query(sql + "; SELECT LAST_INSERT_ID()", values).Rows[0][0]);
+        }
+
+        private static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static string Code(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
+        }
+
+        /// <summary>Runs the action, answering each modal form it shows with its Yes/OK button (or closing it).</summary>
+        private static void Answering(Action action, string file = null)
+        {
+            using (Timer answer = new Timer { Interval = 200 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (!open.Modal) continue;
+                        if (open.GetType().Name == "DialogForm" && file != null) { OpenFile(open, file); return; }
+                        foreach (Control c in All(open))
+                        {
+                            Button b = c as Button;
+                            if (b != null && (b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes")) { b.PerformClick(); return; }
+                        }
+                        open.Close();
+                        return;
+                    }
+                };
+                answer.Start();
+                action();
+            }
+        }
+
+        /// <summary>Types the file name into a file dialog and presses its Open button.</summary>
+        private static void OpenFile(Form dialog, string file)
+        {
+            foreach (Control c in All(dialog))
+                if (c is System.Windows.Forms.ComboBox && ((System.Windows.Forms.ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                    c.Text = file;
+            foreach (Control c in All(dialog))
+                if (c is Button && c.Text.Replace("&", "") == "Open") { ((Button)c).PerformClick(); return; }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        private static long Period()
+        {
+            return App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'D')",
+                new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
+        }
+
+        private static long Article(string code, out long unit)
+        {
+            unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('عدد', 0, 0, 5)");
+            return Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, @p1, @p2, 1, 0)", code, unit, "کالا " + code);
+        }
+
+        [Fact]
+        public void ProductionOrderKeepsTheChosenLayerCount()
+        {
+            string no = Code("D12");
+            long unit;
+            long article = Article(no, out unit);
+            frmProdeuctionOrder form = new frmProdeuctionOrder();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "ContactsNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtProdOrderNo").Text = no;
+                Get<TextBox>(form, "txtContractCode").Text = "C1";
+                Get<DateTimePicker>(form, "dtProdOrderDate").SetValue(new DateTime(2024, 5, 1));
+                Get<TextBox>(form, "txtCustomerName").Text = "مشتری";
+                Get<TextBox>(form, "txtProdOrderName").Text = "سفارش";
+                Get<Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles>(form, "WHArticleID").SetValue(article);
+                Get<TextBox>(form, "txtProdOrderQty").Text = "100";
+                Get<ComboBox>(form, "cmbLayerCount").SelectedValue = 3;
+                foreach (string box in new[] { "txtProdOrderSpacePhotocell", "txtProdOrderCutLenght", "txtProdOrderTotalCutLenght" })
+                    Get<TextBox>(form, box).Text = "7";
+                Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Units>(form, "units1").SetValue(unit);
+                Answering(() => nav.PerformClick(nav.btnOk));
+                Assert.Equal(3.0, Convert.ToDouble(Query("SELECT ProdOrderLayerCount FROM ProductionOrders2 WHERE ProdOrderNo = @p0", no).Rows[0][0]));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void WarehouseSavedWithItsDocumentTypesIsOfferedInStockDocuments()
+        {
+            string code = Code("D10");
+            long keeper = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'انباردار')", code);
+            frmWarehouseInfo form = new frmWarehouseInfo();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "WarehouseNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtWHCode").Text = code;
+                Get<TextBox>(form, "txtWHName").Text = "انبار " + code;
+                Get<ComboBox>(form, "cmbWHContactID").SelectedValue = keeper;
+                // The box left unticked: the warehouse is active. Receipt by purchase (5) is allowed.
+                DataGridView types = (DataGridView)Get<SectionGridWithSelector>(form, "sectionGridWareDocAccess").Controls[0];
+                foreach (DataGridViewRow row in types.Rows)
+                    if (Convert.ToInt64(((DataRowView)row.DataBoundItem)["WMinnorDocsID"]) == 5)
+                        row.Cells[0].Value = true;
+                Answering(() => nav.PerformClick(nav.btnOk));
+            }
+            finally { form.Dispose(); }
+            DataTable saved = Query("SELECT w.WHID, w.WHIsActive, a.WMinnorDocsID FROM WarehouseInfo w JOIN WareDocAccess a ON a.WHID = w.WHID WHERE w.WHCode = @p0", code);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(5L, Convert.ToInt64(saved.Rows[0]["WMinnorDocsID"]));
+            long wh = Convert.ToInt64(saved.Rows[0]["WHID"]);
+
+            Period();
+            frmWareDoc doc = new frmWareDoc(WMianDocsTypes.EnterDocs);
+            try
+            {
+                doc.Show();
+                Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse lookup = Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(doc, "ucWHID");
+                lookup.SetValue(wh);
+                Assert.Equal(wh, Convert.ToInt64(lookup.ID));
+                UltraNavigator nav = Get<UltraNavigator>(doc, "ulNgatorWareDocs");
+                nav.PerformClick(nav.btnAddNew);
+                ComboBox minor = Get<ComboBox>(doc, "cmbWMinnorDocsID");
+                minor.SelectedValue = 5L;
+                Assert.Equal(5L, Convert.ToInt64(minor.SelectedValue));
+                nav.PerformClick(nav.btnCancel);
+            }
+            finally { doc.Dispose(); }
+        }
+
+        [Fact]
+        public void TransferReceiptIsMadeFromTheChosenIssue()
+        {
+            string code = Code("D11");
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'تحویل گیرنده')", code);
+            long source = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'مبدا', 1)", contact, code + "S");
+            long target = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'مقصد', 1)", contact, code + "T");
+            long unit;
+            long article = Article(code, out unit);
+            long period = Period();
+            long issue = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WMainDocCode, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
+                "VALUES (@p0, @p1, @p2, 6, 2, '2', 501, @p3, 0, 1, 1)", source, contact, period, new DateTime(2024, 5, 1));
+            long line = Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHID, WHCardexQty, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
+                "VALUES (@p0, @p1, @p2, @p3, 4, 4, 0, 4, @p4, 1)", article, unit, issue, source, new DateTime(2024, 5, 1));
+
+            frmBetweenWareDocs form = new frmBetweenWareDocs();
+            try
+            {
+                form.Show();
+                Answering(() => Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucSourceWHID").SetValue(source));
+                Get<LookupCombo>(form, "cmbSourceWHDocID").Value = issue;
+                Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucDestinationWHID").SetValue(target);
+                Get<LookupCombo>(form, "cmbDestinationWHContactID").Value = contact;
+                Answering(() => Get<Button>(form, "btnOk").PerformClick());
+            }
+            finally { form.Dispose(); }
+            DataTable receipt = Query("SELECT d.WMinnorDocsID, c.WHCardexValueEnter, c.WHParentCardexID FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0", target);
+            Assert.Equal(1, receipt.Rows.Count);
+            Assert.Equal(2L, Convert.ToInt64(receipt.Rows[0]["WMinnorDocsID"]));
+            Assert.Equal(4.0, Convert.ToDouble(receipt.Rows[0]["WHCardexValueEnter"]));
+            Assert.Equal(line, Convert.ToInt64(receipt.Rows[0]["WHParentCardexID"]));
+            Assert.NotEqual(DBNull.Value, Query("SELECT WHDocGUID FROM WareDocs WHERE WHDocID = @p0", issue).Rows[0][0]);
+        }
+
+        [Fact]
+        public void ExportedDocumentsImportWithTheirLines()
+        {
+            string code = Code("D6");
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'تامین کننده')", code);
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'انبار', 1)", contact, code);
+            long unit;
+            long article = Article(code, out unit);
+            long from = Period();
+            DateTime day = new DateTime(2024, 6, 1);
+            long doc = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WMainDocCode, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
+                "VALUES (@p0, @p1, @p2, 5, 1, '1', 601, @p3, 1, 0, 1)", wh, contact, from, day);
+            for (int i = 1; i <= 2; i++)
+                Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHID, WHCardexQty, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
+                    "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, @p4, 0, @p5, @p4)", article, unit, doc, wh, i, day);
+            string file = Path.Combine(Path.GetTempPath(), code + ".xml");
+
+            FrmExport export = new FrmExport();
+            try
+            {
+                export.Show();
+                System.Windows.Forms.ComboBox kinds = Get<System.Windows.Forms.ComboBox>(export, "cmbTable");
+                kinds.SelectedIndex = kinds.FindStringExact("اسناد انبار");
+                Get<DateTimePicker>(export, "dtpFrom").SetValue(day);
+                Get<DateTimePicker>(export, "dtpTo").SetValue(day);
+                Get<System.Windows.Forms.TextBox>(export, "txtFile").Text = file;
+                Answering(() => Get<Button>(export, "btnExport").PerformClick());
+            }
+            finally { export.Dispose(); }
+
+            long into = Period();
+            FrmImport import = new FrmImport();
+            try
+            {
+                import.Show();
+                Control control = Get<Control>(import, "generalImportData1");
+                Button open = null, receive = null;
+                foreach (Control c in All(control))
+                    if (c is Button) { if (c.Text == "انتخاب فایل") open = (Button)c; else receive = (Button)c; }
+                Answering(() => open.PerformClick(), file);
+                Answering(() => receive.PerformClick());
+            }
+            finally { import.Dispose(); File.Delete(file); }
+            DataTable lines = Query("SELECT c.WHCardexValueEnter FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHID = @p1 ORDER BY c.WHCardexSequence", into, wh);
+            Assert.Equal(2, lines.Rows.Count);
+            Assert.Equal(2.0, Convert.ToDouble(lines.Rows[1][0]));
+        }
+    }
+}
