@@ -56,6 +56,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     static void Main()
     {
       Application.EnableVisualStyles();
+      // As in the ledger program's Main: an exception a screen lets out is shown and the program
+      // keeps running (Mono's WinForms would otherwise ask to close every form).
+      Application.ThreadException += (sender, e) => MGS.Infra.UI.Messages.MessageBox.ShowMessage(e.Exception);
       if (new SecurityClient().Login())
         Application.Run(new MainForm());
     }
