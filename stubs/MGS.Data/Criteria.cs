@@ -31,8 +31,15 @@ namespace MGS.Data
             return SQL;
         }
 
+        /// <summary>
+        /// column = value. A null value (the callers' "any", e.g. WarehouseCardexBFL.GetWHouseStore's
+        /// warehouse and period, a lookup with nothing chosen) sets no condition; DBNull, a stored
+        /// empty value, matches the empty column.
+        /// </summary>
         public static Criteria EqualCriteria(string column, object value)
         {
+            if (value == null)
+                return new RawCriteria("1=1");
             return new CompareCriteria(column, "=", value);
         }
 

@@ -39,7 +39,7 @@ namespace MGS.Data
         {
             Criteria c = null;
             foreach (IdentityColumn col in columns)
-                c = Criteria.AndCriteria(c, Criteria.EqualCriteria(col.ColumnName, col.Value));
+                c = Criteria.AndCriteria(c, col.Value == null ? Criteria.IsNullCriteria(col.ColumnName) : Criteria.EqualCriteria(col.ColumnName, col.Value));
             return c;
         }
     }

@@ -21,10 +21,12 @@ namespace MGS.Data
             new Regex(@"\bCONVERT\s*\(\s*bigint\s*,\s*([^()]+?)\s*\)", IC),
             new Regex(@"\bAS\s+BIGINT\b", IC),
             new Regex(@"\bSCOPE_IDENTITY\s*\(\s*\)", IC),
+            // "CAST (x AS ...)": MariaDB reads a name followed by a space as a stored function.
+            new Regex(@"\bCAST\s+\(", IC),
         };
         private static readonly string[] replacements =
         {
-            "", "", "`$1`", "IFNULL(", "NOW()", "DATABASE()", "CAST($1 AS SIGNED)", "AS SIGNED", "LAST_INSERT_ID()",
+            "", "", "`$1`", "IFNULL(", "NOW()", "DATABASE()", "CAST($1 AS SIGNED)", "AS SIGNED", "LAST_INSERT_ID()", "CAST(",
         };
 
         // a + 'text' + b (T-SQL string concatenation) becomes CONCAT(a, 'text', b).

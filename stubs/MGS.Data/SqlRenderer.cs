@@ -35,13 +35,22 @@ namespace MGS.Data
             return name;
         }
 
-        /// <summary>null -> DBNull, enums -> their number.</summary>
+        /// <summary>
+        /// null -> DBNull, enums -> their number, and a date written as DateTime.ToShortDateString()
+        /// text (the thread culture's short date pattern) -> that date, which SQL Server read from
+        /// such text and MariaDB does not.
+        /// </summary>
         public static object DbValue(object value)
         {
             if (value == null)
                 return DBNull.Value;
             if (value is Enum)
                 return Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), CultureInfo.InvariantCulture);
+            DateTime date;
+            string text = value as string;
+            if (text != null && DateTime.TryParseExact(text, CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern,
+                CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+                return date;
             return value;
         }
 

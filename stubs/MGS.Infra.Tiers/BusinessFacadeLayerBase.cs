@@ -113,14 +113,15 @@ namespace MGS.Infra.Tiers
 
         #region Reading
 
+        /// <summary>The rows that match the facade's Criteria (all rows when it is null).</summary>
         public DataTableBase GetAll()
         {
-            return GetByCriteria(null, null);
+            return GetByCriteria(Criteria, null);
         }
 
         public DataTableBase GetAll(OrderBy orderBy)
         {
-            return GetByCriteria(null, orderBy);
+            return GetByCriteria(Criteria, orderBy);
         }
 
         public DataTableBase GetByCriteria(Criteria criteria)

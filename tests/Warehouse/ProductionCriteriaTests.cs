@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.Tests.Data;
+using Janus.Windows.GridEX;
+using MGS.Data.Helper;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using MySqlConnector;
+using Xunit;
+using ComboBox = MGS.Infra.UI.Controls.ComboBox;
+using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
+using TextBox = MGS.Infra.UI.Controls.TextBox;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>Production screens whose lookups pass "any" (null), ToShortDateString() dates or CAST ( to the data layer.</summary>
+    [Collection("db")]
+    public class ProductionCriteriaTests
+    {
+        private static readonly DateTime Day = new DateTime(2024, 6, 3);
+
+        private static object Scalar(string sql, params object[] values)
+        {
+            return Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql, values.Select((v, i) => new MySqlParameter("@p" + i, v)).ToArray());
+        }
+
+        private static long Insert(string sql, params object[] values)
+        {
+            return Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID()", values));
+        }
+
+        private static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+        }
+
+        /// <summary>Runs act, closing each message box it shows; gives their texts.</summary>
+        private static List<string> Answering(Action act)
+        {
+            var texts = new List<string>();
+            using (var closer = new Timer { Interval = 200 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (box == null)
+                        return;
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    box.Close();
+                };
+                closer.Start();
+                act();
+            }
+            return texts;
+        }
+
+        /// <summary>Edits the grid's cell of the current row as a user does: the cell's edit starts, the text goes in, the edit ends.</summary>
+        private static void Type(GridEX grid, string key, Action<Control> fill)
+        {
+            DataGridView view = Get<DataGridView>(grid, "view");
+            view.CurrentCell = view.Rows[grid.Row].Cells[key];
+            view.BeginEdit(true);
+            Control custom = Get<Control>(grid, "customEditControl");
+            if (custom == null)
+            {
+                fill(view.EditingControl);
+                view.EndEdit();
+                return;
+            }
+            fill(custom);
+            typeof(GridEX).GetMethod("EndCustomEditing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { true });
+        }
+
+        private static long Shift(string name)
+        {
+            return Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES (@p0)", name);
+        }
+
+        [Fact]
+        public void PaperUsageOpeningStockIsTheArticlesStockAndLeftPaperFollows()
+        {
+            string code = "PU" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long article = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)", code);
+            long period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p0, 1, 'PU')", Day);
+            // Two warehouses: 100 in and 30 out in the first, 5 in in the second; the article's stock is 75.
+            foreach (double[] move in new[] { new double[] { 1, 100, 0 }, new double[] { 1, 0, 30 }, new double[] { 2, 5, 0 } })
+            {
+                long doc = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
+                    "VALUES (@p0, 1, @p1, 1, 1, 1, @p2, 1, 0, 1)", (long)move[0], period, Day);
+                Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
+                    "VALUES (@p0, 1, @p1, @p2, @p2, @p3, @p4, 1)", article, doc, move[1], move[2], Day);
+            }
+            long shift = Shift("شیفت کاغذ");
+            frmProdSheetPaperUsage form = new frmProdSheetPaperUsage();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtProdSheetPaperUsageNo").Text = code;
+                Get<DateTimePicker>(form, "dtProdSheetPaperUsageDate").SetValue(Day);
+                Get<DateTimePicker>(form, "dtProdSheetGlueHPrepareDate").SetValue(Day);
+                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
+                Get<TextBox>(form, "txtSingleFaceWastage").Text = "0";
+                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                grid.MoveToNewRecord();
+                // The article is picked in its cell; the opening stock is looked up.
+                Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(article));
+                Assert.Equal(75.0, Convert.ToDouble(grid.GetValue("ProdSheetPaperUsageDRemainBefore")));
+                Type(grid, "ProdSheetPaperUsageDGetWarehouse", c => c.Text = "50");
+                Type(grid, "ProdSheetPaperUsageDTotalUsage", c => c.Text = "30");
+                Type(grid, "ProdSheetPaperUsageDFirstWastage", c => c.Text = "0");
+                Type(grid, "ProdSheetPaperUsageDEndWastage", c => c.Text = "0");
+                // Left paper = opening stock + taken - used = 75 + 50 - 30.
+                Assert.Equal(95.0, Convert.ToDouble(grid.GetValue("LeftPaper")));
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            DataTable saved = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+                "SELECT d.ProdSheetPaperUsageDRemainBefore, d.LeftPaper FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
+                "WHERE h.ProdSheetPaperUsageNo = @p0", new MySqlParameter("@p0", code)).Tables[0];
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(75.0, Convert.ToDouble(saved.Rows[0][0]));
+            Assert.Equal(95.0, Convert.ToDouble(saved.Rows[0][1]));
+        }
+
+        [Fact]
+        public void ShowOfPrintReportsForAReceiptListsTheShiftsReports()
+        {
+            long shift = Shift("شیفت نمایش");
+            Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
+                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
+                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
+                "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, 1, 0)", 10, shift, Day);
+            Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
+                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
+                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
+                "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, 1, 0)", 9, shift, Day);
+            frmWareDocsFromProdReport form = new frmWareDocsFromProdReport(RegisterDocType.Enter);
+            try
+            {
+                form.Show();
+                Get<ComboBox>(form, "cmbProdReportType").SelectedValue = 1L;
+                Get<ComboBox>(form, "cmbIssuanceType").SelectedValue = 1L;
+                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
+                Get<DateTimePicker>(form, "dtProdReport").SetValue(Day);
+                Get<Button>(form, "btnShow").PerformClick();
+                GridEX reports = Get<GridEX>(Get<WareDocFromProdReportBase>(form, "UcDocsProdReport"), "gridRowsH");
+                // Both reports of the shift, in the order of their numbers (9 before 10).
+                Assert.Equal(2, reports.RowCount);
+                Assert.Equal(new[] { 9, 10 }, reports.GetRows().Select(r => Convert.ToInt32(r.Cells["ProdSheetReportChopNo"].Value)).ToArray());
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SecondShiftCalculationAsksInsteadOfAddingARow()
+        {
+            long shift = Shift("شیفت محاسبه");
+            frmProdSheetReport form = new frmProdSheetReport();
+            try
+            {
+                form.Show();
+                Get<DateTimePicker>(form, "dateTimePicker1").SetValue(Day);
+                Get<ComboBox>(form, "cmbStaffShif").SelectedValue = shift;
+                Assert.Equal(new[] { "عملیات با موفقیت انجام شد." }, Answering(() => Get<Button>(form, "btnCalculation").PerformClick()));
+                Assert.Equal("محاسبه شده", Get<Control>(form, "lblCalcStatus").Text);
+                // The second run finds the first one's row and asks; not confirmed, nothing is added.
+                List<string> asked = Answering(() => Get<Button>(form, "btnCalculation").PerformClick());
+                Assert.Single(asked);
+                Assert.StartsWith("برای این تاریخ وشیفت قبلا محاسبات انجام شده است", asked[0]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProdSheetStaffShiftsInfo WHERE StaffShiftID = @p0", shift)));
+        }
+
+        [Fact]
+        public void DailySheetReportFindsTheShiftsReports()
+        {
+            long shift = Shift("شیفت گزارش");
+            long info = Insert("INSERT INTO ProdSheetStaffShiftsInfo (StaffShiftID, ProdSheetStaffShiftsInfoDate) VALUES (@p0, @p1)", shift, Day);
+            Insert("INSERT INTO ProdSheetReport (ProdSheetStaffShiftsInfoID, ProdSheetRptHID) VALUES (@p0, 1)", info);
+            FrmRptFilterProd form = new FrmRptFilterProd(FrmRptFilterProd.ReportTypes.DailySheet);
+            try
+            {
+                form.Show();
+                Get<DateTimePicker>(form, "dttOnlySelectOneShift").SetValue(Day);
+                Get<ComboBox>(form, "cmbShift").SelectedValue = shift;
+                Assert.Empty(Answering(() => Get<Button>(form, "btnPrint").PerformClick()));
+                frmReportViewer viewer = Application.OpenForms.OfType<frmReportViewer>().Single();
+                try
+                {
+                    DataTable reports = viewer.ReportDataSources.Values.Single();
+                    Assert.Equal(info, Convert.ToInt64(reports.Rows.Cast<DataRow>().Single()["ProdSheetStaffShiftsInfoID"]));
+                }
+                finally
+                {
+                    viewer.Dispose();
+                }
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
