@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Braviro.Tests.Data
 {
-    /// <summary>The tests' connection (App.config "ConnectionString") and a few GenCountries rows.</summary>
+    /// <summary>The tests' connection (App.config "ConnectionString") and a production order the tests look up.</summary>
     public class DbFixture
     {
         public static string ConnectionString
@@ -16,9 +16,6 @@ namespace Braviro.Tests.Data
         public DbFixture()
         {
             Helper.ExecuteNonQuery(ConnectionString, CommandType.Text,
-                "DELETE FROM GenCountries WHERE CountryCode LIKE 'T%';" +
-                "INSERT INTO GenCountries (CountryCode, CountryName, CountryPreTel) VALUES " +
-                "('T1', 'Iran', '98'), ('T2', 'Iraq', NULL), ('T3', 'Oman', '968');" +
                 "DELETE FROM ProductionOrders WHERE ProdOrderNo LIKE 'T-%';" +
                 "INSERT INTO ProductionOrders (ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderFlut1, " +
                 "ProdOrderType, ProdOrderIndustLenght, ProdOrderIndustWidth, ContractCode) VALUES ('T-1', NOW(), 1, 3, 1, 1, 1, 1, 'T')");
