@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +8,7 @@ using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
+using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
 
@@ -58,6 +60,39 @@ namespace Braviro.Tests.Ledger
             }
             Assert.Empty(seen);
         }
+
+        private static DateTime Solar(int y, int m, int d)
+        {
+            return new PersianCalendar().ToDateTime(y, m, d, 0, 0, 0, 0);
+        }
+
+        public static void EBookPeriod()
+        {
+            Sql("DELETE FROM ElectronicDaftar WHERE Description LIKE 'L6-%'");
+            using (MainForm main = Main())
+            {
+                Form frm = Open(main, "دفاتر الکترونیکی");
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
+                // A new period with "final" left unticked.
+                Press(nav, nav.btnAddNew);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtFinPeriodDesc").Text = "L6-فروردین";
+                Find<DateTimePicker>(frm, "dtStartPeriodDate").Value = "1415/01/01";
+                Find<DateTimePicker>(frm, "dtEndPeriodDate").Value = "1415/01/31";
+                Press(nav, nav.btnOk);
+                // Edited and made final: its dates are not checked against itself, nor is it final before the save.
+                Press(nav, nav.btnEdit);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtFinPeriodDesc").Text = "L6-فروردین و اردیبهشت";
+                Find<DateTimePicker>(frm, "dtEndPeriodDate").Value = "1415/02/31";
+                Find<MGS.Infra.UI.Controls.CheckBox>(frm, "chkIsFinal").Checked = true;
+                Press(nav, nav.btnOk);
+            }
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ElectronicDaftar WHERE Description LIKE 'L6-%'")));
+            Assert.Equal(Solar(1415, 2, 31), Convert.ToDateTime(Sql("SELECT EndDate FROM ElectronicDaftar WHERE Description = 'L6-فروردین و اردیبهشت'")));
+            Assert.True(Convert.ToBoolean(Sql("SELECT IsFinal FROM ElectronicDaftar WHERE Description LIKE 'L6-%'")));
+        }
+
+        [Fact]
+        public void EBookPeriodIsSavedAndEdited() { Run(typeof(L6LedgerJobsTests), nameof(EBookPeriod)); }
 
         public static void AssetPurchase()
         {
