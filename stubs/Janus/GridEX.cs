@@ -193,7 +193,13 @@ namespace Janus.Windows.GridEX
             rootTable.Key = table.TableName;
             rootTable.DataMember = table.TableName;
             foreach (DataColumn dc in table.Columns)
-                rootTable.Columns.Add(new GridEXColumn(dc.ColumnName) { Caption = dc.Caption, DataMember = dc.ColumnName, ColumnType = dc.DataType == typeof(bool) ? ColumnType.CheckBox : ColumnType.Text });
+            {
+                GridEXColumn column = NewColumn(dc.ColumnName);
+                column.Caption = dc.Caption;
+                column.DataMember = dc.ColumnName;
+                column.ColumnType = dc.DataType == typeof(bool) ? ColumnType.CheckBox : ColumnType.Text;
+                rootTable.Columns.Add(column);
+            }
             foreach (DataRelation relation in table.ChildRelations)
             {
                 GridEXTable child = new GridEXTable { Key = relation.RelationName, DataMember = relation.RelationName };
@@ -201,6 +207,12 @@ namespace Janus.Windows.GridEX
                     child.Columns.Add(new GridEXColumn(dc.ColumnName) { Caption = dc.Caption, DataMember = dc.ColumnName });
                 rootTable.ChildTables.Add(child);
             }
+        }
+
+        /// <summary>A root-table column made from the data, of the grid's own column kind.</summary>
+        protected virtual GridEXColumn NewColumn(string key)
+        {
+            return new GridEXColumn(key);
         }
 
         private void Data_ListChanged(object sender, ListChangedEventArgs e)
@@ -361,6 +373,8 @@ namespace Janus.Windows.GridEX
         public bool MoveTo(int index)
         {
             if (data == null || index < 0 || index >= data.Count) return false;
+            // A record just added may not be on the display yet; it is shown before it becomes current.
+            if (view.DataSource == data && index >= view.Rows.Count) ResyncRows();
             if (index != position)
             {
                 position = index;
@@ -833,11 +847,11 @@ namespace Janus.Windows.GridEX
                 e.Cancel = true;
                 return;
             }
-            if (InitCustomEdit == null) return;
-            InitCustomEditEventArgs init = new InitCustomEditEventArgs(row, column, value, editChar);
             Control own = ColumnEditControl(column, value);
+            if (InitCustomEdit == null && own == null) return;
+            InitCustomEditEventArgs init = new InitCustomEditEventArgs(row, column, value, editChar);
             init.EditControl = own;
-            InitCustomEdit(this, init);
+            InitCustomEdit?.Invoke(this, init);
             if (init.EditControl == null) return;
             e.Cancel = true;
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
@@ -855,7 +869,13 @@ namespace Janus.Windows.GridEX
         private void View_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && view.CurrentCell == view[e.ColumnIndex, e.RowIndex] && !(view.CurrentCell is DataGridViewCheckBoxCell))
+            {
                 view.BeginEdit(true);
+                // The display takes the focus back once the click is over: the editor takes it then.
+                Control editor = customEditControl;
+                if (editor != null && IsHandleCreated)
+                    BeginInvoke((MethodInvoker)(() => { if (customEditControl == editor) editor.Focus(); }));
+            }
         }
 
         /// <summary>The value a cell of the column shows in place of the one it holds (the value itself here).</summary>
@@ -934,6 +954,7 @@ namespace Janus.Windows.GridEX
                     catch (ArgumentException) { }
                     catch (FormatException) { }
                     catch (InvalidCastException) { }
+                    CellValueChanged?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                     CellUpdated?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                     CellEdited?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                 }
@@ -966,16 +987,17 @@ namespace Janus.Windows.GridEX
             if (syncing || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
             if (column == null) return;
+            // The handlers read the row: the typed value is in the cell by now.
+            CellValueChanged?.Invoke(this, new ColumnActionEventArgs(column));
             CellUpdated?.Invoke(this, new ColumnActionEventArgs(column));
             CellEdited?.Invoke(this, new ColumnActionEventArgs(column));
         }
 
+        /// <summary>A tick is written at once, as a typed value is when its edit ends.</summary>
         private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
             if (!view.IsCurrentCellDirty || view.CurrentCell == null) return;
             if (view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            GridEXColumn column = ColumnOf(view.Columns[view.CurrentCell.ColumnIndex]);
-            if (column != null) CellValueChanged?.Invoke(this, new ColumnActionEventArgs(column));
         }
 
         private void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -1082,7 +1104,7 @@ namespace Janus.Windows.GridEX
             if (!row.IsNew) return;
             position = e.RowIndex;
             CancelEventArgs adding = new CancelEventArgs();
-            AddingRecord?.Invoke(this, adding);
+            OnAddingRecord(adding);
             if (adding.Cancel)
             {
                 row.CancelEdit();
@@ -1098,6 +1120,11 @@ namespace Janus.Windows.GridEX
                 row.CancelEdit();
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        protected virtual void OnAddingRecord(CancelEventArgs e)
+        {
+            AddingRecord?.Invoke(this, e);
         }
 
         private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -121,6 +121,7 @@ namespace Braviro.Tests.Warehouse
                 UltraGrid grid = Get<UltraGrid>(form, "gridRows");
                 grid.MoveToNewRecord();
                 grid.SetValue("WHArticleID", glue);
+                grid.SetValue("WareAricleCode", "کاغذ W3G");
                 grid.SetValue("GRIDROW", 1);
                 grid.SetValue("ProdSheetGlueDRemainBefore", 10);
                 grid.SetValue("ProdSheetGlueDGetWarehouse", 25);

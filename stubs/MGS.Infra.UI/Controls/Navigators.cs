@@ -124,6 +124,11 @@ namespace MGS.Infra.UI.Controls
             btnEdit.Enabled = browsing && AllowEdit && hasRow;
             btnDelete.Enabled = browsing && AllowDelete && hasRow;
             btnOk.Enabled = btnCancel.Enabled = !browsing;
+            // A navigator too narrow for all its buttons (a grid's, three buttons wide) shows the
+            // buttons that apply now.
+            bool narrow = Width < (btnFirst == null ? 5 : 9) * (btnAddNew.Width + btnAddNew.Margin.Horizontal);
+            btnAddNew.Visible = btnEdit.Visible = btnDelete.Visible = browsing || !narrow;
+            btnOk.Visible = btnCancel.Visible = !browsing || !narrow;
             if (btnFirst != null)
                 btnFirst.Enabled = btnPrevious.Enabled = btnNext.Enabled = btnLast.Enabled = browsing && hasRow;
         }

@@ -17,6 +17,7 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         private InheritableBoolean _allowAddNew = InheritableBoolean.True;
         private InheritableBoolean _allowDelete = InheritableBoolean.True;
         private bool _editLock;
+        private bool _opened;
 
         public UltraGrid()
         {
@@ -34,7 +35,16 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         public bool EditLock
         {
             get { return _editLock; }
-            set { _editLock = value; Apply(); }
+            set { _editLock = value; _opened = false; Apply(); }
+        }
+
+        /// <summary>A bind manager locks its grid while browsing and opens it for editing while it
+        /// adds or edits: a grid the designer left read-only (AllowEdit False) takes typed rows then.</summary>
+        internal void OpenForEditing(bool editing)
+        {
+            _editLock = !editing;
+            _opened = editing;
+            Apply();
         }
 
         public new InheritableBoolean AllowEdit
@@ -57,7 +67,7 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
 
         private void Apply()
         {
-            base.AllowEdit = _editLock ? InheritableBoolean.False : _allowEdit;
+            base.AllowEdit = _editLock ? InheritableBoolean.False : _opened ? InheritableBoolean.True : _allowEdit;
             base.AllowAddNew = _editLock ? InheritableBoolean.False : _allowAddNew;
             base.AllowDelete = _editLock ? InheritableBoolean.False : _allowDelete;
         }
@@ -95,6 +105,12 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             }
         }
 
+        /// <summary>Columns made from the data are the grid's own columns, as the ones a form adds.</summary>
+        protected override GridEXColumn NewColumn(string key)
+        {
+            return new UltraGridColumn { Key = key };
+        }
+
         /// <summary>Number and date columns are edited in their column's CustomEditControl.</summary>
         protected override Control ColumnEditControl(GridEXColumn column, object value)
         {
@@ -117,6 +133,12 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         {
             UltraGridColumn c = column as UltraGridColumn;
             return c != null && c.EditType == EditType.Date && value is DateTime ? MGS.Infra.UI.Controls.DateTimePicker.ToSolar((DateTime)value) : value;
+        }
+
+        /// <summary>Raises AddingRecord for the current row, a record the bind manager just added.</summary>
+        internal void RaiseAddingRecord()
+        {
+            OnAddingRecord(new System.ComponentModel.CancelEventArgs());
         }
 
         internal void MoveToDataRow(DataRow row)

@@ -439,7 +439,7 @@ namespace MGS.Infra.UI.Utils
         {
             bool locked = EditMode == EditModeStyle.None;
             foreach (IControl c in _controls) c.EditLock = locked;
-            foreach (UltraGrid g in _grids) g.EditLock = locked;
+            foreach (UltraGrid g in _grids) g.OpenForEditing(!locked);
         }
 
         protected override void OnMoved()
@@ -581,6 +581,8 @@ namespace MGS.Infra.UI.Utils
                 }
                 c.ClearError();
             }
+            foreach (UltraGrid g in _grids)
+                if (!GridBindManager.CheckRequiredCells(g)) return false;
             return true;
         }
 
@@ -634,21 +636,21 @@ namespace MGS.Infra.UI.Utils
         public UltraGrid Grid
         {
             get { return _grid; }
-            set { _grid = value; if (_grid != null) _grid.EditLock = EditMode == EditModeStyle.None; }
+            set { _grid = value; if (_grid != null) _grid.OpenForEditing(EditMode != EditModeStyle.None); }
         }
 
         protected override bool RequiresRowToEdit { get { return false; } }
 
         protected override void OnEditModeChanged()
         {
-            if (_grid != null) _grid.EditLock = EditMode == EditModeStyle.None;
+            if (_grid != null) _grid.OpenForEditing(EditMode != EditModeStyle.None);
         }
 
         protected override void OnLoaded()
         {
             if (_grid == null) return;
             _grid.SetDataSource(Table);
-            _grid.EditLock = EditMode == EditModeStyle.None;
+            _grid.OpenForEditing(EditMode != EditModeStyle.None);
         }
 
         protected override void OnMoved()
@@ -666,17 +668,53 @@ namespace MGS.Infra.UI.Utils
             }
         }
 
-        /// <summary>The new record takes the grid columns' DefaultValue, then becomes the grid's current row.</summary>
+        /// <summary>The new record takes the grid columns' DefaultValue and becomes the grid's current
+        /// row; then the grid's AddingRecord handlers stamp it, as they stamp a row typed on the grid's
+        /// new-row line.</summary>
         protected override void OnAdded(DataRow row)
         {
-            if (_grid != null)
-                foreach (UltraGridColumn c in _grid.Columns)
-                    if (c.DefaultValue != null && row.Table.Columns.Contains(c.DataMember) && row.IsNull(c.DataMember))
-                        row[c.DataMember] = c.DefaultValue;
-            OnMoved();
+            if (_grid == null) return;
+            foreach (UltraGridColumn c in _grid.Columns)
+                if (c.DefaultValue != null && row.Table.Columns.Contains(c.DataMember) && row.IsNull(c.DataMember))
+                    row[c.DataMember] = c.DefaultValue;
+            _grid.MoveToDataRow(row);
+            _grid.RaiseAddingRecord();
         }
 
         protected override void OnSaved() { }
+
+        protected override bool CheckRequired()
+        {
+            return _grid == null || CheckRequiredCells(_grid);
+        }
+
+        /// <summary>
+        /// Each row added or changed in the grid must hold a value in every column marked Required
+        /// (a tick column always holds one); the first empty cell is shown and asked for as an
+        /// empty required control is.
+        /// </summary>
+        internal static bool CheckRequiredCells(UltraGrid grid)
+        {
+            DataTable t = grid.GetDataSource();
+            if (t == null) return true;
+            foreach (DataRow r in t.Rows)
+            {
+                if (r.RowState != DataRowState.Added && r.RowState != DataRowState.Modified) continue;
+                foreach (UltraGridColumn c in grid.Columns)
+                {
+                    if (!c.Required || c.EditType == EditType.CheckBox || string.IsNullOrEmpty(c.DataMember) || !t.Columns.Contains(c.DataMember)) continue;
+                    object v = r[c.DataMember];
+                    if (v != DBNull.Value && !(v is string && ((string)v).Trim().Length == 0)) continue;
+                    string name = string.IsNullOrEmpty(c.Caption) ? c.DataMember : c.Caption;
+                    grid.MoveToDataRow(r);
+                    if (c.Visible) grid.CurrentColumn = c;
+                    MessageBox.ShowMessage("لطفا " + name + " را وارد کنيد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    grid.Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
 
         protected override bool ReadInput(DataRow row)
         {
