@@ -74,6 +74,8 @@ namespace Janus.Windows.GridEX
             view.KeyUp += (s, e) => OnKeyUp(e);
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseClick += View_MouseClick;
+            view.Paint += View_Paint;
             view.MouseUp += (s, e) => OnMouseUp(e);
             view.Sorted += (s, e) => SyncPositionFromView();
             view.UserDeletedRow += (s, e) => RecordsDeleted?.Invoke(this, EventArgs.Empty);
@@ -650,6 +652,7 @@ namespace Janus.Windows.GridEX
         {
             view.ReadOnly = allowEdit == InheritableBoolean.False;
             view.AllowUserToDeleteRows = allowDelete == InheritableBoolean.True;
+            view.Invalidate();
         }
 
         public InheritableBoolean TotalRow { get; set; }
@@ -857,7 +860,7 @@ namespace Janus.Windows.GridEX
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
             // The column's own editor starts with the typed character; an editor the handler gave
             // gets it as EditChar.
-            TextBoxBase box = own as TextBoxBase ?? (own != null && own.Controls.Count > 0 ? own.Controls[0] as TextBoxBase : null);
+            TextBoxBase box = InputBox(own);
             if (init.EditControl == own && editChar != '\0' && box != null)
             {
                 box.Text = editChar.ToString();
@@ -869,13 +872,16 @@ namespace Janus.Windows.GridEX
         private void View_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && view.CurrentCell == view[e.ColumnIndex, e.RowIndex] && !(view.CurrentCell is DataGridViewCheckBoxCell))
-            {
-                view.BeginEdit(true);
-                // The display takes the focus back once the click is over: the editor takes it then.
-                Control editor = customEditControl;
-                if (editor != null && IsHandleCreated)
-                    BeginInvoke((MethodInvoker)(() => { if (customEditControl == editor) editor.Focus(); }));
-            }
+                BeginEditOnClick();
+        }
+
+        private void BeginEditOnClick()
+        {
+            view.BeginEdit(true);
+            // The display takes the focus back once the click is over: the editor takes it then.
+            Control editor = customEditControl;
+            if (editor != null && IsHandleCreated)
+                BeginInvoke((MethodInvoker)(() => { if (customEditControl == editor) FocusEditor(editor); }));
         }
 
         /// <summary>The value a cell of the column shows in place of the one it holds (the value itself here).</summary>
@@ -905,7 +911,23 @@ namespace Janus.Windows.GridEX
             editor.BringToFront();
             editor.Leave += CustomEdit_Leave;
             editor.KeyDown += CustomEdit_KeyDown;
-            editor.Focus();
+            FocusEditor(editor);
+        }
+
+        /// <summary>The box of an editor that takes typing: the editor itself, or its first box
+        /// that is not read-only.</summary>
+        private static TextBoxBase InputBox(Control editor)
+        {
+            if (editor == null || editor is TextBoxBase) return editor as TextBoxBase;
+            foreach (Control c in editor.Controls)
+                if (c is TextBoxBase && !((TextBoxBase)c).ReadOnly) return (TextBoxBase)c;
+            return null;
+        }
+
+        private static void FocusEditor(Control editor)
+        {
+            TextBoxBase box = InputBox(editor);
+            if (box == null || !box.Focus()) editor.Focus();
         }
 
         private void CustomEdit_Leave(object sender, EventArgs e) { EndCustomEditing(true); }
@@ -1127,6 +1149,83 @@ namespace Janus.Windows.GridEX
             AddingRecord?.Invoke(this, e);
         }
 
+        #region new-row line
+
+        /// <summary>With AllowAddNew and the grid open for editing, an empty line under the rows
+        /// (while no record is being added) where a click or a typed character starts a new record.</summary>
+        private bool ShowsNewRowLine
+        {
+            get
+            {
+                if (data == null || !data.AllowNew || allowAddNew != InheritableBoolean.True || allowEdit == InheritableBoolean.False || view.DataSource != data) return false;
+                for (int i = 0; i < data.Count; i++) if (data[i].IsNew) return false;
+                return true;
+            }
+        }
+
+        private Rectangle NewRowLine
+        {
+            get
+            {
+                int top = view.ColumnHeadersVisible ? view.ColumnHeadersHeight : 0;
+                if (view.Rows.Count > 0)
+                {
+                    Rectangle last = view.GetRowDisplayRectangle(view.Rows.Count - 1, false);
+                    if (last.Height == 0) return Rectangle.Empty;
+                    top = last.Bottom;
+                }
+                return new Rectangle(0, top, view.ClientSize.Width, view.RowTemplate.Height);
+            }
+        }
+
+        private void View_Paint(object sender, PaintEventArgs e)
+        {
+            if (!ShowsNewRowLine) return;
+            Rectangle line = NewRowLine;
+            if (line.IsEmpty) return;
+            e.Graphics.FillRectangle(SystemBrushes.Window, line);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, line.X, line.Y, line.Width - 1, line.Height - 1);
+            if (view.RowHeadersVisible)
+            {
+                Rectangle header = new Rectangle(line.X, line.Y, view.RowHeadersWidth, line.Height);
+                e.Graphics.FillRectangle(SystemBrushes.Control, header);
+                TextRenderer.DrawText(e.Graphics, "*", view.Font, header, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        /// <summary>A click on the new-row line starts a record there and edits the clicked cell.</summary>
+        private void View_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || !ShowsNewRowLine || !NewRowLine.Contains(e.Location)) return;
+            int col = -1;
+            for (int i = 0; i < view.Columns.Count && col < 0; i++)
+            {
+                Rectangle c = view.GetColumnDisplayRectangle(i, false);
+                if (c.Width > 0 && e.X >= c.Left && e.X < c.Right) col = i;
+            }
+            if (!StartNewRecord(col)) return;
+            view.Focus();
+            // After the display has shown the new record (see Data_ListChanged).
+            BeginInvoke((MethodInvoker)(() =>
+            {
+                PushPosition();
+                if (view.CurrentCell != null && !view.CurrentCell.ReadOnly) BeginEditOnClick();
+            }));
+        }
+
+        /// <summary>Starts the record of the new-row line and makes it current (in the column at this
+        /// display index, if any).</summary>
+        private bool StartNewRecord(int displayColumn)
+        {
+            if (!ShowsNewRowLine) return false;
+            if (displayColumn >= 0) currentColumn = ColumnOf(view.Columns[displayColumn]);
+            MoveToNewRecord();
+            view.Invalidate();
+            return position >= 0 && position < data.Count && data[position].IsNew;
+        }
+
+        #endregion
+
         private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || data == null || e.RowIndex >= data.Count) return;
@@ -1168,6 +1267,9 @@ namespace Janus.Windows.GridEX
                 KeyChar = (char)m.WParam.ToInt64();
                 try
                 {
+                    // In a grid without rows a typed character starts a record on the new-row line.
+                    if (m.Msg == WM_CHAR && !char.IsControl(KeyChar) && !IsCurrentCellInEditMode && CurrentCell == null && Parent is GridEX)
+                        ((GridEX)Parent).StartNewRecord(-1);
                     if (m.Msg == WM_CHAR && !char.IsControl(KeyChar) && !IsCurrentCellInEditMode && CurrentCell != null) BeginEdit(true);
                     return base.ProcessKeyEventArgs(ref m);
                 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
+using MGS.Infra.UI.Controls;
 
 namespace MGS.Infra.UI.Controls.Ultra.Grid
 {
@@ -128,10 +129,12 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             return own;
         }
 
-        /// <summary>Date columns show the day in the solar calendar, as their editor does.</summary>
+        /// <summary>Date columns show the day in the solar calendar, as their editor does; a lookup
+        /// column shows the text of the Service row its value names.</summary>
         protected override object DisplayValue(GridEXColumn column, object value)
         {
             UltraGridColumn c = column as UltraGridColumn;
+            if (c != null && c.IsLookup) return c.LookupText(value);
             return c != null && c.EditType == EditType.Date && value is DateTime ? MGS.Infra.UI.Controls.DateTimePicker.ToSolar((DateTime)value) : value;
         }
 
@@ -206,13 +209,21 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
 
         public UltraGridColumn() { }
 
-        /// <summary>The control the grid edits the column's cells in: a number box for numeric
-        /// columns, a Persian date box for date columns; null for the others.</summary>
+        /// <summary>The control the grid edits the column's cells in: a lookup of the Service's rows
+        /// for a lookup column, a number box for numeric columns, a Persian date box for date
+        /// columns; null for the others.</summary>
         public Control CustomEditControl
         {
             get
             {
-                if (_customEditControl == null && EditType == EditType.Numeric)
+                if (_customEditControl == null && IsLookup)
+                {
+                    LookupCombo combo = new LookupCombo { Service = Service, ValueMember = LookupValueDataMember, TextMember = LookupTextDataMember, Width = Math.Max(Width, 150) };
+                    combo.CodeMember = string.IsNullOrEmpty(LookupCodeDataMember) ? LookupValueDataMember : LookupCodeDataMember;
+                    combo.Columns.AddRange(_lookupColumns);
+                    _customEditControl = combo;
+                }
+                else if (_customEditControl == null && EditType == EditType.Numeric)
                     _customEditControl = new MGS.Infra.UI.Controls.TextBox { DataType = MGS.Infra.UI.Controls.ExType.Double, Width = Width };
                 else if (_customEditControl == null && EditType == EditType.Date)
                     _customEditControl = new MGS.Infra.UI.Controls.DateTimePicker { Width = Width };
@@ -222,6 +233,28 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         }
 
         internal bool HasOwnEditControl { get { return CustomEditControl is IControl; } }
+
+        /// <summary>A column whose cells hold the LookupValueDataMember of a Service row.</summary>
+        internal bool IsLookup
+        {
+            get { return Service != null && !string.IsNullOrEmpty(LookupValueDataMember) && !string.IsNullOrEmpty(LookupTextDataMember); }
+        }
+
+        private DataTable _lookupRows;
+
+        /// <summary>The LookupTextDataMember of the Service row (read once, with the Service's
+        /// Criteria) whose value is this one; the value itself when no row has it.</summary>
+        internal object LookupText(object value)
+        {
+            if (value == null || value == DBNull.Value) return value;
+            if (_lookupRows == null) _lookupRows = (DataTable)Service.GetByCriteria(Service.Criteria, Service.OrderBy);
+            if (!_lookupRows.Columns.Contains(LookupValueDataMember) || !_lookupRows.Columns.Contains(LookupTextDataMember)) return value;
+            string key = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim();
+            foreach (DataRow r in _lookupRows.Rows)
+                if (Convert.ToString(r[LookupValueDataMember], System.Globalization.CultureInfo.InvariantCulture).Trim() == key)
+                    return r[LookupTextDataMember];
+            return value;
+        }
 
         public EditType EditType { get; set; }
         public bool Required { get; set; }
