@@ -94,6 +94,35 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void EBookPeriodIsSavedAndEdited() { Run(typeof(L6LedgerJobsTests), nameof(EBookPeriod)); }
 
+        public static void CurrencyRate()
+        {
+            Sql("DELETE r FROM GeneralCurrencyRate r JOIN GeneralCurrencyInfo i ON i.CurrencyID = r.CurrencyID WHERE i.CurrencyEnglishName = 'L6';" +
+                "DELETE FROM GeneralCurrencyInfo WHERE CurrencyEnglishName = 'L6'; INSERT INTO GeneralCurrencyInfo (CurrencyPersianName, CurrencyEnglishName) VALUES ('درهم', 'L6')");
+            long currency = Convert.ToInt64(Sql("SELECT CurrencyID FROM GeneralCurrencyInfo WHERE CurrencyEnglishName = 'L6'"));
+            using (MainForm main = Main())
+            {
+                Form frm = Open(main, "نرخ ارز");
+                Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbCurrencyInfo").SelectedValue = currency;
+                GridEditor nav = Find<GridEditor>(frm, "gridEditor");
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                foreach (var rate in new[] { Tuple.Create(DateTime.Today.AddDays(-10), 11000), Tuple.Create(DateTime.Today, 11500) })
+                {
+                    Press(nav, nav.btnAddNew);
+                    grid.MoveLast();
+                    grid.SetValue("CueerncyRateDate", rate.Item1);
+                    grid.SetValue("CurrencyRatePrice", rate.Item2);
+                    grid.UpdateData();
+                    Press(nav, nav.btnOk);
+                }
+            }
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM GeneralCurrencyRate WHERE CurrencyID = @C", "@C", currency)));
+            // A voucher row in this currency gets the later rate.
+            Assert.Equal(11500f, new GeneralCurrencyRateBFL().GetLastRate(currency));
+        }
+
+        [Fact]
+        public void CurrencyRatesTypedForACurrencyAreSavedAndTheLatestIsUsed() { Run(typeof(L6LedgerJobsTests), nameof(CurrencyRate)); }
+
         public static void AssetPurchase()
         {
             Sql("DELETE FROM tblKHaridAmval WHERE ShomarehSabt = 96101; DELETE FROM tblGorohamval WHERE CodeGoroh = 961; DELETE FROM tblMarakezAmval WHERE CodeMarkaz = 9610;" +
