@@ -76,6 +76,7 @@ namespace MGS.Infra.UI.Utils
         private EditModeStyle _editMode = EditModeStyle.None;
         private NavigatorBase _navigator;
         protected int _position = -1;
+        private object[] _savedKey;
 
         public IBusinessFacadeLayerBase Service { get; set; }
 
@@ -196,6 +197,8 @@ namespace MGS.Infra.UI.Utils
 
         private void Load(object[] stayOn)
         {
+            // A reload by the save's own handlers stays on the record just saved.
+            if (stayOn == null) stayOn = _savedKey;
             if (!Before(CommandExecTypes.Load, null)) return;
             SetEditMode(EditModeStyle.None);
             Service.Data = Service.GetByCriteria(Service.Criteria, Service.OrderBy);
@@ -311,20 +314,55 @@ namespace MGS.Infra.UI.Utils
                 if (!Before(CommandExecTypes.SaveEdittedRow, r.Key, r.Value)) return false;
                 After(CommandExecTypes.SaveEdittedRow, r.Key, r.Value);
             }
+            // After(Save) comes twice, the edit mode telling which: in Update the handlers complete
+            // the record for its write; in AutoProgram, after the write, they add what needs the
+            // keys it gave, which is written too. Neither step raises EditModeChanged.
+            EditModeStyle saving = _editMode;
+            _editMode = EditModeStyle.Update;
+            After(CommandExecTypes.Save, row);
+            if (!Write())
+            {
+                _editMode = saving;
+                return false;
+            }
+            _savedKey = row != null && row.RowState != DataRowState.Detached ? KeyOf(row) : null;
+            try
+            {
+                _editMode = EditModeStyle.AutoProgram;
+                After(CommandExecTypes.Save, CurrentDataRow);
+                if (HasChanges()) Write();
+                // EndEdit ends the add or edit: raised before and after the return to browsing.
+                Before(CommandExecTypes.EndEdit, CurrentDataRow);
+                SetEditMode(EditModeStyle.None);
+                if (_savedKey != null && IndexOfKey(_savedKey) >= 0) _position = IndexOfKey(_savedKey);
+            }
+            finally { _savedKey = null; }
+            OnSaved();
+            After(CommandExecTypes.EndEdit, CurrentDataRow);
+            return true;
+        }
+
+        /// <summary>Writes the changes of the records and their detail rows; false (reported) when refused.</summary>
+        private bool Write()
+        {
             try
             {
                 Service.SaveChanges();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.ShowMessage(ex);
                 return false;
             }
-            SetEditMode(EditModeStyle.None);
-            if (row != null && row.RowState != DataRowState.Detached) _position = Table.Rows.IndexOf(row);
-            OnSaved();
-            After(CommandExecTypes.Save, CurrentDataRow);
-            return true;
+        }
+
+        private bool HasChanges()
+        {
+            if (Table != null && Table.GetChanges() != null) return true;
+            foreach (FacadeRelation rel in Service.Relations)
+                if (rel.RelatedService.Data != null && ((DataTable)rel.RelatedService.Data).GetChanges() != null) return true;
+            return false;
         }
 
         /// <summary>Deletes the current record (and its detail rows) at once.</summary>
@@ -439,7 +477,7 @@ namespace MGS.Infra.UI.Utils
         {
             bool locked = EditMode == EditModeStyle.None;
             foreach (IControl c in _controls) c.EditLock = locked;
-            foreach (UltraGrid g in _grids) g.EditLock = locked;
+            foreach (UltraGrid g in _grids) g.OpenForEditing(!locked);
         }
 
         protected override void OnMoved()
@@ -478,7 +516,7 @@ namespace MGS.Infra.UI.Utils
             {
                 if (!HasColumn(row, c) || c is MGS.Infra.UI.Controls.Label) continue;
                 object v = c.GetValue(), was;
-                if (_shown.TryGetValue(c, out was) && Values.Same(was, v)) continue;
+                if (_shown.TryGetValue(c, out was) && Values.Same(was, v) && !Unwritten(row, c)) continue;
                 try
                 {
                     row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
@@ -497,6 +535,12 @@ namespace MGS.Infra.UI.Utils
                     c.SetValue(row[c.DataMember]);
                     _shown[c] = c.GetValue();
                 }
+        }
+
+        /// <summary>An unticked checkbox shows a value too: a new record whose column is still empty takes it.</summary>
+        private static bool Unwritten(DataRow row, IControl c)
+        {
+            return c is MGS.Infra.UI.Controls.CheckBox && row.RowState == DataRowState.Added && row.IsNull(c.DataMember);
         }
 
         private static bool HasColumn(DataRow row, IControl c)
@@ -540,7 +584,7 @@ namespace MGS.Infra.UI.Utils
                 if (!HasColumn(row, c) || c is MGS.Infra.UI.Controls.Label) continue;
                 object v = c.GetValue();
                 object was;
-                if (_shown.TryGetValue(c, out was) && Values.Same(was, v)) continue;
+                if (_shown.TryGetValue(c, out was) && Values.Same(was, v) && !Unwritten(row, c)) continue;
                 try
                 {
                     row[c.DataMember] = ToColumnValue(row.Table.Columns[c.DataMember], v);
@@ -581,6 +625,8 @@ namespace MGS.Infra.UI.Utils
                 }
                 c.ClearError();
             }
+            foreach (UltraGrid g in _grids)
+                if (!GridBindManager.CheckRequiredCells(g)) return false;
             return true;
         }
 
@@ -634,21 +680,21 @@ namespace MGS.Infra.UI.Utils
         public UltraGrid Grid
         {
             get { return _grid; }
-            set { _grid = value; if (_grid != null) _grid.EditLock = EditMode == EditModeStyle.None; }
+            set { _grid = value; if (_grid != null) _grid.OpenForEditing(EditMode != EditModeStyle.None); }
         }
 
         protected override bool RequiresRowToEdit { get { return false; } }
 
         protected override void OnEditModeChanged()
         {
-            if (_grid != null) _grid.EditLock = EditMode == EditModeStyle.None;
+            if (_grid != null) _grid.OpenForEditing(EditMode != EditModeStyle.None);
         }
 
         protected override void OnLoaded()
         {
             if (_grid == null) return;
             _grid.SetDataSource(Table);
-            _grid.EditLock = EditMode == EditModeStyle.None;
+            _grid.OpenForEditing(EditMode != EditModeStyle.None);
         }
 
         protected override void OnMoved()
@@ -666,17 +712,53 @@ namespace MGS.Infra.UI.Utils
             }
         }
 
-        /// <summary>The new record takes the grid columns' DefaultValue, then becomes the grid's current row.</summary>
+        /// <summary>The new record takes the grid columns' DefaultValue and becomes the grid's current
+        /// row; then the grid's AddingRecord handlers stamp it, as they stamp a row typed on the grid's
+        /// new-row line.</summary>
         protected override void OnAdded(DataRow row)
         {
-            if (_grid != null)
-                foreach (UltraGridColumn c in _grid.Columns)
-                    if (c.DefaultValue != null && row.Table.Columns.Contains(c.DataMember) && row.IsNull(c.DataMember))
-                        row[c.DataMember] = c.DefaultValue;
-            OnMoved();
+            if (_grid == null) return;
+            foreach (UltraGridColumn c in _grid.Columns)
+                if (c.DefaultValue != null && row.Table.Columns.Contains(c.DataMember) && row.IsNull(c.DataMember))
+                    row[c.DataMember] = c.DefaultValue;
+            _grid.MoveToDataRow(row);
+            _grid.RaiseAddingRecord();
         }
 
         protected override void OnSaved() { }
+
+        protected override bool CheckRequired()
+        {
+            return _grid == null || CheckRequiredCells(_grid);
+        }
+
+        /// <summary>
+        /// Each row added or changed in the grid must hold a value in every column marked Required
+        /// (a tick column always holds one); the first empty cell is shown and asked for as an
+        /// empty required control is.
+        /// </summary>
+        internal static bool CheckRequiredCells(UltraGrid grid)
+        {
+            DataTable t = grid.GetDataSource();
+            if (t == null) return true;
+            foreach (DataRow r in t.Rows)
+            {
+                if (r.RowState != DataRowState.Added && r.RowState != DataRowState.Modified) continue;
+                foreach (UltraGridColumn c in grid.Columns)
+                {
+                    if (!c.Required || c.EditType == EditType.CheckBox || string.IsNullOrEmpty(c.DataMember) || !t.Columns.Contains(c.DataMember)) continue;
+                    object v = r[c.DataMember];
+                    if (v != DBNull.Value && !(v is string && ((string)v).Trim().Length == 0)) continue;
+                    string name = string.IsNullOrEmpty(c.Caption) ? c.DataMember : c.Caption;
+                    grid.MoveToDataRow(r);
+                    if (c.Visible) grid.CurrentColumn = c;
+                    MessageBox.ShowMessage("لطفا " + name + " را وارد کنيد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    grid.Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
 
         protected override bool ReadInput(DataRow row)
         {

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.GeneralLedgerUI;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
+using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
+
+namespace Braviro.Tests.Ledger
+{
+    /// <summary>E-book periods, currency rates and asset purchases, typed into the screens MainForm opens.</summary>
+    [Collection("solronor")]
+    public class L6LedgerJobsTests
+    {
+        private static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Behind the licence check, as App.Main goes on: the settings, then MainForm, whose menu item opens the screen.</summary>
+        private static Form Open(MainForm main, string item)
+        {
+            main.Show();
+            main.menuMain.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Text == item).PerformClick();
+            Application.DoEvents();
+            return main.ActiveMdiChild;
+        }
+
+        private static MainForm Main()
+        {
+            App.finAccSysInfo = new FinAccSystemInfo();
+            App.finAccCodedlg = new FinAccCode();
+            App.finAccSysInfo.GetFinAccSystemInfo();
+            return new MainForm();
+        }
+
+        /// <summary>Presses a navigator button; a message box it shows is closed and fails the test.</summary>
+        private static void Press(NavigatorBase nav, Button button)
+        {
+            var seen = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        seen.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(t => !string.IsNullOrEmpty(t))));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                nav.PerformClick(button);
+            }
+            Assert.Empty(seen);
+        }
+
+        private static DateTime Solar(int y, int m, int d)
+        {
+            return new PersianCalendar().ToDateTime(y, m, d, 0, 0, 0, 0);
+        }
+
+        public static void EBookPeriod()
+        {
+            Sql("DELETE FROM ElectronicDaftar WHERE Description LIKE 'L6-%'");
+            using (MainForm main = Main())
+            {
+                Form frm = Open(main, "دفاتر الکترونیکی");
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
+                // A new period with "final" left unticked.
+                Press(nav, nav.btnAddNew);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtFinPeriodDesc").Text = "L6-فروردین";
+                Find<DateTimePicker>(frm, "dtStartPeriodDate").Value = "1415/01/01";
+                Find<DateTimePicker>(frm, "dtEndPeriodDate").Value = "1415/01/31";
+                Press(nav, nav.btnOk);
+                // Edited and made final: its dates are not checked against itself, nor is it final before the save.
+                Press(nav, nav.btnEdit);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtFinPeriodDesc").Text = "L6-فروردین و اردیبهشت";
+                Find<DateTimePicker>(frm, "dtEndPeriodDate").Value = "1415/02/31";
+                Find<MGS.Infra.UI.Controls.CheckBox>(frm, "chkIsFinal").Checked = true;
+                Press(nav, nav.btnOk);
+            }
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ElectronicDaftar WHERE Description LIKE 'L6-%'")));
+            Assert.Equal(Solar(1415, 2, 31), Convert.ToDateTime(Sql("SELECT EndDate FROM ElectronicDaftar WHERE Description = 'L6-فروردین و اردیبهشت'")));
+            Assert.True(Convert.ToBoolean(Sql("SELECT IsFinal FROM ElectronicDaftar WHERE Description LIKE 'L6-%'")));
+        }
+
+        [Fact]
+        public void EBookPeriodIsSavedAndEdited() { Run(typeof(L6LedgerJobsTests), nameof(EBookPeriod)); }
+
+        public static void CurrencyRate()
+        {
+            Sql("DELETE r FROM GeneralCurrencyRate r JOIN GeneralCurrencyInfo i ON i.CurrencyID = r.CurrencyID WHERE i.CurrencyEnglishName = 'L6';" +
+                "DELETE FROM GeneralCurrencyInfo WHERE CurrencyEnglishName = 'L6'; INSERT INTO GeneralCurrencyInfo (CurrencyPersianName, CurrencyEnglishName) VALUES ('درهم', 'L6')");
+            long currency = Convert.ToInt64(Sql("SELECT CurrencyID FROM GeneralCurrencyInfo WHERE CurrencyEnglishName = 'L6'"));
+            using (MainForm main = Main())
+            {
+                Form frm = Open(main, "نرخ ارز");
+                Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbCurrencyInfo").SelectedValue = currency;
+                GridEditor nav = Find<GridEditor>(frm, "gridEditor");
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                foreach (var rate in new[] { Tuple.Create(DateTime.Today.AddDays(-10), 11000), Tuple.Create(DateTime.Today, 11500) })
+                {
+                    Press(nav, nav.btnAddNew);
+                    grid.MoveLast();
+                    grid.SetValue("CueerncyRateDate", rate.Item1);
+                    grid.SetValue("CurrencyRatePrice", rate.Item2);
+                    grid.UpdateData();
+                    Press(nav, nav.btnOk);
+                }
+            }
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM GeneralCurrencyRate WHERE CurrencyID = @C", "@C", currency)));
+            // A voucher row in this currency gets the later rate.
+            Assert.Equal(11500f, new GeneralCurrencyRateBFL().GetLastRate(currency));
+        }
+
+        [Fact]
+        public void CurrencyRatesTypedForACurrencyAreSavedAndTheLatestIsUsed() { Run(typeof(L6LedgerJobsTests), nameof(CurrencyRate)); }
+
+        public static void AssetPurchase()
+        {
+            Sql("DELETE FROM tblKHaridAmval WHERE ShomarehSabt = 96101; DELETE FROM tblGorohamval WHERE CodeGoroh = 961; DELETE FROM tblMarakezAmval WHERE CodeMarkaz = 9610;" +
+                "INSERT INTO tblGorohamval (CodeGoroh, CodeSherkat, sharhgoroh) VALUES (961, 1, 'اثاثیه');" +
+                "INSERT INTO tblMarakezAmval (CodeMarkaz, CodeSherkat, SharhMarkaz, IDMarkazHazineh) VALUES (9610, 1, 'اداری', 1)");
+            using (MainForm main = Main())
+            {
+                Form frm = Open(main, "خرید اموال");
+                GridEditor nav = Find<GridEditor>(frm, "gridEditor");
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                Press(nav, nav.btnAddNew);
+                grid.MoveLast();
+                grid.SetValue("ShomarehSabt", 96101);
+                grid.SetValue("TarikhSabtMiladi", DateTime.Today);
+                grid.SetValue("CodeGoroh", 961);
+                grid.SetValue("CodeMarkaz", "9610");
+                grid.SetValue("NameAmval", "میز L6");
+                grid.SetValue("MablaghSanad", 2500000);
+                grid.UpdateData();
+                Press(nav, nav.btnOk);
+            }
+            Assert.Equal("میز L6", Sql("SELECT NameAmval FROM tblKHaridAmval WHERE ShomarehSabt = 96101"));
+            Assert.Equal(961, Convert.ToInt32(Sql("SELECT CodeGoroh FROM tblKHaridAmval WHERE ShomarehSabt = 96101")));
+        }
+
+        [Fact]
+        public void AssetPurchaseTypedInTheGridIsSaved() { Run(typeof(L6LedgerJobsTests), nameof(AssetPurchase)); }
+    }
+}
