@@ -66,7 +66,9 @@ namespace Braviro.Tests.Ledger
                 "DELETE FROM ClinikInputOutputTime WHERE FinePeriodId = @P OR FinePeriodId IS NULL", "@P", period);
             InPeriod(period);
             var day = new DateTime(2026, 3, 1);
+            var messages = new System.Collections.Generic.List<string>();
             using (var frm = new frmClinikInputOutputTime(2))
+            using (CloseDialogs(messages))
             {
                 frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
@@ -81,6 +83,7 @@ namespace Braviro.Tests.Ledger
                 grid.UpdateData();
                 nav.PerformClick(nav.btnOk);
             }
+            Assert.Empty(messages);
             // The day is kept for the operating room's in/out, in this period, under its creator's name.
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT PartType FROM ClinikInputOutputTime WHERE FinePeriodId = @P", "@P", period)));
             Assert.Equal(UserName, Sql("SELECT CreateUserName FROM ClinikInputOutputTime WHERE FinePeriodId = @P", "@P", period));
@@ -114,7 +117,9 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO ClinikOperationRoom (AdmissionId, FinPeriodId, OprationDate) SELECT AdmissionId, @P, CURDATE() FROM ClinikAdmission WHERE FinPeriodId = @P;" +
                 "INSERT INTO ClinikParts (AdmissionId, FinPeriodId) SELECT AdmissionId, @P FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period);
             long drug = Convert.ToInt64(Sql("SELECT DragId FROM ClinikDrags WHERE DragCode = 'L12-D'"));
+            var messages = new System.Collections.Generic.List<string>();
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            using (CloseDialogs(messages))
             {
                 frm.Show();
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-703";
@@ -132,9 +137,12 @@ namespace Braviro.Tests.Ledger
                 operations.MoveToNewRecord();
                 operations.SetValue("KJ_ID", 91203L);
                 operations.SetValue("KTadeel", 1.5m);
+                operations.SetValue("KBeauty", 1m);
+                operations.SetValue("KAnthethiaBase", 4m);
                 operations.UpdateData();
                 nav.PerformClick(nav.btnOk);
             }
+            Assert.Empty(messages);
             // Both rows are kept under the operation record, which carries the editor's stamp.
             Assert.Equal(300000L, Convert.ToInt64(Sql("SELECT d.Price FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P AND d.DrugId = @D", "@P", period, "@D", drug)));
             Assert.Equal(1.5m, Convert.ToDecimal(Sql("SELECT k.KTadeel FROM ClinikOprationRoomKJ k JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = k.ClinikOperationRoomId WHERE o.FinPeriodId = @P AND k.KJ_ID = 91203", "@P", period)));
