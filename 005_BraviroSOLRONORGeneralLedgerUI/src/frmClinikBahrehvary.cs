@@ -200,16 +200,20 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         private void btnSearch_Click(object sender, EventArgs e)
         {
             Criteria criteria = null;
-            criteria = Criteria.AndCriteria(Criteria.LessThanOrEqualCriteria(ClinikInputOutputTimeTableBase.InputDate.ColumnName, txtToInputDate.GregorianValue),
-                                        Criteria.GreaterThanOrEqualCriteria(ClinikInputOutputTimeTableBase.InputDate.ColumnName, txtFromInputDate.GregorianValue));
+            // A header is the year and month (SalNo, MonthNo) of its pay: those within the solar
+            // months of the two dates are found.
+            int fromYear = Convert.ToInt32(txtFromInputDate.Value.Substring(0, 4)), fromMonth = Convert.ToInt32(txtFromInputDate.Value.Substring(5, 2));
+            int toYear = Convert.ToInt32(txtToInputDate.Value.Substring(0, 4)), toMonth = Convert.ToInt32(txtToInputDate.Value.Substring(5, 2));
+            criteria = Criteria.AndCriteria(Criteria.OrCriteria(Criteria.LessThanCriteria(ClinikBahrehVaryHeaderTableBase.SalNo.ColumnName, toYear), Criteria.AndCriteria(Criteria.EqualCriteria(ClinikBahrehVaryHeaderTableBase.SalNo.ColumnName, toYear), Criteria.LessThanOrEqualCriteria(ClinikBahrehVaryHeaderTableBase.MonthNo.ColumnName, toMonth))),
+                                        Criteria.OrCriteria(Criteria.GreaterThanCriteria(ClinikBahrehVaryHeaderTableBase.SalNo.ColumnName, fromYear), Criteria.AndCriteria(Criteria.EqualCriteria(ClinikBahrehVaryHeaderTableBase.SalNo.ColumnName, fromYear), Criteria.GreaterThanOrEqualCriteria(ClinikBahrehVaryHeaderTableBase.MonthNo.ColumnName, fromMonth))));
             _BindManager.Service.Criteria = criteria;
             _BindManager.Requery();
         }
 
         private void btnRemoveFilter_Click(object sender, EventArgs e)
         {
-            ClinikInputOutputTimeBFL bfl = new ClinikInputOutputTimeBFL();
-            bfl.Criteria = Criteria.EqualCriteria(ClinikInputOutputTimeTableBase.FinePeriodId.ColumnName, App.finAccSysInfo.CurrentFinPeriodID);
+            ClinikBahrehVaryHeaderBFL bfl = new ClinikBahrehVaryHeaderBFL();
+            bfl.Criteria = Criteria.EqualCriteria(ClinikBahrehVaryHeaderTableBase.FinPeriodId.ColumnName, App.finAccSysInfo.CurrentFinPeriodID);
             _BindManager.Service = bfl;
             _BindManager.LoadData();
         }

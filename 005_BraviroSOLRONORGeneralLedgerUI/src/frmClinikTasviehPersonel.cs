@@ -691,9 +691,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             if (e.KeyCode == Keys.Enter)
             {
-                ClinikOptionsBFL headerBFL = new ClinikOptionsBFL();
-                headerBFL.Criteria = Criteria.OrCriteria(Criteria.LikeCriteria(ClinikOptionsTableBase.OptionCode.ColumnName, "%" + txtSearch.Text + "%"),
-                                                        Criteria.LikeCriteria(ClinikOptionsTableBase.OptionDescription.ColumnName, "%" + txtSearch.Text + "%")
+                ClinikTasviehHeaderBFL headerBFL = new ClinikTasviehHeaderBFL();
+                headerBFL.Criteria = Criteria.AndCriteria(Criteria.EqualCriteria(ClinikTasviehHeaderTableBase.TasviehType.ColumnName, (int)TasviehType),
+                                                        Criteria.LikeCriteria(ClinikTasviehHeaderTableBase.TasviehComment.ColumnName, "%" + txtSearch.Text + "%")
                     );
                 _BindManager.Service = headerBFL;
                 _BindManager.LoadData();
@@ -720,10 +720,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             query = Query.StoredProcedureQueryWithParamName("PRC_GetTasviehData", parameters);
 
             
-            // The result is bound straight to the grid. An empty result leaves the grid with no
-            // rows, and the loop below does nothing.
+            // One new row per result row is added to the header's detail table, which the grid
+            // shows. An empty result adds none, and the loop below does nothing.
             DataTableBase dt = queryBFL.ExecuteDataTable(query);
-            gridResult.SetDataSource(dt);
+            foreach (DataRow dr in dt.Rows) gridResult.GetDataSource().Rows.Add(gridResult.GetDataSource().NewRow());
 
             foreach (var row in gridResult.GetRows())
             {

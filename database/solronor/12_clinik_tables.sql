@@ -851,7 +851,7 @@ DROP TABLE IF EXISTS ClinikTasviehHeader;
 CREATE TABLE ClinikTasviehHeader (
   TasviehHeaderId BIGINT NOT NULL AUTO_INCREMENT,
   FinPeriodId BIGINT NULL,
-  TasviehComment BIGINT NULL,
+  TasviehComment VARCHAR(250) NULL,
   TasviehCreateDate DATETIME NULL,
   TasviehCreateName VARCHAR(250) NULL,
   TasviehDate DATETIME NULL,

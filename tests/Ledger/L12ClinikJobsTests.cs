@@ -210,5 +210,80 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionRows)); }
+
+        public static void Settlement()
+        {
+            const long period = 91208;
+            long person = Person("L12-TS");
+            Sql("DELETE d FROM ClinikTasviehDetail d JOIN ClinikTasviehHeader h ON h.TasviehHeaderId = d.TasviehHeaderId WHERE h.FinPeriodId = @P OR h.FinPeriodId IS NULL;" +
+                "DELETE FROM ClinikTasviehHeader WHERE FinPeriodId = @P OR FinPeriodId IS NULL; DELETE FROM ClinikHokm WHERE CustomerId = @C; DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P;" +
+                "INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES (@P, '2026-03-21', '2027-03-20', 'L12', 2, 1405);" +
+                "INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-03-21', '2026-04-29', 500000)",
+                "@P", period, "@C", person);
+            InPeriod(period);
+            var messages = new System.Collections.Generic.List<string>();
+            using (var frm = new frmClinikTasviehPersonel(Braviro.SOLRONOR.Common.GeneralEnum.TasviehPersonelType.TasviehEydypersonel))
+            using (CloseDialogs(messages))
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtTasviehComment").Text = "عیدی ۱۴۰۵";
+                Find<Button>(frm, "btnCalc").PerformClick();
+                nav.PerformClick(nav.btnOk);
+            }
+            Assert.Empty(messages);
+            // The header is kept with its type, period, user and text, and the person's row under it (40 days at 500,000).
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT TasviehType FROM ClinikTasviehHeader WHERE FinPeriodId = @P", "@P", period)));
+            Assert.Equal("عیدی ۱۴۰۵", Sql("SELECT TasviehComment FROM ClinikTasviehHeader WHERE FinPeriodId = @P", "@P", period));
+            Assert.Equal(UserName, Sql("SELECT TasviehCreateName FROM ClinikTasviehHeader WHERE FinPeriodId = @P", "@P", period));
+            Assert.Equal(20000000L, Convert.ToInt64(Sql("SELECT d.TasviehTotalPriceOfDay FROM ClinikTasviehDetail d JOIN ClinikTasviehHeader h ON h.TasviehHeaderId = d.TasviehHeaderId " +
+                "WHERE h.FinPeriodId = @P AND d.TasviehCustomerId = @C", "@P", period, "@C", person)));
+            // Searched by its text, the settlement comes up again.
+            using (var frm = new frmClinikTasviehPersonel(Braviro.SOLRONOR.Common.GeneralEnum.TasviehPersonelType.TasviehEydypersonel))
+            {
+                frm.Show();
+                var search = Find<System.Windows.Forms.TextBox>(frm, "txtSearch");
+                search.Text = "۱۴۰۵";
+                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(search, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("عیدی ۱۴۰۵", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtTasviehComment").Text);
+                Assert.Equal(person, Convert.ToInt64(Find<UltraGrid>(frm, "gridResult").GetValue("TasviehCustomerId")));
+            }
+            Sql("DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P", "@P", period);
+        }
+
+        [Fact]
+        public void SettlementSavedWithItsDetailRowsAndTextComment() { Run(typeof(L12ClinikJobsTests), nameof(Settlement)); }
+
+        public static void ProductivitySearch()
+        {
+            const long period = 91207;
+            InPeriod(period);
+            Sql("DELETE d FROM ClinikBahrehVaryDetail d JOIN ClinikBahrehVaryHeader h ON h.BahrehVaryHeaderId = d.BahrehVaryHeaderId WHERE h.FinPeriodId = @P;" +
+                "DELETE FROM ClinikBahrehVaryHeader WHERE FinPeriodId = @P;" +
+                "INSERT INTO ClinikBahrehVaryHeader (FinPeriodId, SalNo, MonthNo, TotalPaymentPrice) VALUES (@P, 1405, 5, 9000000), (@P, 1405, 2, 7000000);" +
+                "INSERT INTO ClinikBahrehVaryDetail (BahrehVaryHeaderId, Price) SELECT BahrehVaryHeaderId, TotalPaymentPrice FROM ClinikBahrehVaryHeader WHERE FinPeriodId = @P", "@P", period);
+            var messages = new System.Collections.Generic.List<string>();
+            using (var frm = new frmClinikBahrehvary())
+            using (CloseDialogs(messages))
+            {
+                frm.Show();
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                // Searched from 1405/01/01 to 1405/03/31: the pay of month 2 with its row, not that of month 5.
+                Find<DateTimePicker>(frm, "txtFromInputDate").Value = "1405/01/01";
+                Find<DateTimePicker>(frm, "txtToInputDate").Value = "1405/03/31";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnLast);
+                Assert.Equal(7000000L, Convert.ToInt64(grid.GetValue("Price")));
+                // Without the filter the period's first pay (month 5) is shown again, with its row.
+                Find<Button>(frm, "btnRemoveFilter").PerformClick();
+                Assert.Equal(9000000L, Convert.ToInt64(grid.GetValue("Price")));
+            }
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void ProductivityPaySearchedByItsMonths() { Run(typeof(L12ClinikJobsTests), nameof(ProductivitySearch)); }
     }
 }

@@ -49,7 +49,7 @@ namespace Braviro.SOLRONOR.Data.Base
 		{
 			TasviehHeaderId = MGS.Data.DataTableBase.AddDataColumn(false, "TasviehHeaderId", typeof(Int64), null, 8, true);
 			FinPeriodId = MGS.Data.DataTableBase.AddDataColumn(true, "FinPeriodId", typeof(Int64), null, 8, false);
-			TasviehComment = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehComment", typeof(Int64), null, 8, false);
+			TasviehComment = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehComment", typeof(String), null, 250, false);
 			TasviehCreateDate = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehCreateDate", typeof(DateTime), null, 8, false);
 			TasviehCreateName = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehCreateName", typeof(String), null, 250, false);
 			TasviehDate = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehDate", typeof(DateTime), null, 8, false);
@@ -127,11 +127,11 @@ namespace Braviro.SOLRONOR.Data.Base
 					base[ClinikTasviehHeaderTableBase.FinPeriodId.ColumnName] = value;
 				}
 			}
-			public Int64 TasviehComment
+			public String TasviehComment
 			{
 				get
 				{
-					return (Int64)base[ClinikTasviehHeaderTableBase.TasviehComment.ColumnName];
+					return (String)base[ClinikTasviehHeaderTableBase.TasviehComment.ColumnName];
 				}
 				set
 				{
