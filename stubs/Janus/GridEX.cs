@@ -293,20 +293,22 @@ namespace Janus.Windows.GridEX
             }
         }
 
-        /// <summary>The current row's position; -1 when there is none.</summary>
+        /// <summary>The current row's position; -1 when there is none. In a grid without rows that
+        /// shows the new-row line, the line is the current row (0).</summary>
         public int Row
         {
-            get { return position; }
+            get { return position < 0 && ShowsNewRowLine ? 0 : position; }
             set { MoveTo(value); }
         }
 
         /// <summary>The current row, or null when the grid has none.</summary>
         public GridEXRow GetRow()
         {
-            return GetRow(position);
+            return GetRow(Row);
         }
 
-        /// <summary>The row at this position, or null when there is none.</summary>
+        /// <summary>The row at this position, or null when there is none; the new-row line, under
+        /// the rows, is a NewRecord row without a record.</summary>
         public GridEXRow GetRow(int index)
         {
             if (data == null || index < 0) return null;
@@ -315,6 +317,7 @@ namespace Janus.Windows.GridEX
                 DataRowView r = data[index];
                 return new GridEXRow(this, r, index, r.IsNew ? RowType.NewRecord : RowType.Record);
             }
+            if (index == data.Count && ShowsNewRowLine) return new GridEXRow(this, null, index, RowType.NewRecord);
             return null;
         }
 
@@ -361,7 +364,7 @@ namespace Janus.Windows.GridEX
                         if (row != null) items.Add(new GridEXSelectedItem(row));
                     }
                 }
-                if (items.Count == 0 && GetRow() != null) items.Add(new GridEXSelectedItem(GetRow()));
+                if (items.Count == 0 && GetRow(position) != null) items.Add(new GridEXSelectedItem(GetRow(position)));
                 return new GridEXSelectedItemCollection(this, items);
             }
         }
@@ -412,7 +415,7 @@ namespace Janus.Windows.GridEX
                     return;
                 }
             if (allowAddNew != InheritableBoolean.True || !data.AllowNew) return;
-            data.AddNew();
+            AddNewRecord();
             MoveTo(data.Count - 1);
         }
 
@@ -1104,7 +1107,7 @@ namespace Janus.Windows.GridEX
             if (e.KeyCode == Keys.Down && data.Count > 0 && data[position].IsNew) View_RowLeave(view, new DataGridViewCellEventArgs(0, position));
             ClampPosition();
             if (data.Count > 0 && data[position].IsNew) return;
-            data.AddNew();
+            AddNewRecord();
             ResyncRows();
             MoveTo(data.Count - 1);
             e.Handled = true;
@@ -1141,6 +1144,21 @@ namespace Janus.Windows.GridEX
             {
                 row.CancelEdit();
                 MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>Starts a record at the end; it takes the DefaultValue of the root table's columns.</summary>
+        private void AddNewRecord()
+        {
+            DataRowView row = data.AddNew();
+            foreach (GridEXColumn column in rootTable.Columns)
+            {
+                DataColumn dc = column.DefaultValue == null ? null : column.BoundColumn(row.Row.Table);
+                if (dc == null || dc.ReadOnly) continue;
+                try { row[dc.ColumnName] = column.DefaultValue; }
+                catch (ArgumentException) { }
+                catch (FormatException) { }
+                catch (InvalidCastException) { }
             }
         }
 

@@ -139,6 +139,75 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void PaperUsageMenuInsertsARowAndTheNewRowLineTakesTheColumnDefaults()
+        {
+            string code = "PM" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string sql = "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)";
+            long first = Insert(sql, code + "A"), second = Insert(sql, code + "B");
+            long shift = Shift("شیفت درج");
+            frmProdSheetPaperUsage form = new frmProdSheetPaperUsage();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtProdSheetPaperUsageNo").Text = code;
+                Get<DateTimePicker>(form, "dtProdSheetPaperUsageDate").SetValue(Day);
+                Get<DateTimePicker>(form, "dtProdSheetGlueHPrepareDate").SetValue(Day);
+                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
+                Get<TextBox>(form, "txtSingleFaceWastage").Text = "0";
+                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                // The grid's own menu item inserts a row into the empty grid (on its new-row line).
+                grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "درج رديف").PerformClick();
+                Assert.Equal(1, grid.RowCount);
+                Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(first));
+                Type(grid, "ProdSheetPaperUsageDTotalUsage", c => c.Text = "30");
+                Type(grid, "ProdSheetPaperUsageDGetWarehouse", c => c.Text = "50");
+                Type(grid, "ProdSheetPaperUsageDFirstWastage", c => c.Text = "1");
+                Type(grid, "ProdSheetPaperUsageDEndWastage", c => c.Text = "2");
+                // A record begun on the new-row line takes the columns' DefaultValue: no wastage typed.
+                grid.MoveToNewRecord();
+                Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(second));
+                Type(grid, "ProdSheetPaperUsageDTotalUsage", c => c.Text = "10");
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            DataTable saved = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+                "SELECT d.ProdSheetPaperUsageDFirstWastage, d.ProdSheetPaperUsageDEndWastage FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
+                "WHERE h.ProdSheetPaperUsageNo = @p0 ORDER BY d.WHArticleID", new MySqlParameter("@p0", code)).Tables[0];
+            Assert.Equal(new[] { "1/2", "0/0" }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0]) + "/" + Convert.ToDouble(r[1])).ToArray());
+        }
+
+        [Fact]
+        public void ShiftCalculationListDropsDownOnAClickAndItsNullEntryIsNoShift()
+        {
+            long shift = Shift("شیفت تهی");
+            frmProdSheetReport form = new frmProdSheetReport();
+            try
+            {
+                form.Show();
+                ComboBox combo = Get<ComboBox>(form, "cmbStaffShif");
+                // A click on the list drops it down with the null entry and the shifts.
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.True(combo.DroppedDown);
+                combo.DroppedDown = false;
+                Assert.Contains(shift, ((DataTable)combo.DataSource).Rows.Cast<DataRow>().Where(r => r["StaffShiftID"] != DBNull.Value).Select(r => Convert.ToInt64(r["StaffShiftID"])));
+                // Left on "--انتخاب از ليست--", the calculation asks for a shift and stores nothing.
+                combo.SelectedIndex = 0;
+                Assert.Equal(new[] { "لطفا شیفت مورد نظر را انتخاب کنید" }, Answering(() => Get<Button>(form, "btnCalculation").PerformClick()));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProdSheetStaffShiftsInfo WHERE StaffShiftID < 0")));
+        }
+
+        [Fact]
         public void ShowOfPrintReportsForAReceiptListsTheShiftsReports()
         {
             long shift = Shift("شیفت نمایش");

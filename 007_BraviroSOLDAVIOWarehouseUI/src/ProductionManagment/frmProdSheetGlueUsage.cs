@@ -95,7 +95,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.ProductionManagment
             col.EditType = EditType.Numeric;
             col.Width = gridRows.Width * 15 / 100;
             col.Selectable = selectable;
-            col.DefaultValue = "0";
+            // The usage, written from the amounts (or by the save when they were not typed), has no default.
+            if (selectable) col.DefaultValue = "0";
             col.FormatString = "###,###.###";
             gridRows.Columns.Add(col);
         }

@@ -129,7 +129,8 @@ namespace MGS.Infra.UI.Controls
                 if (ShowNull)
                 {
                     DataRow r = t.NewRow();
-                    foreach (DataColumn c in t.Columns) { c.AllowDBNull = true; c.ReadOnly = false; }
+                    // The null item holds no value, not the temporary key a new row is given (-1).
+                    foreach (DataColumn c in t.Columns) { c.AllowDBNull = true; c.ReadOnly = false; r[c] = DBNull.Value; }
                     if (!string.IsNullOrEmpty(DisplayMember) && t.Columns.Contains(DisplayMember))
                     {
                         if (t.Columns[DisplayMember].DataType != typeof(string)) t.Columns[DisplayMember].DataType = typeof(string);
@@ -147,6 +148,9 @@ namespace MGS.Infra.UI.Controls
         }
 
         protected override void OnDropDown(EventArgs e) { EnsureFilled(); base.OnDropDown(e); }
+        /// <summary>The items are read before a click drops the list down: Mono's combo drops down
+        /// only a list that already has items.</summary>
+        protected override void OnMouseDown(MouseEventArgs e) { EnsureFilled(); base.OnMouseDown(e); }
         protected override void OnCreateControl() { EnsureFilled(); base.OnCreateControl(); }
 
         public object GetValue()
