@@ -254,5 +254,39 @@ namespace Braviro.Tests.Warehouse
             Assert.Equal(2, lines.Rows.Count);
             Assert.Equal(2.0, Convert.ToDouble(lines.Rows[1][0]));
         }
+
+        [Fact]
+        public void ArticleIsSavedWithItsMainUnit()
+        {
+            string code = Code("D9");
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'انباردار')", code);
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'انبار', 1)", contact, code);
+            FrmWareArticlesInfo form = new FrmWareArticlesInfo();
+            long unit;
+            try
+            {
+                form.Show();
+                // The unit is defined while the screen is open, after it read its list.
+                unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('u', @p0, 0, 0, 5)", "واحد " + code);
+                // The warehouse chosen on the movement tab: the new article is linked to it after its save.
+                System.Windows.Forms.TabControl tabs = Get<System.Windows.Forms.TabControl>(form, "tbControlWArticle");
+                tabs.SelectedTab = Get<TabPage>(form, "tabPage1");
+                Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucWHID").SetValue(wh);
+                tabs.SelectedIndex = 0;
+                UltraNavigator nav = Get<UltraNavigator>(form, "WareArticlesInfoNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtGenArticleCode").Text = code;
+                Get<TextBox>(form, "txtWHArticleName").Text = "کالا " + code;
+                // The unit's name typed into the main-unit box.
+                Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Units>(form, "units1").Controls[0].Text = "واحد " + code;
+                Get<ComboBox>(form, "cmbArticleType").SelectedIndex = 0;
+                Answering(() => nav.PerformClick(nav.btnOk));
+                Assert.Equal(code, Get<TextBox>(form, "txtGenArticleCode").Text);
+            }
+            finally { form.Dispose(); }
+            DataTable saved = Query("SELECT a.GenMeasureUnitID, w.WHID FROM WareArticlesInfo a JOIN WareArticlesWarehouse w ON w.WHArticleID = a.WHArticleID WHERE a.GenArticleCode = @p0", code);
+            Assert.Equal(unit, Convert.ToInt64(saved.Rows[0]["GenMeasureUnitID"]));
+            Assert.Equal(wh, Convert.ToInt64(saved.Rows[0]["WHID"]));
+        }
     }
 }

@@ -23,6 +23,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             cmbItems.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             cmbItems.AutoCompleteSource = AutoCompleteSource.ListItems;
             cmbItems.Font = new Font("Tahoma", 8.25F);
+            cmbItems.DropDown += delegate { Reload(); };
             Controls.Add(cmbItems);
             Size = new Size(140, 21);
             RightToLeft = RightToLeft.Yes;
@@ -39,6 +40,18 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             _Data = null;
         }
 
+        /// <summary>Reads the list again (rows added since it was read, e.g. in another screen), keeping the choice or the typed text.</summary>
+        private void Reload()
+        {
+            object id = cmbItems.SelectedItem == null ? null : ID;
+            string text = cmbItems.Text;
+            ResetData();
+            if (id != null)
+                SetValue(id);
+            else if (Data != null)
+                cmbItems.Text = text;
+        }
+
         protected DataTable Data
         {
             get
@@ -48,7 +61,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
                     _Data = LoadRows();
                     if (!_Data.Columns.Contains("CodeName"))
                         _Data.Columns.Add("CodeName", typeof(string), string.Format("ISNULL({0},'') + ' - ' + ISNULL({1},'')", CodeColumn, NameColumn));
-                    object selected = cmbItems.SelectedValue;
                     cmbItems.DataSource = null;
                     cmbItems.DisplayMember = "CodeName";
                     cmbItems.ValueMember = IDColumn;
@@ -65,12 +77,32 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             get
             {
                 DataTable dt = Data;
-                // Text typed (or completed) into the box picks the row it names.
-                int typed = cmbItems.SelectedItem == null && cmbItems.Text.Length > 0 ? cmbItems.FindStringExact(cmbItems.Text) : -1;
-                DataRowView view = (typed >= 0 ? cmbItems.Items[typed] : cmbItems.SelectedItem) as DataRowView;
-                return view == null ? null : view.Row;
+                DataRowView view = cmbItems.SelectedItem as DataRowView;
+                if (view != null)
+                    return view.Row;
+                // Text typed into the box picks the row whose code, name or "code - name" it is; a
+                // row added since the list was read is found after one more read.
+                string typed = cmbItems.Text.Trim();
+                if (typed.Length == 0)
+                    return null;
+                DataRow dr = Typed(dt, typed);
+                if (dr == null)
+                {
+                    Reload();
+                    dr = Typed(Data, typed);
+                }
+                return dr;
             }
             set { SetValue(value == null ? null : value[IDColumn]); }
+        }
+
+        private DataRow Typed(DataTable dt, string typed)
+        {
+            foreach (string column in new string[] { "CodeName", CodeColumn, NameColumn })
+                foreach (DataRow dr in dt.Rows)
+                    if (string.Equals(Convert.ToString(dr[column]).Trim(), typed, StringComparison.CurrentCultureIgnoreCase))
+                        return dr;
+            return null;
         }
 
         public object ID

@@ -77,6 +77,7 @@ namespace MGS.Infra.UI.Utils
         private NavigatorBase _navigator;
         protected int _position = -1;
         private object[] _savedKey;
+        private Criteria _givenCriteria;
 
         public IBusinessFacadeLayerBase Service { get; set; }
 
@@ -173,16 +174,20 @@ namespace MGS.Infra.UI.Utils
             WriteInput(CurrentDataRow);
         }
 
-        public void LoadData() { LoadData(null, null); }
+        /// <summary>Reads the facade's records with its Criteria and OrderBy, whoever set them.</summary>
+        public void LoadData() { Load(null); }
 
         public void LoadData(Criteria criteria) { LoadData(criteria, null); }
 
         /// <summary>
         /// Reads the facade's records. A criteria or order given here replaces the facade's own;
-        /// with none, the facade's Criteria and OrderBy apply (so a later Requery repeats them).
+        /// with none, the facade's Criteria and OrderBy apply (so a later Requery repeats them),
+        /// except a criteria an earlier call here gave: passing none then reads every record.
         /// </summary>
         public void LoadData(Criteria criteria, OrderBy orderBy)
         {
+            if (criteria == null && _givenCriteria != null && Service.Criteria == _givenCriteria) Service.Criteria = null;
+            _givenCriteria = criteria;
             if (criteria != null) Service.Criteria = criteria;
             if (orderBy != null) Service.OrderBy = orderBy;
             Load(null);
