@@ -863,12 +863,17 @@ namespace Janus.Windows.GridEX
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
             // The column's own editor starts with the typed character; an editor the handler gave
             // gets it as EditChar.
-            TextBoxBase box = InputBox(own);
-            if (init.EditControl == own && editChar != '\0' && box != null)
-            {
-                box.Text = editChar.ToString();
-                box.Select(1, 0);
-            }
+            if (init.EditControl == own && editChar != '\0') TypeIntoColumnEditControl(own, editChar);
+        }
+
+        /// <summary>Puts the character that started the edit into the column's own editor: its box
+        /// then holds that character alone.</summary>
+        protected virtual void TypeIntoColumnEditControl(Control editor, char c)
+        {
+            TextBoxBase box = InputBox(editor);
+            if (box == null) return;
+            box.Text = c.ToString();
+            box.Select(1, 0);
         }
 
         /// <summary>A click on a cell starts its edit, as a typed character does.</summary>
@@ -935,14 +940,18 @@ namespace Janus.Windows.GridEX
 
         private void CustomEdit_Leave(object sender, EventArgs e) { EndCustomEditing(true); }
 
-        /// <summary>Enter and Escape end the edit from a control inside the editor too.</summary>
+        /// <summary>Enter, Tab and Escape end the edit from a control inside the editor too; Enter and
+        /// Tab then go on to the next cell (Shift+Tab to the one before), as Tab does from a cell the
+        /// grid edits itself, and Tab from the last cell to the next control.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape))
+            bool tab = (keyData & ~Keys.Shift) == Keys.Tab;
+            if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape && !tab))
                 return base.ProcessDialogKey(keyData);
             // A handler's error is reported as the message loop reports the others.
-            try { EndCustomEditing(keyData == Keys.Enter); }
+            try { EndCustomEditing(keyData != Keys.Escape); }
             catch (Exception ex) { Application.OnThreadException(ex); }
+            if (keyData != Keys.Escape && !view.ToNextCell(tab ? keyData : Keys.Tab) && tab) return base.ProcessDialogKey(keyData);
             return true;
         }
 
@@ -1269,6 +1278,9 @@ namespace Janus.Windows.GridEX
             /// <summary>The row the current cell moves to, while it moves: a move inside the row
             /// raises RowLeave as well.</summary>
             internal int MovingTo = -1;
+
+            /// <summary>Makes the next cell current (the one before with Shift); false from the last one.</summary>
+            internal bool ToNextCell(Keys keyData) { return ProcessTabKey(keyData); }
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {

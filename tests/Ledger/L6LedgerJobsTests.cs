@@ -61,6 +61,26 @@ namespace Braviro.Tests.Ledger
             Assert.Empty(seen);
         }
 
+        /// <summary>Sends the keys one by one as the message loop does, to the cell editor the grid
+        /// shows or else to the grid: a character, a Tab ('\t') or an Enter ('\r').</summary>
+        private static void Keys(UltraGrid grid, string keys)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in keys)
+            {
+                Control view = grid.Controls.OfType<DataGridView>().Single();
+                Control editor = grid.Controls.Cast<Control>().SingleOrDefault(x => x != view);
+                Control to = editor == null ? view : editor.Controls.OfType<TextBoxBase>().FirstOrDefault() ?? editor;
+                if (c == '\t' || c == '\r')
+                {
+                    Message down = Message.Create(to.Handle, 0x100, (IntPtr)(c == '\t' ? System.Windows.Forms.Keys.Tab : System.Windows.Forms.Keys.Enter), IntPtr.Zero);
+                    to.PreProcessMessage(ref down);
+                }
+                else wndProc.Invoke(to, new object[] { Message.Create(to.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                Application.DoEvents();
+            }
+        }
+
         private static DateTime Solar(int y, int m, int d)
         {
             return new PersianCalendar().ToDateTime(y, m, d, 0, 0, 0, 0);
@@ -105,17 +125,18 @@ namespace Braviro.Tests.Ledger
                 Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbCurrencyInfo").SelectedValue = currency;
                 GridEditor nav = Find<GridEditor>(frm, "gridEditor");
                 UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
-                foreach (var rate in new[] { Tuple.Create(DateTime.Today.AddDays(-10), 11000), Tuple.Create(DateTime.Today, 11500) })
+                // Each rate typed into the new row's cells: the date (digits alone, then with
+                // slashes), Tab to the rate, the rate, Enter.
+                foreach (string typed in new[] { "14030510\t11000\r", "1403/6/1\t11500\r" })
                 {
                     Press(nav, nav.btnAddNew);
-                    grid.MoveLast();
-                    grid.SetValue("CueerncyRateDate", rate.Item1);
-                    grid.SetValue("CurrencyRatePrice", rate.Item2);
-                    grid.UpdateData();
+                    grid.CurrentColumn = grid.RootTable.Columns["CueerncyRateDate"];
+                    Keys(grid, typed);
                     Press(nav, nav.btnOk);
                 }
             }
-            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM GeneralCurrencyRate WHERE CurrencyID = @C", "@C", currency)));
+            Assert.Equal(Solar(1403, 5, 10), Convert.ToDateTime(Sql("SELECT CueerncyRateDate FROM GeneralCurrencyRate WHERE CurrencyID = @C AND CurrencyRatePrice = 11000", "@C", currency)));
+            Assert.Equal(Solar(1403, 6, 1), Convert.ToDateTime(Sql("SELECT CueerncyRateDate FROM GeneralCurrencyRate WHERE CurrencyID = @C AND CurrencyRatePrice = 11500", "@C", currency)));
             // A voucher row in this currency gets the later rate.
             Assert.Equal(11500f, new GeneralCurrencyRateBFL().GetLastRate(currency));
         }

@@ -104,6 +104,13 @@ namespace MGS.Infra.UI.Controls
             _box.SelectionStart = typed.Length;
         }
 
+        /// <summary>Takes the character as typed into the box, the first of a new date.</summary>
+        internal void TypeFirst(char c)
+        {
+            _typed = null;
+            BoxKeyPress(_box, new KeyPressEventArgs(c));
+        }
+
         /// <summary>The masked box, with the typed characters going to the picker first.</summary>
         private class DateBox : MaskedTextBox
         {

@@ -121,6 +121,14 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             return c.CustomEditControl;
         }
 
+        /// <summary>A date editor takes the character as typed into it: the start of a new date.</summary>
+        protected override void TypeIntoColumnEditControl(Control editor, char c)
+        {
+            MGS.Infra.UI.Controls.DateTimePicker date = editor as MGS.Infra.UI.Controls.DateTimePicker;
+            if (date != null) date.TypeFirst(c);
+            else base.TypeIntoColumnEditControl(editor, c);
+        }
+
         protected override bool ReadColumnEditControl(GridEXColumn column, Control editor, out object value)
         {
             UltraGridColumn c = column as UltraGridColumn;
