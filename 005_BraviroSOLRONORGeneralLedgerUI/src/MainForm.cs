@@ -96,7 +96,14 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
       AddReport(menu, "آزمایش های سرپایی", GeneralEnum.ReportType.AmbulatoryTestReport);
       AddReport(menu, "هزینه پرونده ها (شکایت پزشکی)", GeneralEnum.ReportType.HazenehKarMandShekayatPezeshki);
       AddItem(menu, "گزارش معاونت درمان", () => new frmMoavenatDarmanReport(GeneralEnum.ReportType.ReportMoavenatDarman));
-      AddItem(menu, "صورتحساب پزشکان", () => new frmClinikInvoiceDoctorFilter());
+      AddDoctorInvoiceReport(menu, "صورتحساب پزشکان", 1);
+      AddDoctorInvoiceReport(menu, "جمع صورتحساب پزشکان", 2);
+      AddDoctorInvoiceReport(menu, "صورتحساب پزشکان پاسارگاد (100 درصد)", 3);
+      AddDoctorInvoiceReport(menu, "صورتحساب پزشکان پاسارگاد (60 درصد)", 4);
+      AddDoctorInvoiceReport(menu, "صورتحساب پزشکان پاسارگاد (40 درصد)", 5);
+      AddDoctorInvoiceReport(menu, "تعداد اعمال به تفکیک پزشک", 6);
+      AddDoctorInvoiceReport(menu, "صورتحساب پزشکان به تاریخ عمل", 7);
+      AddDoctorInvoiceReport(menu, "جمع صورتحساب پزشکان به تاریخ عمل", 8);
 
       menuMain.MdiWindowListItem = AddMenu("پنجره ها");
     }
@@ -122,6 +129,12 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     private void AddReport(ToolStripMenuItem menu, string text, GeneralEnum.ReportType reportType)
     {
       AddItem(menu, text, () => new frmPrintReport(reportType) { Text = text });
+    }
+
+    /// <summary>The doctor invoice filter set to one of the report types (1 to 8) it builds.</summary>
+    private void AddDoctorInvoiceReport(ToolStripMenuItem menu, string text, int reportType)
+    {
+      AddItem(menu, text, () => new frmClinikInvoiceDoctorFilter { ReportType = reportType, Text = text });
     }
 
     /// <summary>The window App keeps, while it is still open; otherwise null.</summary>

@@ -285,7 +285,7 @@ CREATE TABLE `GeneralSystemInfo` (
 );
 
 CREATE TABLE `GeneralTable` (
-  `GeneralID` FLOAT NOT NULL,
+  `GeneralID` FLOAT NOT NULL AUTO_INCREMENT,
   `GeneralType` FLOAT NOT NULL,
   `GeneralCode` FLOAT NOT NULL,
   `GeneralName` VARCHAR(50) NOT NULL,

@@ -1,7 +1,7 @@
 -- Procedures of SOLRONOR, each written from its caller in 005 / the SOLRONOR business facades.
 -- Procedures called through Query.StoredProcedureQueryWithParamName take parameters named as the
 -- caller's @names; those called through MGS.Data.Helper take them by position. Report dates that
--- come as 'yyyy/MM/dd' text are read with STR_TO_DATE; a "to" date includes its whole day.
+-- come as Gregorian 'yyyy/MM/dd' text are read with STR_TO_DATE; a "to" date includes its whole day.
 
 DELIMITER $$
 
@@ -560,7 +560,8 @@ BEGIN
 END$$
 
 -- Treatment-deputy report: admissions of the range per operation type and insurance, with
--- outpatient/inpatient, anesthesia and stay counts.
+-- outpatient/inpatient, anesthesia and stay counts. Its screen sends the range as solar
+-- 'yyyy/MM/dd' text (the date boxes' Value), compared with the admission's solar date.
 DROP PROCEDURE IF EXISTS PRC_ReportMoavenatDarman$$
 CREATE PROCEDURE PRC_ReportMoavenatDarman(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20))
 BEGIN
@@ -569,7 +570,7 @@ BEGIN
          SUM(IFNULL(v.CountOfStayNight, 0)) AS StayNightCount, SUM(IFNULL(v.TotalPrice, 0)) AS TotalPrice
   FROM V_ClinikAdmission v LEFT JOIN GeneralTable t ON t.GeneralType = 514 AND t.GeneralCode = v.OprationType
   WHERE IFNULL(v.CancelStaus, 1) = 1
-    AND v.AdmissionDate >= STR_TO_DATE(FromDate, '%Y/%m/%d') AND v.AdmissionDate < STR_TO_DATE(ToDate, '%Y/%m/%d') + INTERVAL 1 DAY
+    AND FN_PersianDate(v.AdmissionDate) BETWEEN FromDate AND ToDate
   GROUP BY v.OprationType, v.InssuranceType ORDER BY v.OprationType, v.InssuranceType;
 END$$
 

@@ -859,6 +859,9 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The value a cell of the column shows in place of the one it holds (the value itself here).</summary>
+        /// <summary>Raises AddingRecord: a new record is about to be committed; handlers may fill or veto it.</summary>
+        protected virtual void OnAddingRecord(CancelEventArgs e) { AddingRecord?.Invoke(this, e); }
+
         protected virtual object DisplayValue(GridEXColumn column, object value) { return value; }
 
         /// <summary>The column's own editor, shown over the cell with the value, that an InitCustomEdit
@@ -1082,7 +1085,7 @@ namespace Janus.Windows.GridEX
             if (!row.IsNew) return;
             position = e.RowIndex;
             CancelEventArgs adding = new CancelEventArgs();
-            AddingRecord?.Invoke(this, adding);
+            OnAddingRecord(adding);
             if (adding.Cancel)
             {
                 row.CancelEdit();

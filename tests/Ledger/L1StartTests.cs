@@ -92,7 +92,7 @@ namespace Braviro.Tests.Ledger
                     main.Show();
                     var items = main.menuMain.Items.Cast<ToolStripMenuItem>().Where(m => m != main.menuMain.MdiWindowListItem)
                         .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).ToList();
-                    Assert.Equal(54, items.Count);
+                    Assert.Equal(61, items.Count);
                     foreach (ToolStripItem item in items)
                     {
                         int before = main.MdiChildren.Length;

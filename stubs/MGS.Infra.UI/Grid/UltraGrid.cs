@@ -24,6 +24,17 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             Apply();
         }
 
+        /// <summary>
+        /// The record a GridBindManager added is committed: AddingRecord fills or vetoes it, as when
+        /// the grid commits a record added in it. False when a handler vetoes it.
+        /// </summary>
+        internal bool CommitAdding()
+        {
+            var e = new System.ComponentModel.CancelEventArgs();
+            OnAddingRecord(e);
+            return !e.Cancel;
+        }
+
         /// <summary>The root table's columns.</summary>
         public UltraGridColumnCollection Columns { get { return _columns; } }
 

@@ -213,12 +213,36 @@ namespace MGS.Infra.UI.Utils
 
         /// <summary>
         /// A record being added starts empty and is filled from the controls before it is saved, so
-        /// only the key columns refuse empty values in memory; the database checks the rest.
+        /// only the key columns refuse empty values in memory; the database checks the rest. New
+        /// records (added here or in a grid) get a temporary key where the key numbers nothing itself.
         /// </summary>
         internal static void AllowEmpty(DataTable t)
         {
             foreach (DataColumn c in t.Columns)
                 if (Array.IndexOf(t.PrimaryKey, c) < 0) c.AllowDBNull = true;
+            if (!t.ExtendedProperties.ContainsKey("TemporaryKey"))
+            {
+                t.ExtendedProperties["TemporaryKey"] = true;
+                t.TableNewRow += (s, e) => TemporaryKey(e.Row);
+            }
+        }
+
+        /// <summary>
+        /// A new record whose numeric key column numbers nothing itself (a key the table class does
+        /// not mark, e.g. GeneralTable's GeneralID) takes a temporary negative key, as marked keys
+        /// do; the database gives the real one when the record is inserted.
+        /// </summary>
+        private static void TemporaryKey(DataRow row)
+        {
+            DataColumn[] key = row.Table.PrimaryKey;
+            if (key.Length != 1 || key[0].AutoIncrement || !row.IsNull(key[0])) return;
+            Type type = key[0].DataType;
+            if (!(type == typeof(float) || type == typeof(double) || type == typeof(decimal) || type == typeof(long) || type == typeof(int) || type == typeof(short))) return;
+            decimal lowest = 0;
+            foreach (DataRow r in row.Table.Rows)
+                if (r.RowState != DataRowState.Deleted && !r.IsNull(key[0]))
+                    lowest = Math.Min(lowest, Convert.ToDecimal(r[key[0]]));
+            row[key[0]] = Convert.ChangeType(lowest - 1, type);
         }
 
         private object[] KeyOf(DataRow r)
@@ -678,6 +702,8 @@ namespace MGS.Infra.UI.Utils
 
         protected override void OnSaved() { }
 
+        /// <summary>The grid's edits are committed; a record being added is committed as the grid
+        /// commits its own new records (AddingRecord may fill or veto it).</summary>
         protected override bool ReadInput(DataRow row)
         {
             if (_grid != null)
@@ -685,6 +711,7 @@ namespace MGS.Infra.UI.Utils
                 _grid.UpdateData();
                 DataRow r = _grid.CurrentDataRow;
                 if (r != null && r.Table == Table) _position = Table.Rows.IndexOf(r);
+                if (EditMode == EditModeStyle.Add && !_grid.CommitAdding()) return false;
             }
             return true;
         }
