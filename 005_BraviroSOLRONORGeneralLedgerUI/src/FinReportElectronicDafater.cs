@@ -414,10 +414,10 @@ public class FinReportElectronicDafater : System.Windows.Forms.Form
             // through even when the current row is final.
             if (e.Command == CommandExecTypes.Update || e.Command == CommandExecTypes.Delete)
             {
-                // With no current row, as on an empty table, the final check is skipped and the
-                // command runs.
-                if (_BindManager.CurrentRow != null)
-                    if (System.Convert.ToBoolean(_BindManager.CurrentRow[ElectronicDaftarTable.IsFinal.ColumnName]) == true)
+                // With no current row, as on an empty table, or a period being added, the final
+                // check is skipped and the command runs. A period is final as stored, not as ticked.
+                if (_BindManager.CurrentRow != null && _BindManager.EditMode != EditModeStyle.Addnew)
+                    if (System.Convert.ToBoolean(_BindManager.CurrentRow[ElectronicDaftarTable.IsFinal.ColumnName, DataRowVersion.Original]) == true)
                     {
 
                         MGS.Infra.UI.Messages.MessageBox.ShowMessage("امکان ویرایش دوره جاري وجود ندارد.");
@@ -473,9 +473,11 @@ public class FinReportElectronicDafater : System.Windows.Forms.Form
             long _editingFinPeriodId = -1;
             if (_BindManager.EditMode == EditModeStyle.Addnew)
                 _editingFinPeriodId = -1;
+            else
+                _editingFinPeriodId = Convert.ToInt64(_BindManager.CurrentRow[ElectronicDaftarTable.Id.ColumnName]);
 
-            // The checker gets -1 as the editing id whether adding or editing, so an existing row
-            // being edited is checked as if it were new.
+            // The checker gets -1 as the editing id when adding, and the row's own id when
+            // editing, so an existing row being edited is not checked against itself.
             int _result = _finPeriodService.IsValidToCreateThisPeriodDaftar(Convert.ToDateTime(this.dtStartPeriodDate.GregorianValue), Convert.ToDateTime(this.dtEndPeriodDate.GregorianValue), _editingFinPeriodId);
 
             // Zero means the dates are accepted. 1 and 2 have their own messages, and any other

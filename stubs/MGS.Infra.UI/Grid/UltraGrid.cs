@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using MGS.Infra.Tiers;
 using MGS.Infra.Tiers.Interfaces;
+using MGS.Infra.UI.Controls;
 
 namespace MGS.Infra.UI.Controls.Ultra.Grid
 {
@@ -17,6 +18,7 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         private InheritableBoolean _allowAddNew = InheritableBoolean.True;
         private InheritableBoolean _allowDelete = InheritableBoolean.True;
         private bool _editLock;
+        private bool _opened;
 
         public UltraGrid()
         {
@@ -45,7 +47,16 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         public bool EditLock
         {
             get { return _editLock; }
-            set { _editLock = value; Apply(); }
+            set { _editLock = value; _opened = false; Apply(); }
+        }
+
+        /// <summary>A bind manager locks its grid while browsing and opens it for editing while it
+        /// adds or edits: a grid the designer left read-only (AllowEdit False) takes typed rows then.</summary>
+        internal void OpenForEditing(bool editing)
+        {
+            _editLock = !editing;
+            _opened = editing;
+            Apply();
         }
 
         public new InheritableBoolean AllowEdit
@@ -68,7 +79,7 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
 
         private void Apply()
         {
-            base.AllowEdit = _editLock ? InheritableBoolean.False : _allowEdit;
+            base.AllowEdit = _editLock ? InheritableBoolean.False : _opened ? InheritableBoolean.True : _allowEdit;
             base.AllowAddNew = _editLock ? InheritableBoolean.False : _allowAddNew;
             base.AllowDelete = _editLock ? InheritableBoolean.False : _allowDelete;
         }
@@ -106,6 +117,12 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             }
         }
 
+        /// <summary>Columns made from the data are the grid's own columns, as the ones a form adds.</summary>
+        protected override GridEXColumn NewColumn(string key)
+        {
+            return new UltraGridColumn { Key = key };
+        }
+
         /// <summary>Number and date columns are edited in their column's CustomEditControl.</summary>
         protected override Control ColumnEditControl(GridEXColumn column, object value)
         {
@@ -123,11 +140,19 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             return own;
         }
 
-        /// <summary>Date columns show the day in the solar calendar, as their editor does.</summary>
+        /// <summary>Date columns show the day in the solar calendar, as their editor does; a lookup
+        /// column shows the text of the Service row its value names.</summary>
         protected override object DisplayValue(GridEXColumn column, object value)
         {
             UltraGridColumn c = column as UltraGridColumn;
+            if (c != null && c.IsLookup) return c.LookupText(value);
             return c != null && c.EditType == EditType.Date && value is DateTime ? MGS.Infra.UI.Controls.DateTimePicker.ToSolar((DateTime)value) : value;
+        }
+
+        /// <summary>Raises AddingRecord for the current row, a record the bind manager just added.</summary>
+        internal void RaiseAddingRecord()
+        {
+            OnAddingRecord(new System.ComponentModel.CancelEventArgs());
         }
 
         internal void MoveToDataRow(DataRow row)
@@ -195,13 +220,21 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
 
         public UltraGridColumn() { }
 
-        /// <summary>The control the grid edits the column's cells in: a number box for numeric
-        /// columns, a Persian date box for date columns; null for the others.</summary>
+        /// <summary>The control the grid edits the column's cells in: a lookup of the Service's rows
+        /// for a lookup column, a number box for numeric columns, a Persian date box for date
+        /// columns; null for the others.</summary>
         public Control CustomEditControl
         {
             get
             {
-                if (_customEditControl == null && EditType == EditType.Numeric)
+                if (_customEditControl == null && IsLookup)
+                {
+                    LookupCombo combo = new LookupCombo { Service = Service, ValueMember = LookupValueDataMember, TextMember = LookupTextDataMember, Width = Math.Max(Width, 150) };
+                    combo.CodeMember = string.IsNullOrEmpty(LookupCodeDataMember) ? LookupValueDataMember : LookupCodeDataMember;
+                    combo.Columns.AddRange(_lookupColumns);
+                    _customEditControl = combo;
+                }
+                else if (_customEditControl == null && EditType == EditType.Numeric)
                     _customEditControl = new MGS.Infra.UI.Controls.TextBox { DataType = MGS.Infra.UI.Controls.ExType.Double, Width = Width };
                 else if (_customEditControl == null && EditType == EditType.Date)
                     _customEditControl = new MGS.Infra.UI.Controls.DateTimePicker { Width = Width };
@@ -211,6 +244,28 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
         }
 
         internal bool HasOwnEditControl { get { return CustomEditControl is IControl; } }
+
+        /// <summary>A column whose cells hold the LookupValueDataMember of a Service row.</summary>
+        internal bool IsLookup
+        {
+            get { return Service != null && !string.IsNullOrEmpty(LookupValueDataMember) && !string.IsNullOrEmpty(LookupTextDataMember); }
+        }
+
+        private DataTable _lookupRows;
+
+        /// <summary>The LookupTextDataMember of the Service row (read once, with the Service's
+        /// Criteria) whose value is this one; the value itself when no row has it.</summary>
+        internal object LookupText(object value)
+        {
+            if (value == null || value == DBNull.Value) return value;
+            if (_lookupRows == null) _lookupRows = (DataTable)Service.GetByCriteria(Service.Criteria, Service.OrderBy);
+            if (!_lookupRows.Columns.Contains(LookupValueDataMember) || !_lookupRows.Columns.Contains(LookupTextDataMember)) return value;
+            string key = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim();
+            foreach (DataRow r in _lookupRows.Rows)
+                if (Convert.ToString(r[LookupValueDataMember], System.Globalization.CultureInfo.InvariantCulture).Trim() == key)
+                    return r[LookupTextDataMember];
+            return value;
+        }
 
         public EditType EditType { get; set; }
         public bool Required { get; set; }
