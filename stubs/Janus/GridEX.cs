@@ -293,20 +293,22 @@ namespace Janus.Windows.GridEX
             }
         }
 
-        /// <summary>The current row's position; -1 when there is none.</summary>
+        /// <summary>The current row's position; -1 when there is none. In a grid without rows that
+        /// shows the new-row line, the line is the current row (0).</summary>
         public int Row
         {
-            get { return position; }
+            get { return position < 0 && ShowsNewRowLine ? 0 : position; }
             set { MoveTo(value); }
         }
 
         /// <summary>The current row, or null when the grid has none.</summary>
         public GridEXRow GetRow()
         {
-            return GetRow(position);
+            return GetRow(Row);
         }
 
-        /// <summary>The row at this position, or null when there is none.</summary>
+        /// <summary>The row at this position, or null when there is none; the new-row line, under
+        /// the rows, is a NewRecord row without a record.</summary>
         public GridEXRow GetRow(int index)
         {
             if (data == null || index < 0) return null;
@@ -315,6 +317,7 @@ namespace Janus.Windows.GridEX
                 DataRowView r = data[index];
                 return new GridEXRow(this, r, index, r.IsNew ? RowType.NewRecord : RowType.Record);
             }
+            if (index == data.Count && ShowsNewRowLine) return new GridEXRow(this, null, index, RowType.NewRecord);
             return null;
         }
 
@@ -361,7 +364,7 @@ namespace Janus.Windows.GridEX
                         if (row != null) items.Add(new GridEXSelectedItem(row));
                     }
                 }
-                if (items.Count == 0 && GetRow() != null) items.Add(new GridEXSelectedItem(GetRow()));
+                if (items.Count == 0 && GetRow(position) != null) items.Add(new GridEXSelectedItem(GetRow(position)));
                 return new GridEXSelectedItemCollection(this, items);
             }
         }
@@ -412,7 +415,7 @@ namespace Janus.Windows.GridEX
                     return;
                 }
             if (allowAddNew != InheritableBoolean.True || !data.AllowNew) return;
-            data.AddNew();
+            AddNewRecord();
             MoveTo(data.Count - 1);
         }
 
@@ -860,12 +863,17 @@ namespace Janus.Windows.GridEX
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
             // The column's own editor starts with the typed character; an editor the handler gave
             // gets it as EditChar.
-            TextBoxBase box = InputBox(own);
-            if (init.EditControl == own && editChar != '\0' && box != null)
-            {
-                box.Text = editChar.ToString();
-                box.Select(1, 0);
-            }
+            if (init.EditControl == own && editChar != '\0') TypeIntoColumnEditControl(own, editChar);
+        }
+
+        /// <summary>Puts the character that started the edit into the column's own editor: its box
+        /// then holds that character alone.</summary>
+        protected virtual void TypeIntoColumnEditControl(Control editor, char c)
+        {
+            TextBoxBase box = InputBox(editor);
+            if (box == null) return;
+            box.Text = c.ToString();
+            box.Select(1, 0);
         }
 
         /// <summary>A click on a cell starts its edit, as a typed character does.</summary>
@@ -932,14 +940,18 @@ namespace Janus.Windows.GridEX
 
         private void CustomEdit_Leave(object sender, EventArgs e) { EndCustomEditing(true); }
 
-        /// <summary>Enter and Escape end the edit from a control inside the editor too.</summary>
+        /// <summary>Enter, Tab and Escape end the edit from a control inside the editor too; Enter and
+        /// Tab then go on to the next cell (Shift+Tab to the one before), as Tab does from a cell the
+        /// grid edits itself, and Tab from the last cell to the next control.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape))
+            bool tab = (keyData & ~Keys.Shift) == Keys.Tab;
+            if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape && !tab))
                 return base.ProcessDialogKey(keyData);
             // A handler's error is reported as the message loop reports the others.
-            try { EndCustomEditing(keyData == Keys.Enter); }
+            try { EndCustomEditing(keyData != Keys.Escape); }
             catch (Exception ex) { Application.OnThreadException(ex); }
+            if (keyData != Keys.Escape && !view.ToNextCell(tab ? keyData : Keys.Tab) && tab) return base.ProcessDialogKey(keyData);
             return true;
         }
 
@@ -1104,7 +1116,7 @@ namespace Janus.Windows.GridEX
             if (e.KeyCode == Keys.Down && data.Count > 0 && data[position].IsNew) View_RowLeave(view, new DataGridViewCellEventArgs(0, position));
             ClampPosition();
             if (data.Count > 0 && data[position].IsNew) return;
-            data.AddNew();
+            AddNewRecord();
             ResyncRows();
             MoveTo(data.Count - 1);
             e.Handled = true;
@@ -1141,6 +1153,21 @@ namespace Janus.Windows.GridEX
             {
                 row.CancelEdit();
                 MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>Starts a record at the end; it takes the DefaultValue of the root table's columns.</summary>
+        private void AddNewRecord()
+        {
+            DataRowView row = data.AddNew();
+            foreach (GridEXColumn column in rootTable.Columns)
+            {
+                DataColumn dc = column.DefaultValue == null ? null : column.BoundColumn(row.Row.Table);
+                if (dc == null || dc.ReadOnly) continue;
+                try { row[dc.ColumnName] = column.DefaultValue; }
+                catch (ArgumentException) { }
+                catch (FormatException) { }
+                catch (InvalidCastException) { }
             }
         }
 
@@ -1251,6 +1278,9 @@ namespace Janus.Windows.GridEX
             /// <summary>The row the current cell moves to, while it moves: a move inside the row
             /// raises RowLeave as well.</summary>
             internal int MovingTo = -1;
+
+            /// <summary>Makes the next cell current (the one before with Shift); false from the last one.</summary>
+            internal bool ToNextCell(Keys keyData) { return ProcessTabKey(keyData); }
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {

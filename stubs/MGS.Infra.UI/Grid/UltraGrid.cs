@@ -26,6 +26,17 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             Apply();
         }
 
+        /// <summary>
+        /// The record a GridBindManager added is committed: AddingRecord fills or vetoes it, as when
+        /// the grid commits a record added in it. False when a handler vetoes it.
+        /// </summary>
+        internal bool CommitAdding()
+        {
+            var e = new System.ComponentModel.CancelEventArgs();
+            OnAddingRecord(e);
+            return !e.Cancel;
+        }
+
         /// <summary>The root table's columns.</summary>
         public UltraGridColumnCollection Columns { get { return _columns; } }
 
@@ -119,6 +130,14 @@ namespace MGS.Infra.UI.Controls.Ultra.Grid
             if (c == null || !c.HasOwnEditControl) return null;
             ((IControl)c.CustomEditControl).SetValue(value);
             return c.CustomEditControl;
+        }
+
+        /// <summary>A date editor takes the character as typed into it: the start of a new date.</summary>
+        protected override void TypeIntoColumnEditControl(Control editor, char c)
+        {
+            MGS.Infra.UI.Controls.DateTimePicker date = editor as MGS.Infra.UI.Controls.DateTimePicker;
+            if (date != null) date.TypeFirst(c);
+            else base.TypeIntoColumnEditControl(editor, c);
         }
 
         protected override bool ReadColumnEditControl(GridEXColumn column, Control editor, out object value)
