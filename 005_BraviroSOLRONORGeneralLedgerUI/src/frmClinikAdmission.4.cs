@@ -53,7 +53,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             if (_BindManager.CurrentRow != null)
             {
                 // Once TasviehStatus is true, editing and deleting through the navigator are
-                // blocked. Convert.ToBoolean throws if the column holds DBNull.
+                // blocked. A new row holds the column's default, false (Convert.ToBoolean throws on DBNull).
                 if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.TasviehStatus.ColumnName]))
                 {
                     ultraNavigator1.AllowEdit = ultraNavigator1.AllowDelete = false;

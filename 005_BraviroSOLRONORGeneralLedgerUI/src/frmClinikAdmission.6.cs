@@ -225,8 +225,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         /// <summary>
         /// Goes the other way from txtYearBirth_TextChanged: the year box takes the first four
-        /// characters of the date. The value must hold at least four characters or Substring
-        /// throws.
+        /// characters of the date. The box raises Changed only once it holds a whole date, so the
+        /// value has the four characters that Substring takes.
         /// </summary>
         private void txtBirthDate_Changed(object sender, EventArgs e)
         {

@@ -129,7 +129,7 @@ CREATE TABLE ClinikAdmission (
   SpecialEquipmentDoctorPrice BIGINT NULL,
   StartTime VARCHAR(250) NULL,
   TasviehByDoctor TINYINT(1) NULL,
-  TasviehStatus TINYINT(1) NULL,
+  TasviehStatus TINYINT(1) NULL DEFAULT 0,
   TimeDiscountPercent DECIMAL(18,4) NULL,
   TimeDiscountPrice BIGINT NULL,
   TotalDrugPlusDescription VARCHAR(250) NULL,

@@ -211,6 +211,60 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionRows)); }
 
+        public static void NewAdmission()
+        {
+            const long period = 91205;
+            InPeriod(period);
+            Sql("DELETE FROM ClinikOperationRoom WHERE FinPeriodId = @P; DELETE FROM ClinikParts WHERE FinPeriodId = @P; DELETE FROM ClinikAdmission WHERE FinPeriodId = @P;" +
+                "DELETE FROM ClinikCustomersInfo WHERE CustomerCode = 'L12-DR5'; DELETE FROM ClinikOpration WHERE OprationCode = 'L12-OP5';" +
+                "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, CustomerStatus) VALUES ('L12-DR5', 'Dr Nadery', 3, 1);" +
+                "INSERT INTO ClinikOpration (OprationCode, OprationDesc) VALUES ('L12-OP5', 'Septoplasty')", "@P", period);
+            long doctor = Convert.ToInt64(Sql("SELECT CustomerID FROM ClinikCustomersInfo WHERE CustomerCode = 'L12-DR5'"));
+            long operation = Convert.ToInt64(Sql("SELECT Id FROM ClinikOpration WHERE OprationCode = 'L12-OP5'"));
+            // A new admission is typed and saved with the navigator.
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikAdmission frm = AdmissionScreen())
+            using (CloseDialogs(messages))
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtCustomerName").Text = "Reza";
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtCustomerLastName").Text = "Amini";
+                foreach (string box in new[] { "txtSexualityStatus", "txtMarriedStatus", "txtAnesthesiaStatus", "txtOprationType", "txtForeignStatus", "txtOutpatientsStatus", "txtCanselStatus" })
+                    Find<MGS.Infra.UI.Controls.TextBox>(frm, box).Text = "1";
+                Find<LookupCombo>(frm, "CmbDoctor").Value = doctor;
+                Find<LookupCombo>(frm, "cmbOperation").Value = operation;
+                Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbInsuranceType").SelectedIndex = 0;
+                nav.PerformClick(nav.btnOk);
+                Assert.Empty(messages);
+                Assert.Equal(EditModeStyle.None, frm._BindManager.EditMode);
+            }
+            // The admission, its operating-room and ward records (its id and period) and its two invoices are kept.
+            object id = Sql("SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P AND CustomerLastName = 'Amini'", "@P", period);
+            Assert.Equal(operation, Convert.ToInt64(Sql("SELECT OprationId FROM ClinikOperationRoom WHERE AdmissionId = @A AND FinPeriodId = @P", "@A", id, "@P", period)));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ClinikParts WHERE AdmissionId = @A AND FinPeriodId = @P", "@A", id, "@P", period)));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT (SELECT COUNT(*) FROM ClinikInvoice WHERE AdmissionId = @A) + (SELECT COUNT(*) FROM ClinikInvoiceManual WHERE AdmissionId = @A)", "@A", id)));
+            string code = Convert.ToString(Sql("SELECT AdmissionCode FROM ClinikAdmission WHERE AdmissionId = @A", "@A", id));
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal("Reza Amini", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+            }
+            using (frmClinikPartInfo frm = new frmClinikPartInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.StartsWith("Reza", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+            }
+        }
+
+        [Fact]
+        public void NewAdmissionSavedWithItsOperatingRoomWardAndInvoiceRows() { Run(typeof(L12ClinikJobsTests), nameof(NewAdmission)); }
+
         public static void Settlement()
         {
             const long period = 91208;

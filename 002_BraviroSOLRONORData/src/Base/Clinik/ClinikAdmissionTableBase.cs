@@ -312,7 +312,7 @@ namespace Braviro.SOLRONOR.Data.Base
 			SpecialEquipmentDoctorPrice = MGS.Data.DataTableBase.AddDataColumn(true, "SpecialEquipmentDoctorPrice", typeof(Int64), null, 8, false);
 			StartTime = MGS.Data.DataTableBase.AddDataColumn(true, "StartTime", typeof(String), null, 250, false);
 			TasviehByDoctor = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehByDoctor", typeof(Boolean), null, 1, false);
-			TasviehStatus = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehStatus", typeof(Boolean), null, 1, false);
+			TasviehStatus = MGS.Data.DataTableBase.AddDataColumn(true, "TasviehStatus", typeof(Boolean), false, 1, false);
 			TimeDiscountPercent = MGS.Data.DataTableBase.AddDataColumn(true, "TimeDiscountPercent", typeof(Decimal), null, 9, false);
 			TimeDiscountPrice = MGS.Data.DataTableBase.AddDataColumn(true, "TimeDiscountPrice", typeof(Int64), null, 8, false);
 			TotalDrugPlusDescription = MGS.Data.DataTableBase.AddDataColumn(true, "TotalDrugPlusDescription", typeof(String), null, 250, false);
