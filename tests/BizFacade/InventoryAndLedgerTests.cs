@@ -2,10 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using Braviro.SOLDAVIO.BizFacadeLayer;
-using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using MGS.Data;
 using Xunit;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.BizFacade
 {
@@ -22,7 +22,7 @@ namespace Braviro.Tests.BizFacade
                     dt.Columns.Add(c);
                 dt.Rows.Add(s.WH, s.Article, 10, 3);
                 new WarehouseCardexBFL().SetFirstStore(s.Period, dt);
-                long inventory = OwnStock.Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID) " +
+                long inventory = Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID) " +
                     "VALUES (@p0, 1, @p1, @p1, @p2, 1)", s.Period, OwnStock.Day, s.WH);
                 var tags = new InventoryTagBFL();
 
@@ -53,18 +53,18 @@ namespace Braviro.Tests.BizFacade
         /// <summary>A template of entity 4 (return documents): debit 1101 / credit 2101 with quantity * price.</summary>
         private static long[] AddTemplate(string priceFormula)
         {
-            long qty = OwnStock.Insert("INSERT INTO SOLRONOR.FinEntityInfoFields (FinEntityID, FinEntityFieldName, FinEntityFieldType) VALUES (@p0, 'WHCardexValueEnter', 4)", Entity);
-            long price = OwnStock.Insert("INSERT INTO SOLRONOR.FinEntityInfoFields (FinEntityID, FinEntityFieldName, FinEntityFieldType) VALUES (@p0, 'WHCardexPriceEnter', 4)", Entity);
-            long template = OwnStock.Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplates (FinEntityID) VALUES (@p0)", Entity);
+            long qty = Insert("INSERT INTO SOLRONOR.FinEntityInfoFields (FinEntityID, FinEntityFieldName, FinEntityFieldType) VALUES (@p0, 'WHCardexValueEnter', 4)", Entity);
+            long price = Insert("INSERT INTO SOLRONOR.FinEntityInfoFields (FinEntityID, FinEntityFieldName, FinEntityFieldType) VALUES (@p0, 'WHCardexPriceEnter', 4)", Entity);
+            long template = Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplates (FinEntityID) VALUES (@p0)", Entity);
             string formula = priceFormula ?? "@Param_" + qty + " * @Param_" + price;
-            OwnStock.Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplateItems (FinEntityInfoTemplateID, FinEntityInfoTemplateItemAccCode, " +
+            Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplateItems (FinEntityInfoTemplateID, FinEntityInfoTemplateItemAccCode, " +
                 "FinEntityInfoTemplateItemPriceFormula, FinEntityInfoTemplateItemMode) VALUES (@p0, '1101', @p1, 1), (@p0, '2101', @p1, 2)", template, formula);
             return new[] { template, qty, price };
         }
 
         private static void RemoveTemplate(long[] ids)
         {
-            OwnStock.Rows("DELETE FROM SOLRONOR.FinEntityInfoTemplateItems WHERE FinEntityInfoTemplateID = @p0;" +
+            Query("DELETE FROM SOLRONOR.FinEntityInfoTemplateItems WHERE FinEntityInfoTemplateID = @p0;" +
                 "DELETE FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityInfoTemplateID = @p0;" +
                 "DELETE FROM SOLRONOR.FinEntityInfoFields WHERE FinEntityFieldID IN (@p1, @p2); SELECT 1", ids[0], ids[1], ids[2]);
         }
@@ -92,14 +92,14 @@ namespace Braviro.Tests.BizFacade
 
                     object voucher = TempDocOf(first);
                     Assert.NotEqual(voucher.ToString(), TempDocOf(second).ToString());
-                    DataTable lines = OwnStock.Rows("SELECT FinTempDocItemAccCode, FinTempDocItemPrice, FinTempDocItemType FROM SOLRONOR.FinTempDocItems " +
+                    DataTable lines = Query("SELECT FinTempDocItemAccCode, FinTempDocItemPrice, FinTempDocItemType FROM SOLRONOR.FinTempDocItems " +
                         "WHERE FinTempDocID = @p0 ORDER BY FinTempDocItemType", voucher);
                     Assert.Equal(new[] { "1101 20 1", "2101 20 2" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDouble(r[1]) + " " + r[2]));
 
                     bfl.DeleteFromTempDoc(Entity, voucher + ", " + TempDocOf(second));
                     Assert.Equal(DBNull.Value, TempDocOf(first));
                     Assert.Equal(DBNull.Value, TempDocOf(second));
-                    Assert.Equal(0L, Convert.ToInt64(OwnStock.Rows("SELECT COUNT(*) FROM SOLRONOR.FinTempDocItems WHERE FinTempDocID = @p0", voucher).Rows[0][0]));
+                    Assert.Equal(0L, Convert.ToInt64(Query("SELECT COUNT(*) FROM SOLRONOR.FinTempDocItems WHERE FinTempDocID = @p0", voucher).Rows[0][0]));
                 }
                 finally
                 {
@@ -117,13 +117,13 @@ namespace Braviro.Tests.BizFacade
                 try
                 {
                     DataRow doc = s.Doc(Entity, 9, 2, 0, 10.0);
-                    long vouchers = Convert.ToInt64(OwnStock.Rows("SELECT COUNT(*) FROM SOLRONOR.FinTempDocs").Rows[0][0]);
+                    long vouchers = Convert.ToInt64(Query("SELECT COUNT(*) FROM SOLRONOR.FinTempDocs").Rows[0][0]);
 
                     Assert.ThrowsAny<Exception>(() => new WareDocsBFL().InsertToTempDoc(Entity,
                         Criteria.EqualCriteria(WareDocsTableBase.WHDocID.ColumnName, doc[WareDocsTableBase.WHDocID.ColumnName]).SQL));
 
                     Assert.Equal(DBNull.Value, TempDocOf(doc));
-                    Assert.Equal(vouchers, Convert.ToInt64(OwnStock.Rows("SELECT COUNT(*) FROM SOLRONOR.FinTempDocs").Rows[0][0]));
+                    Assert.Equal(vouchers, Convert.ToInt64(Query("SELECT COUNT(*) FROM SOLRONOR.FinTempDocs").Rows[0][0]));
                 }
                 finally
                 {

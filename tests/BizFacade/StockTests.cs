@@ -5,10 +5,8 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using MGS.Data;
-using MGS.Data.Helper;
-using MGS.Infra.Tiers;
-using MySqlConnector;
 using Xunit;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.BizFacade
 {
@@ -23,16 +21,6 @@ namespace Braviro.Tests.BizFacade
             WH = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (1, 'C2', 'C2', 1)");
             Article = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable, WHArticleForAllWarehouse) VALUES ('C2', 1, 'C2', 0, 0)");
             Period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate) VALUES (1, '2031-03-21', '2032-03-20')");
-        }
-
-        public static DataTable Rows(string sql, params object[] values)
-        {
-            return Helper.ExecuteDataset(Services.GetConnectionString(), CommandType.Text, sql, values.Select((v, i) => new MySqlParameter("@p" + i, v)).ToArray()).Tables[0];
-        }
-
-        public static long Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt64(Rows(sql + "; SELECT LAST_INSERT_ID()", values).Rows[0][0]);
         }
 
         /// <summary>Saves a stock document of the period through the business layer, one cardex row per quantity.</summary>
@@ -74,7 +62,7 @@ namespace Braviro.Tests.BizFacade
 
         public void Dispose()
         {
-            Rows("DELETE c FROM WarehouseCardex c JOIN WareDocs d ON d.WHDocID = c.WHDocID WHERE d.WarePeriodID = @p0;" +
+            Query("DELETE c FROM WarehouseCardex c JOIN WareDocs d ON d.WHDocID = c.WHDocID WHERE d.WarePeriodID = @p0;" +
                  "DELETE FROM WareDocs WHERE WarePeriodID = @p0; DELETE FROM WarePeriodsInfo WHERE WarePeriodID = @p0;" +
                  "DELETE FROM InventoryTag WHERE WHID = @p1; DELETE FROM InventoryInfo WHERE WarePeriodID = @p0;" +
                  "DELETE FROM WareArticlesWarehouse WHERE WHID = @p1; DELETE FROM WarehouseInfo WHERE WHID = @p1;" +
@@ -144,7 +132,7 @@ namespace Braviro.Tests.BizFacade
         {
             using (var s = new OwnStock())
             {
-                long order = OwnStock.Insert("INSERT INTO ProductionOrders (ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderFlut1, " +
+                long order = Insert("INSERT INTO ProductionOrders (ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderFlut1, " +
                     "ProdOrderType, ProdOrderIndustLenght, ProdOrderIndustWidth, ContractCode, WHContactID, WHArticleID) VALUES ('C2-1', @p0, 5, 3, 1, 1, 1, 1, 'C2', 1, @p1)",
                     OwnStock.Day, s.Article);
                 try
@@ -153,12 +141,12 @@ namespace Braviro.Tests.BizFacade
                     Criteria open = bfl.GetCriteriaForNonCompletOreder(s.Article, 1);
                     Assert.Equal(1, bfl.GetRecordCount(open, null));
                     DataRow issue = OwnStock.CardexRow(s.Doc(2, 7, 0, 5));
-                    OwnStock.Rows("UPDATE WarehouseCardex SET ProdOrderID = @p0 WHERE WHCardexID = @p1; SELECT 1", order, issue[WarehouseCardexTableBase.WHCardexID.ColumnName]);
+                    Query("UPDATE WarehouseCardex SET ProdOrderID = @p0 WHERE WHCardexID = @p1; SELECT 1", order, issue[WarehouseCardexTableBase.WHCardexID.ColumnName]);
                     Assert.Equal(0, bfl.GetRecordCount(open, null));
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE FROM ProductionOrders WHERE ProdOrderID = @p0; SELECT 1", order);
+                    Query("DELETE FROM ProductionOrders WHERE ProdOrderID = @p0; SELECT 1", order);
                 }
             }
         }
@@ -169,16 +157,16 @@ namespace Braviro.Tests.BizFacade
             const long shift = 90271;
             using (var s = new OwnStock())
             {
-                long paper = OwnStock.Insert("INSERT INTO ProdSheetPaperUsageH (StaffShiftID, ProdSheetPaperUsageNo, ProdSheetPaperUsagePrepareDate, " +
+                long paper = Insert("INSERT INTO ProdSheetPaperUsageH (StaffShiftID, ProdSheetPaperUsageNo, ProdSheetPaperUsagePrepareDate, " +
                     "ProdSheetPaperUsageDate, SingleFaceWastage) VALUES (@p0, 1, @p1, @p1, 0)", shift, OwnStock.Day);
-                long glue = OwnStock.Insert("INSERT INTO ProdSheetGlueUsageH (StaffShiftID, ProdSheetGlueHNo, ProdSheetGlueHPrepareDate, " +
+                long glue = Insert("INSERT INTO ProdSheetGlueUsageH (StaffShiftID, ProdSheetGlueHNo, ProdSheetGlueHPrepareDate, " +
                     "ProdSheetGlueHDate, ProdSheetGlueHRemainBefore, ProdSheetGlueHRemainAfter) VALUES (@p0, 1, @p1, @p1, 0, 0)", shift, OwnStock.Day);
                 try
                 {
-                    OwnStock.Insert("INSERT INTO ProdSheetPaperUsageD (WHArticleID, ProdSheetPaperUsageID, ProdSheetPaperUsageDSequence, ProdSheetPaperUsageDTotalUsage, " +
+                    Insert("INSERT INTO ProdSheetPaperUsageD (WHArticleID, ProdSheetPaperUsageID, ProdSheetPaperUsageDSequence, ProdSheetPaperUsageDTotalUsage, " +
                         "ProdSheetPaperUsageDFirstWastage, ProdSheetPaperUsageDEndWastage, ProdSheetPaperUsageDRemainBefore, ProdSheetPaperUsageDGetWarehouse) " +
                         "VALUES (@p0, @p1, 1, 5, 0, 0, 0, 6)", s.Article, paper);
-                    OwnStock.Insert("INSERT INTO ProdSheetGlueUsageD (WHArticleID, ProdSheetGlueHID, ProdSheetGlueDSequence, ProdSheetGlueDRemainBefore, " +
+                    Insert("INSERT INTO ProdSheetGlueUsageD (WHArticleID, ProdSheetGlueHID, ProdSheetGlueDSequence, ProdSheetGlueDRemainBefore, " +
                         "ProdSheetGlueDGetWarehouse, ProdSheetGlueDUsage) VALUES (@p0, @p1, 1, 0, 3, 2)", s.Article, glue);
                     s.Doc(2, 4, 0, 9);
 
@@ -192,7 +180,7 @@ namespace Braviro.Tests.BizFacade
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE FROM ProdSheetPaperUsageD WHERE ProdSheetPaperUsageID = @p0; DELETE FROM ProdSheetPaperUsageH WHERE ProdSheetPaperUsageID = @p0;" +
+                    Query("DELETE FROM ProdSheetPaperUsageD WHERE ProdSheetPaperUsageID = @p0; DELETE FROM ProdSheetPaperUsageH WHERE ProdSheetPaperUsageID = @p0;" +
                         "DELETE FROM ProdSheetGlueUsageD WHERE ProdSheetGlueHID = @p1; DELETE FROM ProdSheetGlueUsageH WHERE ProdSheetGlueHID = @p1; SELECT 1", paper, glue);
                 }
             }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.GeneralLedgerUI;
@@ -9,6 +8,7 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Ledger
 {
@@ -16,11 +16,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L12ClinikJobsTests
     {
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
         /// <summary>The program's settings, in a financial period of the test's own.</summary>
         private static void InPeriod(long period)
         {
@@ -28,22 +23,6 @@ namespace Braviro.Tests.Ledger
             info.GetFinAccSystemInfo();
             info.CurrentFinPeriodID = period;
             App.finAccSysInfo = info;
-        }
-
-        /// <summary>Closes each dialog that opens and keeps its text.</summary>
-        private static Timer CloseDialogs(System.Collections.Generic.List<string> seen)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    seen.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         private static string UserName
@@ -68,7 +47,7 @@ namespace Braviro.Tests.Ledger
             var day = new DateTime(2026, 3, 1);
             var messages = new System.Collections.Generic.List<string>();
             using (var frm = new frmClinikInputOutputTime(2))
-            using (CloseDialogs(messages))
+            using (CloseDialogs(messages, 50))
             {
                 frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
@@ -119,7 +98,7 @@ namespace Braviro.Tests.Ledger
             long drug = Convert.ToInt64(Sql("SELECT DragId FROM ClinikDrags WHERE DragCode = 'L12-D'"));
             var messages = new System.Collections.Generic.List<string>();
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
-            using (CloseDialogs(messages))
+            using (CloseDialogs(messages, 50))
             {
                 frm.Show();
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-703";
@@ -159,7 +138,7 @@ namespace Braviro.Tests.Ledger
         private static frmClinikAdmission AdmissionScreen()
         {
             frmClinikAdmission frm;
-            using (CloseDialogs(new System.Collections.Generic.List<string>()))
+            using (CloseDialogs(new System.Collections.Generic.List<string>(), 50))
                 frm = new frmClinikAdmission();
             typeof(frmClinikAdmission).GetMethod("InitializeComponent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, null);
             return frm;
@@ -182,7 +161,7 @@ namespace Braviro.Tests.Ledger
             // The admission is edited and saved: its operating-room and ward records are created.
             var messages = new System.Collections.Generic.List<string>();
             using (frmClinikAdmission frm = AdmissionScreen())
-            using (CloseDialogs(messages))
+            using (CloseDialogs(messages, 50))
             {
                 frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
@@ -224,7 +203,7 @@ namespace Braviro.Tests.Ledger
             // A new admission is typed and saved with the navigator.
             var messages = new System.Collections.Generic.List<string>();
             using (frmClinikAdmission frm = AdmissionScreen())
-            using (CloseDialogs(messages))
+            using (CloseDialogs(messages, 50))
             {
                 frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
@@ -277,7 +256,7 @@ namespace Braviro.Tests.Ledger
             InPeriod(period);
             var messages = new System.Collections.Generic.List<string>();
             using (var frm = new frmClinikTasviehPersonel(Braviro.SOLRONOR.Common.GeneralEnum.TasviehPersonelType.TasviehEydypersonel))
-            using (CloseDialogs(messages))
+            using (CloseDialogs(messages, 50))
             {
                 frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
@@ -319,7 +298,7 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO ClinikBahrehVaryDetail (BahrehVaryHeaderId, Price) SELECT BahrehVaryHeaderId, TotalPaymentPrice FROM ClinikBahrehVaryHeader WHERE FinPeriodId = @P", "@P", period);
             var messages = new System.Collections.Generic.List<string>();
             using (var frm = new frmClinikBahrehvary())
-            using (CloseDialogs(messages))
+            using (CloseDialogs(messages, 50))
             {
                 frm.Show();
                 UltraGrid grid = Find<UltraGrid>(frm, "gridResult");

@@ -4,10 +4,11 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
@@ -15,26 +16,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L1StartTests
     {
-        /// <summary>
-        /// Starts a timer on the calling UI thread that closes every dialog (message boxes) that
-        /// opens, and records its type and texts.
-        /// </summary>
-        private static System.Windows.Forms.Timer CloseDialogs(List<string> seen)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    seen.Add(f.GetType().Name + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(t => !string.IsNullOrEmpty(t))));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         public static void RunMain()
         {
             var seen = new List<string>();
@@ -77,9 +58,7 @@ namespace Braviro.Tests.Ledger
         public static void OpenEveryScreen()
         {
             // Behind the licence check, as Main goes on: settings loaded, then the main window.
-            App.finAccSysInfo = new FinAccSystemInfo();
-            App.finAccCodedlg = new FinAccCode();
-            App.finAccSysInfo.GetFinAccSystemInfo();
+            LoadSettingsAsMainDoes();
             var seen = new List<string>();
             var errors = new List<Exception>();
             ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);

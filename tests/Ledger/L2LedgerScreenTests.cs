@@ -9,6 +9,7 @@ using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Ledger
 {
@@ -37,11 +38,6 @@ namespace Braviro.Tests.Ledger
             info.CurrentFinPeriodStartDate = new DateTime(2024, 1, 1);
             info.CurrentFinPeriodEndDate = new DateTime(2024, 12, 31);
             App.finAccSysInfo = info;
-        }
-
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
         }
 
         private static void WaitFor(Func<bool> done)

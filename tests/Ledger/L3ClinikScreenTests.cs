@@ -1,11 +1,10 @@
 using System;
-using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI.Controls;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Ledger
 {
@@ -13,11 +12,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L3ClinikScreenTests
     {
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
         private static object Admission(string column)
         {
             return Sql("SELECT " + column + " FROM ClinikAdmission WHERE AdmissionCode = 'T-9301'");

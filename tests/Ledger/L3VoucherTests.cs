@@ -8,6 +8,7 @@ using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Ledger
 {
@@ -17,20 +18,9 @@ namespace Braviro.Tests.Ledger
     {
         private const long Period = 9301;
 
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
         private static void AddRow(UltraGrid grid, long accId, string code, decimal? debit, decimal? credit)
         {
-            grid.MoveToNewRecord();
-            grid.SetValue("FinAccID", accId);
-            grid.SetValue("FinAccCode", code);
-            grid.SetValue("FinTransactionsDDesc", "اجاره");
-            grid.SetValue("DebitPrice", debit);
-            grid.SetValue("CreditPrice", credit);
-            grid.UpdateData();
+            AddLine(grid, "FinAccID", accId, "FinAccCode", code, "FinTransactionsDDesc", "اجاره", "DebitPrice", debit, "CreditPrice", credit);
         }
 
         public static void Voucher()

@@ -1,12 +1,12 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using Braviro.SOLRONOR.BizFacadeLayer;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
@@ -14,17 +14,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L5ClinikScreenTests
     {
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
-        private static void LoadSystemInfo()
-        {
-            App.finAccSysInfo = new FinAccSystemInfo();
-            App.finAccSysInfo.GetFinAccSystemInfo();
-        }
-
         public static void Receipt()
         {
             Sql("DELETE FROM ClinikReceipt WHERE Payee = 'L5-R1'; DELETE FROM FinAccCodes WHERE FinAccID IN (95101, 95102);" +
@@ -54,13 +43,7 @@ namespace Braviro.Tests.Ledger
         public static void OperationRoom()
         {
             LoadSystemInfo();
-            Sql("DELETE FROM ClinikOperationRoom WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE AdmissionCode = 'L5-701');" +
-                "DELETE FROM ClinikParts WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE AdmissionCode = 'L5-701');" +
-                "DELETE FROM ClinikAdmission WHERE AdmissionCode = 'L5-701';" +
-                "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, AdmissionDate, FinPeriodId) VALUES ('L5-701', 'Hasan Moradi', CURDATE(), @P);" +
-                "INSERT INTO ClinikOperationRoom (AdmissionId, FinPeriodId, OprationDate) SELECT AdmissionId, @P, CURDATE() FROM ClinikAdmission WHERE AdmissionCode = 'L5-701';" +
-                "INSERT INTO ClinikParts (AdmissionId, FinPeriodId) SELECT AdmissionId, @P FROM ClinikAdmission WHERE AdmissionCode = 'L5-701'",
-                "@P", App.finAccSysInfo.CurrentFinPeriodID);
+            Admit("L5-701", "Hasan Moradi");
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             {
                 frm.Show();

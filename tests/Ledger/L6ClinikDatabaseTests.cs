@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -9,11 +8,12 @@ using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Data;
-using MGS.Infra.UI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
@@ -21,22 +21,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L6ClinikDatabaseTests
     {
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
-        private static void LoadSystemInfo()
-        {
-            App.finAccSysInfo = new FinAccSystemInfo();
-            App.finAccSysInfo.GetFinAccSystemInfo();
-        }
-
-        private static IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
         /// <summary>The data the report stand-in last showed for the named report; its window is closed.</summary>
         private static DataTable Shown(string report)
         {
@@ -51,6 +35,21 @@ namespace Braviro.Tests.Ledger
         {
             main.menuMain.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Text == item).PerformClick();
             return main.ActiveMdiChild;
+        }
+
+        /// <summary>The report a MainForm menu item opens, for the solar dates typed, previewed with the named button.</summary>
+        private static void Preview(string item, string from, string to, string button)
+        {
+            var main = new MainForm();
+            try
+            {
+                main.Show();
+                Form frm = Open(main, item);
+                Find<MGS.Infra.UI.Controls.DateTimePicker>(frm, "txtFromDate").Value = from;
+                Find<MGS.Infra.UI.Controls.DateTimePicker>(frm, "txtToDate").Value = to;
+                Find<Button>(frm, button).PerformClick();
+            }
+            finally { main.Close(); }
         }
 
         public static void Invoices()
@@ -164,16 +163,7 @@ namespace Braviro.Tests.Ledger
         {
             Sql("DELETE FROM ClinikAdmission WHERE AdmissionCode = 'L6-601';" +
                 "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, AdmissionDate, OprationType, InssuranceType) VALUES ('L6-601', 'Sara Amini', '2011-03-25', 3, 2)");
-            var main = new MainForm();
-            try
-            {
-                main.Show();
-                Form frm = Open(main, "گزارش معاونت درمان");
-                Find<MGS.Infra.UI.Controls.DateTimePicker>(frm, "txtFromDate").Value = "1390/01/01";
-                Find<MGS.Infra.UI.Controls.DateTimePicker>(frm, "txtToDate").Value = "1390/01/10";
-                Find<Button>(frm, "btnPreview").PerformClick();
-            }
-            finally { main.Close(); }
+            Preview("گزارش معاونت درمان", "1390/01/01", "1390/01/10", "btnPreview");
             DataRow found = Shown("MoavenatDarmanReport").Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["OprationType"]) == 3 && Convert.ToInt32(r["InssuranceType"]) == 2);
             Assert.Equal(1, Convert.ToInt32(found["AdmissionCount"]));
         }
@@ -189,16 +179,7 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, DoctorId, KDoctorPrice, IsDischarge, AdmissionDate, DischargeDate, FinPeriodId) " +
                 "SELECT 'L6-701', 'Reza Nouri', CustomerID, 400000, 1, '2012-03-25', '2012-03-25', @P FROM ClinikCustomersInfo WHERE CustomerCode = 'L6-D1'",
                 "@P", App.finAccSysInfo.CurrentFinPeriodID);
-            var main = new MainForm();
-            try
-            {
-                main.Show();
-                Form frm = Open(main, "جمع صورتحساب پزشکان");
-                Find<MGS.Infra.UI.Controls.DateTimePicker>(frm, "txtFromDate").Value = "1391/01/01";
-                Find<MGS.Infra.UI.Controls.DateTimePicker>(frm, "txtToDate").Value = "1391/01/10";
-                Find<Button>(frm, "btnPrintPreview").PerformClick();
-            }
-            finally { main.Close(); }
+            Preview("جمع صورتحساب پزشکان", "1391/01/01", "1391/01/10", "btnPrintPreview");
             DataRow doctor = Shown("ClinikInvoiceDoctorTotal").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["DoctorName"]) == "Dr L6");
             Assert.Equal(400000m, Convert.ToDecimal(doctor["SumDoctorShare"]));
         }

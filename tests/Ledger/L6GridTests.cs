@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
@@ -15,28 +16,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L6GridTests
     {
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>Closes every message box that opens and keeps its texts.</summary>
-        private static Timer CloseDialogs(List<string> seen)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    seen.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + string.Join(" ", f.GetType()
-                        .GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f))));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>Starts the edit of the current row's cell in this column and types the text into its editor.</summary>
         private static void Type(UltraGrid grid, string key, string text)
         {
@@ -81,8 +60,7 @@ namespace Braviro.Tests.Ledger
 
         public static void RequiredPerson()
         {
-            App.finAccSysInfo = new Braviro.SOLRONOR.BizFacadeLayer.FinAccSystemInfo();
-            App.finAccSysInfo.GetFinAccSystemInfo();
+            LoadSystemInfo();
             var day = new DateTime(2031, 7, 7);
             Sql("DELETE d FROM ClinikInputOutputTimeDetail d JOIN ClinikInputOutputTime h ON h.InputOutPutId = d.InputOutPutId WHERE h.InputDate = @D;" +
                 "DELETE FROM ClinikInputOutputTime WHERE InputDate = @D", "@D", day);

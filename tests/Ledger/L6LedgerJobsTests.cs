@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -11,6 +10,8 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
@@ -18,11 +19,6 @@ namespace Braviro.Tests.Ledger
     [Collection("solronor")]
     public class L6LedgerJobsTests
     {
-        private static T Find<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true).Single();
-        }
-
         /// <summary>Behind the licence check, as App.Main goes on: the settings, then MainForm, whose menu item opens the screen.</summary>
         private static Form Open(MainForm main, string item)
         {
@@ -34,31 +30,8 @@ namespace Braviro.Tests.Ledger
 
         private static MainForm Main()
         {
-            App.finAccSysInfo = new FinAccSystemInfo();
-            App.finAccCodedlg = new FinAccCode();
-            App.finAccSysInfo.GetFinAccSystemInfo();
+            LoadSettingsAsMainDoes();
             return new MainForm();
-        }
-
-        /// <summary>Presses a navigator button; a message box it shows is closed and fails the test.</summary>
-        private static void Press(NavigatorBase nav, Button button)
-        {
-            var seen = new List<string>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        seen.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(t => !string.IsNullOrEmpty(t))));
-                        f.Close();
-                    }
-                };
-                timer.Start();
-                nav.PerformClick(button);
-            }
-            Assert.Empty(seen);
         }
 
         /// <summary>Sends the keys one by one as the message loop does, to the cell editor the grid
@@ -94,17 +67,17 @@ namespace Braviro.Tests.Ledger
                 Form frm = Open(main, "دفاتر الکترونیکی");
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
                 // A new period with "final" left unticked.
-                Press(nav, nav.btnAddNew);
+                PressWithNoDialog(nav, nav.btnAddNew);
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtFinPeriodDesc").Text = "L6-فروردین";
                 Find<DateTimePicker>(frm, "dtStartPeriodDate").Value = "1415/01/01";
                 Find<DateTimePicker>(frm, "dtEndPeriodDate").Value = "1415/01/31";
-                Press(nav, nav.btnOk);
+                PressWithNoDialog(nav, nav.btnOk);
                 // Edited and made final: its dates are not checked against itself, nor is it final before the save.
-                Press(nav, nav.btnEdit);
+                PressWithNoDialog(nav, nav.btnEdit);
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtFinPeriodDesc").Text = "L6-فروردین و اردیبهشت";
                 Find<DateTimePicker>(frm, "dtEndPeriodDate").Value = "1415/02/31";
                 Find<MGS.Infra.UI.Controls.CheckBox>(frm, "chkIsFinal").Checked = true;
-                Press(nav, nav.btnOk);
+                PressWithNoDialog(nav, nav.btnOk);
             }
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ElectronicDaftar WHERE Description LIKE 'L6-%'")));
             Assert.Equal(Solar(1415, 2, 31), Convert.ToDateTime(Sql("SELECT EndDate FROM ElectronicDaftar WHERE Description = 'L6-فروردین و اردیبهشت'")));
@@ -129,10 +102,10 @@ namespace Braviro.Tests.Ledger
                 // slashes), Tab to the rate, the rate, Enter.
                 foreach (string typed in new[] { "14030510\t11000\r", "1403/6/1\t11500\r" })
                 {
-                    Press(nav, nav.btnAddNew);
+                    PressWithNoDialog(nav, nav.btnAddNew);
                     grid.CurrentColumn = grid.RootTable.Columns["CueerncyRateDate"];
                     Keys(grid, typed);
-                    Press(nav, nav.btnOk);
+                    PressWithNoDialog(nav, nav.btnOk);
                 }
             }
             Assert.Equal(Solar(1403, 5, 10), Convert.ToDateTime(Sql("SELECT CueerncyRateDate FROM GeneralCurrencyRate WHERE CurrencyID = @C AND CurrencyRatePrice = 11000", "@C", currency)));
@@ -154,7 +127,7 @@ namespace Braviro.Tests.Ledger
                 Form frm = Open(main, "خرید اموال");
                 GridEditor nav = Find<GridEditor>(frm, "gridEditor");
                 UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
-                Press(nav, nav.btnAddNew);
+                PressWithNoDialog(nav, nav.btnAddNew);
                 grid.MoveLast();
                 grid.SetValue("ShomarehSabt", 96101);
                 grid.SetValue("TarikhSabtMiladi", DateTime.Today);
@@ -163,7 +136,7 @@ namespace Braviro.Tests.Ledger
                 grid.SetValue("NameAmval", "میز L6");
                 grid.SetValue("MablaghSanad", 2500000);
                 grid.UpdateData();
-                Press(nav, nav.btnOk);
+                PressWithNoDialog(nav, nav.btnOk);
             }
             Assert.Equal("میز L6", Sql("SELECT NameAmval FROM tblKHaridAmval WHERE ShomarehSabt = 96101"));
             Assert.Equal(961, Convert.ToInt32(Sql("SELECT CodeGoroh FROM tblKHaridAmval WHERE ShomarehSabt = 96101")));

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -9,6 +8,8 @@ using Braviro.SOLDAVIO.WarehouseUI;
 using Braviro.Tests.BizFacade;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -19,35 +20,9 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class C2StockTakingAndReportTests
     {
-        private static T Get<T>(object owner, string field)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null)
-                    return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, field);
-        }
-
-        /// <summary>Runs the action, closing any message box it shows.</summary>
-        private static void Answering(Action action)
-        {
-            using (Timer answer = new Timer { Interval = 200 })
-            {
-                answer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open.Modal) { open.Close(); break; }
-                };
-                answer.Start();
-                action();
-            }
-        }
-
         private static int Status(long inventory)
         {
-            return Convert.ToInt32(OwnStock.Rows("SELECT SFN_GetInventoryStatus(@p0)", inventory).Rows[0][0]);
+            return Convert.ToInt32(Query("SELECT SFN_GetInventoryStatus(@p0)", inventory).Rows[0][0]);
         }
 
         /// <summary>Counts tag 1 in the given round as the counting screen is used: tag number, quantity twice, Save.</summary>
@@ -74,11 +49,11 @@ namespace Braviro.Tests.Warehouse
         {
             using (var s = new OwnStock())
             {
-                long contact = OwnStock.Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('C2INV', 'شمارشگر', 1)");
+                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('C2INV', 'شمارشگر', 1)");
                 try
                 {
                     s.Doc(1, 5, 10, 0, 3.0);
-                    long inventory = OwnStock.Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID, InventoryType) " +
+                    long inventory = Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID, InventoryType) " +
                         "VALUES (@p0, 1, @p1, @p1, @p2, @p3, 2)", s.Period, OwnStock.Day.AddDays(1), s.WH, contact);
                     new InventoryInfoBFL().GenerateInventoryTags(inventory);
                     Assert.Equal(1, Status(inventory));
@@ -100,11 +75,11 @@ namespace Braviro.Tests.Warehouse
                         Assert.Equal(10, Status(inventory));
                     }
                     finally { decision.Dispose(); }
-                    Assert.Equal(8.0, Convert.ToDouble(OwnStock.Rows("SELECT InventoryTagQtyConfirm FROM InventoryTag WHERE InventoryID = @p0", inventory).Rows[0][0]));
+                    Assert.Equal(8.0, Convert.ToDouble(Query("SELECT InventoryTagQtyConfirm FROM InventoryTag WHERE InventoryID = @p0", inventory).Rows[0][0]));
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE e FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID WHERE g.WHID = @p0;" +
+                    Query("DELETE e FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID WHERE g.WHID = @p0;" +
                         "DELETE FROM InventoryTag WHERE WHID = @p0; DELETE FROM InventoryInfo WHERE WHID = @p0; DELETE FROM WareContactsInfo WHERE WHContactID = @p1; SELECT 1", s.WH, contact);
                 }
             }
@@ -172,11 +147,11 @@ namespace Braviro.Tests.Warehouse
         {
             using (var s = new OwnStock())
             {
-                long other = OwnStock.Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable, WHArticleForAllWarehouse) VALUES ('C2B', 1, 'C2B', 0, 0)");
+                long other = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable, WHArticleForAllWarehouse) VALUES ('C2B', 1, 'C2B', 0, 0)");
                 try
                 {
                     s.Doc(1, 5, 10, 0, 4.0);
-                    OwnStock.Rows("INSERT INTO WarehouseCardex (WHDocID, WHArticleID, GenMeasureUnitID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
+                    Query("INSERT INTO WarehouseCardex (WHDocID, WHArticleID, GenMeasureUnitID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
                         "SELECT WHDocID, @p0, 1, 7, 7, 0, WHCardexEffectiveDate, 20 FROM WarehouseCardex WHERE WHArticleID = @p1; SELECT 1", other, s.Article);
                     FrmRptFilter filter;
                     FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptLedgerArticle, s, out filter);
@@ -194,7 +169,7 @@ namespace Braviro.Tests.Warehouse
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE FROM WarehouseCardex WHERE WHArticleID = @p0; DELETE FROM WareArticlesInfo WHERE WHArticleID = @p0; SELECT 1", other);
+                    Query("DELETE FROM WarehouseCardex WHERE WHArticleID = @p0; DELETE FROM WareArticlesInfo WHERE WHArticleID = @p0; SELECT 1", other);
                 }
             }
         }
@@ -204,11 +179,11 @@ namespace Braviro.Tests.Warehouse
         {
             using (var s = new OwnStock())
             {
-                long order = OwnStock.Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
+                long order = Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
                     "VALUES (@p0, @p1, 1, '17', 10, @p2, 1)", s.WH, s.Period, OwnStock.Day);
                 try
                 {
-                    OwnStock.Rows("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5); SELECT 1", s.Article, order);
+                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5); SELECT 1", s.Article, order);
                     FrmRptFilter filter;
                     FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptSupplierOrdersList, s, out filter);
                     try
@@ -226,7 +201,7 @@ namespace Braviro.Tests.Warehouse
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0; SELECT 1", order);
+                    Query("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0; SELECT 1", order);
                 }
             }
         }
@@ -237,18 +212,18 @@ namespace Braviro.Tests.Warehouse
             using (var s = new OwnStock())
             {
                 // Receipts (entity 1), fields 101 WHID, 104 WHDocNo, 126 quantity, 128 price; documents of this warehouse only.
-                long template = OwnStock.Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplates (FinEntityID) VALUES (1)");
+                long template = Insert("INSERT INTO SOLRONOR.FinEntityInfoTemplates (FinEntityID) VALUES (1)");
                 try
                 {
-                    OwnStock.Rows("INSERT INTO SOLRONOR.FinEntityInfoTemplateCriteria (FinEntityInfoTemplateID, FinEntityFieldID, FinEntityFieldCriteriaOperation, FinEntityFieldCriteriaValue) " +
+                    Query("INSERT INTO SOLRONOR.FinEntityInfoTemplateCriteria (FinEntityInfoTemplateID, FinEntityFieldID, FinEntityFieldCriteriaOperation, FinEntityFieldCriteriaValue) " +
                         "VALUES (@p0, 101, '=', @p1);" +
                         "INSERT INTO SOLRONOR.FinEntityInfoTemplateItems (FinEntityInfoTemplateID, FinEntityInfoTemplateItemAccCode, FinEntityInfoTemplateItemDescFormula, " +
                         "FinEntityInfoTemplateItemPriceFormula, FinEntityInfoTemplateItemMode) VALUES (@p0, '1101', @p2, '@Param_126 * @Param_128', 1); SELECT 1",
                         template, s.WH.ToString(), "'رسید ' + @Param_104");
                     DataRow doc = s.Doc(1, 5, 2, 0, 10.0);
-                    object docNo = OwnStock.Rows("SELECT WHDocNo FROM WareDocs WHERE WHDocID = @p0", doc["WHDocID"]).Rows[0][0];
+                    object docNo = Query("SELECT WHDocNo FROM WareDocs WHERE WHDocID = @p0", doc["WHDocID"]).Rows[0][0];
                     // Registered in accounting (status 3), as the screen "ثبت حسابداری اسناد" leaves it.
-                    OwnStock.Rows("UPDATE WareDocs SET WHDocsStatus = 3 WHERE WHDocID = @p0; SELECT 1", doc["WHDocID"]);
+                    Query("UPDATE WareDocs SET WHDocsStatus = 3 WHERE WHDocID = @p0; SELECT 1", doc["WHDocID"]);
                     App.CurrentWarePeriodID = s.Period;
 
                     FrmSearchDocs form = new FrmSearchDocs(FrmSearchDocs.FormTypes.FinEntity, null, null);
@@ -264,14 +239,14 @@ namespace Braviro.Tests.Warehouse
                     }
                     finally { form.Dispose(); }
 
-                    DataTable lines = OwnStock.Rows("SELECT i.FinTempDocItemDesc, i.FinTempDocItemPrice FROM SOLRONOR.FinTempDocItems i " +
+                    DataTable lines = Query("SELECT i.FinTempDocItemDesc, i.FinTempDocItemPrice FROM SOLRONOR.FinTempDocItems i " +
                         "JOIN WareDocs d ON d.FinTempDocID = i.FinTempDocID WHERE d.WHDocID = @p0", doc["WHDocID"]);
                     Assert.Equal("رسید " + docNo, lines.Rows[0][0]);
                     Assert.Equal(20.0, Convert.ToDouble(lines.Rows[0][1]));
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE i, t FROM SOLRONOR.FinTempDocs t LEFT JOIN SOLRONOR.FinTempDocItems i ON i.FinTempDocID = t.FinTempDocID " +
+                    Query("DELETE i, t FROM SOLRONOR.FinTempDocs t LEFT JOIN SOLRONOR.FinTempDocItems i ON i.FinTempDocID = t.FinTempDocID " +
                         "WHERE t.FinTempDocID IN (SELECT FinTempDocID FROM WareDocs WHERE WHID = @p1);" +
                         "UPDATE WareDocs SET FinTempDocID = NULL WHERE WHID = @p1;" +
                         "DELETE FROM SOLRONOR.FinEntityInfoTemplateItems WHERE FinEntityInfoTemplateID = @p0;" +

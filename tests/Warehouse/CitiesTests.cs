@@ -1,13 +1,11 @@
 using System;
 using System.Data;
-using System.Reflection;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MySqlConnector;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -15,18 +13,11 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class CitiesTests
     {
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void CityTypedIntoTheGridIsSavedUnderItsCountry()
         {
-            Helper.ExecuteNonQuery(DbFixture.ConnectionString, CommandType.Text, "DELETE FROM GenCities WHERE CityCode = 'TC1'");
-            long country = Convert.ToInt64(Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text,
-                "INSERT INTO GenCountries (CountryCode, CountryName) VALUES ('TC1', @p0); SELECT LAST_INSERT_ID()",
-                new MySqlParameter("@p0", "کشور آزمون")));
+            Scalar("DELETE FROM GenCities WHERE CityCode = 'TC1'");
+            long country = Insert("INSERT INTO GenCountries (CountryCode, CountryName) VALUES ('TC1', @p0)", "کشور آزمون");
 
             frmGenCities form = new frmGenCities();
             try
@@ -41,8 +32,7 @@ namespace Braviro.Tests.Warehouse
                 grid.UpdateData();
                 nav.PerformClick(nav.btnOk);
 
-                DataTable cities = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
-                    "SELECT CityName, CountryID FROM GenCities WHERE CityCode = 'TC1'").Tables[0];
+                DataTable cities = Query("SELECT CityName, CountryID FROM GenCities WHERE CityCode = 'TC1'");
                 Assert.Equal(1, cities.Rows.Count);
                 Assert.Equal("شهر آزمون", cities.Rows[0]["CityName"]);
                 Assert.Equal(country, Convert.ToInt64(cities.Rows[0]["CountryID"]));

@@ -1,17 +1,15 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
-using MySqlConnector;
 using Xunit;
 using ComboBox = MGS.Infra.UI.Controls.ComboBox;
 using TextBox = MGS.Infra.UI.Controls.TextBox;
 using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -19,72 +17,9 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class D11WarehouseJobsTests
     {
-        private static DataTable Query(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text, sql, pars).Tables[0];
-        }
-
-        private static long Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt64(Query(sql + "; SELECT LAST_INSERT_ID()", values).Rows[0][0]);
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static string Code(string prefix)
         {
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
-        }
-
-        /// <summary>Runs the action, answering each modal form it shows with its Yes/OK button (or closing it).</summary>
-        private static void Answering(Action action, string file = null)
-        {
-            using (Timer answer = new Timer { Interval = 200 })
-            {
-                answer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                    {
-                        if (!open.Modal) continue;
-                        if (open.GetType().Name == "DialogForm" && file != null) { OpenFile(open, file); return; }
-                        foreach (Control c in All(open))
-                        {
-                            Button b = c as Button;
-                            if (b != null && (b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes")) { b.PerformClick(); return; }
-                        }
-                        open.Close();
-                        return;
-                    }
-                };
-                answer.Start();
-                action();
-            }
-        }
-
-        /// <summary>Types the file name into a file dialog and presses its Open button.</summary>
-        private static void OpenFile(Form dialog, string file)
-        {
-            foreach (Control c in All(dialog))
-                if (c is System.Windows.Forms.ComboBox && ((System.Windows.Forms.ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
-                    c.Text = file;
-            foreach (Control c in All(dialog))
-                if (c is Button && c.Text.Replace("&", "") == "Open") { ((Button)c).PerformClick(); return; }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c))
-                    yield return d;
-            }
         }
 
         private static long Period()
@@ -122,7 +57,7 @@ namespace Braviro.Tests.Warehouse
                 foreach (string box in new[] { "txtProdOrderSpacePhotocell", "txtProdOrderCutLenght", "txtProdOrderTotalCutLenght" })
                     Get<TextBox>(form, box).Text = "7";
                 Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Units>(form, "units1").SetValue(unit);
-                Answering(() => nav.PerformClick(nav.btnOk));
+                AnsweringYes(() => nav.PerformClick(nav.btnOk));
                 Assert.Equal(3.0, Convert.ToDouble(Query("SELECT ProdOrderLayerCount FROM ProductionOrders2 WHERE ProdOrderNo = @p0", no).Rows[0][0]));
             }
             finally { form.Dispose(); }
@@ -147,7 +82,7 @@ namespace Braviro.Tests.Warehouse
                 foreach (DataGridViewRow row in types.Rows)
                     if (Convert.ToInt64(((DataRowView)row.DataBoundItem)["WMinnorDocsID"]) == 5)
                         row.Cells[0].Value = true;
-                Answering(() => nav.PerformClick(nav.btnOk));
+                AnsweringYes(() => nav.PerformClick(nav.btnOk));
             }
             finally { form.Dispose(); }
             DataTable saved = Query("SELECT w.WHID, w.WHIsActive, a.WMinnorDocsID FROM WarehouseInfo w JOIN WareDocAccess a ON a.WHID = w.WHID WHERE w.WHCode = @p0", code);
@@ -192,11 +127,11 @@ namespace Braviro.Tests.Warehouse
             try
             {
                 form.Show();
-                Answering(() => Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucSourceWHID").SetValue(source));
+                AnsweringYes(() => Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucSourceWHID").SetValue(source));
                 Get<LookupCombo>(form, "cmbSourceWHDocID").Value = issue;
                 Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucDestinationWHID").SetValue(target);
                 Get<LookupCombo>(form, "cmbDestinationWHContactID").Value = contact;
-                Answering(() => Get<Button>(form, "btnOk").PerformClick());
+                AnsweringYes(() => Get<Button>(form, "btnOk").PerformClick());
             }
             finally { form.Dispose(); }
             DataTable receipt = Query("SELECT d.WMinnorDocsID, c.WHCardexValueEnter, c.WHParentCardexID FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0", target);
@@ -233,7 +168,7 @@ namespace Braviro.Tests.Warehouse
                 Get<DateTimePicker>(export, "dtpFrom").SetValue(day);
                 Get<DateTimePicker>(export, "dtpTo").SetValue(day);
                 Get<System.Windows.Forms.TextBox>(export, "txtFile").Text = file;
-                Answering(() => Get<Button>(export, "btnExport").PerformClick());
+                AnsweringYes(() => Get<Button>(export, "btnExport").PerformClick());
             }
             finally { export.Dispose(); }
 
@@ -246,8 +181,8 @@ namespace Braviro.Tests.Warehouse
                 Button open = null, receive = null;
                 foreach (Control c in All(control))
                     if (c is Button) { if (c.Text == "انتخاب فایل") open = (Button)c; else receive = (Button)c; }
-                Answering(() => open.PerformClick(), file);
-                Answering(() => receive.PerformClick());
+                AnsweringYes(() => open.PerformClick(), file);
+                AnsweringYes(() => receive.PerformClick());
             }
             finally { import.Dispose(); File.Delete(file); }
             DataTable lines = Query("SELECT c.WHCardexValueEnter FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHID = @p1 ORDER BY c.WHCardexSequence", into, wh);
@@ -280,7 +215,7 @@ namespace Braviro.Tests.Warehouse
                 // The unit's name typed into the main-unit box.
                 Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Units>(form, "units1").Controls[0].Text = "واحد " + code;
                 Get<ComboBox>(form, "cmbArticleType").SelectedIndex = 0;
-                Answering(() => nav.PerformClick(nav.btnOk));
+                AnsweringYes(() => nav.PerformClick(nav.btnOk));
                 Assert.Equal(code, Get<TextBox>(form, "txtGenArticleCode").Text);
             }
             finally { form.Dispose(); }

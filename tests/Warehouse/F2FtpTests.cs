@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
 using MGS.Security.Common;
 using Xunit;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -21,11 +22,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class F2FtpTests
     {
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void FileSentFromFrmFtpAndBackupCopiedByRestoreArriveOnTheServer()
         {
@@ -76,20 +72,7 @@ namespace Braviro.Tests.Warehouse
                 Get<ToolStripMenuItem>(main, "BackUpftp").PerformClick();
                 frmFtp ftp = main.MdiChildren.OfType<frmFtp>().Single();
                 Get<TextBox>(ftp, "txtFile").Text = Path.Combine(local, "sent.sql");
-                string answer = null;
-                using (var reader = new System.Windows.Forms.Timer { Interval = 200 })
-                {
-                    reader.Tick += (s, e) =>
-                    {
-                        Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                        if (box == null)
-                            return;
-                        answer = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                        box.Close();
-                    };
-                    reader.Start();
-                    Get<Button>(ftp, "btnUpload").PerformClick();
-                }
+                string answer = ReadingMessageBoxes(() => Get<Button>(ftp, "btnUpload").PerformClick()).LastOrDefault();
                 Assert.Equal("فایل با موفقیت ارسال شد", answer);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(local, "sent.sql")), File.ReadAllBytes(Path.Combine(served, "sent.sql")));
 

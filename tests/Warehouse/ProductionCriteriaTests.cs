@@ -5,16 +5,15 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
 using Janus.Windows.GridEX;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MySqlConnector;
 using Xunit;
 using ComboBox = MGS.Infra.UI.Controls.ComboBox;
 using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
 using TextBox = MGS.Infra.UI.Controls.TextBox;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -23,46 +22,6 @@ namespace Braviro.Tests.Warehouse
     public class ProductionCriteriaTests
     {
         private static readonly DateTime Day = new DateTime(2024, 6, 3);
-
-        private static object Scalar(string sql, params object[] values)
-        {
-            return Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql, values.Select((v, i) => new MySqlParameter("@p" + i, v)).ToArray());
-        }
-
-        private static long Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID()", values));
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            for (Type t = owner.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null)
-                    return (T)f.GetValue(owner);
-            }
-        }
-
-        /// <summary>Runs act, closing each message box it shows; gives their texts.</summary>
-        private static List<string> Answering(Action act)
-        {
-            var texts = new List<string>();
-            using (var closer = new Timer { Interval = 200 })
-            {
-                closer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                    if (box == null)
-                        return;
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Close();
-                };
-                closer.Start();
-                act();
-            }
-            return texts;
-        }
 
         /// <summary>Edits the grid's cell of the current row as a user does: the cell's edit starts, the text goes in, the edit ends.</summary>
         private static void Type(GridEX grid, string key, Action<Control> fill)
@@ -79,6 +38,19 @@ namespace Braviro.Tests.Warehouse
             }
             fill(custom);
             typeof(GridEX).GetMethod("EndCustomEditing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { true });
+        }
+
+        /// <summary>Starts a new paper-usage sheet on the screen and types its header: number, the day's dates, shift, no single-face wastage.</summary>
+        private static UltraNavigator NewPaperUsage(frmProdSheetPaperUsage form, string code, long shift)
+        {
+            UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
+            nav.PerformClick(nav.btnAddNew);
+            Get<TextBox>(form, "txtProdSheetPaperUsageNo").Text = code;
+            Get<DateTimePicker>(form, "dtProdSheetPaperUsageDate").SetValue(Day);
+            Get<DateTimePicker>(form, "dtProdSheetGlueHPrepareDate").SetValue(Day);
+            Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
+            Get<TextBox>(form, "txtSingleFaceWastage").Text = "0";
+            return nav;
         }
 
         private static long Shift(string name)
@@ -105,13 +77,7 @@ namespace Braviro.Tests.Warehouse
             try
             {
                 form.Show();
-                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
-                nav.PerformClick(nav.btnAddNew);
-                Get<TextBox>(form, "txtProdSheetPaperUsageNo").Text = code;
-                Get<DateTimePicker>(form, "dtProdSheetPaperUsageDate").SetValue(Day);
-                Get<DateTimePicker>(form, "dtProdSheetGlueHPrepareDate").SetValue(Day);
-                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
-                Get<TextBox>(form, "txtSingleFaceWastage").Text = "0";
+                UltraNavigator nav = NewPaperUsage(form, code, shift);
                 UltraGrid grid = Get<UltraGrid>(form, "gridRows");
                 grid.MoveToNewRecord();
                 // The article is picked in its cell; the opening stock is looked up.
@@ -130,9 +96,9 @@ namespace Braviro.Tests.Warehouse
             {
                 form.Dispose();
             }
-            DataTable saved = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+            DataTable saved = Query(
                 "SELECT d.ProdSheetPaperUsageDRemainBefore, d.LeftPaper FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
-                "WHERE h.ProdSheetPaperUsageNo = @p0", new MySqlParameter("@p0", code)).Tables[0];
+                "WHERE h.ProdSheetPaperUsageNo = @p0", code);
             Assert.Equal(1, saved.Rows.Count);
             Assert.Equal(75.0, Convert.ToDouble(saved.Rows[0][0]));
             Assert.Equal(95.0, Convert.ToDouble(saved.Rows[0][1]));
@@ -149,13 +115,7 @@ namespace Braviro.Tests.Warehouse
             try
             {
                 form.Show();
-                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
-                nav.PerformClick(nav.btnAddNew);
-                Get<TextBox>(form, "txtProdSheetPaperUsageNo").Text = code;
-                Get<DateTimePicker>(form, "dtProdSheetPaperUsageDate").SetValue(Day);
-                Get<DateTimePicker>(form, "dtProdSheetGlueHPrepareDate").SetValue(Day);
-                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
-                Get<TextBox>(form, "txtSingleFaceWastage").Text = "0";
+                UltraNavigator nav = NewPaperUsage(form, code, shift);
                 UltraGrid grid = Get<UltraGrid>(form, "gridRows");
                 // The grid's own menu item inserts a row into the empty grid (on its new-row line).
                 grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "درج رديف").PerformClick();
@@ -176,9 +136,9 @@ namespace Braviro.Tests.Warehouse
             {
                 form.Dispose();
             }
-            DataTable saved = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+            DataTable saved = Query(
                 "SELECT d.ProdSheetPaperUsageDFirstWastage, d.ProdSheetPaperUsageDEndWastage FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
-                "WHERE h.ProdSheetPaperUsageNo = @p0 ORDER BY d.WHArticleID", new MySqlParameter("@p0", code)).Tables[0];
+                "WHERE h.ProdSheetPaperUsageNo = @p0 ORDER BY d.WHArticleID", code);
             Assert.Equal(new[] { "1/2", "0/0" }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0]) + "/" + Convert.ToDouble(r[1])).ToArray());
         }
 
@@ -198,7 +158,7 @@ namespace Braviro.Tests.Warehouse
                 Assert.Contains(shift, ((DataTable)combo.DataSource).Rows.Cast<DataRow>().Where(r => r["StaffShiftID"] != DBNull.Value).Select(r => Convert.ToInt64(r["StaffShiftID"])));
                 // Left on "--انتخاب از ليست--", the calculation asks for a shift and stores nothing.
                 combo.SelectedIndex = 0;
-                Assert.Equal(new[] { "لطفا شیفت مورد نظر را انتخاب کنید" }, Answering(() => Get<Button>(form, "btnCalculation").PerformClick()));
+                Assert.Equal(new[] { "لطفا شیفت مورد نظر را انتخاب کنید" }, ReadingMessageBoxes(() => Get<Button>(form, "btnCalculation").PerformClick()));
             }
             finally
             {
@@ -211,14 +171,11 @@ namespace Braviro.Tests.Warehouse
         public void ShowOfPrintReportsForAReceiptListsTheShiftsReports()
         {
             long shift = Shift("شیفت نمایش");
-            Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
-                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
-                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
-                "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, 1, 0)", 10, shift, Day);
-            Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
-                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
-                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
-                "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, 1, 0)", 9, shift, Day);
+            foreach (int no in new[] { 10, 9 })
+                Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
+                    "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
+                    "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
+                    "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, 1, 0)", no, shift, Day);
             frmWareDocsFromProdReport form = new frmWareDocsFromProdReport(RegisterDocType.Enter);
             try
             {
@@ -249,10 +206,10 @@ namespace Braviro.Tests.Warehouse
                 form.Show();
                 Get<DateTimePicker>(form, "dateTimePicker1").SetValue(Day);
                 Get<ComboBox>(form, "cmbStaffShif").SelectedValue = shift;
-                Assert.Equal(new[] { "عملیات با موفقیت انجام شد." }, Answering(() => Get<Button>(form, "btnCalculation").PerformClick()));
+                Assert.Equal(new[] { "عملیات با موفقیت انجام شد." }, ReadingMessageBoxes(() => Get<Button>(form, "btnCalculation").PerformClick()));
                 Assert.Equal("محاسبه شده", Get<Control>(form, "lblCalcStatus").Text);
                 // The second run finds the first one's row and asks; not confirmed, nothing is added.
-                List<string> asked = Answering(() => Get<Button>(form, "btnCalculation").PerformClick());
+                List<string> asked = ReadingMessageBoxes(() => Get<Button>(form, "btnCalculation").PerformClick());
                 Assert.Single(asked);
                 Assert.StartsWith("برای این تاریخ وشیفت قبلا محاسبات انجام شده است", asked[0]);
             }
@@ -275,7 +232,7 @@ namespace Braviro.Tests.Warehouse
                 form.Show();
                 Get<DateTimePicker>(form, "dttOnlySelectOneShift").SetValue(Day);
                 Get<ComboBox>(form, "cmbShift").SelectedValue = shift;
-                Assert.Empty(Answering(() => Get<Button>(form, "btnPrint").PerformClick()));
+                Assert.Empty(ReadingMessageBoxes(() => Get<Button>(form, "btnPrint").PerformClick()));
                 frmReportViewer viewer = Application.OpenForms.OfType<frmReportViewer>().Single();
                 try
                 {

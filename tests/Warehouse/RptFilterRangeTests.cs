@@ -1,8 +1,8 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using Braviro.SOLDAVIO.WarehouseUI;
 using Xunit;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -10,11 +10,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class RptFilterRangeTests
     {
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void ChosenRangeKindDecidesWhatTheReportGets()
         {

@@ -1,12 +1,10 @@
 using System;
-using System.Data;
 using System.Reflection;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
-using MySqlConnector;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -14,19 +12,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class SaveOrderTests
     {
-        private static object Scalar(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql, pars);
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         /// <summary>Types the characters into the date box as the keyboard does, key by key.</summary>
         private static void Type(DateTimePicker date, string keys)
         {

@@ -1,10 +1,9 @@
-using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
 using Braviro.Tests.BizFacade;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
+using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -12,11 +11,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class SearchDocsCloseTests
     {
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void ClosesAfterASearchThatShowedADocumentsRows()
         {

@@ -1,13 +1,11 @@
 using System;
 using System.Data;
-using System.Reflection;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MySqlConnector;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -15,39 +13,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class W2ScreensTests
     {
-        private static object Scalar(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql, pars);
-        }
-
-        private static long Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID()", values));
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        /// <summary>Presses a navigator button, closing any modal message box it shows.</summary>
-        private static void Press(NavigatorBase nav, System.Windows.Forms.Button button)
-        {
-            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                answer.Tick += (s, e) =>
-                {
-                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
-                        if (open.Modal) { open.Close(); break; }
-                };
-                answer.Start();
-                nav.PerformClick(button);
-            }
-        }
-
         [Fact]
         public void CountryAddedInTheGridIsSaved()
         {
@@ -200,9 +165,9 @@ namespace Braviro.Tests.Warehouse
                 }
                 Press(nav, nav.btnOk);
 
-                DataTable rows = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+                DataTable rows = Query(
                     "SELECT h.WareExitRequestCode, a.WareExitRequestARow, a.WareExitRequestValue FROM WareExitRequest h JOIN WareExitRequestArticles a ON a.WareExitRequestID = h.WareExitRequestID " +
-                    "WHERE h.WarePeriodID = @p0 ORDER BY a.WareExitRequestARow", new MySqlParameter("@p0", App.CurrentWarePeriodID)).Tables[0];
+                    "WHERE h.WarePeriodID = @p0 ORDER BY a.WareExitRequestARow", App.CurrentWarePeriodID);
                 Assert.Equal(2, rows.Rows.Count);
                 Assert.Equal("1", rows.Rows[0][0]);
                 Assert.Equal(2.0, Convert.ToDouble(rows.Rows[1][1]));

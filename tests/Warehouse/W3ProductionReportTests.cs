@@ -1,17 +1,16 @@
 using System;
 using System.Data;
-using System.Reflection;
 using Braviro.SOLDAVIO.WarehouseUI;
 using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment;
 using Braviro.SOLDAVIO.WarehouseUI.ProductionManagment.Chop;
 using Braviro.SOLDAVIO.WarehouseUI.backup_DB;
 using Braviro.SOLDAVIO.WarehouseUI.Reports;
 using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MySqlConnector;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -19,27 +18,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class W3ProductionReportTests
     {
-        private static long Insert(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Convert.ToInt64(Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql + "; SELECT LAST_INSERT_ID()", pars));
-        }
-
-        private static DataTable Query(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text, sql, pars).Tables[0];
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         /// <summary>An article with a code and name of its own (both are unique).</summary>
         private static long Article(string code)
         {

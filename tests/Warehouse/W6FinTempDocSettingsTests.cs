@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using Braviro.SOLDAVIO.WarehouseUI;
@@ -9,6 +8,8 @@ using MGS.Data;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -19,22 +20,9 @@ namespace Braviro.Tests.Warehouse
         // Return-to-warehouse documents (FinEntityInfoDefines.FinEntityIDs.RetToDocs) and the reference fields of that entity.
         private const long Entity = 3, WHIDField = 301, QtyField = 326, PriceField = 328, ArticleItem = 3;
 
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void AddLine(UltraGrid grid, params object[] keysAndValues)
-        {
-            grid.MoveToNewRecord();
-            for (int i = 0; i < keysAndValues.Length; i += 2)
-                grid.SetValue((string)keysAndValues[i], keysAndValues[i + 1]);
-            grid.UpdateData();
-        }
-
         private static void RemoveTemplates(string ids)
         {
-            OwnStock.Rows("DELETE FROM SOLRONOR.FinEntityInfoTemplateItems WHERE FinEntityInfoTemplateID IN (" + ids + ");" +
+            Query("DELETE FROM SOLRONOR.FinEntityInfoTemplateItems WHERE FinEntityInfoTemplateID IN (" + ids + ");" +
                 "DELETE FROM SOLRONOR.FinEntityInfoTemplateCriteria WHERE FinEntityInfoTemplateID IN (" + ids + ");" +
                 "DELETE FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityInfoTemplateID IN (" + ids + "); SELECT 1");
         }
@@ -61,7 +49,7 @@ namespace Braviro.Tests.Warehouse
                 AddLine(Get<UltraGrid>(form, "gridCriteria"), "FinEntityItemID", ArticleItem, "FinEntityFieldID", QtyField,
                     "FinEntityFieldCriteriaOperation", ">", "FinEntityFieldCriteriaValue", "1");
                 nav.PerformClick(nav.btnOk);
-                template = OwnStock.Rows("SELECT FinEntityInfoTemplateID FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityID = @p0", Entity).Rows[0][0];
+                template = Query("SELECT FinEntityInfoTemplateID FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityID = @p0", Entity).Rows[0][0];
             }
             finally { form.Dispose(); }
 
@@ -74,7 +62,7 @@ namespace Braviro.Tests.Warehouse
                     Assert.True(new WareDocsBFL().InsertToTempDoc(Entity,
                         Criteria.EqualCriteria(WareDocsTableBase.WHDocID.ColumnName, doc[WareDocsTableBase.WHDocID.ColumnName]).SQL));
 
-                    DataTable voucher = OwnStock.Rows("SELECT t.FinTempDocGroup1, i.FinTempDocItemAccCode, i.FinTempDocItemPrice, i.FinTempDocItemType, i.FinTempDocItemDesc " +
+                    DataTable voucher = Query("SELECT t.FinTempDocGroup1, i.FinTempDocItemAccCode, i.FinTempDocItemPrice, i.FinTempDocItemType, i.FinTempDocItemDesc " +
                         "FROM WareDocs d JOIN SOLRONOR.FinTempDocs t ON t.FinTempDocID = d.FinTempDocID JOIN SOLRONOR.FinTempDocItems i ON i.FinTempDocID = t.FinTempDocID " +
                         "WHERE d.WHDocID = @p0 ORDER BY i.FinTempDocItemType", doc[WareDocsTableBase.WHDocID.ColumnName]);
                     Assert.Equal(2, voucher.Rows.Count);
@@ -84,7 +72,7 @@ namespace Braviro.Tests.Warehouse
                 }
                 finally
                 {
-                    OwnStock.Rows("DELETE i, t FROM SOLRONOR.FinTempDocs t LEFT JOIN SOLRONOR.FinTempDocItems i ON i.FinTempDocID = t.FinTempDocID " +
+                    Query("DELETE i, t FROM SOLRONOR.FinTempDocs t LEFT JOIN SOLRONOR.FinTempDocItems i ON i.FinTempDocID = t.FinTempDocID " +
                         "WHERE t.FinTempDocID IN (SELECT FinTempDocID FROM WareDocs WHERE WarePeriodID = @p0); SELECT 1", s.Period);
                     RemoveTemplates(template.ToString());
                 }

@@ -5,9 +5,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.BizFacade;
 using MGS.Security.Common;
 using Xunit;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -51,7 +51,7 @@ namespace Braviro.Tests.Warehouse
         {
             // As App.Main: sign in, then MainForm; then a period is chosen as FrmWarePeriodChange does.
             Assert.True(new SecurityClient().Login());
-            long period = OwnStock.Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2031-03-21', '2032-03-20', 1, 'W6')");
+            long period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2031-03-21', '2032-03-20', 1, 'W6')");
             var failures = new List<string>();
             var dialogs = new List<string>();
             string current = null;
@@ -111,7 +111,7 @@ namespace Braviro.Tests.Warehouse
                 Application.ThreadException -= onError;
                 main.Dispose();
                 App.CurrentWarePeriodID = 0;
-                OwnStock.Rows("DELETE FROM WarePeriodsInfo WHERE WarePeriodID = @p0; SELECT 1", period);
+                Query("DELETE FROM WarePeriodsInfo WHERE WarePeriodID = @p0; SELECT 1", period);
             }
         }
     }

@@ -2,12 +2,11 @@ using System;
 using System.Data;
 using System.Reflection;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
-using MySqlConnector;
 using Xunit;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -15,31 +14,18 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class WareDocFormTests
     {
-        private static long Exec(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Convert.ToInt64(Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql + "; SELECT LAST_INSERT_ID()", pars));
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void ReceiptWithOneRowIsSavedWithItsCardexRow()
         {
             // Codes are unique per run: warehouse codes are keys of the warehouse list.
             string code = "T" + (DateTime.Now.Ticks % 100000000);
-            long contact = Exec("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p1)", code, "تامین کننده آزمون");
-            long wh = Exec("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p2, 1)", contact, code, "انبار آزمون");
-            long unit = Exec("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES (@p0, 0, 0, 5)", "عدد");
-            long article = Exec("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, @p1, @p2, 0)", code, unit, "کالای آزمون");
-            App.CurrentWarePeriodID = Exec("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'T')",
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p1)", code, "تامین کننده آزمون");
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p2, 1)", contact, code, "انبار آزمون");
+            long unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES (@p0, 0, 0, 5)", "عدد");
+            long article = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, @p1, @p2, 0)", code, unit, "کالای آزمون");
+            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'T')",
                 new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
-            Exec("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 5)", wh);
+            Insert("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 5)", wh);
 
             frmWareDoc form = new frmWareDoc(WMianDocsTypes.EnterDocs);
             try
@@ -69,10 +55,9 @@ namespace Braviro.Tests.Warehouse
                 grid.UpdateData();
                 nav.PerformClick(nav.btnOk);
 
-                DataTable docs = Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text,
+                DataTable docs = Query(
                     "SELECT d.WHDocID, d.WMainDocCode, d.WHDocEnterRole, d.WHDocComment, c.WHCardexValueEnter, c.WHCardexValueExit " +
-                    "FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0",
-                    new MySqlParameter("@p0", wh)).Tables[0];
+                    "FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0", wh);
                 Assert.Equal(1, docs.Rows.Count);
                 Assert.Equal("1", Convert.ToString(docs.Rows[0]["WMainDocCode"]));
                 Assert.True(Convert.ToBoolean(docs.Rows[0]["WHDocEnterRole"]));
@@ -83,7 +68,7 @@ namespace Braviro.Tests.Warehouse
             finally
             {
                 form.Dispose();
-                Exec("DELETE FROM WarehouseCardex WHERE WHDocID IN (SELECT WHDocID FROM WareDocs WHERE WHID = @p0); DELETE FROM WareDocs WHERE WHID = @p0; " +
+                Insert("DELETE FROM WarehouseCardex WHERE WHDocID IN (SELECT WHDocID FROM WareDocs WHERE WHID = @p0); DELETE FROM WareDocs WHERE WHID = @p0; " +
                     "DELETE FROM WareDocAccess WHERE WHID = @p0; DELETE FROM WarehouseInfo WHERE WHID = @p0; DELETE FROM WareArticlesInfo WHERE WHArticleID = @p1; " +
                     "DELETE FROM WareContactsInfo WHERE WHContactID = @p2", wh, article, contact);
             }

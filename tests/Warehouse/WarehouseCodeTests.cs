@@ -1,13 +1,11 @@
 using System;
-using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
-using MySqlConnector;
 using Xunit;
+using System.Linq;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -15,11 +13,6 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class WarehouseCodeTests
     {
-        private static object Scalar(string sql, string code)
-        {
-            return Helper.ExecuteScalar(DbFixture.ConnectionString, CommandType.Text, sql, new MySqlParameter("@p0", code));
-        }
-
         [Fact]
         public void ASecondWarehouseWithTheSameCodeIsRefusedWithAMessage()
         {
@@ -30,21 +23,11 @@ namespace Braviro.Tests.Warehouse
             try
             {
                 form.Show();
-                BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
-                UltraNavigator nav = (UltraNavigator)form.GetType().GetField("WarehouseNavigator", field).GetValue(form);
+                UltraNavigator nav = Get<UltraNavigator>(form, "WarehouseNavigator");
                 nav.PerformClick(nav.btnAddNew);
-                ((Control)form.GetType().GetField("txtWHCode", field).GetValue(form)).Text = code;
-                ((Control)form.GetType().GetField("txtWHName", field).GetValue(form)).Text = "انبار دوم";
-                using (Timer answer = new Timer { Interval = 200 })
-                {
-                    answer.Tick += (s, e) =>
-                    {
-                        foreach (Form open in Application.OpenForms)
-                            if (open.Modal) { shown = open.Text; open.Close(); break; }
-                    };
-                    answer.Start();
-                    nav.PerformClick(nav.btnOk);
-                }
+                Get<Control>(form, "txtWHCode").Text = code;
+                Get<Control>(form, "txtWHName").Text = "انبار دوم";
+                shown = Answering(() => nav.PerformClick(nav.btnOk)).LastOrDefault();
                 Assert.NotNull(shown);
                 Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM WarehouseInfo WHERE WHCode = @p0", code)));
             }
