@@ -360,6 +360,7 @@ namespace MGS.Infra.UI.Utils
                 _editMode = EditModeStyle.AutoProgram;
                 After(CommandExecTypes.Save, CurrentDataRow);
                 if (HasChanges()) Write();
+                OnWritten(CurrentDataRow);
                 // EndEdit ends the add or edit: raised before and after the return to browsing.
                 Before(CommandExecTypes.EndEdit, CurrentDataRow);
                 SetEditMode(EditModeStyle.None);
@@ -484,6 +485,8 @@ namespace MGS.Infra.UI.Utils
         protected virtual void OnAdded(DataRow row) { OnMoved(); }
         protected virtual void OnStamped(DataRow row) { }
         protected virtual void OnSaved() { OnMoved(); }
+        /// <summary>The record is written, before EndEdit (whose handlers may reload the data).</summary>
+        protected virtual void OnWritten(DataRow row) { }
         protected virtual bool ReadInput(DataRow row) { return true; }
         protected virtual bool CheckRequired() { return true; }
     }
@@ -516,10 +519,9 @@ namespace MGS.Infra.UI.Utils
             LoadDetails(CurrentDataRow);
         }
 
-        protected override void OnSaved()
+        protected override void OnWritten(DataRow row)
         {
-            foreach (ISavedAware c in _controls.OfType<ISavedAware>()) c.RecordSaved(CurrentDataRow);
-            OnMoved();
+            foreach (ISavedAware c in _controls.OfType<ISavedAware>()) c.RecordSaved(row);
         }
 
         /// <summary>The new record shows (empty, or with the controls' defaults) before the AddNew
