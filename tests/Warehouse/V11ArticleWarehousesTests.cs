@@ -1,14 +1,12 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
-using Braviro.Tests.Data;
-using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
-using MySqlConnector;
 using Xunit;
 using TextBox = MGS.Infra.UI.Controls.TextBox;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -16,26 +14,13 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class V11ArticleWarehousesTests
     {
-        private static DataTable Query(string sql, params object[] values)
-        {
-            MySqlParameter[] pars = new MySqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                pars[i] = new MySqlParameter("@p" + i, values[i]);
-            return Helper.ExecuteDataset(DbFixture.ConnectionString, CommandType.Text, sql, pars).Tables[0];
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void WarehousesTickedOnAnEditedArticleAreSaved()
         {
             string code = "V11" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            long contact = Convert.ToInt64(Query("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'انباردار'); SELECT LAST_INSERT_ID()", code).Rows[0][0]);
-            long wh = Convert.ToInt64(Query("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p1, 1); SELECT LAST_INSERT_ID()", contact, code).Rows[0][0]);
-            long unit = Convert.ToInt64(Query("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('u', @p0, 0, 0, 5); SELECT LAST_INSERT_ID()", code).Rows[0][0]);
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'انباردار')", code);
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, @p1, 1)", contact, code);
+            long unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('u', @p0, 0, 0, 5)", code);
             Query("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType) VALUES (@p0, @p1, @p0, 1); SELECT 1", code, unit);
             FrmWareArticlesInfo form = new FrmWareArticlesInfo();
             try
