@@ -123,7 +123,7 @@ namespace Braviro.Tests.Ledger
         public static void DrugPrice()
         {
             LoadSystemInfo();
-            Sql("DELETE p FROM ClinikDragPrices p JOIN ClinikDrags d ON d.DragId = p.DragId WHERE d.DragCode = '9601'; DELETE FROM ClinikDrags WHERE DragCode = '9601'");
+            Sql("SET @d = (SELECT MAX(DragId) FROM ClinikDrags WHERE DragCode = '9601'); DELETE FROM ClinikDragPrices WHERE DragId = @d; DELETE FROM ClinikDrags WHERE DragId = @d");
             using (frmDrugs frm = new frmDrugs())
             {
                 frm.Show();
