@@ -191,6 +191,37 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void DocumentWhoseLinesCannotBeWrittenIsNotLeftBehind()
+        {
+            long doc = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
+                "VALUES (0, 0, @p0, 5, 602, @p1, 1, 0, 1)", Period(), new DateTime(2024, 6, 1));
+            // A file of the export before its mend: the lines under "WareDocsRows", a table the database does not have.
+            DataSet ds = new DataSet("WareDocs");
+            DataTable header = Query("SELECT * FROM WareDocs WHERE WHDocID = @p0", doc).Copy();
+            header.TableName = "WareDocs";
+            ds.Tables.Add(header);
+            DataTable lines = ds.Tables.Add("WareDocsRows");
+            lines.Columns.Add("WHDocID", typeof(long));
+            lines.Rows.Add(doc);
+            string file = Path.Combine(Path.GetTempPath(), Code("D6") + ".xml");
+            ds.WriteXml(file, XmlWriteMode.WriteSchema);
+
+            long into = Period();
+            FrmImport import = new FrmImport();
+            try
+            {
+                import.Show();
+                Button open = null, receive = null;
+                foreach (Control c in All(Get<Control>(import, "generalImportData1")))
+                    if (c is Button) { if (c.Text == "انتخاب فایل") open = (Button)c; else receive = (Button)c; }
+                AnsweringYes(() => open.PerformClick(), file);
+                AnsweringYes(() => receive.PerformClick());
+            }
+            finally { import.Dispose(); File.Delete(file); }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM WareDocs WHERE WarePeriodID = @p0", into)));
+        }
+
+        [Fact]
         public void ArticleIsSavedWithItsMainUnit()
         {
             string code = Code("D9");

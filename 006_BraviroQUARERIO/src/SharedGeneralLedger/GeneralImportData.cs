@@ -214,9 +214,16 @@ namespace Braviro.QUARERIO.SharedGeneralLedger
             catch
             {
                 DbParameter[] p = { new SqlParameter("@ID", newID) };
-                Helper.ExecuteNonQuery(ConnString, CommandType.Text, string.Format("DELETE FROM {0} WHERE {1} = @ID", relation.ChildTable.TableName, relation.ChildColumns[0].ColumnName), p);
-                p = new DbParameter[] { new SqlParameter("@ID", newID) };
-                Helper.ExecuteNonQuery(ConnString, CommandType.Text, string.Format("DELETE FROM {0} WHERE {1} = @ID", table.TableName, key), p);
+                // The document goes even when its line table is not in the database.
+                try
+                {
+                    Helper.ExecuteNonQuery(ConnString, CommandType.Text, string.Format("DELETE FROM {0} WHERE {1} = @ID", relation.ChildTable.TableName, relation.ChildColumns[0].ColumnName), p);
+                }
+                finally
+                {
+                    p = new DbParameter[] { new SqlParameter("@ID", newID) };
+                    Helper.ExecuteNonQuery(ConnString, CommandType.Text, string.Format("DELETE FROM {0} WHERE {1} = @ID", table.TableName, key), p);
+                }
                 throw;
             }
         }
