@@ -174,6 +174,34 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void WarehousePickedWithTheMouseFromTheLookupList()
+        {
+            string code = Code("D12");
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'انباردار')", code);
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'انبار', 1)", contact, code);
+            Period();
+            frmWareDoc doc = new frmWareDoc(WMianDocsTypes.EnterDocs);
+            try
+            {
+                doc.Show();
+                Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse lookup = Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(doc, "ucWHID");
+                lookup.SetValue(wh);
+                // The list button opens the pop-up list on its row; the list is active, and a click on the row picks it and closes the list.
+                Get<Button>(lookup, "btnDown").PerformClick();
+                Form list = null;
+                foreach (Form f in Application.OpenForms) if (f is Braviro.SOLDAVIO.WarehouseUI.Controls.WarehouseForm) list = f;
+                list.Activate();
+                Application.DoEvents();
+                Control grid = Get<Control>(list, "ultraGrid");
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 30, 0) });
+                Application.DoEvents();
+                Assert.True(list.IsDisposed);
+                Assert.Equal(wh, Convert.ToInt64(lookup.ID));
+            }
+            finally { doc.Dispose(); }
+        }
+
+        [Fact]
         public void TransferReceiptIsMadeFromTheChosenIssue()
         {
             string code = Code("D11");

@@ -41,7 +41,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             {
                 // The window closes as soon as another window is activated, for example on a click
                 // outside. Nothing is selected in that case.
-                if (m.WParam.ToInt32() == WA_INACTIVE)
+                if (m.WParam.ToInt32() == WA_INACTIVE && !Disposing)
                     Close();
             }
             base.WndProc(ref m);
