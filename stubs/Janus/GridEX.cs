@@ -674,7 +674,12 @@ namespace Janus.Windows.GridEX
         public int FrozenColumns { get; set; }
         public VisualStyle VisualStyle { get; set; }
         public BorderStyle BorderStyle { get; set; }
-        public ScrollBars ScrollBars { get; set; }
+        /// <summary>None hides the grid's scroll bars (a pop-up list sized to its rows).</summary>
+        public ScrollBars ScrollBars
+        {
+            get { return view.ScrollBars == System.Windows.Forms.ScrollBars.None ? ScrollBars.None : ScrollBars.Both; }
+            set { view.ScrollBars = value == ScrollBars.None ? System.Windows.Forms.ScrollBars.None : System.Windows.Forms.ScrollBars.Both; }
+        }
         public GridEXEditorsControlStyle EditorsControlStyle { get; } = new GridEXEditorsControlStyle();
         public GridEXLayout DesignTimeLayout { get; set; }
         public string BuiltInTextsData { get; set; }
