@@ -124,7 +124,8 @@ namespace Braviro.Tests.Ledger
         public static void DrugPrice()
         {
             LoadSystemInfo();
-            Sql("DELETE p FROM ClinikDragPrices p JOIN ClinikDrags d ON d.DragId = p.DragId WHERE d.DragCode = '9601'; DELETE FROM ClinikDrags WHERE DragCode = '9601'");
+            // The id first: a price's delete trigger updates ClinikDrags, which the delete may not read.
+            Sql("SET @d = (SELECT DragId FROM ClinikDrags WHERE DragCode = '9601'); DELETE FROM ClinikDragPrices WHERE DragId = @d; DELETE FROM ClinikDrags WHERE DragCode = '9601'");
             using (frmDrugs frm = new frmDrugs())
             {
                 frm.Show();
