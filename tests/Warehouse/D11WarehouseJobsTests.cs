@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
 using MGS.Infra.UI.Controls;
