@@ -164,6 +164,9 @@ namespace Braviro.Tests.Warehouse
                         DataTable card = (DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource;
                         Assert.NotEmpty(card.Rows.Cast<DataRow>());
                         Assert.All(card.Rows.Cast<DataRow>(), r => Assert.Equal(s.Article, Convert.ToInt64(r["WHArticleID"])));
+                        // The card's quantity and value columns are the ones its grid binds.
+                        Assert.Equal(10m, card.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["EnterAmount"])));
+                        Assert.Equal(40m, card.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["EnterPriceTotal"])));
                     }
                     finally { prev.Dispose(); filter.Dispose(); }
                 }
