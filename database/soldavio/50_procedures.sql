@@ -974,7 +974,8 @@ BEGIN
 END$$
 
 -- Cardex of the articles (WarehouseCardexBFL): every line with the running stock, also under the
--- names the stock-card grids bind (quantity, unit price and value in, out and in stock).
+-- names the stock-card grids bind (quantity, unit price and value in, out and in stock; the price
+-- is the costed one once the cost run has priced the line, else the entry price).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_Cardex(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT,
     IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_ShowCurrency TINYINT)
 BEGIN
@@ -983,8 +984,8 @@ BEGIN
            c.WHCardexValueEnter, c.WHCardexValueExit, c.WHCardexStore, c.WHCardexPriceEnter, c.WHCardexPrice,
            c.WhAccCardexCurrentPrice, c.WhAccCardexCurrentPriceTotal, c.WHCardexComment,
            c.WHCardexValueEnter AS EnterAmount, c.WHCardexPriceEnter AS EnterPrice, c.WHCardexValueEnter * c.WHCardexPriceEnter AS EnterPriceTotal,
-           c.WHCardexValueExit AS ExitAmount, c.WHCardexPrice AS ExitPrice, c.WHCardexValueExit * c.WHCardexPrice AS ExitPriceTotal,
-           c.WHCardexStore AS StoreAmount, c.WhAccCardexCurrentPrice AS StorePrice, c.WHCardexStore * c.WhAccCardexCurrentPrice AS StorePriceTotal
+           c.WHCardexValueExit AS ExitAmount, IF(c.WHCardexValueExit > 0, c.WHCardexPrice, NULL) AS ExitPrice, c.WHCardexValueExit * c.WHCardexPrice AS ExitPriceTotal,
+           c.WHCardexStore AS StoreAmount, c.WHCardexPrice AS StorePrice, c.WHCardexStore * c.WHCardexPrice AS StorePriceTotal
     FROM v_rpt_Cardex c
     WHERE c.WarePeriodID = p_WarePeriodID
       AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1
