@@ -131,6 +131,41 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void OperationRoomRecordSavedWithAnOperationAndADrugRow() { Run(typeof(L12ClinikJobsTests), nameof(OperationRoomRows)); }
 
+        public static void DrugGroupRows()
+        {
+            const long period = 91209;
+            InPeriod(period);
+            Sql("DELETE FROM ClinikDragOfGroups WHERE DragGroupId IN (SELECT DragGroupId FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G');" +
+                "DELETE FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G'; DELETE FROM ClinikDrags WHERE DragCode = 'L12-G';" +
+                "DELETE d FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P;" +
+                "DELETE FROM ClinikOperationRoom WHERE FinPeriodId = @P; DELETE FROM ClinikParts WHERE FinPeriodId = @P; DELETE FROM ClinikAdmission WHERE FinPeriodId = @P;" +
+                "INSERT INTO ClinikDrags (DragCode, DragPersianName, DragStatus) VALUES ('L12-G', 'گاز', 1);" +
+                "INSERT INTO ClinikDragGroups (DragGroupCode, DragGroupDescription, DragGroupType) VALUES ('L12-G', 'پانسمان', 2);" +
+                "INSERT INTO ClinikDragOfGroups (Count, DragGroupId, DragId, DragMoney) SELECT 3, g.DragGroupId, d.DragId, 20000 FROM ClinikDragGroups g, ClinikDrags d WHERE g.DragGroupCode = 'L12-G' AND d.DragCode = 'L12-G';" +
+                "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, AdmissionDate, FinPeriodId) VALUES ('L12-709', 'Sara Rahimi', CURDATE(), @P);" +
+                "INSERT INTO ClinikOperationRoom (AdmissionId, FinPeriodId, OprationDate) SELECT AdmissionId, @P, CURDATE() FROM ClinikAdmission WHERE FinPeriodId = @P;" +
+                "INSERT INTO ClinikParts (AdmissionId, FinPeriodId) SELECT AdmissionId, @P FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period);
+            long group = Convert.ToInt64(Sql("SELECT DragGroupId FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G'"));
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            using (CloseDialogs(messages, 50))
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-709";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                // The group's drugs are listed with no operation record of their own; the save gives them this one.
+                Find<LookupCombo>(frm, "cmbDrugGroup").Value = group;
+                nav.PerformClick(nav.btnOk);
+            }
+            Assert.Empty(messages);
+            Assert.Equal(60000L, Convert.ToInt64(Sql("SELECT d.Price FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P", "@P", period)));
+        }
+
+        [Fact]
+        public void OperationRoomDrugGroupRowsSavedUnderTheRecord() { Run(typeof(L12ClinikJobsTests), nameof(DrugGroupRows)); }
+
         /// <summary>
         /// The admission screen as its constructor builds it when its own date check passes: the
         /// check stays (its message is closed), and the controls it would create are created.

@@ -351,7 +351,12 @@ namespace MGS.Infra.UI.Utils
                 if (rel.RelatedService.Data != null)
                     foreach (DataRow r in ((DataTable)rel.RelatedService.Data).Rows)
                         if (r.RowState != DataRowState.Unchanged)
+                        {
+                            // A row the screen added with its key left empty (a drug group's rows) belongs to the record.
+                            if (r.RowState == DataRowState.Added && r.Table.Columns.Contains(rel.DetailColumnName) && r.IsNull(rel.DetailColumnName))
+                                TieToRecord(rel, r);
                             rows.Add(new KeyValuePair<DataRow, IBusinessFacadeLayerBase>(r, rel.RelatedService));
+                        }
             foreach (var r in rows)
             {
                 if (!Before(CommandExecTypes.SaveEdittedRow, r.Key, r.Value)) return false;
@@ -489,6 +494,15 @@ namespace MGS.Infra.UI.Utils
             OnMoved();
             After(CommandExecTypes.Move, CurrentDataRow);
             return true;
+        }
+
+        /// <summary>Gives a detail row the current record's key.</summary>
+        protected void TieToRecord(FacadeRelation rel, DataRow row)
+        {
+            DataRow master = CurrentDataRow;
+            if (master != null && master.Table.Columns.Contains(rel.MasterColumnName) && row.Table.Columns.Contains(rel.DetailColumnName)
+                && !master.IsNull(rel.MasterColumnName))
+                row[rel.DetailColumnName] = master[rel.MasterColumnName];
         }
 
         protected virtual void OnEditModeChanged() { }
@@ -708,10 +722,7 @@ namespace MGS.Infra.UI.Utils
         /// <summary>A row started in a detail grid gets the record's key and the handlers' stamps.</summary>
         private void NewDetailRow(FacadeRelation rel, DataRow row)
         {
-            DataRow master = CurrentDataRow;
-            if (master != null && master.Table.Columns.Contains(rel.MasterColumnName) && row.Table.Columns.Contains(rel.DetailColumnName)
-                && !master.IsNull(rel.MasterColumnName))
-                row[rel.DetailColumnName] = master[rel.MasterColumnName];
+            TieToRecord(rel, row);
             // Only the record's AddNew can be vetoed; a new detail row is only stamped.
             After(CommandExecTypes.InitNewRow, row, rel.RelatedService);
         }
