@@ -41,6 +41,13 @@ namespace Braviro.Tests
             }
         }
 
+        /// <summary>Chooses in the lookup as a user does: the code typed into its code box, then Enter.</summary>
+        public static void Choose(LookupCombo combo, string code)
+        {
+            combo.CodeValue = code;
+            typeof(LookupCombo).GetMethod("PickByCode", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, null);
+        }
+
         /// <summary>Adds a row to the grid: its cells given as key/value pairs.</summary>
         public static void AddLine(UltraGrid grid, params object[] keysAndValues)
         {

@@ -34,7 +34,7 @@ namespace Braviro.Tests.Ledger
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 // Group A is chosen: its two drugs (not group B's) fill the grid, priced count x unit price.
-                Find<LookupCombo>(frm, "cmbDrugGroup").Value = groupA;
+                Choose(Find<LookupCombo>(frm, "cmbDrugGroup"), "DG-A");
                 UltraGrid drugs = Find<UltraGrid>(frm, "grdDrugOfOperation");
                 Assert.Equal("9101:2000,9102:500", string.Join(",", drugs.GetDataSource().Rows.Cast<System.Data.DataRow>()
                     .Select(r => r["DrugId"] + ":" + Convert.ToInt64(r["Price"])).OrderBy(s => s)));

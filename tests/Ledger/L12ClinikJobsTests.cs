@@ -131,9 +131,9 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void OperationRoomRecordSavedWithAnOperationAndADrugRow() { Run(typeof(L12ClinikJobsTests), nameof(OperationRoomRows)); }
 
-        public static void DrugGroupRows()
+        /// <summary>Admission L12-709 with its operating-room record in the period, and drug group L12-G (3 x 20,000); gives the group's id.</summary>
+        private static long DrugGroupRecord(long period)
         {
-            const long period = 91209;
             InPeriod(period);
             Sql("DELETE FROM ClinikDragOfGroups WHERE DragGroupId IN (SELECT DragGroupId FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G');" +
                 "DELETE FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G'; DELETE FROM ClinikDrags WHERE DragCode = 'L12-G';" +
@@ -145,7 +145,13 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO ClinikAdmission (AdmissionCode, CustomerFullName, AdmissionDate, FinPeriodId) VALUES ('L12-709', 'Sara Rahimi', CURDATE(), @P);" +
                 "INSERT INTO ClinikOperationRoom (AdmissionId, FinPeriodId, OprationDate) SELECT AdmissionId, @P, CURDATE() FROM ClinikAdmission WHERE FinPeriodId = @P;" +
                 "INSERT INTO ClinikParts (AdmissionId, FinPeriodId) SELECT AdmissionId, @P FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period);
-            long group = Convert.ToInt64(Sql("SELECT DragGroupId FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G'"));
+            return Convert.ToInt64(Sql("SELECT DragGroupId FROM ClinikDragGroups WHERE DragGroupCode = 'L12-G'"));
+        }
+
+        public static void DrugGroupRows()
+        {
+            const long period = 91209;
+            DrugGroupRecord(period);
             var messages = new System.Collections.Generic.List<string>();
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             using (CloseDialogs(messages, 50))
@@ -156,12 +162,38 @@ namespace Braviro.Tests.Ledger
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 // The group's drugs are listed with no operation record of their own; the save gives them this one.
-                Find<LookupCombo>(frm, "cmbDrugGroup").Value = group;
+                Choose(Find<LookupCombo>(frm, "cmbDrugGroup"), "L12-G");
                 nav.PerformClick(nav.btnOk);
             }
             Assert.Empty(messages);
             Assert.Equal(60000L, Convert.ToInt64(Sql("SELECT d.Price FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P", "@P", period)));
         }
+
+        public static void DrugGroupShown()
+        {
+            const long period = 91210;
+            // A record saved with group L12-G whose line was then changed: shown and saved again, it keeps its own line.
+            Sql("UPDATE ClinikOperationRoom SET GroupDrugId = @G WHERE FinPeriodId = @P;" +
+                "INSERT INTO ClinikOprationRoomDrugs (ClinikOperationRoomId, Count, DrugId, Price, UnitPrice) SELECT o.ClinikOperationRoomId, 5, d.DragId, 100000, 20000 FROM ClinikOperationRoom o, ClinikDrags d WHERE o.FinPeriodId = @P AND d.DragCode = 'L12-G'",
+                "@G", DrugGroupRecord(period), "@P", period);
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            using (CloseDialogs(messages, 50))
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-709";
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal("5", Convert.ToString(Find<UltraGrid>(frm, "grdDrugOfOperation").GetValue("Count")));
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                nav.PerformClick(nav.btnOk);
+            }
+            Assert.Empty(messages);
+            Assert.Equal("1:100000", Convert.ToString(Sql("SELECT CONCAT(COUNT(*), ':', SUM(d.Price)) FROM ClinikOprationRoomDrugs d JOIN ClinikOperationRoom o ON o.ClinikOperationRoomId = d.ClinikOperationRoomId WHERE o.FinPeriodId = @P", "@P", period)));
+        }
+
+        [Fact]
+        public void OperationRoomRecordWithADrugGroupOpensWithItsOwnRows() { Run(typeof(L12ClinikJobsTests), nameof(DrugGroupShown)); }
 
         [Fact]
         public void OperationRoomDrugGroupRowsSavedUnderTheRecord() { Run(typeof(L12ClinikJobsTests), nameof(DrugGroupRows)); }

@@ -157,7 +157,7 @@ namespace Braviro.Tests.Warehouse
             {
                 form.Show();
                 AnsweringYes(() => Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucSourceWHID").SetValue(source));
-                Get<LookupCombo>(form, "cmbSourceWHDocID").Value = issue;
+                Choose(Get<LookupCombo>(form, "cmbSourceWHDocID"), "501");
                 Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucDestinationWHID").SetValue(target);
                 Get<LookupCombo>(form, "cmbDestinationWHContactID").Value = contact;
                 AnsweringYes(() => Get<Button>(form, "btnOk").PerformClick());

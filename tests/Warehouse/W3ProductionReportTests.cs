@@ -33,8 +33,9 @@ namespace Braviro.Tests.Warehouse
             long paper = Article("W3P");
             long ink = Article("W3I");
             // The order screen keeps the layer count as its choice's GeneralCode (3: three layers).
+            string orderNo = "W3-" + DateTime.Now.Ticks % 100000000;
             long order = Insert("INSERT INTO ProductionOrders2 (WHArticleID, ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderSpacePhotocell, " +
-                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, 'W3-1', NOW(), 100, 3, 0, 0, 0, 'W3', 'W3', 'W3', 1)", paper);
+                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, @p1, NOW(), 100, 3, 0, 0, 0, 'W3', 'W3', 'W3', 1)", paper, orderNo);
             App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'W3')",
                 new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
 
@@ -47,7 +48,7 @@ namespace Braviro.Tests.Warehouse
                 Get<TextBox>(form, "txtProdSheetReportChopNo").Text = "31";
                 Get<DateTimePicker>(form, "dtProdSheetReportChopDate").SetValue(new DateTime(2024, 5, 1));
                 Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
-                Get<LookupCombo>(form, "cmbProdOrder").Value = order;
+                Choose(Get<LookupCombo>(form, "cmbProdOrder"), orderNo);
                 Get<ComboBox>(form, "cmbProductionOrderStatus").SelectedValue = 1L;
                 Get<ComboBox>(form, "cmbTurnDirectionID").SelectedValue = 2;
                 Get<Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles>(form, "WArticleUppaperID").SetValue(paper);

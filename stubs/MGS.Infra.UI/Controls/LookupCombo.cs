@@ -161,7 +161,7 @@ namespace MGS.Infra.UI.Controls
             {
                 if (value == DBNull.Value) value = null;
                 DataRow row = value == null ? null : Find(ValueMember, value);
-                Show(row);
+                Show(row, false);
             }
         }
 
@@ -209,7 +209,10 @@ namespace MGS.Infra.UI.Controls
             return null;
         }
 
-        private void Show(DataRow row)
+        /// <summary>Shows the row. Changed is raised only for a user's choice (a typed code or a pick
+        /// from the list), not when the screen or its bind manager sets the value: the screens'
+        /// handlers fill or replace other input from the chosen row.</summary>
+        private void Show(DataRow row, bool chosen)
         {
             object old = _value;
             string oldText = _text.Text;
@@ -219,7 +222,7 @@ namespace MGS.Infra.UI.Controls
             _text.Text = row == null ? (NullDisplayText ?? "") : string.IsNullOrEmpty(TextMember) ? "" : Convert.ToString(row[TextMember], CultureInfo.InvariantCulture);
             foreach (ColumnDescriptor c in _columns)
                 c.Value = row == null || !row.Table.Columns.Contains(c.ColumnName) ? null : Convert.ToString(row[c.ColumnName], CultureInfo.InvariantCulture);
-            if (!MGS.Infra.UI.Utils.Values.Same(old, _value)) Changed?.Invoke(this, EventArgs.Empty);
+            if (chosen && !MGS.Infra.UI.Utils.Values.Same(old, _value)) Changed?.Invoke(this, EventArgs.Empty);
             if (oldText != _text.Text) TextValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -229,7 +232,7 @@ namespace MGS.Infra.UI.Controls
             if (_editLock) return;
             string code = _code.Text.Trim();
             DataRow row = code.Length == 0 ? null : Find(string.IsNullOrEmpty(CodeMember) ? ValueMember : CodeMember, code);
-            Show(row);
+            Show(row, true);
         }
 
         /// <summary>Shows the choices under the control; the row picked with Enter or a double click becomes the value.</summary>
@@ -265,7 +268,7 @@ namespace MGS.Infra.UI.Controls
                 form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.DialogResult = DialogResult.Cancel; };
                 if (form.ShowDialog(FindForm()) == DialogResult.OK && picked != null)
                 {
-                    Show(picked);
+                    Show(picked, true);
                     if (NextControlFocus != null) NextControlFocus.Focus();
                 }
             }
