@@ -455,7 +455,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			_colSupplierOrderValue.Caption = "درخواستی";
 			_colSupplierOrderValue.Key = "SupplierOrderValue";
 			_colSupplierOrderValue.EditType = EditType.TextEdit;
-			_colSupplierOrderValue.DataMember = "SupplierOrderValueConfirm";
+			_colSupplierOrderValue.DataMember = "SupplierOrderValue";
 			_colSupplierOrderValue.Width = (grdMain.Width * 15) / 100;
 			_colSupplierOrderValue.HeaderAlignment = TextAlignment.Center;
 			_colSupplierOrderValue.FormatString = "###,###,###.##";

@@ -719,24 +719,26 @@ END$$
 -- Supplier order lines by article (WareDocsBFL).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrderListByArticle(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
-    CALL Sp_Rpt_SupplierOrdersList(p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo, NULL);
+    CALL Sp_Rpt_SupplierOrdersListP(p_MinorDocs, p_Contacts, p_Articles, p_ArticleCats, p_Warehouses, p_WarePeriodID, p_DateFrom, p_DateTo, p_NoFrom, p_NoTo, NULL);
 END$$
 
--- Supplier orders with their lines (SupplierOrdersBFL). The report controls (RptPrevSupplierOrder,
+-- Supplier order lines, one row per article: the detailed list of SupplierOrdersBFL (an order's
+-- lines and their print). The report controls (RptPrevSupplierOrder,
 -- RptPrevWarehouseForDocs) pass the chosen order's id last and its number as both bounds, and 0
 -- for each when no order is chosen: an id or upper bound of 0 (or NULL) is no filter, and a given
 -- id alone picks the order.
-CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo BIGINT)
+CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersListP(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo BIGINT)
 BEGIN
     SELECT s.SupplierOrderID, s.SupplierOrderCode, s.SupplierOrderDate, s.SupplierOrderNeedDate, s.SupplierOrderUrgency,
            s.SupplierOrderName, s.SupplierOrderComment, s.WHID, s.WHCode, s.WHName, s.WHContactID, s.WHContactName,
            s.WMinnorDocsID, s.WMinnorDocsName, s.DocStatus, s.SupplierOrderAID, s.SupplierOrderASequence, s.WHArticleID,
            s.GenArticleCode, s.WHArticleName, s.GenMeasureUnitName, s.SupplierOrderQty, s.SupplierOrderValue,
-           s.SupplierOrderValueConfirm,
+           s.SupplierOrderValueConfirm, s.SupplierOrderAComment,
            (SELECT SUM(k.WHCardexValueEnter) FROM WarehouseCardex k WHERE k.SupplierOrderAID = s.SupplierOrderAID) AS EnteredValue,
            NULL AS WareExitRequestID, NULL AS WareExitRequestCode
     FROM (SELECT h.*, w.WHCode AS WHCode, a.SupplierOrderAID, a.SupplierOrderASequence, a.WHArticleID, a.GenArticleCode,
-                 a.WHArticleName, a.GenMeasureUnitName, a.SupplierOrderQty, a.SupplierOrderValue, a.SupplierOrderValueConfirm
+                 a.WHArticleName, a.GenMeasureUnitName, a.SupplierOrderQty, a.SupplierOrderValue, a.SupplierOrderValueConfirm,
+                 a.SupplierOrderAComment
           FROM v_SupplierOrders h JOIN v_SupplierOrderArticles a ON a.SupplierOrderID = h.SupplierOrderID
           LEFT JOIN WarehouseInfo w ON w.WHID = h.WHID) s
     WHERE SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', s.WMinnorDocsID) = 1
@@ -752,8 +754,9 @@ BEGIN
     ORDER BY s.SupplierOrderDate, s.SupplierOrderCode, s.SupplierOrderASequence;
 END$$
 
--- Supplier order headers (SupplierOrdersBFL); the order id and number bounds as above.
-CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersListP(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo BIGINT)
+-- One row per supplier order: the list without details of SupplierOrdersBFL (the order list and
+-- the tree); the order id and number bounds as above.
+CREATE OR REPLACE PROCEDURE Sp_Rpt_SupplierOrdersList(IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0), IN p_SuppNo BIGINT)
 BEGIN
     SELECT s.SupplierOrderID, s.SupplierOrderCode, s.SupplierOrderDate, s.SupplierOrderNeedDate, s.SupplierOrderUrgency,
            s.SupplierOrderName, s.SupplierOrderComment, s.WHID, w.WHCode, s.WHName, s.WHContactID, s.WHContactName,

@@ -210,6 +210,37 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void PurchaseOrderPrintListsTheOrderOnceAndShowsItsLines()
+        {
+            using (var s = new OwnStock())
+            {
+                long order = Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
+                    "VALUES (@p0, @p1, 1, '18', 10, @p2, 1)", s.WH, s.Period, OwnStock.Day);
+                try
+                {
+                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5), (@p0, @p1, '2', 3); SELECT 1", s.Article, order);
+                    FrmRptFilter filter;
+                    FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptSupplierOrdersPrint, s, out filter);
+                    try
+                    {
+                        var ctrl = ReportControl<RptPrevSupplierOrder>(prev);
+                        TreeNode wh = ctrl.TreeSide.Nodes[0];
+                        ctrl.FillDocs(wh);
+                        ctrl.TreeSide.SelectedNode = wh.Nodes.Cast<TreeNode>().Single();
+                        UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
+                        Assert.Equal(new[] { 5m, 3m }, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToDecimal(grid.GetRow(i).Cells["SupplierOrderValue"].Value)));
+                        Assert.NotEqual(DBNull.Value, grid.GetRow(0).Cells["GenArticleCode"].Value);
+                    }
+                    finally { prev.Dispose(); filter.Dispose(); }
+                }
+                finally
+                {
+                    Query("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0; SELECT 1", order);
+                }
+            }
+        }
+
+        [Fact]
         public void IssuedAccountingDocumentKeepsTheDescriptionText()
         {
             using (var s = new OwnStock())
