@@ -67,7 +67,7 @@ namespace Janus.Windows.GridEX
             view.CellDoubleClick += View_CellDoubleClick;
             view.CellClick += View_CellClick;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
-            view.DataError += (s, e) => e.ThrowException = false;
+            view.DataError += View_DataError;
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.Click += (s, e) => OnClick(e);
             view.KeyDown += View_KeyDown;
@@ -1051,6 +1051,30 @@ namespace Janus.Windows.GridEX
             GridEXColumn column = ColumnOf(view.Columns[e.ColumnIndex]);
             if (column == null || data == null || e.RowIndex >= data.Count) return;
             GetRow(e.RowIndex).Cells[column].Value = e.Value;
+        }
+
+        /// <summary>A value-list cell shows the item's text, so text typed into it that the cell
+        /// cannot take as a value stands for the item: its whole text, or its first word (a code).</summary>
+        private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            GridEXColumn column = e.ColumnIndex < 0 ? null : ColumnOf(view.Columns[e.ColumnIndex]);
+            string typed = view.IsCurrentCellInEditMode && view.EditingControl != null ? view.EditingControl.Text.Trim() : "";
+            if (column == null || typed.Length == 0 || data == null || e.RowIndex >= data.Count) return;
+            foreach (GridEXValueListItem item in column.ValueList)
+            {
+                string text = item.Text ?? "";
+                if (string.Equals(text, typed, StringComparison.OrdinalIgnoreCase) ||
+                    (text.StartsWith(typed, StringComparison.OrdinalIgnoreCase) && text.Length > typed.Length && (char.IsWhiteSpace(text[typed.Length]) || text[typed.Length] == '-')))
+                {
+                    view.CancelEdit();
+                    view.EndEdit();
+                    GetRow(e.RowIndex).Cells[column].Value = item.Value;
+                    view.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                    e.Cancel = false;
+                    return;
+                }
+            }
         }
 
         private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using Braviro.SOLDAVIO.WarehouseUI;
 using MGS.Infra.UI.Controls;
@@ -159,7 +160,12 @@ namespace Braviro.Tests.Warehouse
                 for (int i = 1; i <= 2; i++)
                 {
                     grid.MoveToNewRecord();
-                    grid.SetValue("WHArticleID", article);
+                    // The article is typed by its code into the cell, as a user does.
+                    grid.CurrentColumn = grid.RootTable.Columns["WHArticleID"];
+                    System.Windows.Forms.DataGridView view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    view.BeginEdit(true);
+                    view.EditingControl.Text = "W2R";
+                    view.EndEdit();
                     grid.SetValue("WareExitValue", 3m * i);
                     grid.UpdateData();
                 }
