@@ -238,24 +238,30 @@ namespace Braviro.Tests.Ledger
             }
             Assert.Empty(messages);
             // The operating-room and ward screens find them by the file number.
-            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
-            {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-704";
-                Find<Button>(frm, "btnSearch").PerformClick();
-                Assert.Equal("Mina Sadeghi", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
-            }
-            using (frmClinikPartInfo frm = new frmClinikPartInfo())
-            {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-704";
-                Find<Button>(frm, "btnSearch").PerformClick();
-                Assert.StartsWith("Mina Sadeghi", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
-            }
+            FoundByTheirScreens("L12-704", "Mina Sadeghi");
         }
 
         [Fact]
         public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionRows)); }
+
+        /// <summary>The operating-room and ward screens find the admission by its file number.</summary>
+        private static void FoundByTheirScreens(string code, string patient)
+        {
+            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal(patient, Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+            }
+            using (frmClinikPartInfo frm = new frmClinikPartInfo())
+            {
+                frm.Show();
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.StartsWith(patient, Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
+            }
+        }
 
         public static void NewAdmission()
         {
@@ -292,20 +298,7 @@ namespace Braviro.Tests.Ledger
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ClinikParts WHERE AdmissionId = @A AND FinPeriodId = @P", "@A", id, "@P", period)));
             Assert.Equal(2L, Convert.ToInt64(Sql("SELECT (SELECT COUNT(*) FROM ClinikInvoice WHERE AdmissionId = @A) + (SELECT COUNT(*) FROM ClinikInvoiceManual WHERE AdmissionId = @A)", "@A", id)));
             string code = Convert.ToString(Sql("SELECT AdmissionCode FROM ClinikAdmission WHERE AdmissionId = @A", "@A", id));
-            using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
-            {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
-                Find<Button>(frm, "btnSearch").PerformClick();
-                Assert.Equal("Reza Amini", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
-            }
-            using (frmClinikPartInfo frm = new frmClinikPartInfo())
-            {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
-                Find<Button>(frm, "btnSearch").PerformClick();
-                Assert.StartsWith("Reza", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
-            }
+            FoundByTheirScreens(code, "Reza Amini");
         }
 
         [Fact]

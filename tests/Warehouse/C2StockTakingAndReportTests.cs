@@ -177,28 +177,25 @@ namespace Braviro.Tests.Warehouse
             }
         }
 
-        [Fact]
-        public void PurchaseOrderListWithNoNumberListsTheOrders()
+        /// <summary>Opens a purchase-order report on an order with the given lines ("(article, order, row, value)" rows
+        /// of @p0 article and @p1 order) and hands its control, the warehouse node and the order id to check.</summary>
+        private static void OnSupplierOrderReport(FrmRptFilter.ReportTypes type, string code, string lines, Action<RptPrevSupplierOrder, TreeNode, long> check)
         {
             using (var s = new OwnStock())
             {
                 long order = Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
-                    "VALUES (@p0, @p1, 1, '17', 10, @p2, 1)", s.WH, s.Period, OwnStock.Day);
+                    "VALUES (@p0, @p1, 1, @p3, 10, @p2, 1)", s.WH, s.Period, OwnStock.Day, code);
                 try
                 {
-                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5); SELECT 1", s.Article, order);
+                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES " + lines + "; SELECT 1", s.Article, order);
                     FrmRptFilter filter;
-                    FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptSupplierOrdersList, s, out filter);
+                    FrmRptPrev prev = OpenReport(type, s, out filter);
                     try
                     {
                         var ctrl = ReportControl<RptPrevSupplierOrder>(prev);
-                        TreeNode wh = ctrl.TreeSide.Nodes[0];
                         // A double-click (or Enter) on the warehouse lists its orders under it.
-                        ctrl.FillDocs(wh);
-                        Assert.Equal(new object[] { order }, wh.Nodes.Cast<TreeNode>().Select(n => (object)Convert.ToInt64(n.Tag)).ToArray());
-                        ctrl.TreeSide.SelectedNode = wh;
-                        DataTable list = (DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource;
-                        Assert.Equal("17", list.Rows.Cast<DataRow>().Single()["SupplierOrderCode"]);
+                        ctrl.FillDocs(ctrl.TreeSide.Nodes[0]);
+                        check(ctrl, ctrl.TreeSide.Nodes[0], order);
                     }
                     finally { prev.Dispose(); filter.Dispose(); }
                 }
@@ -210,34 +207,27 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void PurchaseOrderListWithNoNumberListsTheOrders()
+        {
+            OnSupplierOrderReport(FrmRptFilter.ReportTypes.RptSupplierOrdersList, "17", "(@p0, @p1, '1', 5)", (ctrl, wh, order) =>
+            {
+                Assert.Equal(new object[] { order }, wh.Nodes.Cast<TreeNode>().Select(n => (object)Convert.ToInt64(n.Tag)).ToArray());
+                ctrl.TreeSide.SelectedNode = wh;
+                DataTable list = (DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource;
+                Assert.Equal("17", list.Rows.Cast<DataRow>().Single()["SupplierOrderCode"]);
+            });
+        }
+
+        [Fact]
         public void PurchaseOrderPrintListsTheOrderOnceAndShowsItsLines()
         {
-            using (var s = new OwnStock())
+            OnSupplierOrderReport(FrmRptFilter.ReportTypes.RptSupplierOrdersPrint, "18", "(@p0, @p1, '1', 5), (@p0, @p1, '2', 3)", (ctrl, wh, order) =>
             {
-                long order = Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
-                    "VALUES (@p0, @p1, 1, '18', 10, @p2, 1)", s.WH, s.Period, OwnStock.Day);
-                try
-                {
-                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5), (@p0, @p1, '2', 3); SELECT 1", s.Article, order);
-                    FrmRptFilter filter;
-                    FrmRptPrev prev = OpenReport(FrmRptFilter.ReportTypes.RptSupplierOrdersPrint, s, out filter);
-                    try
-                    {
-                        var ctrl = ReportControl<RptPrevSupplierOrder>(prev);
-                        TreeNode wh = ctrl.TreeSide.Nodes[0];
-                        ctrl.FillDocs(wh);
-                        ctrl.TreeSide.SelectedNode = wh.Nodes.Cast<TreeNode>().Single();
-                        UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
-                        Assert.Equal(new[] { 5m, 3m }, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToDecimal(grid.GetRow(i).Cells["SupplierOrderValue"].Value)));
-                        Assert.NotEqual(DBNull.Value, grid.GetRow(0).Cells["GenArticleCode"].Value);
-                    }
-                    finally { prev.Dispose(); filter.Dispose(); }
-                }
-                finally
-                {
-                    Query("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0; SELECT 1", order);
-                }
-            }
+                ctrl.TreeSide.SelectedNode = wh.Nodes.Cast<TreeNode>().Single();
+                UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
+                Assert.Equal(new[] { 5m, 3m }, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToDecimal(grid.GetRow(i).Cells["SupplierOrderValue"].Value)));
+                Assert.NotEqual(DBNull.Value, grid.GetRow(0).Cells["GenArticleCode"].Value);
+            });
         }
 
         [Fact]
