@@ -61,11 +61,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
                     _Data = LoadRows();
                     if (!_Data.Columns.Contains("CodeName"))
                         _Data.Columns.Add("CodeName", typeof(string), string.Format("ISNULL({0},'') + ' - ' + ISNULL({1},'')", CodeColumn, NameColumn));
-                    cmbItems.DataSource = null;
+                    // The rows are the box's items, not a DataSource: a bound list keeps a position,
+                    // and Mono's puts a box emptied from a later row back on the first row.
+                    cmbItems.Items.Clear();
                     cmbItems.DisplayMember = "CodeName";
-                    cmbItems.ValueMember = IDColumn;
-                    cmbItems.DataSource = _Data;
-                    cmbItems.SelectedIndex = -1;
+                    cmbItems.Items.AddRange(new System.Collections.ArrayList(_Data.DefaultView).ToArray());
                 }
                 return _Data;
             }

@@ -1,0 +1,46 @@
+using System;
+using System.Data;
+using Braviro.SOLDAVIO.WarehouseUI;
+using MGS.Infra.UI.Controls;
+using Xunit;
+using ComboBox = MGS.Infra.UI.Controls.ComboBox;
+using TextBox = MGS.Infra.UI.Controls.TextBox;
+using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
+
+namespace Braviro.Tests.Warehouse
+{
+    /// <summary>Lookup boxes: a box emptied by New reads as empty, so the first item of the list is written when chosen.</summary>
+    [Collection("db")]
+    public class W16LookupTests
+    {
+        [Fact]
+        public void NewArticleAfterOneWithAnotherUnitTakesTheFirstUnit()
+        {
+            string code = "W16" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Insert("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('u', @p0, 0, 0, 5)", code);
+            long other = Insert("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('v', @p0, 0, 0, 5)", code);
+            Query("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType) VALUES (@p0, @p1, @p0, 1); SELECT 1", code, other);
+            FrmWareArticlesInfo form = new FrmWareArticlesInfo();
+            object first;
+            try
+            {
+                form.Show();
+                // The article shown before New has a unit that is not the first of the list.
+                UltraNavigator nav = Get<UltraNavigator>(form, "WareArticlesInfoNavigator");
+                nav.PerformClick(nav.btnFirst);
+                while (Get<TextBox>(form, "txtGenArticleCode").Text != code) nav.PerformClick(nav.btnNext);
+                nav.PerformClick(nav.btnAddNew);
+                Get<TextBox>(form, "txtGenArticleCode").Text = Get<TextBox>(form, "txtWHArticleName").Text = code + "n";
+                Get<ComboBox>(form, "cmbArticleType").SelectedIndex = 0;
+                // The first unit of the list picked with the mouse.
+                System.Windows.Forms.ComboBox units = (System.Windows.Forms.ComboBox)Get<System.Windows.Forms.Control>(form, "units1").Controls[0];
+                units.SelectedIndex = 0;
+                first = ((DataRowView)units.Items[0])["GenMeasureUnitID"];
+                AnsweringYes(() => nav.PerformClick(nav.btnOk));
+            }
+            finally { form.Dispose(); }
+            Assert.Equal(first, Scalar("SELECT GenMeasureUnitID FROM WareArticlesInfo WHERE GenArticleCode = @p0", code + "n"));
+        }
+    }
+}
