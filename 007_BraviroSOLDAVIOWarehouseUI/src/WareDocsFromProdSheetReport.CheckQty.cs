@@ -12,8 +12,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
     {
         /// <summary>
         /// Before the exit documents are made: the articles the ticked reports used (their usage
-        /// rows, summed per article) must be in stock in the source warehouse on the production
-        /// date. The articles short of stock are listed and false is returned.
+        /// rows, summed per article) must be in stock on the production date in the warehouse the
+        /// exit documents are made in (WhidDestinationID: the form hands its source store on
+        /// crosswise). The articles short of stock are listed and false is returned.
         /// </summary>
         private bool CheckQty()
         {
@@ -44,7 +45,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             string shortArticles = string.Empty;
             foreach (KeyValuePair<long, double> item in usage)
             {
-                double store = Utility.ConvertObjectToDouble(cardexBFL.GetWHStore(item.Key, WhidSourceID, App.CurrentWarePeriodID, ProdDate));
+                double store = Utility.ConvertObjectToDouble(cardexBFL.GetWHStore(item.Key, WhidDestinationID, App.CurrentWarePeriodID, ProdDate));
                 if (store < item.Value)
                     shortArticles += "\r\n" + (names.ContainsKey(item.Key) ? names[item.Key] : item.Key.ToString()) + " : " + store + " < " + item.Value;
             }

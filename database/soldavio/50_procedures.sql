@@ -614,7 +614,8 @@ BEGIN
            c.WHCardexPriceEnter, c.WHCardexPrice, 
            COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexEnterTotal,
            c.FinAccCenterID, c.FinAccCenterCode, c.FinAccCenterPersianName, c.SupplierOrderID, c.SupplierOrderCode,
-           c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment
+           c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment,
+           c.WHDocContactName, c.WHDocTruckCode
     FROM v_rpt_Cardex c
     WHERE SFN_InXmlList(p_MainDocs, 'WMainDocCode', c.WMainDocCode) = 1
       AND SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', c.WMinnorDocsID) = 1
@@ -650,7 +651,8 @@ BEGIN
            c.WHCardexPriceEnter, c.WHCardexPrice, c.WhAccCardexCurrentPrice, c.WhAccCardexCurrentPriceTotal,
            COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexEnterTotal,
            c.FinAccCenterID, c.FinAccCenterCode, c.FinAccCenterPersianName, c.SupplierOrderID, c.SupplierOrderCode,
-           c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment
+           c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment,
+           c.WHDocContactName, c.WHDocTruckCode
     FROM v_rpt_Cardex c
     WHERE SFN_InXmlList(p_MainDocs, 'WMainDocCode', c.WMainDocCode) = 1
       AND SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', c.WMinnorDocsID) = 1
@@ -670,6 +672,7 @@ CREATE OR REPLACE PROCEDURE Sp_Rpt_DocListP(IN p_MainDocs LONGTEXT, IN p_MinorDo
 BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
            c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHDocComment,
+           c.WHDocContactName, c.WHDocTruckCode,
            MIN(c.SupplierOrderID) AS SupplierOrderID, MIN(c.SupplierOrderCode) AS SupplierOrderCode,
            MIN(c.WareExitRequestID) AS WareExitRequestID, MIN(c.WareExitRequestCode) AS WareExitRequestCode,
            SUM(c.WHCardexValueEnter) AS WHCardexValueEnter, SUM(c.WHCardexValueExit) AS WHCardexValueExit,
@@ -686,7 +689,8 @@ BEGIN
       AND (p_DateFrom IS NULL OR c.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR c.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
       AND (p_NoFrom IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) <= p_NoTo)
     GROUP BY c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
-             c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHDocComment
+             c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHDocComment,
+             c.WHDocContactName, c.WHDocTruckCode
     ORDER BY c.WHDocDate, c.WHDocNo;
 END$$
 
@@ -695,6 +699,7 @@ CREATE OR REPLACE PROCEDURE Sp_Rpt_DocListP_Acc(IN p_MainDocs LONGTEXT, IN p_Min
 BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
            c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHDocComment,
+           c.WHDocContactName, c.WHDocTruckCode,
            MIN(c.SupplierOrderID) AS SupplierOrderID, MIN(c.SupplierOrderCode) AS SupplierOrderCode,
            MIN(c.WareExitRequestID) AS WareExitRequestID, MIN(c.WareExitRequestCode) AS WareExitRequestCode,
            SUM(c.WHCardexValueEnter) AS WHCardexValueEnter, SUM(c.WHCardexValueExit) AS WHCardexValueExit,
@@ -712,7 +717,8 @@ BEGIN
       AND (p_DateFrom IS NULL OR c.WHDocDate >= DATE(p_DateFrom)) AND (p_DateTo IS NULL OR c.WHDocDate < DATE(p_DateTo) + INTERVAL 1 DAY)
       AND (p_NoFrom IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) >= p_NoFrom) AND (p_NoTo IS NULL OR CAST(c.WHDocNo AS DECIMAL(20,0)) <= p_NoTo)
     GROUP BY c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
-             c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHDocComment
+             c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHDocComment,
+             c.WHDocContactName, c.WHDocTruckCode
     ORDER BY c.WHDocDate, c.WHDocNo;
 END$$
 
@@ -958,15 +964,21 @@ BEGIN
     CALL PRC_SelectLedger(1, 1, 0);
 END$$
 
--- Cardex lines after which the article's stock in the warehouse went below zero.
+-- Cardex lines after which the article's stock in the warehouse went below zero, with the
+-- article's order figures as in PRC_SelectLedger.
 CREATE OR REPLACE PROCEDURE Sp_Rpt_ArticleNegativeStore(IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_Warehouses LONGTEXT,
     IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WMainDocName, c.WHArticleID,
            c.GenArticleCode AS ArticleCode, c.WHArticleName AS ArticleName, c.GenArticleCode, c.WHArticleName,
            c.GenMeasureUnitName AS MeasureUnit, c.WHCardexValueEnter, c.WHCardexValueExit, c.WHCardexStore,
-           c.WHCardexStore AS Amount, c.WHCardexStore AS AmountNow
+           c.WHCardexStore AS Amount, c.WHCardexStore AS AmountNow,
+           a.WHArticleOrderPoint AS OrderPoint, a.WHArticleMinQTY AS MinAmiount, a.WHArticleMaxQTY AS MaxAmount,
+           a.WHArticleMinOrderPoint AS MinOrder, a.WHArticleMaxOrderPoint AS MaxOrder,
+           NULL AS TimeOfReceipt, x.WHArticleExitType AS ArticleTypeExit
     FROM v_rpt_Cardex c
+    JOIN WareArticlesInfo a ON a.WHArticleID = c.WHArticleID
+    LEFT JOIN WareArticlesWarehouse x ON x.WHID = c.WHID AND x.WHArticleID = c.WHArticleID
     WHERE c.WarePeriodID = p_WarePeriodID AND c.WHCardexStore < 0
       AND SFN_InXmlList(p_Articles, 'WHArticleID', c.WHArticleID) = 1
       AND SFN_ArticleInCats(p_ArticleCats, c.WHArticleID) = 1

@@ -86,7 +86,7 @@ namespace Braviro.Tests.Warehouse
         }
 
         /// <summary>Opens a report of the warehouse program for one warehouse as the filter's OK button does.</summary>
-        private static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter)
+        internal static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter)
         {
             App.CurrentWarePeriodID = s.Period;
             App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
@@ -99,7 +99,7 @@ namespace Braviro.Tests.Warehouse
             return prev;
         }
 
-        private static T ReportControl<T>(FrmRptPrev prev) where T : Control
+        internal static T ReportControl<T>(FrmRptPrev prev) where T : Control
         {
             return Get<Panel>(prev, "pnlMain").Controls.OfType<T>().Single();
         }
