@@ -23,6 +23,23 @@ BEGIN
 END$$
 DELIMITER ;
 
+-- A new admission (frmClinikAdmission) is saved with the codes "0000000": its admission number
+-- takes the number after the highest of its period's admissions, its clinical number the one after
+-- the highest of all admissions (the clinical-code range report spans periods); both in seven
+-- digits, as the placeholder.
+DELIMITER $$
+CREATE TRIGGER TR_ClinikAdmission_Code_Ins BEFORE INSERT ON ClinikAdmission FOR EACH ROW
+BEGIN
+  IF TRIM(LEADING '0' FROM IFNULL(NEW.AdmissionCode, '')) = '' THEN
+    SET NEW.AdmissionCode = LPAD(1 + COALESCE((SELECT MAX(CAST(a.AdmissionCode AS UNSIGNED)) FROM ClinikAdmission a
+      WHERE a.FinPeriodId <=> NEW.FinPeriodId), 0), 7, '0');
+  END IF;
+  IF TRIM(LEADING '0' FROM IFNULL(NEW.ClinicalCode, '')) = '' THEN
+    SET NEW.ClinicalCode = LPAD(1 + COALESCE((SELECT MAX(CAST(a.ClinicalCode AS UNSIGNED)) FROM ClinikAdmission a), 0), 7, '0');
+  END IF;
+END$$
+DELIMITER ;
+
 -- A drug's latest price (ClinikDrags.LatestDragMoney, read by the drug lookups) is the price of
 -- its latest dated row in the drug screen's price list; it follows every change to that list, and
 -- a save of the drug itself keeps it.

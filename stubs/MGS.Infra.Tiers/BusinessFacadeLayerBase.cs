@@ -210,7 +210,9 @@ namespace MGS.Infra.Tiers
 
         /// <summary>
         /// Inserts the row into the facade's table (or through its insert procedure) and writes the
-        /// key the database gave back into the row. Returns the number of rows written.
+        /// key the database gave back into the row; a row inserted into the table is read back by
+        /// that key, so the values the database set (a trigger's number) reach the row. Returns the
+        /// number of rows written.
         /// </summary>
         public int Insert(DataRow row)
         {
@@ -233,7 +235,16 @@ namespace MGS.Infra.Tiers
                     int n = cmd.ExecuteNonQuery();
                     string auto = info.AutoKey;
                     if (auto != null && row.Table.Columns.Contains(auto))
+                    {
                         SetValue(row, auto, cmd.LastInsertedId);
+                        cmd.CommandText = "SELECT * FROM " + SqlRenderer.Column(d.TableName) + " WHERE " + SqlRenderer.Column(auto) + " = " + r.Value(row[auto]);
+                        using (var reader = cmd.ExecuteReader())
+                            if (reader.Read())
+                                for (int i = 0; i < reader.FieldCount; i++)
+                                    if (row.Table.Columns.Contains(reader.GetName(i)) && !reader.IsDBNull(i)
+                                        && !Coerce(reader.GetValue(i), row.Table.Columns[reader.GetName(i)].DataType).Equals(row[reader.GetName(i)]))
+                                        SetValue(row, reader.GetName(i), reader.GetValue(i));
+                    }
                     return n;
                 }
             });

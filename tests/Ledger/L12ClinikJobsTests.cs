@@ -17,7 +17,7 @@ namespace Braviro.Tests.Ledger
     public class L12ClinikJobsTests
     {
         /// <summary>The program's settings, in a financial period of the test's own.</summary>
-        private static void InPeriod(long period)
+        internal static void InPeriod(long period)
         {
             FinAccSystemInfo info = new FinAccSystemInfo();
             info.GetFinAccSystemInfo();
@@ -202,7 +202,7 @@ namespace Braviro.Tests.Ledger
         /// The admission screen as its constructor builds it when its own date check passes: the
         /// check stays (its message is closed), and the controls it would create are created.
         /// </summary>
-        private static frmClinikAdmission AdmissionScreen()
+        internal static frmClinikAdmission AdmissionScreen()
         {
             frmClinikAdmission frm;
             using (CloseDialogs(new System.Collections.Generic.List<string>(), 50))
@@ -263,6 +263,21 @@ namespace Braviro.Tests.Ledger
             }
         }
 
+        /// <summary>A new admission of Reza Amini, with that doctor and operation, typed on the screen and saved with the navigator.</summary>
+        internal static void TypeAdmission(frmClinikAdmission frm, long doctor, long operation)
+        {
+            UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+            nav.PerformClick(nav.btnAddNew);
+            Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtCustomerName").Text = "Reza";
+            Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtCustomerLastName").Text = "Amini";
+            foreach (string box in new[] { "txtSexualityStatus", "txtMarriedStatus", "txtAnesthesiaStatus", "txtOprationType", "txtForeignStatus", "txtOutpatientsStatus", "txtCanselStatus" })
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, box).Text = "1";
+            Find<LookupCombo>(frm, "CmbDoctor").Value = doctor;
+            Find<LookupCombo>(frm, "cmbOperation").Value = operation;
+            Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbInsuranceType").SelectedIndex = 0;
+            nav.PerformClick(nav.btnOk);
+        }
+
         public static void NewAdmission()
         {
             const long period = 91205;
@@ -279,16 +294,7 @@ namespace Braviro.Tests.Ledger
             using (CloseDialogs(messages, 50))
             {
                 frm.Show();
-                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
-                nav.PerformClick(nav.btnAddNew);
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtCustomerName").Text = "Reza";
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtCustomerLastName").Text = "Amini";
-                foreach (string box in new[] { "txtSexualityStatus", "txtMarriedStatus", "txtAnesthesiaStatus", "txtOprationType", "txtForeignStatus", "txtOutpatientsStatus", "txtCanselStatus" })
-                    Find<MGS.Infra.UI.Controls.TextBox>(frm, box).Text = "1";
-                Find<LookupCombo>(frm, "CmbDoctor").Value = doctor;
-                Find<LookupCombo>(frm, "cmbOperation").Value = operation;
-                Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbInsuranceType").SelectedIndex = 0;
-                nav.PerformClick(nav.btnOk);
+                TypeAdmission(frm, doctor, operation);
                 Assert.Empty(messages);
                 Assert.Equal(EditModeStyle.None, frm._BindManager.EditMode);
             }
