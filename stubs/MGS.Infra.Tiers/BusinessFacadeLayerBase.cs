@@ -210,8 +210,8 @@ namespace MGS.Infra.Tiers
 
         /// <summary>
         /// Inserts the row into the facade's table (or through its insert procedure) and writes the
-        /// key the database gave back into the row; a row inserted into the table is read back by
-        /// that key, so the values the database set (a trigger's number) reach the row. Returns the
+        /// key the database gave back into the row; the row is then read back by that key, so the
+        /// values the database set (a trigger's or procedure's number) reach the row. Returns the
         /// number of rows written.
         /// </summary>
         public int Insert(DataRow row)
@@ -237,17 +237,26 @@ namespace MGS.Infra.Tiers
                     if (auto != null && row.Table.Columns.Contains(auto))
                     {
                         SetValue(row, auto, cmd.LastInsertedId);
-                        cmd.CommandText = "SELECT * FROM " + SqlRenderer.Column(d.TableName) + " WHERE " + SqlRenderer.Column(auto) + " = " + r.Value(row[auto]);
-                        using (var reader = cmd.ExecuteReader())
-                            if (reader.Read())
-                                for (int i = 0; i < reader.FieldCount; i++)
-                                    if (row.Table.Columns.Contains(reader.GetName(i)) && !reader.IsDBNull(i)
-                                        && !Coerce(reader.GetValue(i), row.Table.Columns[reader.GetName(i)].DataType).Equals(row[reader.GetName(i)]))
-                                        SetValue(row, reader.GetName(i), reader.GetValue(i));
+                        ReadBack(conn, tx, d.TableName, auto, row);
                     }
                     return n;
                 }
             });
+        }
+
+        /// <summary>Copies into the row the values the database stored for it (a trigger's or procedure's number).</summary>
+        private static void ReadBack(MySqlConnection conn, MySqlTransaction tx, string table, string auto, DataRow row)
+        {
+            using (var cmd = new MySqlCommand { Connection = conn, Transaction = tx })
+            {
+                cmd.CommandText = "SELECT * FROM " + SqlRenderer.Column(table) + " WHERE " + SqlRenderer.Column(auto) + " = " + new SqlRenderer(cmd).Value(row[auto]);
+                using (var reader = cmd.ExecuteReader())
+                    if (reader.Read())
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            if (row.Table.Columns.Contains(reader.GetName(i)) && !reader.IsDBNull(i)
+                                && !Coerce(reader.GetValue(i), row.Table.Columns[reader.GetName(i)].DataType).Equals(row[reader.GetName(i)]))
+                                SetValue(row, reader.GetName(i), reader.GetValue(i));
+            }
         }
 
         public int Update(FreeDataRow row)
@@ -398,6 +407,8 @@ namespace MGS.Infra.Tiers
                                 selected = last.ExecuteScalar();
                         SetValue(row, auto, selected);
                     }
+                    if (insert && auto != null && row.Table.Columns.Contains(auto))
+                        ReadBack(conn, tx, Descriptor.TableName, auto, row);
                     return n;
                 }
             });

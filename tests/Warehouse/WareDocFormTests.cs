@@ -54,6 +54,8 @@ namespace Braviro.Tests.Warehouse
                 grid.SetValue("WHCardexValueEnter", 7m);
                 grid.UpdateData();
                 nav.PerformClick(nav.btnOk);
+                // The number the insert procedure gave reaches the box.
+                Assert.Equal("1", Get<TextBox>(form, "txtWHDocNo").Text);
 
                 DataTable docs = Query(
                     "SELECT d.WHDocID, d.WMainDocCode, d.WHDocEnterRole, d.WHDocComment, c.WHCardexValueEnter, c.WHCardexValueExit " +
