@@ -175,7 +175,8 @@ namespace MGS.Infra.UI.Controls
         }
     }
 
-    /// <summary>Shows the status value of a row as the text read from Service; the user cannot pick one.</summary>
+    /// <summary>Shows the status value of a row as the text read from Service; the user picks one
+    /// from that list while the record is added or edited (EditLock off), unless the screen disables it.</summary>
     public class StatusChanger : UserControl, IControl
     {
         public enum DisplayType { Text, ValueText, Image }
@@ -186,7 +187,7 @@ namespace MGS.Infra.UI.Controls
         {
             _combo.Dock = DockStyle.Fill;
             _combo.DropDownStyle = ComboBoxStyle.DropDownList;
-            _combo.Enabled = false;
+            _combo.EditLock = true;
             Controls.Add(_combo);
         }
 
@@ -197,7 +198,7 @@ namespace MGS.Infra.UI.Controls
         public bool Required { get; set; }
         public bool Resetable { get; set; }
         public object DefaultValue { get; set; }
-        public bool EditLock { get; set; }
+        public bool EditLock { get { return _combo.EditLock; } set { _combo.EditLock = value; } }
         public DisplayType DisplayMode { get; set; }
         public bool ShowNull { get { return _combo.ShowNull; } set { _combo.ShowNull = value; } }
         public string NullDisplayText { get { return _combo.NullDisplayText; } set { _combo.NullDisplayText = value; } }
