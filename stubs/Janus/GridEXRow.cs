@@ -79,7 +79,8 @@ namespace Janus.Windows.GridEX
                 return column.AggregateFunction == AggregateFunction.None ? null : grid.GetTotal(column, column.AggregateFunction);
             if (RowView == null) return null;
             DataColumn dc = column.BoundColumn(RowView.Row.Table);
-            if (dc != null) return RowView.Row.RowState == DataRowState.Deleted ? RowView.Row[dc, DataRowVersion.Original] : RowView.Row[dc];
+            // The record being added holds null in a cell not yet given a value, as the new-row line does.
+            if (dc != null) return RowView.Row.RowState == DataRowState.Deleted ? RowView.Row[dc, DataRowVersion.Original] : RowType == RowType.NewRecord && RowView.Row.IsNull(dc) ? null : RowView.Row[dc];
             if (column.ActAsSelector) return grid.IsChecked(RowView.Row);
             return grid.GetUnbound(RowView.Row, column.Key);
         }

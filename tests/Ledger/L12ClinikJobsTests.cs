@@ -17,7 +17,7 @@ namespace Braviro.Tests.Ledger
     public class L12ClinikJobsTests
     {
         /// <summary>The program's settings, in a financial period of the test's own.</summary>
-        private static void InPeriod(long period)
+        internal static void InPeriod(long period)
         {
             FinAccSystemInfo info = new FinAccSystemInfo();
             info.GetFinAccSystemInfo();
@@ -30,7 +30,7 @@ namespace Braviro.Tests.Ledger
             get { return MGS.Security.Common.Share.SecurityContext.CurrentUser.FirstName + " " + MGS.Security.Common.Share.SecurityContext.CurrentUser.LastName; }
         }
 
-        private static long Person(string code)
+        internal static long Person(string code)
         {
             Sql("DELETE FROM ClinikCustomersInfo WHERE CustomerCode = @C;" +
                 "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, DepartmentCode, CustomerStatus) VALUES (@C, @C, 1, 2, 1)", "@C", code);

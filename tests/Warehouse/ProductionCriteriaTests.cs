@@ -24,7 +24,7 @@ namespace Braviro.Tests.Warehouse
         private static readonly DateTime Day = new DateTime(2024, 6, 3);
 
         /// <summary>Edits the grid's cell of the current row as a user does: the cell's edit starts, the text goes in, the edit ends.</summary>
-        private static void Type(GridEX grid, string key, Action<Control> fill)
+        internal static void Type(GridEX grid, string key, Action<Control> fill)
         {
             DataGridView view = Get<DataGridView>(grid, "view");
             view.CurrentCell = view.Rows[grid.Row].Cells[key];
