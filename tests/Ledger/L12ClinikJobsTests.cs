@@ -30,7 +30,7 @@ namespace Braviro.Tests.Ledger
             get { return MGS.Security.Common.Share.SecurityContext.CurrentUser.FirstName + " " + MGS.Security.Common.Share.SecurityContext.CurrentUser.LastName; }
         }
 
-        private static long Person(string code)
+        internal static long Person(string code)
         {
             Sql("DELETE FROM ClinikCustomersInfo WHERE CustomerCode = @C;" +
                 "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, DepartmentCode, CustomerStatus) VALUES (@C, @C, 1, 2, 1)", "@C", code);
