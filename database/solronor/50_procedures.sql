@@ -226,8 +226,8 @@ END$$
 -- ============================ Clinic: staff ============================
 
 -- Settlement figures of the active staff for the period: days employed in it (by their decrees),
--- leave days taken (TasviehType 1) or days already settled (the remaining days each earlier
--- settlement of that kind paid), remaining days and the daily pay.
+-- days already used: leave days taken (TasviehType 1) and the remaining days each earlier
+-- settlement of that kind paid; remaining days and the daily pay.
 DROP PROCEDURE IF EXISTS PRC_GetTasviehData$$
 CREATE PROCEDURE PRC_GetTasviehData(IN P_FinPeriodId BIGINT, IN P_TasviehType INT)
 BEGIN
@@ -243,9 +243,9 @@ BEGIN
                MAX(IFNULL(h.DailyHokmSalaryPrice, 0)) AS DayPrice,
                IF(P_TasviehType = 1,
                   IFNULL((SELECT SUM(DATEDIFF(v.EndDate, v.StartDate) + 1) FROM ClinikVacations v
-                          WHERE v.CustomerId = h.CustomerId AND v.VacationType = 1 AND v.StartDate BETWEEN ps AND pe), 0),
+                          WHERE v.CustomerId = h.CustomerId AND v.VacationType = 1 AND v.StartDate BETWEEN ps AND pe), 0), 0) +
                   IFNULL((SELECT SUM(td.TasviehRemainDay) FROM ClinikTasviehDetail td JOIN ClinikTasviehHeader th ON th.TasviehHeaderId = td.TasviehHeaderId
-                          WHERE td.TasviehCustomerId = h.CustomerId AND th.FinPeriodId = P_FinPeriodId AND th.TasviehType = P_TasviehType), 0)) AS UsedDay
+                          WHERE td.TasviehCustomerId = h.CustomerId AND th.FinPeriodId = P_FinPeriodId AND th.TasviehType = P_TasviehType), 0) AS UsedDay
         FROM ClinikHokm h
         WHERE h.HokmStatus = 1 AND h.HokmStartDate <= pe AND IFNULL(h.HokmEndDate, pe) >= ps
         GROUP BY h.CustomerId) x ON x.CustomerId = c.CustomerID

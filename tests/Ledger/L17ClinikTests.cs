@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Controls.Ultra.Grid;
@@ -12,7 +13,7 @@ using static Braviro.Tests.Warehouse.ProductionCriteriaTests;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Clinic jobs of issue 17: drug rows typed count first, repeat settlements, the program after an invoice.</summary>
+    /// <summary>Clinic jobs of issue 17: drug rows typed count first, repeat settlements, the program after an invoice; an account code typed in a voucher.</summary>
     [Collection("solronor")]
     public class L17ClinikTests
     {
@@ -55,8 +56,9 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES (@P, '2026-03-21', '2027-03-20', 'L17', 2, 1405);" +
                 "INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-03-21', '2026-04-29', 500000)", "@P", period, "@C", person);
             L12ClinikJobsTests.InPeriod(period);
+            foreach (var kind in new[] { GeneralEnum.TasviehPersonelType.TasviehEydypersonel, GeneralEnum.TasviehPersonelType.TasviehmorakhasyPersonel })
             for (int i = 0; i < 2; i++)
-                using (var frm = new frmClinikTasviehPersonel(Braviro.SOLRONOR.Common.GeneralEnum.TasviehPersonelType.TasviehEydypersonel))
+                using (var frm = new frmClinikTasviehPersonel(kind))
                 {
                     frm.Show();
                     UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
@@ -64,16 +66,41 @@ namespace Braviro.Tests.Ledger
                     Find<Button>(frm, "btnCalc").PerformClick();
                     PressWithNoDialog(nav, nav.btnOk);
                     // After the first settlement (its 40 days), the person's decree goes on 20 days more.
-                    if (i == 0) Sql("INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-04-30', '2026-05-19', 500000)", "@C", person);
+                    if (i == 0 && kind == GeneralEnum.TasviehPersonelType.TasviehEydypersonel) Sql("INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-04-30', '2026-05-19', 500000)", "@C", person);
                 }
-            // The second settles only the 20 days the first left (40 settled), at 500,000 a day.
-            Assert.Equal("40:0:20000000 60:40:10000000", Sql("SELECT GROUP_CONCAT(CONCAT(d.TasviehTotalDay, ':', d.TasviehPaymentDay, ':', d.TasviehTotalPriceOfDay) ORDER BY d.TasviehDetailId SEPARATOR ' ') " +
+            // The second settles only the 20 days the first left (40 settled), at 500,000 a day; a second leave settlement none.
+            Assert.Equal("40:0:20000000 60:40:10000000 60:0:30000000 60:60:0", Sql("SELECT GROUP_CONCAT(CONCAT(d.TasviehTotalDay, ':', d.TasviehPaymentDay, ':', d.TasviehTotalPriceOfDay) ORDER BY d.TasviehDetailId SEPARATOR ' ') " +
                 "FROM ClinikTasviehDetail d JOIN ClinikTasviehHeader h ON h.TasviehHeaderId = d.TasviehHeaderId WHERE h.FinPeriodId = @P AND d.TasviehCustomerId = @C", "@P", period, "@C", person));
             Sql("DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P", "@P", period);
         }
 
         [Fact]
         public void SecondSettlementOfAKindOffersOnlyTheDaysTheFirstLeft() { Run(typeof(L17ClinikTests), nameof(RepeatSettlement)); }
+
+        public static void VoucherAccountTyped()
+        {
+            LoadSystemInfo();
+            // Accounts entered by SQL as the README tells, their flags not given.
+            Sql("DELETE FROM FinAccCodes WHERE FinAccID IN (91701, 91702);" +
+                "INSERT INTO FinAccCodes (FinAccID, FinAccParentID, FinAccCode, FinAccPersianName, FinAccLevel, FinAccCompleteCode) VALUES (91701, NULL, '917', 'T', 1, '917'), (91702, 91701, '001', 'T1', 2, '917001')");
+            using (var frm = new FinTransaction())
+            using (var accept = new Timer { Interval = 100 })
+            {
+                // The new voucher's date dialog is accepted as it comes.
+                accept.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f is FinAccTransGetDate) { accept.Stop(); ((Button)f.AcceptButton).PerformClick(); return; } };
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
+                accept.Start();
+                nav.PerformClick(nav.btnAddNew);
+                UltraGrid grid = Find<UltraGrid>(frm, "gridRows");
+                grid.MoveToNewRecord();
+                Type(grid, "FinAccCode", c => ((Braviro.SOLRONOR.GeneralLedgerUI.Controls.FinAccCodeMask)c).TextWithOutMask = "917001");
+                Assert.Equal(91702L, Convert.ToInt64(grid.GetValue("FinAccID")));
+            }
+        }
+
+        [Fact]
+        public void VoucherRowTakesAnAccountCodeTyped() { Run(typeof(L17ClinikTests), nameof(VoucherAccountTyped)); }
 
         [Fact]
         public void ProgramKeepsRunningWhenAnUndisposedInvoiceThrowsOnTheFinalizerThread()
