@@ -10,7 +10,7 @@ using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
-    /// <summary>Lookup boxes: a box emptied by New reads as empty, so the first item of the list is written when chosen.</summary>
+    /// <summary>Lookup and choice boxes: a box emptied by New reads as empty, so the first item of the list is written when chosen.</summary>
     [Collection("db")]
     public class W16LookupTests
     {
@@ -20,13 +20,15 @@ namespace Braviro.Tests.Warehouse
             string code = "W16" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Insert("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('u', @p0, 0, 0, 5)", code);
             long other = Insert("INSERT INTO GenMeasurementUnits (GenMeasureSymbol, GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('v', @p0, 0, 0, 5)", code);
-            Query("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType) VALUES (@p0, @p1, @p0, 1); SELECT 1", code, other);
+            Query("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType) VALUES (@p0, @p1, @p0, 2); SELECT 1", code, other);
             FrmWareArticlesInfo form = new FrmWareArticlesInfo();
             object first;
             try
             {
                 form.Show();
-                // The article shown before New has a unit that is not the first of the list.
+                // The article shown as the screen opens, before its type list is read, shows its type.
+                Assert.Equal(Convert.ToString(Scalar("SELECT GeneralName FROM WareArticlesInfo JOIN GeneralTable ON GeneralType = 185 AND GeneralCode = WHArticleType WHERE GenArticleCode = @p0", Get<TextBox>(form, "txtGenArticleCode").Text)), Get<ComboBox>(form, "cmbArticleType").Text);
+                // The article shown before New has a unit and a type that are not the first of their lists.
                 UltraNavigator nav = Get<UltraNavigator>(form, "WareArticlesInfoNavigator");
                 nav.PerformClick(nav.btnFirst);
                 while (Get<TextBox>(form, "txtGenArticleCode").Text != code) nav.PerformClick(nav.btnNext);
@@ -41,6 +43,7 @@ namespace Braviro.Tests.Warehouse
             }
             finally { form.Dispose(); }
             Assert.Equal(first, Scalar("SELECT GenMeasureUnitID FROM WareArticlesInfo WHERE GenArticleCode = @p0", code + "n"));
+            Assert.Equal(1.0, Convert.ToDouble(Scalar("SELECT WHArticleType FROM WareArticlesInfo WHERE GenArticleCode = @p0", code + "n")));
         }
     }
 }

@@ -31,6 +31,8 @@ namespace MGS.Infra.UI.Controls
         private Criteria _serviceCriteria;
         private bool _dirty;
         private bool _filling;
+        /// <summary>A value set before the list was read, shown once it is.</summary>
+        private object _value;
 
         public string DataMember { get; set; }
         public string FarsiName { get; set; }
@@ -88,6 +90,7 @@ namespace MGS.Infra.UI.Controls
                 EnsureFilled();
                 if (DataSource == null)
                 {
+                    _value = value;
                     int i = -1;
                     for (int k = 0; k < Items.Count; k++)
                         if (Items[k] is ComboItem && value != null && value != DBNull.Value
@@ -100,13 +103,17 @@ namespace MGS.Infra.UI.Controls
                 int found = -1;
                 if (!string.IsNullOrEmpty(ValueMember) && t.Columns.Contains(ValueMember))
                 {
-                    // The value is read as the column's type first, as a data view's find does ("09" is 9).
+                    // The value is read as the column's type first, as a data view's find does ("09" is 9);
+                    // an empty text (a designer's SelectedValue) is no value.
                     Type type = t.Columns[ValueMember].DataType;
-                    if (value != DBNull.Value && type != typeof(string)) value = Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+                    if (value != DBNull.Value && type != typeof(string)) value = "".Equals(value) ? DBNull.Value : Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
                     for (int k = 0; k < t.Rows.Count; k++)
                         if (MGS.Infra.UI.Utils.Values.Same(t.Rows[k][ValueMember], value)) { found = k; break; }
                 }
                 SelectedIndex = found;
+                // Mono's bound list keeps a position: emptied from a later item, the box lands on the
+                // first one; emptied once more it stays empty.
+                if (found < 0) SelectedIndex = -1;
             }
         }
 
@@ -142,7 +149,8 @@ namespace MGS.Infra.UI.Controls
                 DataSource = t;
                 if (!string.IsNullOrEmpty(display)) DisplayMember = display;
                 if (!string.IsNullOrEmpty(value)) ValueMember = value;
-                SelectedIndex = -1;
+                SelectedValue = _value;
+                _value = null;
             }
             finally { _filling = false; }
         }
@@ -152,6 +160,8 @@ namespace MGS.Infra.UI.Controls
         /// only a list that already has items.</summary>
         protected override void OnMouseDown(MouseEventArgs e) { EnsureFilled(); base.OnMouseDown(e); }
         protected override void OnCreateControl() { EnsureFilled(); base.OnCreateControl(); }
+        /// <summary>The items are read when the box shows: it is created before its form's Load gives it its Service.</summary>
+        protected override void OnVisibleChanged(EventArgs e) { if (Visible) EnsureFilled(); base.OnVisibleChanged(e); }
 
         public object GetValue()
         {
