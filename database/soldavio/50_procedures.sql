@@ -667,7 +667,7 @@ BEGIN
     ORDER BY c.WHDocDate, c.WHDocNo, c.WHCardexSequence;
 END$$
 
--- Document headers with their totals (one row per document).
+-- Document headers with their totals (one row per document); WHDocPriceTotal is the priced list's document value.
 CREATE OR REPLACE PROCEDURE Sp_Rpt_DocListP(IN p_MainDocs LONGTEXT, IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_AccCenters LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
@@ -676,7 +676,8 @@ BEGIN
            MIN(c.SupplierOrderID) AS SupplierOrderID, MIN(c.SupplierOrderCode) AS SupplierOrderCode,
            MIN(c.WareExitRequestID) AS WareExitRequestID, MIN(c.WareExitRequestCode) AS WareExitRequestCode,
            SUM(c.WHCardexValueEnter) AS WHCardexValueEnter, SUM(c.WHCardexValueExit) AS WHCardexValueExit,
-           SUM(COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0)) AS WHCardexEnterTotal
+           SUM(COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0)) AS WHCardexEnterTotal,
+           SUM(COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0)) AS WHDocPriceTotal
     FROM v_rpt_Cardex c
     WHERE SFN_InXmlList(p_MainDocs, 'WMainDocCode', c.WMainDocCode) = 1
       AND SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', c.WMinnorDocsID) = 1
@@ -694,7 +695,7 @@ BEGIN
     ORDER BY c.WHDocDate, c.WHDocNo;
 END$$
 
--- Document headers with their totals and accounting value.
+-- Document headers with their totals and accounting value (also as WHDocPriceTotal, the priced list's column).
 CREATE OR REPLACE PROCEDURE Sp_Rpt_DocListP_Acc(IN p_MainDocs LONGTEXT, IN p_MinorDocs LONGTEXT, IN p_Contacts LONGTEXT, IN p_Articles LONGTEXT, IN p_ArticleCats LONGTEXT, IN p_AccCenters LONGTEXT, IN p_Warehouses LONGTEXT, IN p_WarePeriodID BIGINT, IN p_DateFrom DATETIME, IN p_DateTo DATETIME, IN p_NoFrom DECIMAL(20,0), IN p_NoTo DECIMAL(20,0))
 BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
@@ -704,7 +705,8 @@ BEGIN
            MIN(c.WareExitRequestID) AS WareExitRequestID, MIN(c.WareExitRequestCode) AS WareExitRequestCode,
            SUM(c.WHCardexValueEnter) AS WHCardexValueEnter, SUM(c.WHCardexValueExit) AS WHCardexValueExit,
            SUM(COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0)) AS WHCardexEnterTotal,
-           SUM(c.WhAccCardexCurrentPriceTotal) AS WhAccCardexCurrentPriceTotal
+           SUM(c.WhAccCardexCurrentPriceTotal) AS WhAccCardexCurrentPriceTotal,
+           SUM(c.WhAccCardexCurrentPriceTotal) AS WHDocPriceTotal
     FROM v_rpt_Cardex c
     WHERE SFN_InXmlList(p_MainDocs, 'WMainDocCode', c.WMainDocCode) = 1
       AND SFN_InXmlList(p_MinorDocs, 'WMinnorDocsID', c.WMinnorDocsID) = 1

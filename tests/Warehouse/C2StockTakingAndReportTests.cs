@@ -86,7 +86,7 @@ namespace Braviro.Tests.Warehouse
         }
 
         /// <summary>Opens a report of the warehouse program for one warehouse as the filter's OK button does.</summary>
-        internal static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter)
+        internal static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter, bool prices = false)
         {
             App.CurrentWarePeriodID = s.Period;
             App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
@@ -94,6 +94,8 @@ namespace Braviro.Tests.Warehouse
             filter = new FrmRptFilter(type, "گزارش");
             filter.Show();
             Get<DataTable>(filter, "dtWHsearch").Rows.Add("C2", "C2", s.WH);
+            if (prices)
+                ((CheckBox)Get<Panel>(filter, "pnlOptions").Controls["chkOptionCurrencyVisible"]).Checked = true;
             FrmRptPrev prev = new FrmRptPrev(type, filter);
             prev.Show();
             return prev;

@@ -99,5 +99,23 @@ namespace Braviro.Tests.Warehouse
                 }
             }
         }
+
+        [Fact]
+        public void PricedReceiptListGivesTheDocumentTotal()
+        {
+            using (var s = new OwnStock())
+            {
+                s.Doc(1, 5, 10, 0, 4.0);
+                FrmRptFilter filter;
+                FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptEnterDocList, s, out filter, true);
+                try
+                {
+                    var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
+                    ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
+                    Assert.Equal(40.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"]));
+                }
+                finally { prev.Dispose(); filter.Dispose(); }
+            }
+        }
     }
 }
