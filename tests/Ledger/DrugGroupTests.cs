@@ -28,9 +28,7 @@ namespace Braviro.Tests.Ledger
             long groupA = Convert.ToInt64(Sql("SELECT DragGroupId FROM ClinikDragGroups WHERE DragGroupCode = 'DG-A'"));
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "DG-1";
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, "DG-1");
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 // Group A is chosen: its two drugs (not group B's) fill the grid, priced count x unit price.

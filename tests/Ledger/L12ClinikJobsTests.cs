@@ -9,6 +9,7 @@ using DateTimePicker = MGS.Infra.UI.Controls.DateTimePicker;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
 using static Braviro.Tests.Ui;
+using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
@@ -100,9 +101,7 @@ namespace Braviro.Tests.Ledger
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             using (CloseDialogs(messages, 50))
             {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-703";
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, "L12-703");
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 UltraGrid drugs = Find<UltraGrid>(frm, "grdDrugOfOperation");
@@ -156,9 +155,7 @@ namespace Braviro.Tests.Ledger
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             using (CloseDialogs(messages, 50))
             {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-709";
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, "L12-709");
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 // The group's drugs are listed with no operation record of their own; the save gives them this one.
@@ -180,9 +177,7 @@ namespace Braviro.Tests.Ledger
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             using (CloseDialogs(messages, 50))
             {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L12-709";
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, "L12-709");
                 Assert.Equal("5", Convert.ToString(Find<UltraGrid>(frm, "grdDrugOfOperation").GetValue("Count")));
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
@@ -249,16 +244,12 @@ namespace Braviro.Tests.Ledger
         {
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, code);
                 Assert.Equal(patient, Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
             }
             using (frmClinikPartInfo frm = new frmClinikPartInfo())
             {
-                frm.Show();
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, code);
                 Assert.StartsWith(patient, Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
             }
         }

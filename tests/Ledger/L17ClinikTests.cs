@@ -26,9 +26,7 @@ namespace Braviro.Tests.Ledger
             foreach (Form frm in new Form[] { new frmClinikOperationsInfo(), new frmClinikPartInfo() })
                 using (frm)
                 {
-                    frm.Show();
-                    Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L17-3";
-                    Find<Button>(frm, "btnSearch").PerformClick();
+                    ShowFound(frm, "L17-3");
                     UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                     nav.PerformClick(nav.btnEdit);
                     UltraGrid drugs = Find<UltraGrid>(frm, "grdDrugOfOperation");

@@ -46,10 +46,8 @@ namespace Braviro.Tests.Ledger
             Admit("L5-701", "Hasan Moradi");
             using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
             {
-                frm.Show();
                 // Searched by its file number alone (no doctor picked), the admitted patient's record comes up.
-                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = "L5-701";
-                Find<Button>(frm, "btnSearch").PerformClick();
+                ShowFound(frm, "L5-701");
                 Assert.Equal("Hasan Moradi", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSickName").Text);
                 // Not discharged: the record can be edited.
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");

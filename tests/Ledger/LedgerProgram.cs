@@ -7,6 +7,14 @@ namespace Braviro.Tests.Ledger
     /// <summary>The ledger/clinic program's settings as the tests load them, and the records they start from.</summary>
     public static class LedgerProgram
     {
+        /// <summary>The operating-room or ward screen shown, and searched by the admission's file number.</summary>
+        public static void ShowFound(System.Windows.Forms.Form frm, string code)
+        {
+            frm.Show();
+            Ui.Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSrchAdmissionCode").Text = code;
+            Ui.Find<System.Windows.Forms.Button>(frm, "btnSearch").PerformClick();
+        }
+
         /// <summary>The program's settings (its current financial period among them).</summary>
         public static void LoadSystemInfo()
         {
