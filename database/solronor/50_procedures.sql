@@ -242,7 +242,7 @@ BEGIN
                SUM(GREATEST(DATEDIFF(LEAST(IFNULL(h.HokmEndDate, pe), pe), GREATEST(h.HokmStartDate, ps)) + 1, 0)) AS TotalDay,
                MAX(IFNULL(h.DailyHokmSalaryPrice, 0)) AS DayPrice,
                IF(P_TasviehType = 1,
-                  IFNULL((SELECT SUM(DATEDIFF(v.EndDate, v.StartDate) + 1) FROM ClinikVacations v
+                  IFNULL((SELECT SUM(CAST(v.Description AS DOUBLE)) FROM ClinikVacations v
                           WHERE v.CustomerId = h.CustomerId AND v.VacationType = 1 AND v.StartDate BETWEEN ps AND pe), 0), 0) +
                   IFNULL((SELECT SUM(td.TasviehRemainDay) FROM ClinikTasviehDetail td JOIN ClinikTasviehHeader th ON th.TasviehHeaderId = td.TasviehHeaderId
                           WHERE td.TasviehCustomerId = h.CustomerId AND th.FinPeriodId = P_FinPeriodId AND th.TasviehType = P_TasviehType), 0) AS UsedDay
@@ -505,7 +505,7 @@ CREATE PROCEDURE PrcVacationReport(IN FromDate VARCHAR(20), IN ToDate VARCHAR(20
 BEGIN
   SELECT c.CustomerCode, c.CustomerFullName, v.VacationType, t.GeneralName AS VacationTypeName, v.RequestDate,
          FN_PersianDate(v.StartDate) AS persianStartDate, v.StartTime, FN_PersianDate(v.EndDate) AS persianEndDate, v.EndTime,
-         DATEDIFF(v.EndDate, v.StartDate) + 1 AS DayCount, v.Description
+         CAST(v.Description AS DOUBLE) AS DayCount, v.Description
   FROM ClinikVacations v
   LEFT JOIN ClinikCustomersInfo c ON c.CustomerID = v.CustomerId
   LEFT JOIN GeneralTable t ON t.GeneralType = 602 AND t.GeneralCode = v.VacationType
