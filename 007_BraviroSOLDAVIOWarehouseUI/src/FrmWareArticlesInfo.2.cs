@@ -81,7 +81,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                         // warehouses and marked saleable. With no filter it is for all warehouses
                         // and not saleable. This overwrites the flag that
                         // UpdateWHForAllWarehouseRadio just wrote from the radios.
-                        if (ucWHID.ID != null && ucWHID.ID != DBNull.Value)
+                        if (ucWHID.ID != null && ucWHID.ID != DBNull.Value && Convert.ToInt64(ucWHID.ID) > 0)
                         {
                             e.Row[WareArticlesInfoTableBase.WHArticleForAllWarehouse.ColumnName] = false;
                             e.Row[WareArticlesInfoTableBase.WHIsSaleable.ColumnName] = true;

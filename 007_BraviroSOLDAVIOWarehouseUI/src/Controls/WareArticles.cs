@@ -7,8 +7,8 @@ using Braviro.SOLDAVIO.Data.Base;
 namespace Braviro.SOLDAVIO.WarehouseUI.Controls
 {
     /// <summary>
-    /// Article lookup: the articles of the warehouse chosen in WarehouseControl (or WHID), all
-    /// articles when no warehouse is set.
+    /// Article lookup: the articles of the warehouse chosen in WarehouseControl (or WHID) and those
+    /// for all warehouses, all articles when no warehouse is set.
     /// </summary>
     public class WareArticles : LookupControl
     {
@@ -64,9 +64,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             ArrayList articleIDs = new ArrayList();
             foreach (DataRow dr in new WareArticlesWarehouseBFL().GetByCriteria(Criteria.EqualCriteria(WareArticlesWarehouseTableBase.WHID.ColumnName, whID)).Rows)
                 articleIDs.Add(dr[WareArticlesWarehouseTableBase.WHArticleID.ColumnName]);
+            Criteria forAll = Criteria.EqualCriteria(WareArticlesInfoTableBase.WHArticleForAllWarehouse.ColumnName, true);
             if (articleIDs.Count == 0)
-                return (DataTable)bfl.GetByCriteria(Criteria.EqualCriteria(IDColumn, -1));
-            return (DataTable)bfl.GetByCriteria(Criteria.InCriteria(IDColumn, articleIDs.ToArray()));
+                return (DataTable)bfl.GetByCriteria(forAll);
+            return (DataTable)bfl.GetByCriteria(Criteria.OrCriteria(Criteria.InCriteria(IDColumn, articleIDs.ToArray()), forAll));
         }
     }
 }
