@@ -960,10 +960,17 @@ namespace Janus.Windows.GridEX
             return true;
         }
 
+        /// <summary>Down and Up, which a box takes as its own keys, end the edit too and then move
+        /// as they do from the cell.</summary>
         private void CustomEdit_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) EndCustomEditing(true);
             else if (e.KeyCode == Keys.Escape) EndCustomEditing(false);
+            else if (e.KeyData == Keys.Down || e.KeyData == Keys.Up)
+            {
+                EndCustomEditing(true);
+                view.KeyDownFromEditor(new KeyEventArgs(e.KeyData));
+            }
         }
 
         /// <summary>Ends a custom edit: EndCustomEdit gives the value to write (unless cancelled).</summary>
@@ -1310,6 +1317,9 @@ namespace Janus.Windows.GridEX
 
             /// <summary>Makes the next cell current (the one before with Shift); false from the last one.</summary>
             internal bool ToNextCell(Keys keyData) { return ProcessTabKey(keyData); }
+
+            /// <summary>A key passed on from an editor that has ended, as if pressed on the cell.</summary>
+            internal void KeyDownFromEditor(KeyEventArgs e) { OnKeyDown(e); }
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {

@@ -1,0 +1,83 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.GeneralLedgerUI;
+using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
+using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
+using static Braviro.Tests.Ui;
+
+namespace Braviro.Tests.Ledger
+{
+    /// <summary>Down pressed in the amount editor of the voucher screen's rows.</summary>
+    [Collection("solronor")]
+    public class L20GridDownKeyTests
+    {
+        private const long Period = 9401;
+
+        public static void DownInAmount()
+        {
+            Sql("DELETE r FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P;" +
+                "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9403;" +
+                "INSERT INTO FinAccCodes (FinAccID, FinAccParentID, FinAccCode, FinAccPersianName, FinAccLevel, FinAccCompleteCode, FinAccCompleteDesc, FinAccHaveCenter, FinAccHaveDocument) VALUES " +
+                "(9401, NULL, '943', 'T', 1, '943', 'T', 0, 0), (9402, 9401, '001', 'T1', 2, '943001', 'T-T1', 0, 0), (9403, 9401, '007', 'T7', 2, '943007', 'T-T7', 0, 0)", "@P", Period);
+            FinAccSystemInfo info = new FinAccSystemInfo();
+            info.GetFinAccSystemInfo();
+            info.CurrentFinPeriodID = Period;
+            info.CurrentFinPeriodStatus = FinAccSystemInfo.FinPeriodStatus.open;
+            info.CurrentFinPeriodStartDate = DateTime.Today.AddMonths(-1);
+            info.CurrentFinPeriodEndDate = DateTime.Today.AddMonths(1);
+            App.finAccSysInfo = info;
+            // The new voucher's date dialog is accepted as it comes; any other dialog is closed.
+            var accepted = new System.Collections.Generic.HashSet<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    if (!(f is FinAccTransGetDate)) f.Close();
+                    else if (accepted.Add(f)) f.BeginInvoke((Action)(() => ((Button)f.AcceptButton).PerformClick()));
+            };
+            timer.Start();
+            using (timer)
+            using (FinTransaction frm = new FinTransaction())
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                UltraGrid grid = Find<UltraGrid>(frm, "gridRows");
+                grid.Focus();
+                grid.MoveToNewRecord();
+                grid.SetValue("FinAccID", 9402L);
+                grid.SetValue("FinAccCode", "943001");
+                grid.SetValue("FinTransactionsDDesc", "rent");
+                // The amount typed into its editor, then Down pressed in it.
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                grid.CurrentColumn = grid.RootTable.Columns["DebitPrice"];
+                view.BeginEdit(true);
+                TextBoxBase box = grid.Controls.OfType<TextBoxBase>().Single();
+                box.Text = "1200000";
+                Message down = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero);
+                if (!box.PreProcessMessage(ref down))
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { down });
+                Application.DoEvents();
+                // The next row, started by Down, takes the other account.
+                grid.SetValue("FinAccID", 9403L);
+                grid.SetValue("FinAccCode", "943007");
+                grid.SetValue("FinTransactionsDDesc", "fee");
+                grid.SetValue("CreditPrice", 1200000m);
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+                Assert.False(nav.btnOk.Enabled);
+            }
+            const string rows = "SELECT {0} FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P AND r.FinAccID = @A";
+            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDDebitPrice"), "@P", Period, "@A", 9402L)));
+            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDCreditPrice"), "@P", Period, "@A", 9403L)));
+        }
+
+        [Fact]
+        public void DownInTheAmountEditorCommitsTheAmountAndStartsTheNextRow() { Run(typeof(L20GridDownKeyTests), nameof(DownInAmount)); }
+    }
+}
