@@ -450,6 +450,16 @@ namespace Janus.Windows.GridEX
             List<DataRowView> rows = new List<DataRowView>();
             foreach (GridEXSelectedItem item in SelectedItems)
                 if (item.GetRow().RowView != null) rows.Add(item.GetRow().RowView);
+            // The edit open in a row being deleted goes with it, not into the row that takes its
+            // place; the grid keeps the focus its editor had.
+            if (view.IsCurrentCellInEditMode && rows.Exists(r => r.Row == data[view.CurrentCell.RowIndex].Row))
+            {
+                bool focused = view.ContainsFocus;
+                view.CancelEdit();
+                view.EndEdit();
+                if (focused) view.Focus();
+            }
+            if (customEditControl != null && customEditRow.RowView != null && rows.Exists(r => r.Row == customEditRow.RowView.Row)) EndCustomEditing(false);
             foreach (DataRowView r in rows) r.Delete();
             RefreshView();
             if (rows.Count > 0) RecordsDeleted?.Invoke(this, EventArgs.Empty);
