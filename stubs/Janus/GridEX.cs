@@ -294,11 +294,12 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The current row's position; -1 when there is none. In a grid without rows that
-        /// shows the new-row line, the line is the current row (0).</summary>
+        /// shows the new-row line, the line is the current row (0); the new-row line under the last
+        /// row is at RowCount, and moving there starts a record, as Down from the last row does.</summary>
         public int Row
         {
             get { return position < 0 && ShowsNewRowLine ? 0 : position; }
-            set { MoveTo(value); }
+            set { if (value > 0 && value == RowCount) StartRecordBelow(); else MoveTo(value); }
         }
 
         /// <summary>The current row, or null when the grid has none.</summary>
@@ -877,8 +878,11 @@ namespace Janus.Windows.GridEX
             e.Cancel = true;
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
             // The column's own editor starts with the typed character; an editor the handler gave
-            // gets it as EditChar.
+            // gets it as EditChar and, where the handler put it first in its box, the caret after it
+            // (a {RIGHT} sent for that with SendKeys reaches no control under Xvfb: no window is active).
+            TextBoxBase box = InputBox(init.EditControl);
             if (init.EditControl == own && editChar != '\0') TypeIntoColumnEditControl(own, editChar);
+            else if (editChar != '\0' && box != null && box.Text.IndexOf(editChar) == 0) box.Select(1, 0);
         }
 
         /// <summary>Puts the character that started the edit into the column's own editor: its box
@@ -963,9 +967,14 @@ namespace Janus.Windows.GridEX
             bool tab = (keyData & ~Keys.Shift) == Keys.Tab;
             if (customEditControl == null || !customEditControl.ContainsFocus || (keyData != Keys.Enter && keyData != Keys.Escape && !tab))
                 return base.ProcessDialogKey(keyData);
-            // A handler's error is reported as the message loop reports the others.
+            // A handler's error is reported as the message loop reports the others, and ends the key
+            // there (the report may have closed the form).
             try { EndCustomEditing(keyData != Keys.Escape); }
-            catch (Exception ex) { Application.OnThreadException(ex); }
+            catch (Exception ex)
+            {
+                Application.OnThreadException(ex);
+                return true;
+            }
             if (keyData != Keys.Escape && !view.ToNextCell(tab ? keyData : Keys.Tab) && tab) return base.ProcessDialogKey(keyData);
             return true;
         }
@@ -1158,22 +1167,33 @@ namespace Janus.Windows.GridEX
             if (e.Handled || allowAddNew != InheritableBoolean.True || data == null || !data.AllowNew || view.IsCurrentCellInEditMode) return;
             if (e.KeyCode != Keys.Down && e.KeyCode != Keys.Enter) return;
             if (position != data.Count - 1 && data.Count > 0) return;
-            // Down from the record being added adds it, as leaving it does, and starts another.
-            if (e.KeyCode == Keys.Down && data.Count > 0 && data[position].IsNew) View_RowLeave(view, new DataGridViewCellEventArgs(0, position));
-            ClampPosition();
-            if (data.Count > 0 && data[position].IsNew) return;
+            if (e.KeyCode == Keys.Enter && data.Count > 0 && data[position].IsNew) return;
+            StartRecordBelow();
+            e.Handled = true;
+        }
+
+        /// <summary>Starts a record under the last row and makes it current; the record being added
+        /// there is added first, as leaving it does.</summary>
+        private void StartRecordBelow()
+        {
+            if (allowAddNew != InheritableBoolean.True || data == null || !data.AllowNew) return;
+            if (data.Count > 0 && data[data.Count - 1].IsNew) LeaveRow(data.Count - 1);
             AddNewRecord();
             ResyncRows();
             MoveTo(data.Count - 1);
-            e.Handled = true;
+        }
+
+        private void View_RowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            if (view.MovingTo != e.RowIndex) LeaveRow(e.RowIndex);
         }
 
         /// <summary>Leaving a new record: AddingRecord may fill it or veto it (the record is then
         /// dropped); otherwise it is committed to the table.</summary>
-        private void View_RowLeave(object sender, DataGridViewCellEventArgs e)
+        private void LeaveRow(int index)
         {
-            if (data == null || e.RowIndex < 0 || e.RowIndex >= data.Count || view.MovingTo == e.RowIndex) return;
-            DataRowView row = data[e.RowIndex];
+            if (data == null || index < 0 || index >= data.Count) return;
+            DataRowView row = data[index];
             if (row.IsEdit && !row.IsNew && UpdatingRecord != null)
             {
                 CancelEventArgs updating = new CancelEventArgs();
@@ -1182,7 +1202,7 @@ namespace Janus.Windows.GridEX
                 return;
             }
             if (!row.IsNew) return;
-            position = e.RowIndex;
+            position = index;
             CancelEventArgs adding = new CancelEventArgs();
             OnAddingRecord(adding);
             if (adding.Cancel)
@@ -1337,6 +1357,15 @@ namespace Janus.Windows.GridEX
                 MovingTo = rowIndex;
                 try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
                 finally { MovingTo = was; }
+            }
+
+            /// <summary>With one whole row selected at a time, the row selected is the current one: a move
+            /// whose CurrentCellChanged handler goes on to another row selects that row, not the one
+            /// the move set out for.</summary>
+            protected override void SetSelectedRowCore(int rowIndex, bool selected)
+            {
+                bool current = selected && !MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && CurrentCellAddress.Y >= 0;
+                base.SetSelectedRowCore(current ? CurrentCellAddress.Y : rowIndex, selected);
             }
 
             protected override bool ProcessKeyEventArgs(ref Message m)

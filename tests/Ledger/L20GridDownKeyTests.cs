@@ -12,13 +12,14 @@ using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Down pressed in the amount editor of the voucher screen's rows.</summary>
+    /// <summary>Rows of the voucher screen entered by keyboard: Down pressed in the amount editor, and two rows typed.</summary>
     [Collection("solronor")]
     public class L20GridDownKeyTests
     {
         private const long Period = 9401;
 
-        public static void DownInAmount()
+        /// <summary>A new voucher on the voucher screen, its rows entered as entry does and saved: 943001 debit and 943007 credit, 1,200,000.</summary>
+        private static void Voucher(Action<UltraGrid> entry)
         {
             Sql("DELETE r FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P;" +
                 "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9403;" +
@@ -50,6 +51,19 @@ namespace Braviro.Tests.Ledger
                 UltraGrid grid = Find<UltraGrid>(frm, "gridRows");
                 grid.Focus();
                 grid.MoveToNewRecord();
+                entry(grid);
+                nav.PerformClick(nav.btnOk);
+                Assert.False(nav.btnOk.Enabled);
+            }
+            const string rows = "SELECT {0} FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P AND r.FinAccID = @A";
+            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDDebitPrice"), "@P", Period, "@A", 9402L)));
+            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDCreditPrice"), "@P", Period, "@A", 9403L)));
+        }
+
+        public static void DownInAmount()
+        {
+            Voucher(grid =>
+            {
                 grid.SetValue("FinAccID", 9402L);
                 grid.SetValue("FinAccCode", "943001");
                 grid.SetValue("FinTransactionsDDesc", "rent");
@@ -69,15 +83,37 @@ namespace Braviro.Tests.Ledger
                 grid.SetValue("FinTransactionsDDesc", "fee");
                 grid.SetValue("CreditPrice", 1200000m);
                 grid.UpdateData();
-                nav.PerformClick(nav.btnOk);
-                Assert.False(nav.btnOk.Enabled);
-            }
-            const string rows = "SELECT {0} FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P AND r.FinAccID = @A";
-            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDDebitPrice"), "@P", Period, "@A", 9402L)));
-            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDCreditPrice"), "@P", Period, "@A", 9403L)));
+            });
+        }
+
+        public static void TypedRows()
+        {
+            Voucher(grid =>
+            {
+                grid.CurrentColumn = grid.RootTable.Columns["FinAccCode"];
+                grid.Controls.OfType<DataGridView>().Single().Focus();
+                // Each key goes to the control that has the focus, as typed: the account code into its
+                // cell without a click, Enter after the debit to the next row's account code.
+                foreach (char c in "943001\rrent\t1200000\r943007\rfee\t\t1200000\r")
+                {
+                    Control focused = All(grid.FindForm()).First(x => x.Focused);
+                    Message key = Message.Create(focused.Handle, 0x100, (IntPtr)(c == '\r' ? Keys.Enter : c == '\t' ? Keys.Tab : (Keys)char.ToUpper(c)), IntPtr.Zero);
+                    if (!focused.PreProcessMessage(ref key)) WndProc(focused, key);
+                    if (!char.IsControl(c)) WndProc(focused, Message.Create(focused.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+                    Application.DoEvents();
+                }
+            });
+        }
+
+        private static void WndProc(Control c, Message m)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
         }
 
         [Fact]
         public void DownInTheAmountEditorCommitsTheAmountAndStartsTheNextRow() { Run(typeof(L20GridDownKeyTests), nameof(DownInAmount)); }
+
+        [Fact]
+        public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20GridDownKeyTests), nameof(TypedRows)); }
     }
 }
