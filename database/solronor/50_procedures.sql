@@ -225,7 +225,7 @@ END$$
 
 -- ============================ Clinic: staff ============================
 
--- Settlement figures of the active staff for the period: days employed in it (by their decrees),
+-- Settlement figures of the staff for the period: days employed in it (by all their decrees, those a copy closed too),
 -- days already used: leave days taken (TasviehType 1) and the remaining days each earlier
 -- settlement of that kind paid; remaining days and the daily pay.
 DROP PROCEDURE IF EXISTS PRC_GetTasviehData$$
@@ -240,14 +240,15 @@ BEGIN
   FROM ClinikCustomersInfo c
   JOIN (SELECT h.CustomerId,
                SUM(GREATEST(DATEDIFF(LEAST(IFNULL(h.HokmEndDate, pe), pe), GREATEST(h.HokmStartDate, ps)) + 1, 0)) AS TotalDay,
-               MAX(IFNULL(h.DailyHokmSalaryPrice, 0)) AS DayPrice,
+               (SELECT IFNULL(l.DailyHokmSalaryPrice, 0) FROM ClinikHokm l WHERE l.CustomerId = h.CustomerId AND l.HokmStartDate <= pe AND IFNULL(l.HokmEndDate, pe) >= ps
+                ORDER BY l.HokmStartDate DESC, l.HokmId DESC LIMIT 1) AS DayPrice,
                IF(P_TasviehType = 1,
                   IFNULL((SELECT SUM(DATEDIFF(v.EndDate, v.StartDate) + 1) FROM ClinikVacations v
                           WHERE v.CustomerId = h.CustomerId AND v.VacationType = 1 AND v.StartDate BETWEEN ps AND pe), 0), 0) +
                   IFNULL((SELECT SUM(td.TasviehRemainDay) FROM ClinikTasviehDetail td JOIN ClinikTasviehHeader th ON th.TasviehHeaderId = td.TasviehHeaderId
                           WHERE td.TasviehCustomerId = h.CustomerId AND th.FinPeriodId = P_FinPeriodId AND th.TasviehType = P_TasviehType), 0) AS UsedDay
         FROM ClinikHokm h
-        WHERE h.HokmStatus = 1 AND h.HokmStartDate <= pe AND IFNULL(h.HokmEndDate, pe) >= ps
+        WHERE h.HokmStartDate <= pe AND IFNULL(h.HokmEndDate, pe) >= ps
         GROUP BY h.CustomerId) x ON x.CustomerId = c.CustomerID
   ORDER BY c.CustomerFullName;
 END$$
