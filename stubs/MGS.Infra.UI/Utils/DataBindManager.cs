@@ -493,6 +493,9 @@ namespace MGS.Infra.UI.Utils
             _position = index;
             OnMoved();
             After(CommandExecTypes.Move, CurrentDataRow);
+            // The record moved to is read into the form as a loaded one is: the handlers that fill
+            // their own parts on Load (the article screen's stock, radios, section grids) show it.
+            After(CommandExecTypes.Load, CurrentDataRow);
             return true;
         }
 
