@@ -225,9 +225,9 @@ END$$
 
 -- ============================ Clinic: staff ============================
 
--- Settlement figures of the staff for the period: days employed in it (by all their decrees, those a copy closed too),
--- days already used: leave days taken (TasviehType 1) and the remaining days each earlier
--- settlement of that kind paid; remaining days and the daily pay.
+-- Settlement figures of the staff for the period: days employed in it (by all their decrees, those a copy closed too,
+-- each ending at the latest the day before the person's next decree starts), days already used: leave days taken
+-- (TasviehType 1) and the remaining days each earlier settlement of that kind paid; remaining days and the daily pay.
 DROP PROCEDURE IF EXISTS PRC_GetTasviehData$$
 CREATE PROCEDURE PRC_GetTasviehData(IN P_FinPeriodId BIGINT, IN P_TasviehType INT)
 BEGIN
@@ -239,7 +239,8 @@ BEGIN
          (x.TotalDay - x.UsedDay) * x.DayPrice AS TasviehTotalPriceOfDay
   FROM ClinikCustomersInfo c
   JOIN (SELECT h.CustomerId,
-               SUM(GREATEST(DATEDIFF(LEAST(IFNULL(h.HokmEndDate, pe), pe), GREATEST(h.HokmStartDate, ps)) + 1, 0)) AS TotalDay,
+               SUM(GREATEST(DATEDIFF(LEAST(IFNULL(h.HokmEndDate, pe), pe, IFNULL((SELECT MIN(n.HokmStartDate) FROM ClinikHokm n
+                 WHERE n.CustomerId = h.CustomerId AND n.HokmStartDate > h.HokmStartDate) - INTERVAL 1 DAY, pe)), GREATEST(h.HokmStartDate, ps)) + 1, 0)) AS TotalDay,
                (SELECT IFNULL(l.DailyHokmSalaryPrice, 0) FROM ClinikHokm l WHERE l.CustomerId = h.CustomerId AND l.HokmStartDate <= pe AND IFNULL(l.HokmEndDate, pe) >= ps
                 ORDER BY l.HokmStartDate DESC, l.HokmId DESC LIMIT 1) AS DayPrice,
                IF(P_TasviehType = 1,
