@@ -35,6 +35,8 @@ namespace Janus.Windows.GridEX
         private Control customEditControl;
         private GridEXRow customEditRow;
         private GridEXColumn customEditColumn;
+        private DataRowView lineRecord;
+        private object[] lineValues;
 
         public GridEX()
         {
@@ -471,6 +473,7 @@ namespace Janus.Windows.GridEX
         {
             if (view.IsCurrentCellInEditMode) view.EndEdit();
             if (data == null) return;
+            DropLineRecord();
             bool added = false;
             for (int i = 0; i < data.Count; i++)
                 if (data[i].IsEdit || data[i].IsNew)
@@ -1181,6 +1184,19 @@ namespace Janus.Windows.GridEX
             AddNewRecord();
             ResyncRows();
             MoveTo(data.Count - 1);
+            lineRecord = data[data.Count - 1];
+            lineValues = lineRecord.Row.ItemArray;
+        }
+
+        /// <summary>Drops the record a key started under the last row if nothing was typed into it:
+        /// it is the new-row line still, not a record.</summary>
+        private bool DropLineRecord()
+        {
+            DataRowView row = lineRecord;
+            lineRecord = null;
+            if (row == null || !row.IsNew || !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(row.Row.ItemArray, lineValues)) return false;
+            row.CancelEdit();
+            return true;
         }
 
         private void View_RowLeave(object sender, DataGridViewCellEventArgs e)
@@ -1202,6 +1218,7 @@ namespace Janus.Windows.GridEX
                 return;
             }
             if (!row.IsNew) return;
+            if (lineRecord != null && row.Row == lineRecord.Row && DropLineRecord()) return;
             position = index;
             CancelEventArgs adding = new CancelEventArgs();
             OnAddingRecord(adding);
@@ -1351,20 +1368,31 @@ namespace Janus.Windows.GridEX
             /// <summary>A key passed on from an editor that has ended, as if pressed on the cell.</summary>
             internal void KeyDownFromEditor(KeyEventArgs e) { OnKeyDown(e); }
 
+            /// <summary>The row the last move set out for, when its CurrentCellChanged handler went on to
+            /// another row; -1 otherwise.</summary>
+            private int movedOff = -1;
+
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
                 int was = MovingTo;
                 MovingTo = rowIndex;
-                try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+                movedOff = -1;
+                try
+                {
+                    bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                    if (moved && CurrentCellAddress.Y != rowIndex) movedOff = rowIndex;
+                    return moved;
+                }
                 finally { MovingTo = was; }
             }
 
-            /// <summary>With one whole row selected at a time, the row selected is the current one: a move
-            /// whose CurrentCellChanged handler goes on to another row selects that row, not the one
-            /// the move set out for.</summary>
+            /// <summary>With one whole row selected at a time, a move whose CurrentCellChanged handler goes
+            /// on to another row selects that row, not the one the move set out for; other rows (a row
+            /// header clicked, all rows picked) are selected as asked.</summary>
             protected override void SetSelectedRowCore(int rowIndex, bool selected)
             {
-                bool current = selected && !MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && CurrentCellAddress.Y >= 0;
+                bool current = selected && rowIndex == movedOff && !MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && CurrentCellAddress.Y >= 0;
+                if (selected) movedOff = -1;
                 base.SetSelectedRowCore(current ? CurrentCellAddress.Y : rowIndex, selected);
             }
 

@@ -17,7 +17,9 @@ namespace Braviro.Tests.Ledger
     {
         private const long Period = 9320;
 
-        public static void DeleteWhileEditing()
+        /// <summary>A new voucher with a 942001 debit row and a 942002 credit row (500, "rent"), rows
+        /// deleted as delete does, saved; rows is what is saved (account and description).</summary>
+        private static void Voucher(Action<UltraGrid> delete, object rows)
         {
             Sql("DELETE r FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P;" +
                 "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9320 AND 9329;" +
@@ -50,19 +52,40 @@ namespace Braviro.Tests.Ledger
                 grid.Focus();
                 AddLine(grid, "FinAccID", 9322L, "FinAccCode", "942001", "FinTransactionsDDesc", "rent", "DebitPrice", 500m);
                 AddLine(grid, "FinAccID", 9323L, "FinAccCode", "942002", "FinTransactionsDDesc", "rent", "CreditPrice", 500m);
+                delete(grid);
+                nav.PerformClick(nav.btnOk);
+                Assert.False(nav.btnOk.Enabled);
+            }
+            Assert.Equal(rows, Sql("SELECT GROUP_CONCAT(a.FinAccCompleteCode, ' ', r.FinTransactionsDDesc) FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID JOIN FinAccCodes a ON a.FinAccID = r.FinAccID WHERE h.FinPeriodID = @P", "@P", Period));
+        }
+
+        public static void DeleteWhileEditing()
+        {
+            Voucher(grid =>
+            {
                 // The first row's description is typed into, and the row deleted with its cell still open.
                 grid.MoveTo(0);
                 grid.CurrentColumn = grid.RootTable.Columns["FinTransactionsDDesc"];
                 grid.Controls.OfType<DataGridView>().Single().BeginEdit(true);
                 grid.EditTextBox.Text = "fee offset";
                 grid.ContextMenu.MenuItems["Delete"].PerformClick();
-                nav.PerformClick(nav.btnOk);
-                Assert.False(nav.btnOk.Enabled);
-            }
-            Assert.Equal("942002 rent", Sql("SELECT GROUP_CONCAT(a.FinAccCompleteCode, ' ', r.FinTransactionsDDesc) FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID JOIN FinAccCodes a ON a.FinAccID = r.FinAccID WHERE h.FinPeriodID = @P", "@P", Period));
+            }, "942002 rent");
+        }
+
+        public static void DeleteAllPicked()
+        {
+            Voucher(grid =>
+            {
+                Application.DoEvents();
+                grid.ContextMenu.MenuItems["SelectAll"].PerformClick();
+                grid.ContextMenu.MenuItems["Delete"].PerformClick();
+            }, DBNull.Value);
         }
 
         [Fact]
         public void RowDeletedWhileItsCellIsEditedTakesTheTypedTextWithIt() { Run(typeof(L20GridDeleteRowTests), nameof(DeleteWhileEditing)); }
+
+        [Fact]
+        public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20GridDeleteRowTests), nameof(DeleteAllPicked)); }
     }
 }

@@ -88,21 +88,35 @@ namespace Braviro.Tests.Ledger
 
         public static void TypedRows()
         {
+            Voucher(grid => Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r"));
+        }
+
+        public static void TypedDebitLast()
+        {
             Voucher(grid =>
             {
-                grid.CurrentColumn = grid.RootTable.Columns["FinAccCode"];
-                grid.Controls.OfType<DataGridView>().Single().Focus();
-                // Each key goes to the control that has the focus, as typed: the account code into its
-                // cell without a click, Enter after the debit to the next row's account code.
-                foreach (char c in "943001\rrent\t1200000\r943007\rfee\t\t1200000\r")
-                {
-                    Control focused = All(grid.FindForm()).First(x => x.Focused);
-                    Message key = Message.Create(focused.Handle, 0x100, (IntPtr)(c == '\r' ? Keys.Enter : c == '\t' ? Keys.Tab : (Keys)char.ToUpper(c)), IntPtr.Zero);
-                    if (!focused.PreProcessMessage(ref key)) WndProc(focused, key);
-                    if (!char.IsControl(c)) WndProc(focused, Message.Create(focused.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
-                    Application.DoEvents();
-                }
+                Type(grid, "943007\rfee\t\t1200000\r");
+                grid.Row = grid.RowCount;
+                // Enter after the debit starts a row under it, left empty when the voucher is saved.
+                Type(grid, "943001\rrent\t1200000\r");
             });
+        }
+
+        /// <summary>Each key goes to the control that has the focus, as typed, from the account code
+        /// of the current row: the code into its cell without a click, Enter after a debit to the next
+        /// row's account code.</summary>
+        private static void Type(UltraGrid grid, string keys)
+        {
+            grid.CurrentColumn = grid.RootTable.Columns["FinAccCode"];
+            grid.Controls.OfType<DataGridView>().Single().Focus();
+            foreach (char c in keys)
+            {
+                Control focused = All(grid.FindForm()).First(x => x.Focused);
+                Message key = Message.Create(focused.Handle, 0x100, (IntPtr)(c == '\r' ? Keys.Enter : c == '\t' ? Keys.Tab : (Keys)char.ToUpper(c)), IntPtr.Zero);
+                if (!focused.PreProcessMessage(ref key)) WndProc(focused, key);
+                if (!char.IsControl(c)) WndProc(focused, Message.Create(focused.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+                Application.DoEvents();
+            }
         }
 
         private static void WndProc(Control c, Message m)
@@ -115,5 +129,8 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20GridDownKeyTests), nameof(TypedRows)); }
+
+        [Fact]
+        public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(L20GridDownKeyTests), nameof(TypedDebitLast)); }
     }
 }
