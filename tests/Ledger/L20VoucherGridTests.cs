@@ -12,14 +12,16 @@ using static Braviro.Tests.Ui;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Rows of the voucher screen entered by keyboard: Down pressed in the amount editor, and two rows typed.</summary>
+    /// <summary>Rows of the voucher screen entered by keyboard (Down pressed in the amount editor, rows
+    /// typed) and deleted on its grid menu, one with a cell still being typed into.</summary>
     [Collection("solronor")]
-    public class L20GridDownKeyTests
+    public class L20VoucherGridTests
     {
         private const long Period = 9401;
 
-        /// <summary>A new voucher on the voucher screen, its rows entered as entry does and saved: 943001 debit and 943007 credit, 1,200,000.</summary>
-        private static void Voucher(Action<UltraGrid> entry)
+        /// <summary>A new voucher on the voucher screen, its rows entered as entry does and saved;
+        /// gives the rows saved in order: account, description, debit, credit.</summary>
+        private static object Voucher(Action<UltraGrid> entry)
         {
             Sql("DELETE r FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P;" +
                 "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9403;" +
@@ -32,7 +34,8 @@ namespace Braviro.Tests.Ledger
             info.CurrentFinPeriodStartDate = DateTime.Today.AddMonths(-1);
             info.CurrentFinPeriodEndDate = DateTime.Today.AddMonths(1);
             App.finAccSysInfo = info;
-            // The new voucher's date dialog is accepted as it comes; any other dialog is closed.
+            // The new voucher's date dialog is accepted as it comes; any other dialog (the voucher
+            // is not balanced) is closed.
             var accepted = new System.Collections.Generic.HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -55,14 +58,13 @@ namespace Braviro.Tests.Ledger
                 nav.PerformClick(nav.btnOk);
                 Assert.False(nav.btnOk.Enabled);
             }
-            const string rows = "SELECT {0} FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P AND r.FinAccID = @A";
-            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDDebitPrice"), "@P", Period, "@A", 9402L)));
-            Assert.Equal(1200000m, Convert.ToDecimal(Sql(string.Format(rows, "r.FinTransactionsDCreditPrice"), "@P", Period, "@A", 9403L)));
+            return Sql("SELECT GROUP_CONCAT(a.FinAccCompleteCode, ' ', r.FinTransactionsDDesc, ' ', ROUND(r.FinTransactionsDDebitPrice), ' ', ROUND(r.FinTransactionsDCreditPrice) ORDER BY r.FinTransactionsDRow SEPARATOR ', ') " +
+                "FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID JOIN FinAccCodes a ON a.FinAccID = r.FinAccID WHERE h.FinPeriodID = @P", "@P", Period);
         }
 
         public static void DownInAmount()
         {
-            Voucher(grid =>
+            Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
             {
                 grid.SetValue("FinAccID", 9402L);
                 grid.SetValue("FinAccCode", "943001");
@@ -74,8 +76,7 @@ namespace Braviro.Tests.Ledger
                 TextBoxBase box = grid.Controls.OfType<TextBoxBase>().Single();
                 box.Text = "1200000";
                 Message down = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero);
-                if (!box.PreProcessMessage(ref down))
-                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { down });
+                if (!box.PreProcessMessage(ref down)) WndProc(box, down);
                 Application.DoEvents();
                 // The next row, started by Down, takes the other account.
                 grid.SetValue("FinAccID", 9403L);
@@ -83,23 +84,50 @@ namespace Braviro.Tests.Ledger
                 grid.SetValue("FinTransactionsDDesc", "fee");
                 grid.SetValue("CreditPrice", 1200000m);
                 grid.UpdateData();
-            });
+            }));
         }
 
         public static void TypedRows()
         {
-            Voucher(grid => Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r"));
+            Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid => Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r")));
         }
 
         public static void TypedDebitLast()
         {
-            Voucher(grid =>
+            Assert.Equal("943007 fee 0 1200000, 943001 rent 1200000 0", Voucher(grid =>
             {
                 Type(grid, "943007\rfee\t\t1200000\r");
                 grid.Row = grid.RowCount;
                 // Enter after the debit starts a row under it, left empty when the voucher is saved.
                 Type(grid, "943001\rrent\t1200000\r");
-            });
+            }));
+        }
+
+        public static void DeleteWhileEditing()
+        {
+            Assert.Equal("943007 rent 0 500", Voucher(grid =>
+            {
+                AddLine(grid, "FinAccID", 9402L, "FinAccCode", "943001", "FinTransactionsDDesc", "rent", "DebitPrice", 500m);
+                AddLine(grid, "FinAccID", 9403L, "FinAccCode", "943007", "FinTransactionsDDesc", "rent", "CreditPrice", 500m);
+                // The first row's description is typed into, and the row deleted with its cell still open.
+                grid.MoveTo(0);
+                grid.CurrentColumn = grid.RootTable.Columns["FinTransactionsDDesc"];
+                grid.Controls.OfType<DataGridView>().Single().BeginEdit(true);
+                grid.EditTextBox.Text = "fee offset";
+                grid.ContextMenu.MenuItems["Delete"].PerformClick();
+            }));
+        }
+
+        public static void DeleteAllPicked()
+        {
+            Assert.Equal(DBNull.Value, Voucher(grid =>
+            {
+                AddLine(grid, "FinAccID", 9402L, "FinAccCode", "943001", "FinTransactionsDDesc", "rent", "DebitPrice", 500m);
+                AddLine(grid, "FinAccID", 9403L, "FinAccCode", "943007", "FinTransactionsDDesc", "rent", "CreditPrice", 500m);
+                Application.DoEvents();
+                grid.ContextMenu.MenuItems["SelectAll"].PerformClick();
+                grid.ContextMenu.MenuItems["Delete"].PerformClick();
+            }));
         }
 
         /// <summary>Each key goes to the control that has the focus, as typed, from the account code
@@ -125,12 +153,18 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void DownInTheAmountEditorCommitsTheAmountAndStartsTheNextRow() { Run(typeof(L20GridDownKeyTests), nameof(DownInAmount)); }
+        public void DownInTheAmountEditorCommitsTheAmountAndStartsTheNextRow() { Run(typeof(L20VoucherGridTests), nameof(DownInAmount)); }
 
         [Fact]
-        public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20GridDownKeyTests), nameof(TypedRows)); }
+        public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20VoucherGridTests), nameof(TypedRows)); }
 
         [Fact]
-        public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(L20GridDownKeyTests), nameof(TypedDebitLast)); }
+        public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(L20VoucherGridTests), nameof(TypedDebitLast)); }
+
+        [Fact]
+        public void RowDeletedWhileItsCellIsEditedTakesTheTypedTextWithIt() { Run(typeof(L20VoucherGridTests), nameof(DeleteWhileEditing)); }
+
+        [Fact]
+        public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20VoucherGridTests), nameof(DeleteAllPicked)); }
     }
 }
