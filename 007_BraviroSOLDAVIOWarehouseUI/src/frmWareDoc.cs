@@ -360,14 +360,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         txtOtherCost.Text = "0";
       if (txtTransportCost.Text == "")
         txtTransportCost.Text = "0";
-      // The total is other cost plus transport cost plus each record row's entry price.
+      // The total is other cost plus transport cost plus each row's entry price, the row being added included.
       // WHCardexPriceEnterCalc is used when that column is present; otherwise
       // WhAccCardexCurrentPriceTotal is used. Null cells add nothing.
       i = Convert.ToDouble(txtOtherCost.Text) + Convert.ToDouble(txtTransportCost.Text);
       for (int j = 0; j < gridRows.RowCount; j++)
       {
        
-          if (gridRows.GetRow(j).RowType == RowType.Record)
+          if (gridRows.GetRow(j).RowType == RowType.Record || gridRows.GetRow(j).RowType == RowType.NewRecord)
           {
             if (gridRows.Columns.ThisKeyPosition(WarehouseCardexTableBase.WHCardexPriceEnterCalc.ColumnName) >= 0)
             {
