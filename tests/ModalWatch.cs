@@ -5,9 +5,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit.Sdk;
 
-// The tests share one database and one display: they run one at a time, all on one worker thread
-// that lives the whole run (xunit.runner.json).
-[assembly: Xunit.CollectionBehavior(MaxParallelThreads = 1)]
+// The tests share one database and one display: they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 [assembly: Braviro.Tests.ModalWatch]
 
 namespace Braviro.Tests
