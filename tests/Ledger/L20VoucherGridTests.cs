@@ -27,13 +27,7 @@ namespace Braviro.Tests.Ledger
                 "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9403;" +
                 "INSERT INTO FinAccCodes (FinAccID, FinAccParentID, FinAccCode, FinAccPersianName, FinAccLevel, FinAccCompleteCode, FinAccCompleteDesc, FinAccHaveCenter, FinAccHaveDocument) VALUES " +
                 "(9401, NULL, '943', 'T', 1, '943', 'T', 0, 0), (9402, 9401, '001', 'T1', 2, '943001', 'T-T1', 0, 0), (9403, 9401, '007', 'T7', 2, '943007', 'T-T7', 0, 0)", "@P", Period);
-            FinAccSystemInfo info = new FinAccSystemInfo();
-            info.GetFinAccSystemInfo();
-            info.CurrentFinPeriodID = Period;
-            info.CurrentFinPeriodStatus = FinAccSystemInfo.FinPeriodStatus.open;
-            info.CurrentFinPeriodStartDate = DateTime.Today.AddMonths(-1);
-            info.CurrentFinPeriodEndDate = DateTime.Today.AddMonths(1);
-            App.finAccSysInfo = info;
+            LedgerProgram.InOpenPeriod(Period);
             // The new voucher's date dialog is accepted as it comes; any other dialog (the voucher
             // is not balanced) is closed.
             var accepted = new System.Collections.Generic.HashSet<Form>();

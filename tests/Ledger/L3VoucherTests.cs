@@ -30,13 +30,7 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO FinAccCodes (FinAccID, FinAccParentID, FinAccCode, FinAccPersianName, FinAccLevel, FinAccCompleteCode, FinAccCompleteDesc, FinAccHaveCenter, FinAccHaveDocument) VALUES " +
                 "(9301, NULL, '940', 'T', 1, '940', 'T', 0, 0), (9302, 9301, '001', 'T1', 2, '940001', 'T-T1', 0, 0), (9303, 9301, '002', 'T2', 2, '940002', 'T-T2', 0, 0)", "@P", Period);
             // The settings as the program reads them, in a period of its own that is open today.
-            FinAccSystemInfo info = new FinAccSystemInfo();
-            info.GetFinAccSystemInfo();
-            info.CurrentFinPeriodID = Period;
-            info.CurrentFinPeriodStatus = FinAccSystemInfo.FinPeriodStatus.open;
-            info.CurrentFinPeriodStartDate = DateTime.Today.AddMonths(-1);
-            info.CurrentFinPeriodEndDate = DateTime.Today.AddMonths(1);
-            App.finAccSysInfo = info;
+            LedgerProgram.InOpenPeriod(Period);
 
             // The new voucher's date dialog is accepted as it comes (today, last voucher of the day).
             var messages = new List<string>();

@@ -22,6 +22,16 @@ namespace Braviro.Tests.Ledger
             App.finAccSysInfo.GetFinAccSystemInfo();
         }
 
+        /// <summary>The settings as the program reads them, in a period of its own that is open today.</summary>
+        public static void InOpenPeriod(long period)
+        {
+            LoadSystemInfo();
+            App.finAccSysInfo.CurrentFinPeriodID = period;
+            App.finAccSysInfo.CurrentFinPeriodStatus = FinAccSystemInfo.FinPeriodStatus.open;
+            App.finAccSysInfo.CurrentFinPeriodStartDate = System.DateTime.Today.AddMonths(-1);
+            App.finAccSysInfo.CurrentFinPeriodEndDate = System.DateTime.Today.AddMonths(1);
+        }
+
         /// <summary>Behind the licence check, as App.Main goes on: the settings and the account-code dialog.</summary>
         public static void LoadSettingsAsMainDoes()
         {

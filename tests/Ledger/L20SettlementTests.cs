@@ -1,23 +1,27 @@
+using System;
 using Button = System.Windows.Forms.Button;
 using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.GeneralLedgerUI;
 using MGS.Infra.UI.Controls;
+using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
 using static Braviro.Tests.Ledger.SolronorDomain;
 using static Braviro.Tests.Ui;
+using static Braviro.Tests.Warehouse.ProductionCriteriaTests;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Issue 20: a settlement after کپی احکام still counts the days of the decree the copy closed, up to the copy.</summary>
+    /// <summary>Issue 20: a settlement after کپی احکام still counts the days of the decree the copy closed, up to the copy;
+    /// a leave counts the days typed for it on the leave screen.</summary>
     [Collection("solronor")]
-    public class L20CopiedDecreeTests
+    public class L20SettlementTests
     {
         /// <summary>A person with one decree from 1405/07/01 (to endDate) in a period of their own.</summary>
         private static long Prepare(long period, string code, string endDate, long pay)
         {
             long person = L12ClinikJobsTests.Person(code);
             Sql("DELETE d FROM ClinikTasviehDetail d JOIN ClinikTasviehHeader h ON h.TasviehHeaderId = d.TasviehHeaderId WHERE h.FinPeriodId = @P; DELETE FROM ClinikTasviehHeader WHERE FinPeriodId = @P;" +
-                "DELETE FROM ClinikHokm WHERE CustomerId = @C; DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P;" +
+                "DELETE FROM ClinikHokm WHERE CustomerId = @C; DELETE FROM ClinikVacations WHERE CustomerId = @C; DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P;" +
                 "INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES (@P, '2026-03-21', '2027-03-20', 'L20', 2, 1405);" +
                 "INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-09-23', @E, @D)", "@P", period, "@C", person, "@E", endDate, "@D", pay);
             L12ClinikJobsTests.InPeriod(period);
@@ -82,10 +86,37 @@ namespace Braviro.Tests.Ledger
             Sql("DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P", "@P", period);
         }
 
-        [Fact]
-        public void SettlementAfterACopiedDecreeCountsTheDaysOfTheDecreeItClosed() { Run(typeof(L20CopiedDecreeTests), nameof(SettleAfterCopy)); }
+        public static void TypedLeave()
+        {
+            const long period = 92004;
+            // A decree of 60 days, 1405/07/01 to 1405/08/30, at 1,500,000 a day.
+            long person = Prepare(period, "L20-LV", "2026-11-21", 1500000);
+            // A leave of 2 days from 1405/08/04, typed on the leave screen.
+            using (var frm = new frmVacations())
+            {
+                frm.Show();
+                GridEditor nav = Find<GridEditor>(frm, "ultraNavigator");
+                UltraGrid grid = Find<UltraGrid>(frm, "gridResult");
+                nav.PerformClick(nav.btnAddNew);
+                grid.SetValue("VacationType", 1);
+                grid.SetValue("CustomerId", person);
+                grid.SetValue("StartDate", new DateTime(2026, 10, 26));
+                Type(grid, "Description", c => c.Text = "2");
+                PressWithNoDialog(nav, nav.btnOk);
+            }
+            Settle(GeneralEnum.TasviehPersonelType.TasviehmorakhasyPersonel);
+            // 2 of the 60 days taken, 58 left to settle at 1,500,000.
+            Assert.Equal("60:2:58:87000000", Settled(period, person, "d.TasviehTotalDay, ':', d.TasviehPaymentDay, ':', d.TasviehRemainDay, ':', d.TasviehTotalPriceOfDay"));
+            Sql("DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P", "@P", period);
+        }
 
         [Fact]
-        public void SettlementAfterCopyingAnOpenDecreeCountsItUpToTheCopy() { Run(typeof(L20CopiedDecreeTests), nameof(SettleAfterCopyOfOpenDecree)); }
+        public void SettlementAfterACopiedDecreeCountsTheDaysOfTheDecreeItClosed() { Run(typeof(L20SettlementTests), nameof(SettleAfterCopy)); }
+
+        [Fact]
+        public void SettlementAfterCopyingAnOpenDecreeCountsItUpToTheCopy() { Run(typeof(L20SettlementTests), nameof(SettleAfterCopyOfOpenDecree)); }
+
+        [Fact]
+        public void LeaveSettlementCountsTheLeaveDaysTyped() { Run(typeof(L20SettlementTests), nameof(TypedLeave)); }
     }
 }
