@@ -1018,10 +1018,15 @@ namespace Janus.Windows.GridEX
                     object value = end.Value;
                     DataColumn dc = customEditRow.RowView == null ? null : customEditColumn.BoundColumn(customEditRow.RowView.Row.Table);
                     if (dc != null && dc.DataType != typeof(string) && value is string && ((string)value).Length == 0) value = DBNull.Value;
+                    object before = customEditRow.Cells[customEditColumn].Value;
                     try { customEditRow.Cells[customEditColumn].Value = value; }
                     catch (ArgumentException) { }
                     catch (FormatException) { }
                     catch (InvalidCastException) { }
+                    // A value that could not be written, or the one the cell held (no centre picked
+                    // in an empty cell), leaves the cell as it was: no change events, as the grid
+                    // raises none for a cell its edit did not change.
+                    if (Equals(before, customEditRow.Cells[customEditColumn].Value)) return;
                     CellValueChanged?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                     CellUpdated?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                     CellEdited?.Invoke(this, new ColumnActionEventArgs(customEditColumn));

@@ -160,5 +160,27 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20VoucherGridTests), nameof(DeleteAllPicked)); }
+
+        public static void UnknownCentre()
+        {
+            // An error a handler lets out while a key is typed is reported to the program's handler.
+            var errors = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+            try
+            {
+                Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+                {
+                    // The row started by Enter after the debit, no account typed, takes a centre code that matches nothing.
+                    Type(grid, "943001\rrent\t1200000\r\tno account\t");
+                    Assert.Empty(errors);
+                    Type(grid, "943007\rfee\t\t1200000\r");
+                }));
+            }
+            finally { Application.ThreadException -= onError; }
+        }
+
+        [Fact]
+        public void ACentreTypedThatMatchesNothingRaisesNoError() { Run(typeof(L20VoucherGridTests), nameof(UnknownCentre)); }
     }
 }
