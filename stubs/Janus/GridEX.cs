@@ -881,11 +881,14 @@ namespace Janus.Windows.GridEX
             e.Cancel = true;
             ShowCustomEdit(init.EditControl, RowAt(e.RowIndex), column, e.ColumnIndex, e.RowIndex);
             // The column's own editor starts with the typed character; an editor the handler gave
-            // gets it as EditChar and, where the handler put it first in its box, the caret after it
-            // (a {RIGHT} sent for that with SendKeys reaches no control under Xvfb: no window is active).
+            // gets it as EditChar and, where the handler put it first in its box, the caret after it.
+            // A {RIGHT} the handler sent for that with SendKeys comes in the messages already queued,
+            // and only while a window is active: the caret is placed once those are handled, and only
+            // where it is still before the character, so that it moves past it once either way.
             TextBoxBase box = InputBox(init.EditControl);
             if (init.EditControl == own && editChar != '\0') TypeIntoColumnEditControl(own, editChar);
-            else if (editChar != '\0' && box != null && box.Text.IndexOf(editChar) == 0) box.Select(1, 0);
+            else if (editChar != '\0' && box != null && box.Text.IndexOf(editChar) == 0)
+                BeginInvoke((MethodInvoker)(() => { if (customEditControl == init.EditControl && box.SelectionStart < 1) box.Select(1, 0); }));
         }
 
         /// <summary>Puts the character that started the edit into the column's own editor: its box

@@ -86,6 +86,19 @@ namespace Braviro.Tests.Ledger
             Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid => Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r")));
         }
 
+        public static void TypedAfterRight()
+        {
+            // The screen sends a Right key after putting the first character of a typed account code
+            // into its box; the key reaches the box only while the window is active (under the test
+            // host none is, so it is delivered here as it would come, or not).
+            foreach (bool right in new[] { true, false })
+                Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+                {
+                    grid.InitCustomEdit += (s, e) => { if (right && e.Column.Key == "FinAccCode" && e.EditChar != 0) grid.BeginInvoke((Action)(() => Press(grid, Keys.Right))); };
+                    Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r");
+                }));
+        }
+
         public static void TypedDebitLast()
         {
             Assert.Equal("943007 fee 0 1200000, 943001 rent 1200000 0", Voucher(grid =>
@@ -133,12 +146,19 @@ namespace Braviro.Tests.Ledger
             grid.Controls.OfType<DataGridView>().Single().Focus();
             foreach (char c in keys)
             {
-                Control focused = All(grid.FindForm()).First(x => x.Focused);
-                Message key = Message.Create(focused.Handle, 0x100, (IntPtr)(c == '\r' ? Keys.Enter : c == '\t' ? Keys.Tab : (Keys)char.ToUpper(c)), IntPtr.Zero);
-                if (!focused.PreProcessMessage(ref key)) WndProc(focused, key);
+                Control focused = Press(grid, c == '\r' ? Keys.Enter : c == '\t' ? Keys.Tab : (Keys)char.ToUpper(c));
                 if (!char.IsControl(c)) WndProc(focused, Message.Create(focused.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
                 Application.DoEvents();
             }
+        }
+
+        /// <summary>A key pressed in the control that has the focus, which it gives.</summary>
+        private static Control Press(UltraGrid grid, Keys k)
+        {
+            Control focused = All(grid.FindForm()).First(x => x.Focused);
+            Message key = Message.Create(focused.Handle, 0x100, (IntPtr)k, IntPtr.Zero);
+            if (!focused.PreProcessMessage(ref key)) WndProc(focused, key);
+            return focused;
         }
 
         private static void WndProc(Control c, Message m)
@@ -151,6 +171,9 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20VoucherGridTests), nameof(TypedRows)); }
+
+        [Fact]
+        public void AnAccountCodeTypedWithoutAClickIsTheOneSavedWhetherTheScreensRightKeyArrivesOrNot() { Run(typeof(L20VoucherGridTests), nameof(TypedAfterRight)); }
 
         [Fact]
         public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(L20VoucherGridTests), nameof(TypedDebitLast)); }
