@@ -35,6 +35,8 @@ namespace Janus.Windows.GridEX
         private Control customEditControl;
         private GridEXRow customEditRow;
         private GridEXColumn customEditColumn;
+        /// <summary>Set while the editor's Leave ends its edit: the focus is going to another control.</summary>
+        private bool editorLeft;
         private DataRowView lineRecord;
         private object[] lineValues;
 
@@ -963,7 +965,11 @@ namespace Janus.Windows.GridEX
             if (box == null || !box.Focus()) editor.Focus();
         }
 
-        private void CustomEdit_Leave(object sender, EventArgs e) { EndCustomEditing(true); }
+        private void CustomEdit_Leave(object sender, EventArgs e)
+        {
+            editorLeft = true;
+            EndCustomEditing(true);
+        }
 
         /// <summary>Enter, Tab and Escape end the edit from a control inside the editor too; Enter and
         /// Tab then go on to the next cell (Shift+Tab to the one before), as Tab does from a cell the
@@ -1003,12 +1009,18 @@ namespace Janus.Windows.GridEX
         {
             Control editor = customEditControl;
             if (editor == null) return;
+            bool left = editorLeft;
+            editorLeft = false;
             customEditControl = null;
             editor.Leave -= CustomEdit_Leave;
             editor.KeyDown -= CustomEdit_KeyDown;
-            // The grid takes the focus back from an editor it ends, not from one left for another control.
-            bool focused = editor.ContainsFocus;
-            Controls.Remove(editor);
+            // The grid takes the focus back from an editor it ends, not from one left for another
+            // control. Mono raises Leave (and then Validating) on the control left and on each of
+            // its parents in turn while the focus moves: an editor left keeps its place in the grid
+            // till then, so that the grid too, when left, gets them (its Leave commits the row).
+            bool focused = !left && editor.ContainsFocus;
+            if (left) BeginInvoke((MethodInvoker)(() => Controls.Remove(editor)));
+            else Controls.Remove(editor);
             if (focused) view.Focus();
             if (commit)
             {

@@ -205,5 +205,18 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void ACentreTypedThatMatchesNothingRaisesNoError() { Run(typeof(L20VoucherGridTests), nameof(UnknownCentre)); }
+
+        public static void OkWhileEditing()
+        {
+            Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+            {
+                // The last amount is left open in its editor; the click on OK first moves the focus to it.
+                Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000");
+                Find<UltraNavigator>(grid.FindForm(), "ultraNavigator").btnOk.Focus();
+            }));
+        }
+
+        [Fact]
+        public void OkClickedWhileTheLastAmountIsTypedSavesBothRows() { Run(typeof(L20VoucherGridTests), nameof(OkWhileEditing)); }
     }
 }
