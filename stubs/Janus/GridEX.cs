@@ -1017,9 +1017,10 @@ namespace Janus.Windows.GridEX
             // The grid takes the focus back from an editor it ends, not from one left for another
             // control. Mono raises Leave (and then Validating) on the control left and on each of
             // its parents in turn while the focus moves: an editor left keeps its place in the grid
-            // till then, so that the grid too, when left, gets them (its Leave commits the row).
+            // till then, so that the grid too, when left, gets them (its Leave commits the row);
+            // it stays where a click on another cell of its column has shown it again meanwhile.
             bool focused = !left && editor.ContainsFocus;
-            if (left) BeginInvoke((MethodInvoker)(() => Controls.Remove(editor)));
+            if (left) BeginInvoke((MethodInvoker)(() => { if (customEditControl != editor) Controls.Remove(editor); }));
             else Controls.Remove(editor);
             if (focused) view.Focus();
             if (commit)
