@@ -49,7 +49,7 @@ namespace Braviro.Tests
             // What the test left is finalized now, while no test drives a form: Mono's finalizer
             // thread freeing fonts in libgdiplus while the test thread measured text corrupted the
             // native heap (the test host then aborted, and its crash handler hung the run). The
-            // nursery (Tests.runsettings) is large enough that no collection starts during a test.
+            // nursery (Tests.runsettings) is large enough that a collection seldom starts during one.
             GC.Collect();
             GC.WaitForPendingFinalizers();
             lock (faults)
