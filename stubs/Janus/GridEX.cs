@@ -28,6 +28,8 @@ namespace Janus.Windows.GridEX
         private readonly Dictionary<DataRow, bool> checkedRows = new Dictionary<DataRow, bool>();
         private readonly Dictionary<DataRow, Dictionary<string, object>> unbound = new Dictionary<DataRow, Dictionary<string, object>>();
         private readonly Dictionary<DataRow, Dictionary<string, GridEXFormatStyle>> styles = new Dictionary<DataRow, Dictionary<string, GridEXFormatStyle>>();
+        /// <summary>The cells of records being added that a value has been written to (see GridEXRow.GetValue).</summary>
+        internal readonly HashSet<Tuple<DataRow, DataColumn>> Written = new HashSet<Tuple<DataRow, DataColumn>>();
         private InheritableBoolean allowEdit = InheritableBoolean.True;
         private InheritableBoolean allowAddNew = InheritableBoolean.False;
         private InheritableBoolean allowDelete = InheritableBoolean.False;
@@ -135,6 +137,7 @@ namespace Janus.Windows.GridEX
             formattedRows.Clear();
             unbound.Clear();
             styles.Clear();
+            Written.Clear();
             if (data != null)
             {
                 data.ListChanged += Data_ListChanged;
@@ -1040,9 +1043,10 @@ namespace Janus.Windows.GridEX
                     catch (FormatException) { }
                     catch (InvalidCastException) { }
                     // A value that could not be written, or the one the cell held (no centre picked
-                    // in an empty cell), leaves the cell as it was: no change events, as the grid
-                    // raises none for a cell its edit did not change.
-                    if (Equals(before, customEditRow.Cells[customEditColumn].Value)) return;
+                    // in an empty cell, which reads null till written and DBNull then), leaves the
+                    // cell as it was: no change events, as the grid raises none for a cell its edit
+                    // did not change.
+                    if (Equals(before ?? DBNull.Value, customEditRow.Cells[customEditColumn].Value ?? DBNull.Value)) return;
                     CellValueChanged?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                     CellUpdated?.Invoke(this, new ColumnActionEventArgs(customEditColumn));
                     CellEdited?.Invoke(this, new ColumnActionEventArgs(customEditColumn));

@@ -79,8 +79,9 @@ namespace Janus.Windows.GridEX
                 return column.AggregateFunction == AggregateFunction.None ? null : grid.GetTotal(column, column.AggregateFunction);
             if (RowView == null) return null;
             DataColumn dc = column.BoundColumn(RowView.Row.Table);
-            // The record being added holds null in a cell not yet given a value, as the new-row line does.
-            if (dc != null) return RowView.Row.RowState == DataRowState.Deleted ? RowView.Row[dc, DataRowVersion.Original] : RowType == RowType.NewRecord && RowView.Row.IsNull(dc) ? null : RowView.Row[dc];
+            // The record being added holds null in a cell not yet given a value, as the new-row line does;
+            // a cell written to holds what was written (DBNull for none), as on a saved row.
+            if (dc != null) return RowView.Row.RowState == DataRowState.Deleted ? RowView.Row[dc, DataRowVersion.Original] : RowType == RowType.NewRecord && RowView.Row.IsNull(dc) && !grid.Written.Contains(Tuple.Create(RowView.Row, dc)) ? null : RowView.Row[dc];
             if (column.ActAsSelector) return grid.IsChecked(RowView.Row);
             return grid.GetUnbound(RowView.Row, column.Key);
         }
@@ -90,7 +91,10 @@ namespace Janus.Windows.GridEX
             if (RowView == null || RowType == RowType.TotalRow) return;
             DataColumn dc = column.BoundColumn(RowView.Row.Table);
             if (dc != null)
+            {
                 RowView.Row[dc] = value ?? DBNull.Value;
+                if (RowType == RowType.NewRecord) grid.Written.Add(Tuple.Create(RowView.Row, dc));
+            }
             else if (column.ActAsSelector)
                 grid.SetChecked(RowView.Row, value is bool && (bool)value);
             else

@@ -24,9 +24,10 @@ namespace Braviro.Tests.Ledger
         private static object Voucher(Action<UltraGrid> entry)
         {
             Sql("DELETE r FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P;" +
-                "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9403;" +
+                "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9404; DELETE FROM FinAccCenters WHERE FinAccCenterID = 9401;" +
                 "INSERT INTO FinAccCodes (FinAccID, FinAccParentID, FinAccCode, FinAccPersianName, FinAccLevel, FinAccCompleteCode, FinAccCompleteDesc, FinAccHaveCenter, FinAccHaveDocument) VALUES " +
-                "(9401, NULL, '943', 'T', 1, '943', 'T', 0, 0), (9402, 9401, '001', 'T1', 2, '943001', 'T-T1', 0, 0), (9403, 9401, '007', 'T7', 2, '943007', 'T-T7', 0, 0)", "@P", Period);
+                "(9401, NULL, '943', 'T', 1, '943', 'T', 0, 0), (9402, 9401, '001', 'T1', 2, '943001', 'T-T1', 0, 0), (9403, 9401, '007', 'T7', 2, '943007', 'T-T7', 0, 0), (9404, 9401, '009', 'T9', 2, '943009', 'T-T9', 1, 0);" +
+                "INSERT INTO FinAccCenters (FinAccCenterID, FinAccCenterTypeID, FinAccCenterCode, FinAccCenterPersianName, FinAccCenterIsBlock) VALUES (9401, 1, '305', 'Shop', 0)", "@P", Period);
             LedgerProgram.InOpenPeriod(Period);
             // The new voucher's date dialog is accepted as it comes; any other dialog (the voucher
             // is not balanced) is closed.
@@ -138,11 +139,11 @@ namespace Braviro.Tests.Ledger
         }
 
         /// <summary>Each key goes to the control that has the focus, as typed, from the account code
-        /// of the current row: the code into its cell without a click, Enter after a debit to the next
-        /// row's account code.</summary>
-        private static void Type(UltraGrid grid, string keys)
+        /// (or the column given) of the current row: the code into its cell without a click, Enter
+        /// after a debit to the next row's account code.</summary>
+        private static void Type(UltraGrid grid, string keys, string column = "FinAccCode")
         {
-            grid.CurrentColumn = grid.RootTable.Columns["FinAccCode"];
+            grid.CurrentColumn = grid.RootTable.Columns[column];
             grid.Controls.OfType<DataGridView>().Single().Focus();
             foreach (char c in keys)
             {
@@ -205,6 +206,31 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void ACentreTypedThatMatchesNothingRaisesNoError() { Run(typeof(L20VoucherGridTests), nameof(UnknownCentre)); }
+
+        public static void CentreRetyped()
+        {
+            var errors = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+            try
+            {
+                Assert.Equal("943009 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+                {
+                    // The centre picked in the row being added is retyped (back in its cell, as by
+                    // Shift+Tab) as one that matches nothing, and then picked again.
+                    Type(grid, "943009\r305\t");
+                    Type(grid, "399\t", "AccCenter");
+                    Assert.Empty(errors);
+                    Type(grid, "305\trent\t1200000\r", "AccCenter");
+                    Type(grid, "943007\rfee\t\t1200000\r");
+                }));
+                Assert.Equal(9401L, Convert.ToInt64(Sql("SELECT FinAccCenterID FROM FinTransactionRow WHERE FinAccID = 9404")));
+            }
+            finally { Application.ThreadException -= onError; }
+        }
+
+        [Fact]
+        public void ACentrePickedThenRetypedAsOneThatMatchesNothingRaisesNoError() { Run(typeof(L20VoucherGridTests), nameof(CentreRetyped)); }
 
         public static void OkWhileEditing()
         {
