@@ -43,6 +43,8 @@ namespace Janus.Windows.GridEX
         public GridEX()
         {
             rootTable = new GridEXTable { GridEX = this };
+            // Tab and Shift+Tab stop at the cells, not at the grid around them.
+            SetStyle(ControlStyles.Selectable, false);
             view = new Display
             {
                 Dock = DockStyle.Fill,
@@ -79,6 +81,7 @@ namespace Janus.Windows.GridEX
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseClick += View_MouseClick;
+            view.GotFocus += View_GotFocus;
             view.Paint += View_Paint;
             view.MouseUp += (s, e) => OnMouseUp(e);
             view.Sorted += (s, e) => SyncPositionFromView();
@@ -722,6 +725,13 @@ namespace Janus.Windows.GridEX
             PushPosition();
         }
 
+        /// <summary>The grid given the focus (Focus() called on it) has it in its cells.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            view.Focus();
+        }
+
         /// <summary>Leaving the grid updates the record being added or edited (as on a save).</summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -1342,6 +1352,22 @@ namespace Janus.Windows.GridEX
                 PushPosition();
                 if (view.CurrentCell != null && !view.CurrentCell.ReadOnly) BeginEditOnClick();
             }));
+        }
+
+        /// <summary>A grid given the focus with no current cell makes one current: in a grid without rows
+        /// the new-row line's first editable cell, as a click there does (the record started there is
+        /// dropped if nothing is typed into it), else a cell of the current row.</summary>
+        private void View_GotFocus(object sender, EventArgs e)
+        {
+            if (view.CurrentCell != null || data == null) return;
+            if (data.Count == 0 && ShowsNewRowLine)
+            {
+                currentColumn = null;
+                foreach (DataGridViewColumn c in view.Columns)
+                    if (currentColumn == null && c.Visible && !c.ReadOnly) currentColumn = ColumnOf(c);
+                StartRecordBelow();
+            }
+            PushPosition();
         }
 
         /// <summary>Starts the record of the new-row line and makes it current (in the column at this

@@ -19,9 +19,10 @@ namespace Braviro.Tests.Ledger
     {
         private const long Period = 9401;
 
-        /// <summary>A new voucher on the voucher screen, its rows entered as entry does and saved;
-        /// gives the rows saved in order: account, description, debit, credit.</summary>
-        private static object Voucher(Action<UltraGrid> entry)
+        /// <summary>A new voucher on the voucher screen, its rows entered as entry does (in a record
+        /// started in the grid, unless started is false) and saved; gives the rows saved in order:
+        /// account, description, debit, credit.</summary>
+        private static object Voucher(Action<UltraGrid> entry, bool started = true)
         {
             Sql("DELETE r FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P;" +
                 "DELETE FROM FinTransactionsH WHERE FinPeriodID = @P; DELETE FROM FinAccCodes WHERE FinAccID BETWEEN 9401 AND 9403;" +
@@ -46,8 +47,11 @@ namespace Braviro.Tests.Ledger
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
                 nav.PerformClick(nav.btnAddNew);
                 UltraGrid grid = Find<UltraGrid>(frm, "gridRows");
-                grid.Focus();
-                grid.MoveToNewRecord();
+                if (started)
+                {
+                    grid.Focus();
+                    grid.MoveToNewRecord();
+                }
                 entry(grid);
                 nav.PerformClick(nav.btnOk);
                 Assert.False(nav.btnOk.Enabled);
@@ -137,13 +141,18 @@ namespace Braviro.Tests.Ledger
             }));
         }
 
-        /// <summary>Each key goes to the control that has the focus, as typed, from the account code
-        /// of the current row: the code into its cell without a click, Enter after a debit to the next
-        /// row's account code.</summary>
+        /// <summary>Keys typed from the account code of the current row: the code into its cell
+        /// without a click, Enter after a debit to the next row's account code.</summary>
         private static void Type(UltraGrid grid, string keys)
         {
             grid.CurrentColumn = grid.RootTable.Columns["FinAccCode"];
             grid.Controls.OfType<DataGridView>().Single().Focus();
+            TypeKeys(grid, keys);
+        }
+
+        /// <summary>Each key goes to the control that has the focus, as typed.</summary>
+        private static void TypeKeys(UltraGrid grid, string keys)
+        {
             foreach (char c in keys)
             {
                 Control focused = Press(grid, c == '\r' ? Keys.Enter : c == '\t' ? Keys.Tab : (Keys)char.ToUpper(c));
@@ -215,6 +224,19 @@ namespace Braviro.Tests.Ledger
                 Find<UltraNavigator>(grid.FindForm(), "ultraNavigator").btnOk.Focus();
             }));
         }
+
+        public static void TabbedIn()
+        {
+            Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+            {
+                // The title typed, then Tab to the grid, which has no rows yet: the keys go on from there, no cell clicked.
+                Find<Control>(grid.FindForm(), "txtTransactionTitle").Focus();
+                TypeKeys(grid, "Tab test\t\t943001\rrent\t1200000\r943007\rfee\t\t1200000\r");
+            }, false));
+        }
+
+        [Fact]
+        public void TheGridReachedByTabFromTheHeaderTakesTheRowsTyped() { Run(typeof(L20VoucherGridTests), nameof(TabbedIn)); }
 
         [Fact]
         public void OkClickedWhileTheLastAmountIsTypedSavesBothRows() { Run(typeof(L20VoucherGridTests), nameof(OkWhileEditing)); }
