@@ -95,13 +95,12 @@ namespace Braviro.Tests.Ledger
         {
             // The screen sends a Right key after putting the first character of a typed account code
             // into its box; the key reaches the box only while the window is active (under the test
-            // host none is, so it is delivered here as it would come, or not).
-            foreach (bool right in new[] { true, false })
-                Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
-                {
-                    grid.InitCustomEdit += (s, e) => { if (right && e.Column.Key == "FinAccCode" && e.EditChar != 0) grid.BeginInvoke((Action)(() => Press(grid, Keys.Right))); };
-                    Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r");
-                }));
+            // host none is, so it is delivered here as it would come; TypedRows has it not come).
+            Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+            {
+                grid.InitCustomEdit += (s, e) => { if (e.Column.Key == "FinAccCode" && e.EditChar != 0) grid.BeginInvoke((Action)(() => Press(grid, Keys.Right))); };
+                Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r");
+            }));
         }
 
         public static void TypedDebitLast()
@@ -184,7 +183,7 @@ namespace Braviro.Tests.Ledger
         public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20VoucherGridTests), nameof(TypedRows)); }
 
         [Fact]
-        public void AnAccountCodeTypedWithoutAClickIsTheOneSavedWhetherTheScreensRightKeyArrivesOrNot() { Run(typeof(L20VoucherGridTests), nameof(TypedAfterRight)); }
+        public void AnAccountCodeTypedWithoutAClickIsTheOneSavedWhenTheScreensRightKeyArrives() { Run(typeof(L20VoucherGridTests), nameof(TypedAfterRight)); }
 
         [Fact]
         public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(L20VoucherGridTests), nameof(TypedDebitLast)); }
@@ -195,23 +194,26 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20VoucherGridTests), nameof(DeleteAllPicked)); }
 
-        public static void UnknownCentre()
+        /// <summary>The test run with the errors a handler lets out while a key is typed, reported to
+        /// the program's handler, gathered in the list it is given.</summary>
+        private static void GatheringErrors(Action<System.Collections.Generic.List<Exception>> test)
         {
-            // An error a handler lets out while a key is typed is reported to the program's handler.
             var errors = new System.Collections.Generic.List<Exception>();
             System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
             Application.ThreadException += onError;
-            try
-            {
-                Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
-                {
-                    // The row started by Enter after the debit, no account typed, takes a centre code that matches nothing.
-                    Type(grid, "943001\rrent\t1200000\r\tno account\t");
-                    Assert.Empty(errors);
-                    Type(grid, "943007\rfee\t\t1200000\r");
-                }));
-            }
+            try { test(errors); }
             finally { Application.ThreadException -= onError; }
+        }
+
+        public static void UnknownCentre()
+        {
+            GatheringErrors(errors => Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+            {
+                // The row started by Enter after the debit, no account typed, takes a centre code that matches nothing.
+                Type(grid, "943001\rrent\t1200000\r\tno account\t");
+                Assert.Empty(errors);
+                Type(grid, "943007\rfee\t\t1200000\r");
+            })));
         }
 
         [Fact]
@@ -219,24 +221,17 @@ namespace Braviro.Tests.Ledger
 
         public static void CentreRetyped()
         {
-            var errors = new System.Collections.Generic.List<Exception>();
-            System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
-            Application.ThreadException += onError;
-            try
+            GatheringErrors(errors => Assert.Equal("943009 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
             {
-                Assert.Equal("943009 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
-                {
-                    // The centre picked in the row being added is retyped (back in its cell, as by
-                    // Shift+Tab) as one that matches nothing, and then picked again.
-                    Type(grid, "943009\r305\t");
-                    Type(grid, "399\t", "AccCenter");
-                    Assert.Empty(errors);
-                    Type(grid, "305\trent\t1200000\r", "AccCenter");
-                    Type(grid, "943007\rfee\t\t1200000\r");
-                }));
-                Assert.Equal(9401L, Convert.ToInt64(Sql("SELECT FinAccCenterID FROM FinTransactionRow WHERE FinAccID = 9404")));
-            }
-            finally { Application.ThreadException -= onError; }
+                // The centre picked in the row being added is retyped (back in its cell, as by
+                // Shift+Tab) as one that matches nothing, and then picked again.
+                Type(grid, "943009\r305\t");
+                Type(grid, "399\t", "AccCenter");
+                Assert.Empty(errors);
+                Type(grid, "305\trent\t1200000\r", "AccCenter");
+                Type(grid, "943007\rfee\t\t1200000\r");
+            })));
+            Assert.Equal(9401L, Convert.ToInt64(Sql("SELECT FinAccCenterID FROM FinTransactionRow WHERE FinAccID = 9404")));
         }
 
         [Fact]
