@@ -17,6 +17,41 @@ namespace Braviro.Tests.Warehouse
         [Fact]
         public void ReceiptWithOneRowIsSavedWithItsCardexRow()
         {
+            SavedReceipt((nav, typeRow, wh) =>
+            {
+                DataTable docs = Query(
+                    "SELECT d.WHDocID, d.WMainDocCode, d.WHDocEnterRole, d.WHDocComment, c.WHCardexValueEnter, c.WHCardexValueExit " +
+                    "FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0", wh);
+                Assert.Equal(1, docs.Rows.Count);
+                Assert.Equal("1", Convert.ToString(docs.Rows[0]["WMainDocCode"]));
+                Assert.True(Convert.ToBoolean(docs.Rows[0]["WHDocEnterRole"]));
+                Assert.Equal("سند آزمون", docs.Rows[0]["WHDocComment"]);
+                Assert.Equal(7m, Convert.ToDecimal(docs.Rows[0]["WHCardexValueEnter"]));
+                Assert.Equal(0m, Convert.ToDecimal(docs.Rows[0]["WHCardexValueExit"]));
+            });
+        }
+
+        [Fact]
+        public void RowAddedToASavedReceiptIsSavedWithItsDefaults()
+        {
+            SavedReceipt((nav, typeRow, wh) =>
+            {
+                nav.PerformClick(nav.btnEdit);
+                typeRow(5m);
+                Assert.Empty(ReadingMessageBoxes(() => nav.PerformClick(nav.btnOk)));
+                DataTable rows = Query("SELECT c.WHCardexValueEnter, c.WHCardexValueExit, c.WHCardexEffectiveDate FROM WarehouseCardex c " +
+                    "JOIN WareDocs d ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0 ORDER BY c.WHCardexID", wh);
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal(5m, Convert.ToDecimal(rows.Rows[1]["WHCardexValueEnter"]));
+                Assert.Equal(0m, Convert.ToDecimal(rows.Rows[1]["WHCardexValueExit"]));
+                Assert.Equal(new DateTime(2024, 5, 1), Convert.ToDateTime(rows.Rows[1]["WHCardexEffectiveDate"]).Date);
+            });
+        }
+
+        /// <summary>A receipt of one row (quantity 7) typed and saved; then runs with its navigator,
+        /// a way to type another row of the article (quantity and value) and the warehouse.</summary>
+        private static void SavedReceipt(Action<UltraNavigator, Action<decimal>, long> then)
+        {
             // Codes are unique per run: warehouse codes are keys of the warehouse list.
             string code = "T" + (DateTime.Now.Ticks % 100000000);
             long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p1)", code, "تامین کننده آزمون");
@@ -40,32 +75,27 @@ namespace Braviro.Tests.Warehouse
                 Get<ComboBox>(form, "cmbWMinnorDocsID").SelectedValue = 5L;
                 Get<TextBox>(form, "txtWHDocComment").Text = "سند آزمون";
                 UltraGrid grid = Get<UltraGrid>(form, "gridRows");
-                grid.MoveToNewRecord();
-                grid.SetValue("WHArticleID", article);
-                grid.SetValue("WareAricleCode", code + " کالای آزمون");
-                // The form's own CellUpdated handler fills the unit from the article's main unit.
-                MethodInfo cellUpdated = typeof(frmWareDoc).GetMethod("gridRows_CellUpdated", BindingFlags.Instance | BindingFlags.NonPublic);
-                cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WareAricleCode"]) });
-                Assert.Equal(unit, Convert.ToInt64(grid.GetValue("UnitID")));
-                Assert.Equal("عدد", grid.GetValue("UnitName"));
-                grid.SetValue("WHCardexQty", 7m);
-                cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WHCardexQty"]) });
-                grid.SetValue("WHCardexDeclareValue", 7m);
-                grid.SetValue("WHCardexValueEnter", 7m);
-                grid.UpdateData();
+                Action<decimal> typeRow = qty =>
+                {
+                    grid.MoveToNewRecord();
+                    grid.SetValue("WHArticleID", article);
+                    grid.SetValue("WareAricleCode", code + " کالای آزمون");
+                    // The form's own CellUpdated handler fills the unit from the article's main unit.
+                    MethodInfo cellUpdated = typeof(frmWareDoc).GetMethod("gridRows_CellUpdated", BindingFlags.Instance | BindingFlags.NonPublic);
+                    cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WareAricleCode"]) });
+                    Assert.Equal(unit, Convert.ToInt64(grid.GetValue("UnitID")));
+                    Assert.Equal("عدد", grid.GetValue("UnitName"));
+                    grid.SetValue("WHCardexQty", qty);
+                    cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WHCardexQty"]) });
+                    grid.SetValue("WHCardexDeclareValue", qty);
+                    grid.SetValue("WHCardexValueEnter", qty);
+                    grid.UpdateData();
+                };
+                typeRow(7m);
                 nav.PerformClick(nav.btnOk);
                 // The number the insert procedure gave reaches the box.
                 Assert.Equal("1", Get<TextBox>(form, "txtWHDocNo").Text);
-
-                DataTable docs = Query(
-                    "SELECT d.WHDocID, d.WMainDocCode, d.WHDocEnterRole, d.WHDocComment, c.WHCardexValueEnter, c.WHCardexValueExit " +
-                    "FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0", wh);
-                Assert.Equal(1, docs.Rows.Count);
-                Assert.Equal("1", Convert.ToString(docs.Rows[0]["WMainDocCode"]));
-                Assert.True(Convert.ToBoolean(docs.Rows[0]["WHDocEnterRole"]));
-                Assert.Equal("سند آزمون", docs.Rows[0]["WHDocComment"]);
-                Assert.Equal(7m, Convert.ToDecimal(docs.Rows[0]["WHCardexValueEnter"]));
-                Assert.Equal(0m, Convert.ToDecimal(docs.Rows[0]["WHCardexValueExit"]));
+                then(nav, typeRow, wh);
             }
             finally
             {

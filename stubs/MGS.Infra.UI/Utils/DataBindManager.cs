@@ -715,7 +715,21 @@ namespace MGS.Infra.UI.Utils
                 DataTable t = (DataTable)data;
                 AllowEmpty(t);
                 FacadeRelation relation = rel;
-                t.TableNewRow += (s, e) => NewDetailRow(relation, e.Row);
+                var startedInEdit = new Dictionary<DataRow, object[]>();
+                t.TableNewRow += (s, e) =>
+                {
+                    NewDetailRow(relation, e.Row);
+                    if (EditMode == EditModeStyle.Edit) startedInEdit[e.Row] = e.Row.ItemArray;
+                };
+                t.RowChanged += (s, e) =>
+                {
+                    object[] started;
+                    if (e.Action == DataRowAction.Add && startedInEdit.TryGetValue(e.Row, out started))
+                    {
+                        startedInEdit.Remove(e.Row);
+                        DetailRowAdded(relation, e.Row, started);
+                    }
+                };
                 foreach (UltraGrid g in _grids)
                     if (g.Relation == rel || (g.Relation != null && g.Relation.RelatedService == detail))
                         g.SetDataSource(t);
@@ -728,6 +742,20 @@ namespace MGS.Infra.UI.Utils
             TieToRecord(rel, row);
             // Only the record's AddNew can be vetoed; a new detail row is only stamped.
             After(CommandExecTypes.InitNewRow, row, rel.RelatedService);
+        }
+
+        /// <summary>
+        /// A detail row started while the record is edited is stamped when started, not yet a row of
+        /// the table (RowState Detached), which handlers that stamp only rows added in EditMode
+        /// (RowState Added) pass by; so once the grid adds it to the table, before the save, it is
+        /// stamped again. The values written into it since it was started (what the user typed) stay.
+        /// </summary>
+        private void DetailRowAdded(FacadeRelation rel, DataRow row, object[] started)
+        {
+            object[] typed = row.ItemArray;
+            After(CommandExecTypes.InitNewRow, row, rel.RelatedService);
+            for (int i = 0; i < typed.Length; i++)
+                if (!Equals(typed[i], started[i]) && !Equals(row[i], typed[i])) row[i] = typed[i];
         }
     }
 
