@@ -178,9 +178,10 @@ BEGIN
 END$$
 
 -- First store (opening stock) of an article in a warehouse (WarehouseCardexBFL.SetFirstStore): the
--- quantity and unit price go on the article's row of the warehouse's first-period document
--- (minor type 1) of the period; the document and the row are made when missing, and a zero
--- quantity removes the row.
+-- quantity (WHCardexQty, WHCardexDeclareValue and WHCardexValueEnter, as on a receipt row, so a
+-- return can be checked against it) and unit price go on the article's row of the warehouse's
+-- first-period document (minor type 1) of the period; the document and the row are made when
+-- missing, and a zero quantity removes the row.
 CREATE OR REPLACE PROCEDURE SP_SetFirstStoreDoc(
     IN p_WarePeriodID BIGINT, IN p_WHID BIGINT, IN p_WHArticleID BIGINT,
     IN p_FirstStore DOUBLE, IN p_FirstStoreP DOUBLE)
@@ -205,16 +206,16 @@ BEGIN
         IF COALESCE(p_FirstStore, 0) = 0 THEN
             DELETE FROM WarehouseCardex WHERE WHDocID = v_doc AND WHArticleID = p_WHArticleID;
         ELSEIF v_row IS NULL THEN
-            INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHCardexDeclareValue,
+            INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHCardexQty, WHCardexDeclareValue,
                    WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence,
                    WHCardexPriceEnter, WHID, WarePeriodID, WMinnorDocsID, WMainDocID)
-            SELECT p_WHArticleID, a.GenMeasureUnitID, v_doc, p_FirstStore, p_FirstStore, 0, d.WHDocDate,
+            SELECT p_WHArticleID, a.GenMeasureUnitID, v_doc, p_FirstStore, p_FirstStore, p_FirstStore, 0, d.WHDocDate,
                    (SELECT COALESCE(MAX(c.WHCardexSequence), 0) + 1 FROM WarehouseCardex c WHERE c.WHDocID = v_doc),
                    p_FirstStoreP, d.WHID, d.WarePeriodID, 1, 0
             FROM WareArticlesInfo a JOIN WareDocs d ON d.WHDocID = v_doc
             WHERE a.WHArticleID = p_WHArticleID;
         ELSE
-            UPDATE WarehouseCardex SET WHCardexDeclareValue = p_FirstStore, WHCardexValueEnter = p_FirstStore,
+            UPDATE WarehouseCardex SET WHCardexQty = p_FirstStore, WHCardexDeclareValue = p_FirstStore, WHCardexValueEnter = p_FirstStore,
                    WHCardexPriceEnter = p_FirstStoreP
             WHERE WHCardexID = v_row;
         END IF;

@@ -212,9 +212,9 @@ namespace MGS.Data
 
             internal override void Render(StringBuilder sb, SqlRenderer r)
             {
-                sb.Append(SqlRenderer.Column(column)).Append(" IN (");
-                query.Render(sb, r);
-                sb.Append(')');
+                var select = new StringBuilder();
+                query.Render(select, r);
+                sb.Append(SqlRenderer.Column(column)).Append(" IN (").Append(SqlDialect.InSubquery(select.ToString())).Append(')');
             }
         }
 

@@ -76,6 +76,19 @@ namespace MGS.Data
             return result;
         }
 
+        // A select that ends in the LIMIT a TOP became.
+        private static readonly Regex limited = new Regex(@"\sLIMIT\s+\d+\s*$", IC);
+
+        /// <summary>
+        /// A select read by "x IN (...)": MariaDB takes no LIMIT directly in an IN subquery
+        /// (ERROR 1235), so one that has a LIMIT (a TOP) is read from a derived table, which
+        /// keeps its ORDER BY and LIMIT and so gives the same rows.
+        /// </summary>
+        internal static string InSubquery(string select)
+        {
+            return limited.IsMatch(select) ? "SELECT * FROM (" + select + ") AS t" : select;
+        }
+
         /// <summary>Splits "TOP n rest" off a select-list item; returns the limit or -1.</summary>
         internal static int SplitTop(ref string item)
         {
