@@ -222,10 +222,11 @@ BEGIN
 END$$
 
 -- First store of an article in every warehouse that holds it (WareArticlesWarehouseBFL): the
--- quantity and unit price on the first-period documents of the period.
+-- quantity and unit price on the first-period documents of the period, with the article's id
+-- (WHArticleID) that WarehouseCardexBFL.SetFirstStore reads from each changed row.
 CREATE OR REPLACE PROCEDURE Sp_GetArticleFirstStore(IN p_WHArticleID BIGINT, IN p_WarePeriodID BIGINT)
 BEGIN
-    SELECT w.WHID, w.WHCode, w.WHName,
+    SELECT w.WHID, p_WHArticleID AS WHArticleID, w.WHCode, w.WHName,
            COALESCE(SUM(c.WHCardexValueEnter), 0) AS FirstStore,
            COALESCE(SUM(c.WHCardexValueEnter * c.WHCardexPriceEnter) / NULLIF(SUM(c.WHCardexValueEnter), 0), 0) AS FirstStoreP
     FROM WarehouseInfo w
