@@ -123,7 +123,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 		{
               
 			/// <summary>
-			/// Getters cast without a DBNull check, so StaffID and DocStatusComments throw when
+			/// Getters cast without a DBNull check, so StaffID throws when
 			/// empty.
 			/// </summary>
 			public DocumentStatusDataRowBase(DataRow ownerDataRow)
@@ -212,7 +212,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 			{ 
 				get 
 				{ 
-					return (string)this[DocumentStatusTableBase.DocStatusComments.ColumnName];
+					return this[DocumentStatusTableBase.DocStatusComments.ColumnName] as string;
 				} 
 				set
 				{
