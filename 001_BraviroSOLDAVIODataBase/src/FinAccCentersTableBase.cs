@@ -64,8 +64,8 @@ namespace Braviro.SOLDAVIO.Data.Base
 		    FinAccCenterCode = DataTableBase.AddDataColumn(false, "FinAccCenterCode", typeof(string), null,10, false);
 		    FinAccCenterPersianName = DataTableBase.AddDataColumn(false, "FinAccCenterPersianName", typeof(string), null,100, false);
 		    FinAccCenterEnglishName = DataTableBase.AddDataColumn(true, "FinAccCenterEnglishName", typeof(string), null,100, false);
-		    // FinAccCenterIsBlock may be null, and its bool getter then throws instead of
-		    // returning false.
+		    // FinAccCenterIsBlock may be null, and its bool getter then returns
+		    // false.
 		    FinAccCenterIsBlock = DataTableBase.AddDataColumn(true, "FinAccCenterIsBlock", typeof(bool), null,1, false);
 		}
 
@@ -114,7 +114,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 		{
               
 			/// <summary>
-			/// Accessors cast raw cells, so nullable columns throw when they hold DBNull.
+			/// Accessors cast raw cells; nullable columns read DBNull as null or false.
 			/// </summary>
 			public FinAccCentersDataRowBase(DataRow ownerDataRow)
 				: base(ownerDataRow)
@@ -169,7 +169,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 			{ 
 				get 
 				{ 
-					return (string)this[FinAccCentersTableBase.FinAccCenterEnglishName.ColumnName];
+					return this[FinAccCentersTableBase.FinAccCenterEnglishName.ColumnName] as string;
 				} 
 				set
 				{
@@ -180,7 +180,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 			{ 
 				get 
 				{ 
-					return (bool)this[FinAccCentersTableBase.FinAccCenterIsBlock.ColumnName];
+					return (this[FinAccCentersTableBase.FinAccCenterIsBlock.ColumnName] as bool?) ?? false;
 				} 
 				set
 				{
