@@ -176,7 +176,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 			ProdSetResponsible4 = AddDataColumn(true, "ProdSetResponsible4", typeof(long), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Integer, false);
 			WareProdPaper = AddDataColumn(true, "WareProdPaper", typeof(long), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Integer, false);
 			ProdPaperSettingsPrintColorCount = AddDataColumn(true, "ProdPaperSettingsPrintColorCount", typeof(float), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Number, false);
-			AuthorizedWastagePercent = AddDataColumn(true, "AuthorizedWastagePercent", typeof(float), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Integer, false);
+			AuthorizedWastagePercent = AddDataColumn(true, "AuthorizedWastagePercent", typeof(float), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Number, false);
 			ContactIDWareProdRowArticle = AddDataColumn(true, "ContactIDWareProdRowArticle", typeof(long), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Integer, false);
 			ContactIDWareProdPaper = AddDataColumn(true, "ContactIDWareProdPaper", typeof(long), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Integer, false);
 			ContactIDWareProdPaperProduct = AddDataColumn(true, "ContactIDWareProdPaperProduct", typeof(long), null, global::MGS.Data.SqlStatementBuilder.ParameterType.Integer, false);
