@@ -315,11 +315,11 @@ namespace Braviro.SOLDAVIO.Data.Base
 				}
 			}
 			
-			public string ProductCode
+			public long ProductCode
 			{
 				get
                 {
-					return (string)this[ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName];
+					return (long)this[ProdSheetReportHotmeltDTableBase.ProductCode.ColumnName];
 				}
 				set
 				{
