@@ -200,8 +200,8 @@ namespace Braviro.SOLDAVIO.Data.Base
 			ProformaDeliveryDate = AddDataColumn(true, "ProformaDeliveryDate", typeof(DateTime), null, 8,false);
 			ProformaDeliveryAddress = AddDataColumn(true, "ProformaDeliveryAddress", typeof(string), null, 255,false);
 			ProformaStatus = AddDataColumn(false, "ProformaStatus", typeof(int), null, 2,false);
-			// ProformaPayType is defined as int here, but its typed row property casts the value
-			// to string. The length 255 is stored as given.
+			// ProformaPayType is defined as int here, matching its typed row property. The length
+			// 255 is stored as given.
 			ProformaPayType = AddDataColumn(true, "ProformaPayType", typeof(int), null, 255,false);
 			ProformaPayConditiona = AddDataColumn(true, "ProformaPayConditiona", typeof(string), null, 255,false);
 			ProformaComment2 = AddDataColumn(true, "ProformaComment2", typeof(string), null, 255,false);
@@ -415,13 +415,11 @@ namespace Braviro.SOLDAVIO.Data.Base
 			/// <summary>
 			/// Get or set the value of ProformaPayType column.
 			/// </summary>
-            public string ProformaPayType
+            public int ProformaPayType
 			{
-				// The cast to string fails at run time when the stored value is a boxed int, and
-				// the setter's string is checked against the column's declared type when it is
-				// assigned.
-				get{ return (string) this[ProformaTableBase.ProformaPayType.ColumnName];}
-				set{this[ProformaTableBase.ProformaPayType.ColumnName]=(string)value;}
+				// The column is declared as int, so the stored value casts directly.
+				get{ return (int) this[ProformaTableBase.ProformaPayType.ColumnName];}
+				set{this[ProformaTableBase.ProformaPayType.ColumnName]=(int)value;}
 			}
 			
 			/// <summary>
