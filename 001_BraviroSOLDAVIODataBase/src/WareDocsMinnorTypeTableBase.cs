@@ -224,8 +224,8 @@ namespace Braviro.SOLDAVIO.Data.Base
             {
                 get
                 {
-                    // This column is nullable, so a DBNull value makes the string cast throw.
-                    return ((string)(this[WareDocsMinnorTypeTableBase.WMainDocCode.ColumnName]));
+                    // This column is nullable, so a DBNull value is returned as null.
+                    return (this[WareDocsMinnorTypeTableBase.WMainDocCode.ColumnName] as string);
                 }
                 set
                 {
@@ -237,8 +237,8 @@ namespace Braviro.SOLDAVIO.Data.Base
             {
                 get
                 {
-                    // This column is nullable, so a DBNull value makes the string cast throw.
-                    return ((string)(this[WareDocsMinnorTypeTableBase.WMainDocName.ColumnName]));
+                    // This column is nullable, so a DBNull value is returned as null.
+                    return (this[WareDocsMinnorTypeTableBase.WMainDocName.ColumnName] as string);
                 }
                 set
                 {
