@@ -1060,14 +1060,20 @@ public class CompanyInfo
     }
     /// <summary>
     /// Expects the comma-grouped form made by ConvertRaghamToJodaJoda. Each group is spelled out
-    /// with its scale word, and non-empty parts are joined with " و ". Any parse failure, including
-    /// a null input or a group holding a sign, returns "error" in place of words.
+    /// with its scale word, and non-empty parts are joined with " و "; a leading '-' puts "منفی"
+    /// in front. Any parse failure, including a null input, returns "error" in place of words.
     /// </summary>
     public static string ConvertDigitToFarsiString(String digit)
     {
         string ret = "";
         try
         {
+            string sign = "";
+            if (digit.StartsWith("-"))
+            {
+                sign = "منفی ";
+                digit = digit.Substring(1);
+            }
             string[] _digit = digit.Split(',');
             for (int i = 0; i < _digit.Length; i++)
             {
@@ -1090,7 +1096,7 @@ public class CompanyInfo
                         ret += " و " + tmpRet;
                 }
             }
-            return ret;
+            return sign + ret;
         }
         catch (Exception ex)
         {
@@ -1463,7 +1469,7 @@ public class CompanyInfo
                     return ConvertRaghamToHorof0to999(Ragham) +" میلیارد";
 
                 case 5:
-                    return ConvertRaghamToHorof0to999(Ragham) + "تریلیارد";
+                    return ConvertRaghamToHorof0to999(Ragham) + " هزار میلیارد";
 
                 case 6:
                     return ConvertRaghamToHorof0to999(Ragham)+ " ??? ";
@@ -1491,18 +1497,24 @@ public class CompanyInfo
     }
     /// <summary>
     /// Splits the decimal string of a value into comma-separated groups of three, taken from the
-    /// right, for example 1234567 becomes "1,234,567". Only the first 15 characters are kept, so
+    /// right, for example 1234567 becomes "1,234,567". Only the first 15 digits are kept, so
     /// longer values lose their trailing digits and are read as a smaller number.
     /// </summary>
     public static string ConvertRaghamToJodaJoda(long Ragham)
     {
         try
         {
-            // A negative value keeps its '-' sign in the string, which then counts toward the
-            // length and ends up in the leading group.
+            // A negative value's '-' sign is set aside before grouping and put back in front of
+            // the result.
             string RaghamStr = Ragham.ToString();
 
             RaghamStr = RaghamStr.Trim();
+            string Sign = "";
+            if (RaghamStr.StartsWith("-"))
+            {
+                Sign = "-";
+                RaghamStr = RaghamStr.Substring(1);
+            }
             if (RaghamStr.Length > 15)
                 RaghamStr = RaghamStr.Substring(0, 15);
 
@@ -1537,7 +1549,7 @@ public class CompanyInfo
 
             }
 
-            return RaghamStr;
+            return Sign + RaghamStr;
         }
         catch (Exception ex)
         {
