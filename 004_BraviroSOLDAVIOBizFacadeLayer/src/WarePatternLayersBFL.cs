@@ -29,7 +29,7 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
             qpc.Add(qp);
             // The inner select is passed as a subquery, so the IN filter is evaluated in one
             // database round trip.
-            q = Query.SelectQuery(WareArticleCodeLayerTable.DataTableName, qpc);
+            q = Query.SelectQuery(WareArticleCodeLayerTable.DataTableName, qpc, c);
             // Matching is by article code, not by id, so duplicate codes in layers do not
             // duplicate articles.
             Criteria c1 = Criteria.InCriteria(WareArticlesInfoTable.GenArticleCode.ColumnName, q);

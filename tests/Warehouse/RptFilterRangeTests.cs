@@ -1,6 +1,10 @@
 using System;
+using System.Data;
 using System.Globalization;
+using System.Linq;
+using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.Tests.Data;
 using Xunit;
 using static Braviro.Tests.Ui;
 
@@ -45,6 +49,17 @@ namespace Braviro.Tests.Warehouse
             {
                 form.Dispose();
             }
+        }
+
+        [Fact]
+        public void APatternBringsOnlyTheArticlesOfItsLayers()
+        {
+            DbFixture.Scalar("DELETE FROM WareArticleCodeLayer WHERE GenArticleCode IN ('PT1', 'PT2'); DELETE FROM WareArticlesInfo WHERE GenArticleCode IN ('PT1', 'PT2');" +
+                "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES ('PT1', 1, 'PT1', 0), ('PT2', 1, 'PT2', 0);" +
+                "INSERT INTO WareArticleCodeLayer (GenArticleCode, WHPatternID, WHArticleLayerCode1) VALUES ('PT1', 9101, '1'), ('PT2', 9102, '2')");
+            // The filter's pattern list adds the articles the chosen pattern gives.
+            DataTable found = new WarePatternLayersBFL().GetArticlesBYPattern(9101);
+            Assert.Equal(new[] { "PT1" }, found.Rows.Cast<DataRow>().Select(r => (string)r["GenArticleCode"]));
         }
     }
 }
