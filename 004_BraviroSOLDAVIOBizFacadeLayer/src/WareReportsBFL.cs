@@ -353,7 +353,7 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
             orderBy.Add(new OrderByItem(WarehouseCardexTable.WHCardexSequence.ColumnName, OrderingType.Ascending));
 
 
-            Query query = Query.SelectQuery("v_rpt_Cardex", queryParameterCollection, criteria);
+            Query query = Query.SelectQuery("v_rpt_Cardex", queryParameterCollection, criteria, orderBy);
             QueryBFL qbfl = new QueryBFL();
 
             return (DataTable)qbfl.ExecuteDataTable(query);
