@@ -73,7 +73,7 @@ namespace Braviro.General.BackupAndRestore
             string dataBaseName = connection.Database;
             SqlCommand comm = connection.CreateCommand();
             comm.CommandType = CommandType.Text;
-            comm.CommandText = DropDataBaseScript.Replace(" %DatabaseName%", dataBaseName);
+            comm.CommandText = DropDataBaseScript.Replace("= %DataBaseName%", "= '" + EscapeSqlLiteral(dataBaseName) + "'").Replace(" %DataBaseName%", " [" + (dataBaseName == null ? null : dataBaseName.Replace("]", "]]")) + "]");
             try
             {
                 comm.Connection.Open();
