@@ -237,7 +237,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            Criteria criteria = null;
+            Criteria criteria = Criteria.EqualCriteria(ClinikFishHoghooghiTableBase.SalNo.ColumnName, App.finAccSysInfo.CurrentFinPeriodYear);
 
             if (!string.IsNullOrWhiteSpace(this.txtSrch.Text))
             {
@@ -258,8 +258,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
         private void btnRemoveFilter_Click(object sender, EventArgs e)
         {
             this.txtSrch.Text = string.Empty;
-            BindManager.Service.Criteria = null;
-            BindManager.LoadData();
+            BindManager.Service.Criteria = Criteria.EqualCriteria(ClinikFishHoghooghiTableBase.SalNo.ColumnName, App.finAccSysInfo.CurrentFinPeriodYear);
+            OrderBy byOrderBy = new OrderBy();
+            byOrderBy.Add(new OrderByItem(ClinikFishHoghooghiTableBase.MonthNo.ColumnName, OrderingType.Ascending));
+            BindManager.LoadData(null, byOrderBy);
         }
 
         protected override void Dispose(bool disposing)
