@@ -2034,9 +2034,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             this.txtDecreaseDescription.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDecreaseDescription.BackColor = System.Drawing.SystemColors.Control;
             this.txtDecreaseDescription.ChangeFocusColor = true;
-            this.txtDecreaseDescription.DataFormat = "###,###";
+            this.txtDecreaseDescription.DataFormat = null;
             this.txtDecreaseDescription.DataMember = "";
-            this.txtDecreaseDescription.DataType = MGS.Infra.UI.Controls.ExType.Int;
             this.txtDecreaseDescription.DefaultValue = "";
             this.txtDecreaseDescription.FarsiName = "";
             this.txtDecreaseDescription.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Default;
@@ -2538,9 +2537,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             this.txtIncreaseDescription.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtIncreaseDescription.BackColor = System.Drawing.SystemColors.Control;
             this.txtIncreaseDescription.ChangeFocusColor = true;
-            this.txtIncreaseDescription.DataFormat = "###,###";
+            this.txtIncreaseDescription.DataFormat = null;
             this.txtIncreaseDescription.DataMember = "";
-            this.txtIncreaseDescription.DataType = MGS.Infra.UI.Controls.ExType.Int;
             this.txtIncreaseDescription.DefaultValue = "";
             this.txtIncreaseDescription.FarsiName = "";
             this.txtIncreaseDescription.FocusStyle = MGS.Infra.UI.ControlFocusStyle.Default;
