@@ -87,6 +87,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
                 ClinikBasePaymentPriceBFL priceBussLayer = new ClinikBasePaymentPriceBFL();
                 Criteria crit = Criteria.EqualCriteria(ClinikBasePaymentPriceTable.BasePaymentId.ColumnName, this.cmbBaseHokm.Value);
                 var priceTable = priceBussLayer.GetByCriteria(crit);
+                if (priceTable.Rows.Count == 0)
+                    return;
                 //now put its info in the textboxes
                 if (!String.IsNullOrWhiteSpace(txtEmployeeType.Text))
                     this.txtMonthlyHokmSalaryPrice.Text = priceTable.Rows[0][ClinikBasePaymentPriceTable.MonthlyBasePrice.ColumnName].ToString();
