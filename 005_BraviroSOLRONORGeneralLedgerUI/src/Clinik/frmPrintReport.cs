@@ -306,6 +306,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
                     myVariable.Add("ReportDate", GetSolarDate(DateTime.Now));
                     myReportName = "Report8.mrt";
                     myDataSet = myBfl.ExecuteDataSet(myQuery);
+                    myDataSet.Tables[0].TableName = "dsData";
                     // The sharing rows are copied into a new table named dsDataSharing. A table
                     // owned by the DataSet from the second call cannot be added to myDataSet
                     // directly.
