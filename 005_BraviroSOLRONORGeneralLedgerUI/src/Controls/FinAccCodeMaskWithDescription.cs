@@ -79,7 +79,6 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Controls
             // Any change reported by the item rewrites the box text from its CompleteCode.
             finAccItem.FinAccChange += new FinAccCodeInfo.FinAccChangeHandler(finAccItem_FinAccChange);
             this.GotFocus += new EventHandler(FinAccCodeMask_GotFocus);
-            maskedEditBox.KeyDown += new KeyEventHandler(maskedEditBox_KeyDown);
 
         }
         #endregion
@@ -149,9 +148,12 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Controls
                     maskedEditBox.RightToLeft = RightToLeft.No;
                     break;
             }
-            // Mirrors the box horizontally inside the control when the direction flips. With the
-            // designer layout (width 451, box right edge 451) this gives Left = 0.
-            maskedEditBox.Left = this.Width - maskedEditBox.Right;
+            // Places the box, the button and the description in reading order for the direction.
+            // For right-to-left this matches the designer layout.
+            bool rtl = maskedEditBox.RightToLeft == RightToLeft.Yes;
+            maskedEditBox.Left = rtl ? this.Width - maskedEditBox.Width : 0;
+            btnShowFinAccCodes.Left = rtl ? maskedEditBox.Left - btnShowFinAccCodes.Width : maskedEditBox.Right;
+            lblDescription.Left = rtl ? btnShowFinAccCodes.Left - lblDescription.Width : btnShowFinAccCodes.Right;
         }
 
         /// <summary>
@@ -241,9 +243,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Controls
             // Looks the account up by its ID and reads the first row for the code and description.
             // A row must exist for the given value.
             MGS.Data.DataTableBase finAccItemTable = Bfl.GetByCriteria(MGS.Data.Criteria.EqualCriteria(Data.Base.FinAccCodesTableBase.FinAccID.ColumnName, value));
-            // An item that already exists is kept, and only its FinID is copied into Value.
-            if (finAccItem == null)
-                finAccItem = GetAccItemInfo(finAccItemTable.Rows[0][Data.Base.FinAccCodesTableBase.FinAccCompleteCode.ColumnName].ToString());
+            // The item is rebuilt from the looked-up row, and its FinID is copied into Value.
+            finAccItem = GetAccItemInfo(finAccItemTable.Rows[0][Data.Base.FinAccCodesTableBase.FinAccCompleteCode.ColumnName].ToString());
             this.Value = finAccItem.FinID;
             maskedEditBox.Text = finAccItemTable.Rows[0][Data.Base.FinAccCodesTableBase.FinAccCompleteCode.ColumnName].ToString();
             lblDescription.Text = finAccItemTable.Rows[0][Data.Base.FinAccCodesTableBase.FinAccCompleteDesc.ColumnName].ToString();
