@@ -519,13 +519,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         /// <summary>
         /// Fetches the data again with the user's original full selection, not the current tree
-        /// node, so the printout covers every level. The result also replaces dvViewData, so the
-        /// grid's backing view changes after this print.
+        /// node, so the printout covers every level. The result is kept apart from dvViewData, so
+        /// the grid's backing view stays as it was after this print.
         /// </summary>
         private void OnPrintAllLevels_Click(object sender, EventArgs e)
         {
             LocalReportInfo spr = new LocalReportInfo();
-            dvViewData = rptTrans.winViewer.GetData(
+            DataView dvAllLevels = rptTrans.winViewer.GetData(
                 SelectedFinCodes,
                 SelectedFinCenters,
                 FinPeriod,
@@ -537,8 +537,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 EndTransDate);
 
             // The user's sorting in the grid is carried over to the printed data.
-            dvViewData.Sort = GetGridSortOrder();
-            spr.DataForView = dvViewData;
+            dvAllLevels.Sort = GetGridSortOrder();
+            spr.DataForView = dvAllLevels;
             spr.ShowReportDate =
                 rptTrans.winViewer.SelectedOptionsKey.Contains(ReportOptionsInfo.GetPrintDateInfo().strKey);
             
@@ -554,7 +554,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             {
                 rptTrans.CompanyName = (new CompanyInfo()).CompanyName;
                 rptTrans.CompanyType = (new CompanyInfo()).CompanyType;
-                DataView myView = dvViewData;
+                DataView myView = dvAllLevels;
 
                 string path = System.Uri.UnescapeDataString(ConfigurationManager.AppSettings["GeneralReportsPath"]);
 
@@ -653,7 +653,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             }
             else
             {
-                if (gridReport.Columns.ThisKeyPosition("ROWKEY") > 0)
+                if (gridReport.Columns.ThisKeyPosition("ROWKEY") > 0 && gridReport.SelectedItems.Count > 0)
                     selectedValues.Add(gridReport.SelectedItems[0].GetRow().Cells["ROWKEY"].Value);
                 else
                     return;
@@ -770,6 +770,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 transRowID = Convert.ToInt64(gridReport.SelectedItems[0].GetRow().Cells["TransRowID"].Value);
             }
             catch { }
+            if (transID == -1)
+                return;
             FinTransactionsHBFL hFinTransactionsHBFL = new FinTransactionsHBFL();
             Identity identity = new Identity(FinTransactionsHTableBase.FinTransactionsHID);
             identity.Columns[0].Value = transID;
@@ -1244,8 +1246,12 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     bSuccess = GoDownLevel(selectedCodesValues, selectedCentersValues);
                     if (bSuccess)
                         return;
+                    selectedCodesValues = new ArrayList();
+                    selectedCentersValues = new ArrayList();
                 }
             }
+            if (gridReport.SelectedItems.Count == 0)
+                return;
             // ThisKeyPosition must be greater than zero, so a key column in position zero counts
             // as absent here. The same test is used in every drill-down and ledger handler.
             if (gridReport.Columns.ThisKeyPosition("ROWKEY") > 0 &&
