@@ -375,7 +375,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         object oo = gridRows.GetRow(gridRows.Row - 1).Cells[i].Value;
                         // A null cell is skipped. The cell value must be convertible to DateTime,
                         // or Convert.ToDateTime throws.
-                        if (oo != null)
+                        if (oo != null && oo != System.DBNull.Value)
                             (sender as MGS.Infra.UI.Controls.DateTimePicker).GregorianValue = Convert.ToDateTime(oo);
                     }
                 }
@@ -418,7 +418,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // The amount is written as text formatted with PriceValFormat into the
                         // editor, not into the cell. The grid takes the value when the edit is
                         // committed.
-                        if (oo != null)
+                        if (oo != null && oo != System.DBNull.Value)
                             (sender as MGS.Infra.UI.Controls.TextBox).Text = Convert.ToDouble(oo).ToString(App.finAccSysInfo.PriceValFormat);
                     }
                 }

@@ -194,6 +194,28 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20VoucherGridTests), nameof(DeleteAllPicked)); }
 
+        public static void F5UnderRowWithoutAmount()
+        {
+            Assert.Equal(DBNull.Value, Voucher(grid =>
+            {
+                // The row above has an account and a description but no amount yet; F5 in the next
+                // row's debit editor copies nothing. The voucher is then given up.
+                AddLine(grid, "FinAccID", 9402L, "FinAccCode", "943001", "FinTransactionsDDesc", "rent");
+                AddLine(grid, "FinAccID", 9403L, "FinAccCode", "943007", "FinTransactionsDDesc", "fee");
+                grid.CurrentColumn = grid.RootTable.Columns["DebitPrice"];
+                grid.Controls.OfType<DataGridView>().Single().BeginEdit(true);
+                TextBoxBase box = grid.Controls.OfType<TextBoxBase>().Single();
+                Message f5 = Message.Create(box.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
+                if (!box.PreProcessMessage(ref f5)) WndProc(box, f5);
+                Assert.Equal("", box.Text);
+                UltraNavigator nav = Find<UltraNavigator>(grid.FindForm(), "ultraNavigator");
+                nav.PerformClick(nav.btnCancel);
+            }));
+        }
+
+        [Fact]
+        public void F5InTheDebitEditorUnderARowWithoutAmountCopiesNothing() { Run(typeof(L20VoucherGridTests), nameof(F5UnderRowWithoutAmount)); }
+
         /// <summary>The test run with the errors a handler lets out while a key is typed, reported to
         /// the program's handler, gathered in the list it is given.</summary>
         private static void GatheringErrors(Action<System.Collections.Generic.List<Exception>> test)
