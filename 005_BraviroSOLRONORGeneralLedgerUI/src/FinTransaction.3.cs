@@ -82,9 +82,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             else if (!e.wholetextSearch && !gridRows.GetValue(gridRows.CurrentColumn.Index).ToString().Trim().IndexOf(e.FindString).Equals(-1))
             {
                 int temp0 = gridRows.GetValue(gridRows.CurrentColumn.Index).ToString().IndexOf(e.FindString);
-                int temp1 = gridRows.GetValue(gridRows.CurrentColumn.Index).ToString().Trim().Length;
-                temp = gridRows.GetValue(gridRows.CurrentColumn.Index).ToString().Substring(temp0 + e.FindString.Length, temp1 - e.FindString.Length);
-                    gridRows.SetValue( gridRows.CurrentColumn.Index, e.ReplaceString + temp);
+                string cellText = gridRows.GetValue(gridRows.CurrentColumn.Index).ToString();
+                temp = cellText.Substring(0, temp0) + e.ReplaceString + cellText.Substring(temp0 + e.FindString.Length);
+                    gridRows.SetValue( gridRows.CurrentColumn.Index, temp);
                result = TextSearch(e.FindString, e.ReplaceString, SearchRowPos, e.wholetextSearch, e.direction);
 
                 if (result == -1)
@@ -205,7 +205,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
             // Without an account on the current row there is nothing to look up, so the info box
             // is cleared.
-            if (((gridRows.GetRow()).Cells["FinAccID"]).Value == null ||
+            if (gridRows.GetRow() == null ||
+                ((gridRows.GetRow()).Cells["FinAccID"]).Value == null ||
                 ((gridRows.GetRow()).Cells["FinAccID"]).Value == System.DBNull.Value)
             {
                 txtShowMoreInfo.Text = string.Empty;
@@ -348,7 +349,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                                                                           SumDebitPriceTillNow.ToString(App.finAccSysInfo.PriceValFormat),
                                                                           SumCreditPriceTillNow.ToString(App.finAccSysInfo.PriceValFormat),
                                                                           SumRemPriceTillNow.ToString(App.finAccSysInfo.PriceValFormat),
-                                                                          RemFlag, DebitLimit, CreditLimit, MaxValRow, MinValRow,
+                                                                          RemFlag, DebitLimit, CreditLimit, MinValRow, MaxValRow,
                                                                           SubCode, AccEssenceDesc, CountOfThisCodeTillNow.ToString(), CountOfRowsTillNow.ToString(),
                                                                           CountOfAllRows.ToString());
                     this.Refresh();
