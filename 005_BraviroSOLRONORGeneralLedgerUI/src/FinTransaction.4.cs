@@ -560,8 +560,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             double value = 0;
             int downRec = gridRows.Row;
             int upperRec = downRec - 1;
-            if (BindManager.EditMode == EditModeStyle.ShowEdit)
+            if (BindManager.EditMode == EditModeStyle.ShowEdit || BindManager.EditMode == EditModeStyle.ShowAdd)
             {
+                // Rows typed since the grid last lost the focus have no number yet; they are
+                // numbered first, as on leaving the grid.
+                gridRows_Validating(gridRows, new CancelEventArgs());
                 if (rec == 0 && gridRows.GetRow(rec).RowType == RowType.NewRecord)
                 {
                     // Pasting into an empty voucher: rows are numbered 1, 2, 3 and so on from

@@ -194,6 +194,24 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20VoucherGridTests), nameof(DeleteAllPicked)); }
 
+        public static void PastedRows()
+        {
+            Assert.Equal(DBNull.Value, Voucher(grid =>
+            {
+                // Two rows copied from a spreadsheet (row id, voucher id, number, account, code,
+                // centre id, centre code, description, debit, credit) pasted into the new voucher
+                // take the numbers 1 and 2; the voucher is then given up.
+                Clipboard.SetText("-1\t-1\t\t9402\t943001\t\t\trent\t1200000\r\n-2\t-1\t\t9403\t943007\t\t\tfee\t\t1200000\r\n");
+                grid.ContextMenu.MenuItems["Paste"].PerformClick();
+                Assert.Equal("1 943001, 2 943007", string.Join(", ", grid.GetRows().Select(r => r.Cells["GRIDROW"].Value + " " + r.Cells["FinAccCode"].Value)));
+                UltraNavigator nav = Find<UltraNavigator>(grid.FindForm(), "ultraNavigator");
+                nav.PerformClick(nav.btnCancel);
+            }, false));
+        }
+
+        [Fact]
+        public void RowsPastedIntoANewVoucherAreNumberedInTurn() { Run(typeof(L20VoucherGridTests), nameof(PastedRows)); }
+
         public static void F5UnderRowWithoutAmount()
         {
             Assert.Equal(DBNull.Value, Voucher(grid =>
