@@ -579,10 +579,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         App.finAccSysInfo.CurrentFinPeriodID);
                     // If there is no earlier sum, the check passes.
                     if (dt.Rows.Count > 0 && dt.Rows[0]["SumDebitPriceBeforeThisRow"] != DBNull.Value &&
-                        gr.Cells["DebitPrice"] != null)
+                        gr.Cells["DebitPrice"] != null && gr.Cells["DebitPrice"].Value != DBNull.Value)
                     {
-                        // Only the cell object is checked for null. A DBNull DebitPrice makes
-                        // Convert.ToSingle throw.
+                        // A DBNull DebitPrice adds no debit, so the check is skipped for it.
                         if (Convert.ToSingle(dt.Rows[0]["SumDebitPriceBeforeThisRow"]) +
                             Convert.ToSingle(gr.Cells["DebitPrice"].Value) >
                             Convert.ToSingle(dr[FinAccCodesTableBase.FinAccDebitLimit.ColumnName]))
