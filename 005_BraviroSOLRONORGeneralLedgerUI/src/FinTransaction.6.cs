@@ -36,7 +36,7 @@ public partial class FinTransaction : System.Windows.Forms.Form {
         // expects; txtTransactionNo must hold a number or Convert.ToInt64 throws.
         DataTable dtmeminfo = tb.GetTransRowMoreInfo(Convert.ToInt64(txtTransactionNo.Text), gridRows.GetRow().Position + 1, drcodinfo[FinAccCodesTableBase.FinAccCompleteCode.ColumnName].ToString(), App.finAccSysInfo.CurrentFinPeriodID);
         if (dtmeminfo.Rows.Count > 0) {
-          if (dtmeminfo.Rows[0]["SumCreditPriceBeforeThisRow"] != System.DBNull.Value && gr.Cells["CreditPrice"] != null) {
+          if (dtmeminfo.Rows[0]["SumCreditPriceBeforeThisRow"] != System.DBNull.Value && gr.Cells["CreditPrice"] != null && gr.Cells["CreditPrice"].Value != System.DBNull.Value) {
             // The limit is exceeded when credit already posted before this row plus this row's
             // credit is above the account's limit. Example: limit 1000, earlier 700, this row 400
             // gives 1100, so false.
@@ -258,11 +258,16 @@ public partial class FinTransaction : System.Windows.Forms.Form {
     // are overwritten. The cursor moves as it goes, so the current row ends on the last row.
     int RowsCount = gridRows.RowCount - 1;
     GridEXRow gex = gridRows.GetRow(StartRow);
+    object[] srcVals = new object[gex.Cells.Count];
+    for (int cellCount = 0; cellCount < gex.Cells.Count; cellCount++) srcVals[cellCount] = gex.Cells[cellCount].Value;
     for (int rowpos = StartRow; rowpos < RowsCount; rowpos++) {
       gridRows.MoveNext();
       gextemp = gridRows.GetRow();
-      for (int cellCount = 0; cellCount < gex.Cells.Count - 1; cellCount++) gridRows.SetValue(cellCount, gex.Cells[cellCount].Value);
+      object[] nextVals = new object[gextemp.Cells.Count];
+      for (int cellCount = 0; cellCount < gextemp.Cells.Count; cellCount++) nextVals[cellCount] = gextemp.Cells[cellCount].Value;
+      for (int cellCount = 0; cellCount < gex.Cells.Count - 1; cellCount++) gridRows.SetValue(cellCount, srcVals[cellCount]);
       gex = gextemp;
+      srcVals = nextVals;
     }
   }
   public void GotoTransactionByFrmGoto(FrmQuickSearch.FindEventArgs e) {
