@@ -44,6 +44,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // Every change to the operation price resets the second personnel percent to 15, which
             // in turn recomputes its price: 2,000,000 gives 300000.
             txtPersonelyPercentTwo.Text = "15";
+            txtPersonelyPercentTwo_TextChanged(this, EventArgs.Empty);
         }
 
         private void txtEndTime_TextChanged(object sender, EventArgs e)
@@ -106,10 +107,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         SetRemainClinikPercent();
                         if (_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName] != null)
                         {
-                            // Any non-empty stored balance blocks discharge, so a stored 0 also
-                            // blocks it. Only an empty or DBNull value lets it through.
+                            // Any non-zero stored balance blocks discharge. An empty, DBNull or 0
+                            // value lets it through.
                             if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName])
-                                && !string.IsNullOrWhiteSpace(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
+                                && ConvertToInt(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()) != 0)
                             {
                                 e.IsValid = false;
                                 MessageBox.ShowMessage("بیمار دارای مانده حساب است و اجازه ترخیص ندارید");
@@ -126,9 +127,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             {
 
 
-                this.txtSumPercentTimeDiscount.Text = (ConvertToInt(this.txtPrivateScrobPercent.Text) +
-                    ConvertToInt(this.txtTimeDiscountPercent.Text) +
-                    ConvertToInt(this.txtPersonelyPercent.Text)).ToString();
+                this.txtSumPercentTimeDiscount.Text = (ConvertToFloat(this.txtPrivateScrobPercent.Text) +
+                    ConvertToFloat(this.txtTimeDiscountPercent.Text) +
+                    ConvertToFloat(this.txtPersonelyPercent.Text)).ToString();
                 this.txtSumPriceTimeDiscount.Text = (ConvertToInt(this.txtPrivateScrobPrice.Text) +
                     ConvertToInt(this.txtTimeDiscountPrice.Text) +
                     ConvertToInt(this.txtPersonelyPrice.Text)).ToString();
@@ -164,7 +165,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                      ConvertToInt(this.txtOtherPriceAdmission.Text)).ToString();
                 var discout = maxDicoutn;
 
-                if (this.txtOperationPriceTime.Text.Length > 0)
+                if (ConvertToInt(this.txtOperationPriceTime.Text) != 0)
                 {
                     // Scales the cap by the share of the operation price left after the center
                     // discount, multiplying before dividing so long arithmetic keeps precision:
@@ -445,6 +446,15 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             return Convert.ToInt64(text.Replace("،", "").Replace(",", "").Replace("،", ""));
         }
 
+        private float ConvertToFloat(String text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return 0;
+            }
+            return float.Parse(text.Replace("،", "").Replace(",", ""));
+        }
+
         private void txtSpecialCenterPrice_TextChanged(object sender, EventArgs e)
         {
 
@@ -481,38 +491,38 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // rest cost PriceAfter. With CountAfter 10, Price 100,000 and PriceAfter
                         // 80,000, 12 units give 10 × 100,000 + 2 × 80,000 = 1,160,000.
                         if (Convert.ToSingle(dt.Rows[0]["KDoctorPercentCountAfter"]) < Convert.ToSingle(txtKDoctor.Text))
-                            txtKDoctorPrice.Text = (
+                            txtKDoctorPrice.Text = Convert.ToInt64(
                                 Convert.ToSingle(dt.Rows[0]["KDoctorPercentCountAfter"]) *
                                 Convert.ToSingle(dt.Rows[0]["KDoctorPercentPrice"]) +
                                 Convert.ToSingle(dt.Rows[0]["KDoctorPercentPriceAfter"]) *
                               (Convert.ToSingle(txtKDoctor.Text) - Convert.ToSingle(dt.Rows[0]["KDoctorPercentCountAfter"]))).ToString();
                         else
-                            txtKDoctorPrice.Text = (
+                            txtKDoctorPrice.Text = Convert.ToInt64(
                         Convert.ToSingle(dt.Rows[0]["KDoctorPercentPrice"]) * Convert.ToSingle(txtKDoctor.Text)).ToString();
                     }
 
                     if (!string.IsNullOrWhiteSpace(txtKDoctorDiscount.Text))
                     {
                         if (Convert.ToSingle(dt.Rows[0]["KDiscountDoctorCountAfter"]) < Convert.ToSingle(txtKDoctorDiscount.Text))
-                            txtKDoctorDiscountPrice.Text = (
+                            txtKDoctorDiscountPrice.Text = Convert.ToInt64(
                                 Convert.ToSingle(dt.Rows[0]["KDiscountDoctorCountAfter"]) *
                                 Convert.ToSingle(dt.Rows[0]["KDiscountDoctorPrice"]) +
                                 Convert.ToSingle(dt.Rows[0]["KDiscountDoctorPriceAfter"]) *
                               (Convert.ToSingle(txtKDoctorDiscount.Text) - Convert.ToSingle(dt.Rows[0]["KDiscountDoctorCountAfter"]))).ToString();
                         else
-                            txtKDoctorDiscountPrice.Text = (
+                            txtKDoctorDiscountPrice.Text = Convert.ToInt64(
                         Convert.ToSingle(dt.Rows[0]["KDiscountDoctorPrice"]) * Convert.ToSingle(txtKDoctorDiscount.Text)).ToString();
                     }
                     if (!string.IsNullOrWhiteSpace(txtKAnesthesia.Text))
                     {
-                        if (Convert.ToInt64(dt.Rows[0]["KAnesthesiaPercentCountAfter"]) < Convert.ToInt16(txtKAnesthesia.Text))
-                            txtKAnesthesiaPrice.Text = (
+                        if (Convert.ToInt64(dt.Rows[0]["KAnesthesiaPercentCountAfter"]) < Convert.ToSingle(txtKAnesthesia.Text))
+                            txtKAnesthesiaPrice.Text = Convert.ToInt64(
                                 Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentCountAfter"]) *
                                 Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentPrice"]) +
                                 Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentPriceAfter"]) *
                               (Convert.ToSingle(txtKAnesthesia.Text) - Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentCountAfter"]))).ToString();
                         else
-                            txtKAnesthesiaPrice.Text = (
+                            txtKAnesthesiaPrice.Text = Convert.ToInt64(
                         Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToSingle(txtKAnesthesia.Text)).ToString();
                     }
                 }
