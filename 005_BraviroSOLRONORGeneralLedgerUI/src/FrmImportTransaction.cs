@@ -340,7 +340,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         }
 
         /// <summary>
-        /// Shows the wait image and disables save, import and the grid while the worker runs.
+        /// Shows the wait image and disables save, import, delete and the grid while the worker runs.
         /// RunWorkerCompleted calls it with false.
         /// </summary>
         private void SetUI(bool waiting)
@@ -348,6 +348,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             picWait.Visible = waiting;
             btnSave.Enabled = !waiting;
             btnImport.Enabled = !waiting;
+            btnDelete.Enabled = !waiting;
             gridRows.Enabled = !waiting;
         }
 
@@ -370,6 +371,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 // This attach is paired with the detach in RunWorkerCompleted, so each run has
                 // exactly one DoWork handler. Without the detach, every later run would call the
                 // import once more for each earlier run.
+                _BackgroundWorkerExecuteStatus = BackgroundWorkerExecuteStatus.None;
                 backgroundWorker1.DoWork += new DoWorkEventHandler(backgroundWorker1_DoWork);
                 backgroundWorker1.RunWorkerAsync();
                 return true;
@@ -465,10 +467,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             if (exceptionTable != null && exceptionTable.Rows.Count > 0)
             {
                 _BackgroundWorkerExecuteStatus = BackgroundWorkerExecuteStatus.Error;
-                ErrorForm frmErrForm = new ErrorForm();
-                frmErrForm.ErrorType = new ErrorReportImportTransactions();
-                frmErrForm.ErrorData = exceptionTable;
-                frmErrForm.ShowDialog(this);
+                this.Invoke((MethodInvoker)delegate
+                {
+                    ErrorForm frmErrForm = new ErrorForm();
+                    frmErrForm.ErrorType = new ErrorReportImportTransactions();
+                    frmErrForm.ErrorData = exceptionTable;
+                    frmErrForm.ShowDialog(this);
+                });
             }
             else
             {
@@ -497,7 +502,12 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             SetUI(false);
             backgroundWorker1.DoWork -= new DoWorkEventHandler(backgroundWorker1_DoWork);
-            if (_BackgroundWorkerExecuteStatus == BackgroundWorkerExecuteStatus.Success)
+            if (e.Error != null)
+            {
+                _HasSaved = false;
+                MessageBox.ShowMessage("سیستم قادر به انتقال فایل ، روی سرور نیست\nلطفا از درست بودن تنظیمات برنامه ، مطمئن شوید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (_BackgroundWorkerExecuteStatus == BackgroundWorkerExecuteStatus.Success)
                 MessageBox.ShowMessage("عملیات انتقال اسناد ، با موفقیت انجام شد", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
