@@ -87,8 +87,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Reports.WinForms
         
         private void btnViewReport_Click(object sender, EventArgs e)
         {
-            // The bar is hidden again only in RunWorkerCompleted; clicking again while the worker
-            // is busy makes RunWorkerAsync throw.
+            // The bar is hidden again only in RunWorkerCompleted; a click while the worker
+            // is busy is ignored.
+            if (backgroundWorker1.IsBusy)
+                return;
             progressBar1.Visible = true;
             backgroundWorker1.RunWorkerAsync();
         }
@@ -180,6 +182,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Reports.WinForms
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressBar1.Visible = false;
+            if (e.Error != null)
+            {
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage(e.Error);
+                return;
+            }
             // Compile, Render and Show run here on the UI thread because Show opens a viewer
             // window, which must not be created from the worker thread.
             stiReport.Compile();
