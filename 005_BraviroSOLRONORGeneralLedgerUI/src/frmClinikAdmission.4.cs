@@ -361,8 +361,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         ? DeviceFour
                         : Convert.ToInt64(cmbDeviceFour.Value);
 
-                // SelectedValue null leaves these fields null. The save code below then leaves the
-                // OprationType and OprationGroup columns untouched rather than clearing them.
+                // SelectedValue null leaves these fields null, and AnthethiaStaus 0. The save code
+                // below then leaves the OprationType and OprationGroup columns untouched rather
+                // than clearing them.
+                OprationType = OprationGroup = null;
+                AnthethiaStaus = 0;
                 OprationType = cmbOprationType.SelectedValue == null ? OprationType : Convert.ToInt32(cmbOprationType.SelectedValue);
                 OprationGroup = cmbOprationGroup.SelectedValue == null
                     ? OprationGroup
@@ -522,9 +525,15 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     // does not change.
                     oprationRoomTable.AnesthesiaType = AnthethiaStaus;
 
-                    // The insert path never writes the device counts, StartTime, EndTimet or
-                    // TotalTime. Those values reach the database only on later saves, through the
-                    // update branch.
+                    // The insert path also writes the device counts, StartTime, EndTimet and
+                    // TotalTime.
+                    if (DeviceOneCount != null) oprationRoomTable["DeviceOneCount"] = DeviceOneCount;
+                    if (DeviceTwoCount != null) oprationRoomTable["DeviceTwoCount"] = DeviceTwoCount;
+                    if (DeviceThreeCount != null) oprationRoomTable["DeviceThreeCount"] = DeviceThreeCount;
+                    if (DeviceFourCount != null) oprationRoomTable["DeviceFourCount"] = DeviceFourCount;
+                    oprationRoomTable["StartTime"] = StartTime;
+                    oprationRoomTable["EndTimet"] = EndTimet;
+                    oprationRoomTable["TotalTime"] = TotalTime;
                     oprationRoomObject.Insert(new FreeDataRow(oprationRoomTable));
                 }
                 else

@@ -239,6 +239,41 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionRows)); }
 
+        /// <summary>Admission L12-713 of Ali Moradi in the period, with its doctor and operation, as the SQL columns and values given add to it.</summary>
+        private static void AdmissionOfPeriod(long period, string columns, string values)
+        {
+            InPeriod(period);
+            Sql("DELETE FROM ClinikOperationRoom WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P);" +
+                "DELETE FROM ClinikParts WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P);" +
+                "DELETE FROM ClinikAdmission WHERE FinPeriodId = @P; DELETE FROM ClinikCustomersInfo WHERE CustomerCode = 'L12-DR13'; DELETE FROM ClinikOpration WHERE OprationCode = 'L12-OP13';" +
+                "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, CustomerStatus) VALUES ('L12-DR13', 'Dr Karimi', 3, 1);" +
+                "INSERT INTO ClinikOpration (OprationCode, OprationDesc) VALUES ('L12-OP13', 'Rhinoplasty');" +
+                "INSERT INTO ClinikAdmission (AdmissionCode, CustomerName, CustomerLastName, CustomerFullName, BrithDate, AdmissionDate, OprationDate, FinPeriodId, DoctorId, OprationId, IsDischarge, TasviehStatus, InssuranceType, OprationType, OprationGroup, AnesthesiaType, OutpatientsStatus, IsForeign, CancelStaus, IsOR, IsWR, IsFood, SexualityType, MarriedType" + columns + ") " +
+                "SELECT 'L12-713', 'Ali', 'Moradi', 'Ali Moradi', '1988-06-11', CURDATE(), CURDATE(), @P, c.CustomerID, o.Id, 0, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1" + values + " " +
+                "FROM ClinikCustomersInfo c, ClinikOpration o WHERE c.CustomerCode = 'L12-DR13' AND o.OprationCode = 'L12-OP13'", "@P", period);
+        }
+
+        public static void AdmissionDeviceAndTimes()
+        {
+            const long period = 91213;
+            AdmissionOfPeriod(period, ", DeviceOneCount, StartTime, EndTimet, TotalTime", ", 2, '08:00', '09:30', '1:30'");
+            // Edited and saved before it has an operating-room record: the record made gets the device count and times.
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikAdmission frm = AdmissionScreen())
+            using (CloseDialogs(messages, 50))
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                nav.PerformClick(nav.btnOk);
+            }
+            Assert.Empty(messages);
+            Assert.Equal("2 08:00-09:30", Sql("SELECT CONCAT(o.DeviceOneCount, ' ', o.StartTime, '-', o.EndTimet) FROM ClinikOperationRoom o JOIN ClinikAdmission a ON a.AdmissionId = o.AdmissionId WHERE a.FinPeriodId = @P", "@P", period));
+        }
+
+        [Fact]
+        public void AdmissionEditedBeforeItsOperatingRoomRecordGivesItTheDeviceCountAndTimes() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionDeviceAndTimes)); }
+
         /// <summary>The operating-room and ward screens find the admission by its file number.</summary>
         private static void FoundByTheirScreens(string code, string patient)
         {
