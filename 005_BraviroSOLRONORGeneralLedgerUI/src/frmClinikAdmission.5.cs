@@ -123,6 +123,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     if (DeviceFourCount != null)
                         _row.DeviceFourCount = Convert.ToInt16(DeviceFourCount);
 
+                    _row.StartTime = StartTime;
+                    _row.EndTimet = EndTimet;
+                    _row.TotalTime = TotalTime;
+
                     // These six flag columns always start at 1 on a new operating-room row. The
                     // chained assignment writes the same value to all of them.
                     _row.ChenProstheses = _row.Gan = _row.CheekProstheses = _row.Bra = _row.BreastProstheses = _row.HeavyOpration = 1;
@@ -238,10 +242,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 // DBNull then throws InvalidCastException.
                 if (_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName] != null)
                 {
-                    // An admission already marked as discharged is not printed while a remaining
-                    // balance exists. An admission that is not yet discharged goes on to be marked
-                    // discharged below.
-                    if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]) && HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
+                    // An admission not yet discharged is neither discharged nor printed while a
+                    // remaining balance exists. Otherwise it goes on to be marked discharged below.
+                    if (!Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]) && HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
                     {
                         MGS.Infra.UI.Messages.MessageBox.ShowMessage("بیمار دارای مانده حساب است و اجازه ترخیص ندارید");
                         return;

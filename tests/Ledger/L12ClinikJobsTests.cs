@@ -274,6 +274,25 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void AdmissionEditedBeforeItsOperatingRoomRecordGivesItTheDeviceCountAndTimes() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionDeviceAndTimes)); }
 
+        public static void PrintWithBalance()
+        {
+            const long period = 91214;
+            AdmissionOfPeriod(period, ", TotalPriceOfFile, RemainPrice", ", 3000000, 500000");
+            // Printed while 500,000 is still owed: refused, and the patient is not discharged.
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikAdmission frm = AdmissionScreen())
+            using (CloseDialogs(messages, 50))
+            {
+                frm.Show();
+                Find<Button>(frm, "btnPrintPreview").PerformClick();
+            }
+            Assert.Contains(messages, m => m.Contains("بیمار دارای مانده حساب است"));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT IsDischarge FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period)));
+        }
+
+        [Fact]
+        public void AdmissionWithABalanceIsNotDischargedByItsPrint() { Run(typeof(L12ClinikJobsTests), nameof(PrintWithBalance)); }
+
         /// <summary>The operating-room and ward screens find the admission by its file number.</summary>
         private static void FoundByTheirScreens(string code, string patient)
         {
