@@ -111,7 +111,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             this.txtDeviceDesc.FarsiName = "";
             this.txtDeviceDesc.FocusStyle = MGS.Infra.UI.ControlFocusStyle.None;
             this.txtDeviceDesc.Location = new System.Drawing.Point(220, 53);
-            this.txtDeviceDesc.MaxLength = 11;
+            this.txtDeviceDesc.MaxLength = 250;
             this.txtDeviceDesc.Name = "txtDeviceDesc";
             this.txtDeviceDesc.Resetable = true;
             this.txtDeviceDesc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
