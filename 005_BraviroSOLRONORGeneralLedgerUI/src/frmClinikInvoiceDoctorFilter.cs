@@ -300,6 +300,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         vColl.Add("ReportDate", GetSolarDate(DateTime.Now));
                         ReportPath = "ClinikInvoiceDoctorTotal.mrt";
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
                 else
                 {
