@@ -168,13 +168,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // charged at KAnesthesiaPercentPrice, and only the units beyond that
                         // threshold at KAnesthesiaPercentPriceAfter. Example: threshold 10, base
                         // 100, after 80, 15 units gives 10*100 + 5*80 = 1400. At or below the
-                        // threshold it is simply units * base price. The arithmetic is in float,
-                        // and the result is parsed later by ConvertToInt, which accepts only
-                        // whole-number text.
+                        // threshold it is simply units * base price. The arithmetic is in decimal
+                        // and rounded to a whole number, because the result is parsed later by
+                        // ConvertToInt, which accepts only whole-number text.
                         if (Convert.ToSingle(row.Rows[0]["KAnesthesiaPercentCountAfter"]) < Convert.ToSingle(this.txtKAnesthesia.Text))
-                            txtTempKAnesthesia.Text = (Convert.ToSingle(row.Rows[0]["KAnesthesiaPercentCountAfter"]) * Convert.ToSingle(row.Rows[0]["KAnesthesiaPercentPrice"]) + Convert.ToSingle(row.Rows[0]["KAnesthesiaPercentPriceAfter"]) * (Convert.ToSingle(this.txtKAnesthesia.Text) - Convert.ToSingle(row.Rows[0]["KAnesthesiaPercentCountAfter"]))).ToString();
+                            txtTempKAnesthesia.Text = Math.Round(Convert.ToDecimal(row.Rows[0]["KAnesthesiaPercentCountAfter"]) * Convert.ToDecimal(row.Rows[0]["KAnesthesiaPercentPrice"]) + Convert.ToDecimal(row.Rows[0]["KAnesthesiaPercentPriceAfter"]) * (Convert.ToDecimal(this.txtKAnesthesia.Text) - Convert.ToDecimal(row.Rows[0]["KAnesthesiaPercentCountAfter"])), 0, MidpointRounding.AwayFromZero).ToString("0");
                         else
-                            txtTempKAnesthesia.Text = (Convert.ToSingle(row.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToSingle(this.txtKAnesthesia.Text)).ToString();
+                            txtTempKAnesthesia.Text = Math.Round(Convert.ToDecimal(row.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToDecimal(this.txtKAnesthesia.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                 }
                 // Totals are recomputed after the unit price so they read the fresh value. Total
@@ -221,9 +221,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // Example: threshold 10, base 100, after 80, 15 units gives 1000 + 400 =
                         // 1400 in txtKDoctorPrice.
                         if (Convert.ToSingle(row.Rows[0]["KDoctorPercentCountAfter"]) < Convert.ToSingle(this.txtKDoctor.Text))
-                            txtKDoctorPrice.Text = (Convert.ToSingle(row.Rows[0]["KDoctorPercentCountAfter"]) * Convert.ToSingle(row.Rows[0]["KDoctorPercentPrice"]) + Convert.ToSingle(row.Rows[0]["KDoctorPercentPriceAfter"]) * (Convert.ToSingle(this.txtKDoctor.Text) - Convert.ToSingle(row.Rows[0]["KDoctorPercentCountAfter"]))).ToString();
+                            txtKDoctorPrice.Text = Math.Round(Convert.ToDecimal(row.Rows[0]["KDoctorPercentCountAfter"]) * Convert.ToDecimal(row.Rows[0]["KDoctorPercentPrice"]) + Convert.ToDecimal(row.Rows[0]["KDoctorPercentPriceAfter"]) * (Convert.ToDecimal(this.txtKDoctor.Text) - Convert.ToDecimal(row.Rows[0]["KDoctorPercentCountAfter"])), 0, MidpointRounding.AwayFromZero).ToString("0");
                         else
-                            txtKDoctorPrice.Text = (Convert.ToSingle(row.Rows[0]["KDoctorPercentPrice"]) * Convert.ToSingle(this.txtKDoctor.Text)).ToString();
+                            txtKDoctorPrice.Text = Math.Round(Convert.ToDecimal(row.Rows[0]["KDoctorPercentPrice"]) * Convert.ToDecimal(this.txtKDoctor.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                 }
                 // Same totals formulas as the anesthesia handler. Any change to one copy has to be
