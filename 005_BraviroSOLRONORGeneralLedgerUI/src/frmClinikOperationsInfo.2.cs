@@ -60,7 +60,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 			this.txtHeavyOpration.DataMember =  Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.HeavyOpration.ColumnName;
 			this.txtGan.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.Gan.ColumnName;
 			this.txtBreastProstheses.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.BreastProstheses.ColumnName;
-			this.txtTruss.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.Bra.ColumnName;
+			this.txtTruss.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.Truss.ColumnName;
 			this.txtCheekProstheses.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.CheekProstheses.ColumnName;
 			this.txtChenProstheses.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.ChenProstheses.ColumnName;
 			this.cmbHeavyOpration.DataMember = Braviro.SOLRONOR.Data.Base.ClinikOperationRoomTableBase.HeavyOpration.ColumnName;
