@@ -85,10 +85,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             if (e.Column.Key == ClinikOptionOfRoomTableBase.Count.ColumnName)
             {
-                // The unit price is read through the cell key "unitPrice" and converted to a whole
-                // number before it is multiplied, so any fractional unit price is dropped here.
+                // The unit price is read through the cell key "unitPrice" and multiplied in
+                // decimal, so a large unit price keeps every digit.
                 if (grdDrugOfOperation.GetValue("Count") != null && !string.IsNullOrWhiteSpace(grdDrugOfOperation.GetValue("Count").ToString()))
-                    grdDrugOfOperation.SetValue(ClinikOprationRoomDrugsTableBase.Price.ColumnName, (Convert.ToInt64(grdDrugOfOperation.GetRow().Cells["unitPrice"].Value) * Convert.ToSingle(grdDrugOfOperation.GetValue("Count"))));
+                    grdDrugOfOperation.SetValue(ClinikOprationRoomDrugsTableBase.Price.ColumnName, (Convert.ToDecimal(grdDrugOfOperation.GetRow().Cells["unitPrice"].Value) * Convert.ToDecimal(grdDrugOfOperation.GetValue("Count"))));
             }
         }
 
@@ -105,10 +105,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // An empty count is taken as 1, and an empty unit price falls back to the
                         // drug's lookup price. For example no count and a lookup price of 800
                         // gives a price of 800.
-                        grdDrugOfOperation.SetValue(ClinikOprationRoomDrugsTableBase.Price.ColumnName, (Convert.ToDecimal(grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.Count.ColumnName].Value == null ? 1 : grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.Count.ColumnName].Value) * Convert.ToDecimal(grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value == null ? ((MGS.Infra.UI.Controls.Ultra.Grid.UltraGridColumn)grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.DrugId.ColumnName].Column).LookupColumns[2].Value : grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value)));
+                        grdDrugOfOperation.SetValue(ClinikOprationRoomDrugsTableBase.Price.ColumnName, (Convert.ToDecimal((grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.Count.ColumnName].Value == null || grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.Count.ColumnName].Value == DBNull.Value) ? 1 : grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.Count.ColumnName].Value) * Convert.ToDecimal((grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value == null || grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value == DBNull.Value) ? ((MGS.Infra.UI.Controls.Ultra.Grid.UltraGridColumn)grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.DrugId.ColumnName].Column).LookupColumns[2].Value : grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value)));
                         // The unit price is written after the price, so the fallback lookup price
                         // also becomes the row's own unit price for later edits.
-                        grdDrugOfOperation.SetValue(ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName, Convert.ToDecimal(grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value == null ? ((MGS.Infra.UI.Controls.Ultra.Grid.UltraGridColumn)grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.DrugId.ColumnName].Column).LookupColumns[2].Value : grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value));
+                        grdDrugOfOperation.SetValue(ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName, Convert.ToDecimal((grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value == null || grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value == DBNull.Value) ? ((MGS.Infra.UI.Controls.Ultra.Grid.UltraGridColumn)grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.DrugId.ColumnName].Column).LookupColumns[2].Value : grdDrugOfOperation.GetRow().Cells[ClinikOprationRoomDrugsTableBase.UnitPrice.ColumnName].Value));
                     }
             }
         }
@@ -229,17 +229,17 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         private void cmbHeavyOpration_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Every code box is filled from its combo at once, so any one of these combos without
-            // a selected value makes ToString throw.
-            txtHeavyOpration.Text = cmbHeavyOpration.SelectedValue.ToString();
-            txtGan.Text = cmbGan.SelectedValue.ToString();
-            txtBreastProstheses.Text = cmbBreastProstheses.SelectedValue.ToString();
-            txtTruss.Text = cmbTruss.SelectedValue.ToString();
-            txtCheekProstheses.Text = cmbCheekProstheses.SelectedValue.ToString();
-            txtChenProstheses.Text = cmbChenProstheses.SelectedValue.ToString();
-            txtAnesthesiaStatus.Text = cmbAnesthesiaStatus.SelectedValue.ToString();
-            txtOprationType.Text = cmbOprationType.SelectedValue.ToString();
-            txtOprationGroup.Text = cmbOprationGroup.SelectedValue.ToString();
+            // Every code box is filled from its combo at once; a combo without a selected value
+            // leaves its code box empty.
+            txtHeavyOpration.Text = Convert.ToString(cmbHeavyOpration.SelectedValue);
+            txtGan.Text = Convert.ToString(cmbGan.SelectedValue);
+            txtBreastProstheses.Text = Convert.ToString(cmbBreastProstheses.SelectedValue);
+            txtTruss.Text = Convert.ToString(cmbTruss.SelectedValue);
+            txtCheekProstheses.Text = Convert.ToString(cmbCheekProstheses.SelectedValue);
+            txtChenProstheses.Text = Convert.ToString(cmbChenProstheses.SelectedValue);
+            txtAnesthesiaStatus.Text = Convert.ToString(cmbAnesthesiaStatus.SelectedValue);
+            txtOprationType.Text = Convert.ToString(cmbOprationType.SelectedValue);
+            txtOprationGroup.Text = Convert.ToString(cmbOprationGroup.SelectedValue);
         }
 
         private void txtCountOfReserveBlood_KeyDown(object sender, KeyEventArgs e)
