@@ -173,12 +173,16 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 int KAnthethia = 6;
                 int KMinute = 10;
 
+                System.DateTime _AnthethiaTime;
+                if (!System.DateTime.TryParse(txtAnthethiaTime.Text, out _AnthethiaTime))
+                    return 0;
+
                 int Periods = System.Convert.ToDateTime(txtAnthethiaTime.Text).Hour * KAnthethia + 
                                System.Convert.ToInt32(System.Math.Ceiling(System.Convert.ToDecimal(System.Convert.ToDateTime(txtAnthethiaTime.Text).Minute) / KMinute));
 
                 if (txtPrivateScrop.Text.Length > 0)
                 {
-                   _PSPrice = System.Convert.ToInt32(txtPrivateScrop.Text);
+                   int.TryParse(txtPrivateScrop.Text, out _PSPrice);
                 }
 
                 int ResultPeriod = _PSPrice + Periods + ((System.Convert.ToDateTime(txtAnthethiaTime.Text).Hour) < 4 ? System.Convert.ToDateTime(txtAnthethiaTime.Text).Hour + (System.Convert.ToDateTime(txtAnthethiaTime.Text).Minute > 0 ? 1 : 0) : 4) ;
