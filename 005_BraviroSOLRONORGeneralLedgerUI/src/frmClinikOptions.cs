@@ -29,6 +29,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         protected UltraNavigator ultraNavigator1;
         ClinikOptionsBFL fl;
+        private FacadeRelation _optionRelation;
         private MGS.Infra.UI.Controls.GroupBox groupBox1;
         private UltraGrid gridResult;
         private System.Windows.Forms.Button btnExit;
@@ -387,6 +388,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // The detail rows are linked to the current item through the OptionId column, so price
             // rows load and save against the item shown in the header controls.
             FacadeRelation op = new FacadeRelation(_fl, new Identity(new System.Data.DataColumn(ClinikOptionDetailTableBase.OptionId.ColumnName)));
+            _optionRelation = op;
 
             this.gridResult.Relation = op;
             _BindManager.Grids.Add(gridResult);
@@ -551,8 +553,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 // not null.
                 _fl.Criteria = MGS.Data.Criteria.OrCriteria(MGS.Data.Criteria.LikeCriteria(ClinikOptionsTableBase.OptionCode.ColumnName, "%" + this.txtSearch.Text + "%"), MGS.Data.Criteria.LikeCriteria(ClinikOptionsTableBase.OptionDescription.ColumnName, "%" + this.txtSearch.Text + "%"));
 
-                // Swaps in a new service for each search, so the detail relation registered in
-                // Initialize is added to the first service only and not to this one.
+                // Swaps in a new service for each search and registers the detail relation
+                // from Initialize on it as well.
+                _fl.Relations.Add(_optionRelation);
                 _BindManager.Service = _fl;
                 _BindManager.LoadData();
             }
