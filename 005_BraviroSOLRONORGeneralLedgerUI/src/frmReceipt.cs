@@ -363,6 +363,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 this.txtRecieptDate.Focus();
                 this.txtRecieptDate.Select();
             }
+            if (BindManager.CurrentRow != null)
+                CustomerNavigator.AllowDelete = BindManager.CurrentRow[ClinikReceiptTableBase.ReceiptType.ColumnName].ToString() != 3.ToString();
         }
 
         private void BindManager_BeforeCommandExec(object sender, MGS.Infra.UI.Utils.CommandExecEventArgs e)

@@ -40,6 +40,26 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void ReceiptSavedWithTheAccountTypedAsItsCode() { Run(typeof(L5ClinikScreenTests), nameof(Receipt)); }
 
+        public static void ChequeReceipt()
+        {
+            Sql("DELETE FROM ClinikReceipt WHERE FinPeriodId = 9501;" +
+                "INSERT INTO ClinikReceipt (FinPeriodId, ReceiptCode, ReceiptType, ReceiptPrice, Payee) VALUES (9501, '1', 1, 1000, 'L5-C1'), (9501, '2', 3, 2000, 'L5-C2')");
+            InOpenPeriod(9501);
+            using (frmReceipt frm = new frmReceipt())
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "CustomerNavigator");
+                // From a cash receipt to the cheque receipt (payment type 3), which may not be deleted.
+                Assert.True(nav.btnDelete.Enabled);
+                nav.PerformClick(nav.btnNext);
+                Assert.Equal("L5-C2", frm.BindManager.CurrentRow["Payee"]);
+                Assert.False(nav.btnDelete.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ChequeReceiptReachedFromACashOneCannotBeDeleted() { Run(typeof(L5ClinikScreenTests), nameof(ChequeReceipt)); }
+
         public static void OperationRoom()
         {
             LoadSystemInfo();
