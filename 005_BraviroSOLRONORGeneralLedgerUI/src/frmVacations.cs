@@ -495,8 +495,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             if (e.Column.Key == Data.Base.ClinikVacationsTableBase.Description.ColumnName)
             {
-                // A blank day count leaves the other cells as they are.
-                if (!string.IsNullOrWhiteSpace(gridResult.GetValue("Description").ToString()))
+                // A blank day count, or a row with no start date yet, leaves the other cells as they are.
+                if (!string.IsNullOrWhiteSpace(gridResult.GetValue("Description").ToString()) &&
+                    gridResult.GetValue("StartDate") != null && !Convert.IsDBNull(gridResult.GetValue("StartDate")))
                 {
                     gridResult.GetRow().Cells[Data.Base.ClinikVacationsTableBase.EndDate.ColumnName].Value = Convert.ToDateTime(gridResult.GetValue("StartDate")).AddDays(Convert.ToDouble(gridResult.GetValue("Description")));
                     // These strings fit the "00:00" mask set on the time columns in InitGrid.
@@ -527,12 +528,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         /// <summary>
         /// Reloads the grid with entries whose start date falls inside the chosen Shamsi month. The
         /// range runs from day 1 to the last day of that month in the year typed in txtYear.
-        /// Choosing the null item (DBNull) does not reload. A year that is not a number makes
-        /// Convert.ToInt32 throw FormatException.
+        /// Choosing the null item (DBNull) does not reload. A year that is not a number does not
+        /// reload either.
         /// </summary>
         private void cmbMonth_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbMonth.SelectedValue != DBNull.Value)
+            int year;
+            if (cmbMonth.SelectedValue != DBNull.Value && int.TryParse(txtYear.Text, out year))
             {
                 Criteria criteria = Criteria.BetweenCriteria(Data.Base.ClinikVacationsTableBase.StartDate.ColumnName,
                 DateHelper.ConvertShamsiToMiladi(Convert.ToInt32(txtYear.Text), Convert.ToInt32(cmbMonth.SelectedValue), 1),
