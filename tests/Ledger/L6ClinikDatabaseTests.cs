@@ -159,6 +159,25 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void ExtraDrugBoxShowsTheDrugsLatestPrice() { Run(typeof(L6ClinikDatabaseTests), nameof(DrugPrice)); }
 
+        public static void ShiftF3OnLastDrug()
+        {
+            LoadSystemInfo();
+            Sql("DELETE FROM ClinikDrags WHERE DragCode IN ('L6-K1', 'L6-K2');" +
+                "INSERT INTO ClinikDrags (DragCode, DragPersianName, DragStatus) VALUES ('L6-K1', 'L6 الف', 1), ('L6-K2', 'L6 ب', 1)");
+            using (frmDrugs frm = new frmDrugs())
+            {
+                frm.Show();
+                frm._BindManager.MoveLast();
+                int last = frm._BindManager.Position;
+                // Shift+F3 moves to the next record, so on the last one it stays there.
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { new KeyEventArgs(Keys.F3 | Keys.Shift) });
+                Assert.Equal(last, frm._BindManager.Position);
+            }
+        }
+
+        [Fact]
+        public void ShiftF3OnTheLastRecordStaysThere() { Run(typeof(L6ClinikDatabaseTests), nameof(ShiftF3OnLastDrug)); }
+
         public static void DeputyReport()
         {
             Sql("DELETE FROM ClinikAdmission WHERE AdmissionCode = 'L6-601';" +

@@ -124,11 +124,11 @@ namespace Braviro.QUARERIO.SharedGeneralLedger
                                 m = fi.FieldType.GetMethod("Requery");
                         if (e.KeyCode == Keys.F2)
                             m = fi.FieldType.GetMethod("SaveChanges");
-                        if (e.KeyCode == Keys.F3)
+                        if (e.KeyCode == Keys.F3 && !e.Shift)
                             if (!((bool)fi.FieldType.GetMethod("IsFirst").Invoke(objBindManger, null)) && (MGS.Infra.UI.EditModeStyle)fi.FieldType.GetProperty("EditMode").GetValue(objBindManger, null) == MGS.Infra.UI.EditModeStyle.None)
                                 m = fi.FieldType.GetMethod("MovePrevious");
-                        // Shift+F3 also satisfies the F3 test above, so both checks run. This
-                        // assignment overrides MovePrevious, which makes Shift+F3 move next.
+                        // The F3 test above excludes Shift, so only this check runs for Shift+F3,
+                        // which makes Shift+F3 move next.
                         if (e.KeyCode == Keys.F3 && e.Shift)
                             if (!((bool)fi.FieldType.GetMethod("IsLast").Invoke(objBindManger, null)) && (MGS.Infra.UI.EditModeStyle)fi.FieldType.GetProperty("EditMode").GetValue(objBindManger, null) == MGS.Infra.UI.EditModeStyle.None)
                                 m = fi.FieldType.GetMethod("MoveNext");
