@@ -130,7 +130,7 @@ namespace Braviro.General.DocAction
             cols.Caption = "شماره عطف";
             cols.Key = WareDocsTableBase.WHDocReferNo.ColumnName;
             cols.EditType = EditType.Integer;
-            cols.DataMember = WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName;
+            cols.DataMember = WareDocsTableBase.WHDocReferNo.ColumnName;
             cols.HeaderAlignment = TextAlignment.Center;
             cols.TextAlignment = TextAlignment.Center;
             cols.Width = this.MasterGrid.Width * 10 / 100;
