@@ -634,6 +634,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
             this.txtWare.TabIndex = 2;
             this.txtWare.Visible = false;
             this.txtWare.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtWare_KeyDown);
+            this.txtWare.Validating += new System.ComponentModel.CancelEventHandler(this.txtWare_Validating);
             // 
             // txtWareView
             // 
