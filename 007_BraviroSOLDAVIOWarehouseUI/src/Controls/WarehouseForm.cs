@@ -217,7 +217,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Controls
         private void SelectWare()
         {
             // For the "all warehouses" row this reads _EmptyRowID.
-            ID = ultraGrid.GetRow(ultraGrid.Row).Cells[WarehouseInfoTableBase.WHID.ColumnName].Value;
+            GridEXRow row = ultraGrid.GetRow(ultraGrid.Row);
+            if (row != null)
+                ID = row.Cells[WarehouseInfoTableBase.WHID.ColumnName].Value;
             Close();
         }
 
