@@ -61,13 +61,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             grdHeader.Columns.Add(col);
 
             col = new UltraGridColumn();
-            col.Caption = "نام انبار";
-            col.Key = "WHName";
-            col.Width = 100;
-            col.DataMember = "WHName";
-            grdHeader.Columns.Add(col);
-
-            col = new UltraGridColumn();
             col.Caption = "ش سند";
             col.Key = "WHDocNo";
             col.Width = 100;
