@@ -100,7 +100,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     
                     break;
                 case "txtProductCode":
-                    value = this.ucProductCode.CurrentArticleRow[WareArticlesInfoTable.WHArticleID.ColumnName];
+                    value = this.ucProductCode.CurrentArticleRow == null ? null : this.ucProductCode.CurrentArticleRow[WareArticlesInfoTable.WHArticleID.ColumnName];
                     if (ucProductCode.CurrentArticleRow != null)
                         this.gridRows.SetValue("ProductCode", value);
                     break;
@@ -209,7 +209,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 this.txtProdOrderQty.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdOrderQty"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdOrderQty"].Value.ToString();
                 this.txtProdSheetRptDQty.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDQty"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDQty"].Value.ToString();
                 this.txtProdSheetRptDMetraj.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDMetraj"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDMetraj"].Value.ToString();
-                this.txtProdSheetRptDHeight.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDHeight"].Value.ToString() == string.Empty ?  this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDHeight"].Value.ToString():this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDHeight"].Value.ToString();
+                this.txtProdSheetRptDHeight.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDHeight"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDHeight"].Value.ToString();
                 this.txtProdSheetRptDWastageQty.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDWastageQty"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDWastageQty"].Value.ToString();
                 this.txtProdSheetRptDWastageWeight.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDWastageWeight"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDWastageWeight"].Value.ToString();
                 this.txtProdSheetRptDWastageWeightChop.Text = this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDWastageWeightChop"].Value == null ? string.Empty : this.gridRows.GetRow(this.gridRows.Row).Cells["ProdSheetRptDWastageWeightChop"].Value.ToString();
