@@ -12,18 +12,23 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         {
             if (txtProdSheetRptDHeight.TextLength > 0 || txtProdSheetRptDHeight.TextLength > 0)
                 txtProductArea.Text =
-                    ((txtProdSheetRptDHeight.TextLength > 0 ? Convert.ToDouble(txtProdSheetRptDHeight.Text) : 1)
+                    ((txtProdSheetRptDHeight.TextLength > 0 ? ParseOrOne(txtProdSheetRptDHeight.Text) : 1)
                      *
-                     (txtProdSheetRptDMetraj.TextLength > 0 ? Convert.ToDouble(txtProdSheetRptDMetraj.Text) : 1)/1000).
+                     (txtProdSheetRptDMetraj.TextLength > 0 ? ParseOrOne(txtProdSheetRptDMetraj.Text) : 1)/1000).
                         ToString();
+        }
+        private static double ParseOrOne(string text)
+        {
+            double value;
+            return double.TryParse(text, out value) ? value : 1;
         }
         private void txtProdSheetRptDMetraj_TextChanged(object sender, EventArgs e)
         {
             if (txtProdSheetRptDMetraj.TextLength > 0 || txtProdSheetRptDMetraj.TextLength > 0)
                 txtProductArea.Text =
-                    ((txtProdSheetRptDHeight.TextLength > 0 ? Convert.ToDouble(txtProdSheetRptDHeight.Text) : 1)
+                    ((txtProdSheetRptDHeight.TextLength > 0 ? ParseOrOne(txtProdSheetRptDHeight.Text) : 1)
                      *
-                     (txtProdSheetRptDMetraj.TextLength > 0 ? Convert.ToDouble(txtProdSheetRptDMetraj.Text) : 1)/1000).
+                     (txtProdSheetRptDMetraj.TextLength > 0 ? ParseOrOne(txtProdSheetRptDMetraj.Text) : 1)/1000).
                         ToString();
         }
         private void _BindManager_BeforeValidateData(object sender, MGS.Infra.UI.Utils.ValidateDataEventArgs e)
@@ -81,11 +86,16 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     table = gridRows.GetDataSource();
 
                 int deleteRowCount = 0;
+                int visibleIndex = 0;
                 foreach (DataRow dr in table.Rows)
                 {
                     if (dr.RowState == DataRowState.Deleted)
                     {
                         deleteRowCount++;
+                    }
+                    else if (visibleIndex++ == gridRows.Row)
+                    {
+                        break;
                     }
                 }
               
@@ -322,8 +332,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     SetCtrlsDefult(cmbProdOrderValue);
                 }
             }
-            Int64 ProdOrderID = Convert.ToInt32(cmbProdOrder.Value);
-            InsertRowInGridRows(ProdOrderID);
+            Int64 ProdOrderID = cmbProdOrder.Value != DBNull.Value ? Convert.ToInt64(cmbProdOrder.Value) : 0;
+            if (ProdOrderID != 0)
+                InsertRowInGridRows(ProdOrderID);
 
             SetlblMixWidthValue();
         }

@@ -82,6 +82,33 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void LaminateReportKeepsItsOrderRowWhenTheOrderBoxIsCleared()
+        {
+            long paper = Article("W3L");
+            long order = Insert("INSERT INTO ProductionOrders2 (WHArticleID, ProdOrderNo, ProdOrderDate, ProdOrderQty, ProdOrderLayerCount, ProdOrderSpacePhotocell, " +
+                "ProdOrderCutLenght, ProdOrderTotalCutLenght, ContractCode, ProdOrderName, CustomerName, GenMeasureUnitID) VALUES (@p0, 'W3L', NOW(), 100, 3, 0, 70, 0, 'W3', 'W3', 'W3', 1)", paper);
+            App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'W3L')",
+                new DateTime(2024, 3, 20), new DateTime(2025, 3, 20));
+            FrmProdSheetReportLaminet form = new FrmProdSheetReportLaminet();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "ultraNavigator1");
+                nav.PerformClick(nav.btnAddNew);
+                LookupCombo orders = Get<LookupCombo>(form, "cmbProdOrder");
+                Choose(orders, order.ToString());
+                // The order's code is erased again: no order is looked up and its row stays.
+                Choose(orders, "");
+                Assert.Equal(1, Get<UltraGrid>(form, "gridRows").RowCount);
+                nav.PerformClick(nav.btnCancel);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void GlueUsageIsWhatWasThereAndTakenLessWhatIsLeft()
         {
             long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES (@p0)", "شیفت W3G");
