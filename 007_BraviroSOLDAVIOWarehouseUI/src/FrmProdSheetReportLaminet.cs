@@ -398,12 +398,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         /// so the summary boxes always reflect what is on screen. Each total adds the five paper
         /// rows and the product row. An empty box counts as zero, so a partly filled sheet still
         /// totals. For example, laminate boxes of 120, 80 and three empty ones plus a product value
-        /// of 15 give a laminate total of 215. Text that is not a number makes Convert.ToSingle
-        /// throw a FormatException. Convert.ToSingle reads the text with the current culture, so
+        /// of 15 give a laminate total of 215. Text that is not a number leaves the totals as
+        /// they are. Convert.ToSingle reads the text with the current culture, so
         /// the decimal separator follows the machine settings.
         /// </summary>
         void txtWhArticleProductWastage_TextChanged(object sender, EventArgs e)
         {
+            try
+            {
             //Calculate Total Wastage
             float totalEndRoleQty = (string.IsNullOrEmpty(txtWhArticleID1EndRoleQty.Text) ? 0 : Convert.ToSingle(txtWhArticleID1EndRoleQty.Text)) +
                                     (string.IsNullOrEmpty(txtWhArticleID2EndRoleQty.Text) ? 0 : Convert.ToSingle(txtWhArticleID2EndRoleQty.Text)) +
@@ -430,6 +432,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             txtProdSheetRptDWastageWeightChop.Text = totalWastage.ToString();
             txtProdSheetRptDWastageWeight.Text = totalLaminateQty.ToString();
             txtProdSheetRptDWastageQty.Text = (totalEndRoleQty).ToString();
+            }
+            catch (FormatException)
+            {
+                // Partly typed or non-numeric text leaves the totals as they are.
+            }
 
         }
     }
