@@ -553,7 +553,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // When the selection is empty or DBNull, 1 is written into the selected item's value
             // before the criterion is built. This keeps the sub-document list from being left with
             // a criterion on an empty value.
-            if (string.IsNullOrEmpty(cmbDocType.SelectedValue.ToString()) || cmbDocType.SelectedValue == DBNull.Value)
+            if (string.IsNullOrEmpty(Convert.ToString(cmbDocType.SelectedValue)) || cmbDocType.SelectedValue == DBNull.Value)
             {
                 cmbDocType.SelectedItem.Value = 1;
 
