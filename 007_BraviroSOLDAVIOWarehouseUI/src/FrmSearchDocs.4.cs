@@ -60,10 +60,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             else if (_FormType == FormTypes.ClearAccRegisterd)
             {
-                // This replaces the criteria built so far instead of adding to them, so in this
-                // mode the document type from the combo or the main document code does not narrow
-                // the result.
-                c = Criteria.EqualCriteria(WareDocsTableBase.WHDocsStatus.ColumnName, 3);
+                // This is added to the criteria built so far, so the document type from the combo
+                // or the main document code still narrows the result.
+                c = Criteria.AndCriteria(c, Criteria.EqualCriteria(WareDocsTableBase.WHDocsStatus.ColumnName, 3));
             }
 
             if (_FormType == FormTypes.DocEnter || _FormType == FormTypes.DocExit || _FormType == FormTypes.ReturnFrom ||
@@ -272,10 +271,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 if (chkDateFilter.Checked)
                 {
                     c = Criteria.AndCriteria(c, Criteria.GreaterThanOrEqualCriteria(WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, dttFrom.GregorianValue));
-                    // Unlike the other branches, this end bound is plain less-or-equal on the date
-                    // itself, so a confirm date with a time after midnight on the To day falls
-                    // outside the range.
-                    c = Criteria.AndCriteria(c, Criteria.LessThanOrEqualCriteria(WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, dttTo.GregorianValue));
+                    // As in the other branches, the end bound is strict less-than the day after
+                    // the To date, so a confirm date with a time on the To day stays in range.
+                    c = Criteria.AndCriteria(c, Criteria.LessThanCriteria(WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, dttTo.GregorianValue.AddDays(1)));
                 }
 
                 if (cmbContactInfo.Value != null)

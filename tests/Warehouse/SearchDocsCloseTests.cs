@@ -1,9 +1,13 @@
+using System;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Braviro.SOLDAVIO.WarehouseUI;
 using Braviro.Tests.BizFacade;
 using MGS.Infra.UI.Controls.Ultra.Grid;
 using Xunit;
 using static Braviro.Tests.Ui;
+using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
@@ -30,6 +34,32 @@ namespace Braviro.Tests.Warehouse
                     Assert.True(Get<UltraGrid>(form, "grdDetails").Columns.Count > 0);
                     form.Close();
                     Assert.True(form.IsDisposed);
+                }
+                finally { form.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void ClearingAccountingStatusListsOnlyTheChosenDocumentType()
+        {
+            using (var s = new OwnStock())
+            {
+                // A receipt and an issue of the warehouse, both registered in accounting (status 3).
+                DataRow receipt = s.Doc(1, 5, 4, 0, 2.5);
+                DataRow issue = s.Doc(2, 7, 0, 1);
+                Query("UPDATE WareDocs SET WHDocsStatus = 3 WHERE WHDocID IN (@p0, @p1); SELECT 1", receipt["WHDocID"], issue["WHDocID"]);
+                FrmSearchDocs form = new FrmSearchDocs(FrmSearchDocs.FormTypes.ClearAccRegisterd, null, null);
+                try
+                {
+                    form.Show();
+                    App.CurrentWarePeriodID = s.Period;
+                    Get<MGS.Infra.UI.Controls.ComboBox>(form, "cmbMainDocTypes").SelectedValue = 1;
+                    Get<Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse>(form, "ucWarehouseInfo").SetValue(s.WH);
+                    Get<Button>(form, "btnSearch").PerformClick();
+                    Application.DoEvents();
+                    // Receipts only: the issue stays out of the receipts list.
+                    Assert.Equal(new[] { Convert.ToInt64(receipt["WHDocID"]) },
+                        Get<UltraGrid>(form, "grdHeader").GetRows().Select(r => Convert.ToInt64(r.Cells["WHDocID"].Value)).ToArray());
                 }
                 finally { form.Dispose(); }
             }
