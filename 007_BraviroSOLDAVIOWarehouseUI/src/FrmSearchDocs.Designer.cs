@@ -154,7 +154,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             column = new MGS.Infra.UI.Controls.Ultra.Grid.UltraGridColumn();
             column.Caption = "ملاحظات";
             column.Key = Braviro.SOLDAVIO.Data.Base.WarehouseCardexTableBase.WHCardexComment.ColumnName;
-            column.EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType.DecimalTyping;
+            column.EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType.TextBoxTyping;
             column.DataMember = Braviro.SOLDAVIO.Data.Base.WarehouseCardexTableBase.WHCardexComment.ColumnName;
             column.Width = ((MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid)this.grdDetails).Width * 15 / 100;
             this.grdDetails.Columns.Add(column);
@@ -323,7 +323,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             column = new MGS.Infra.UI.Controls.Ultra.Grid.UltraGridColumn();
             column.Caption = "ملاحظات";
             column.Key = Braviro.SOLDAVIO.Data.Base.WarehouseCardexTableBase.WHCardexComment.ColumnName;
-            column.EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType.DecimalTyping;
+            column.EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType.TextBoxTyping;
             column.DataMember = Braviro.SOLDAVIO.Data.Base.WarehouseCardexTableBase.WHCardexComment.ColumnName;
             column.Width = ((MGS.Infra.UI.Controls.Ultra.Grid.UltraGrid)this.grdDetails).Width * 15 / 100;
             this.grdDetails.Columns.Add(column);
