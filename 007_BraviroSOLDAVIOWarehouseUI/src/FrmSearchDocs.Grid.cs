@@ -185,7 +185,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             gcol = new UltraGridColumn();
             gcol.Caption = "ملاحظات";
             gcol.Key = WarehouseCardexTableBase.WHCardexComment.ColumnName;
-            gcol.EditType = EditType.Number;
+            gcol.EditType = EditType.TextBox;
             gcol.DataMember = WarehouseCardexTableBase.WHCardexComment.ColumnName;
             gcol.Width = grdDetails.Width * 15 / 100;
             this.grdDetails.Columns.Add(gcol);
@@ -359,7 +359,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             gcol = new UltraGridColumn();
             gcol.Caption = "ملاحظات";
             gcol.Key = WarehouseCardexTableBase.WHCardexComment.ColumnName;
-            gcol.EditType = EditType.Number;
+            gcol.EditType = EditType.TextBox;
             gcol.DataMember = WarehouseCardexTableBase.WHCardexComment.ColumnName;
             gcol.Width = grdDetails.Width * 15 / 100;
             this.grdDetails.Columns.Add(gcol);
