@@ -280,9 +280,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         }
         void _BindManager_AfterValidateData(object sender, ValidateDataEventArgs e)
         {
-            // The duplicate checks run only in Add mode. The name is checked before the code, so
+            // The duplicate checks run only in Add or Copy mode. The name is checked before the code, so
             // when both are taken only the name message appears and focus goes to the name box.
-            if (_BindManager.EditMode == EditModeStyle.Add)
+            if (_BindManager.EditMode == EditModeStyle.Add || _BindManager.EditMode == EditModeStyle.Copy)
             {
                 WareArticlesInfoBFL warearticles = new WareArticlesInfoBFL();
                 // Both values are trimmed before the lookup. Leading or trailing spaces therefore
