@@ -285,10 +285,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
         private void Grid_DrawGridArea(object sender, Janus.Windows.GridEX.DrawGridAreaEventArgs e)
         {
             string drawText = String.Empty;
-            // The balance cell is drawn as receipts minus issues of the same row, not from its own
-            // WHCardexStore value. For example, Enter 12.5 and Exit 4 draw "8.5". A null cell
-            // converts to 0, so a row with only a receipt of 3 draws "3".
-            drawText = Convert.ToString(Convert.ToDecimal(e.Row.Cells[WarehouseCardexTableBase.WHCardexValueEnter.ColumnName].Value) - Convert.ToDecimal(e.Row.Cells[WarehouseCardexTableBase.WHCardexValueExit.ColumnName].Value));
+            // The balance cell is drawn from its own WHCardexStore value, the running balance
+            // supplied with the row. A null cell draws as empty text.
+            drawText = Convert.ToString(e.Row.Cells["WHCardexStore"].Value);
             // The background is painted first because setting Handled below stops the grid's
             // default drawing, and the cell would otherwise be left unpainted.
             e.PaintBackground();
