@@ -131,7 +131,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             col = new UltraGridColumn();
             col.Caption = "نقش خارج کننده ";
             col.Width = ReportWinViewer.Grid.Width * 25 / 100;
-            col.DataMember = WareContactsInfoTableBase.WHEnterRole.ColumnName;
+            col.DataMember = WareContactsInfoTableBase.WHExitRole.ColumnName;
             col.Key = "WHContactName";
             ReportWinViewer.Grid.Columns.Add(col);
 
