@@ -208,6 +208,54 @@ namespace Braviro.Tests.Warehouse
             }
         }
 
+        /// <summary>Runs a report as its menu item does, ticking the named contact on the filter form, and gives the rows it shows.</summary>
+        private static DataTable RowsForContact(Braviro.SOLDAVIO.WarehouseUI.Reports.Base.ShRptGeneralBase report, string contactName)
+        {
+            using (Timer answer = new Timer { Interval = 200 })
+            {
+                answer.Tick += (o, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (form == null) return;
+                    answer.Stop();
+                    CheckedListBox contacts = All(form).OfType<CheckedListBox>().Single(l => l.Name == "XMLConatct");
+                    for (int i = 0; i < contacts.Items.Count; i++)
+                        contacts.SetItemChecked(i, contacts.Items[i].ToString() == contactName);
+                    form.AcceptButton.PerformClick();
+                };
+                answer.Start();
+                report.ShowFilterForm();
+            }
+            report.ReportWinViewer.GetForm().Dispose();
+            return report.CurrentDataTable;
+        }
+
+        [Fact]
+        public void PurchaseOrderLinesOfTheChosenContactAreListed()
+        {
+            using (var s = new OwnStock())
+            {
+                string name = "C2 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p0)", name);
+                long order = Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
+                    "VALUES (@p0, @p1, @p2, '19', 10, @p3, 1)", s.WH, s.Period, contact, OwnStock.Day);
+                try
+                {
+                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5); SELECT 1", s.Article, order);
+                    App.CurrentWarePeriodID = s.Period;
+                    App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
+                    App.CurrentPeriodEndDate = new DateTime(2032, 3, 20);
+                    DataTable rows = RowsForContact(new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptSupplierOrderArticles(), name);
+                    Assert.Equal(new[] { order }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["SupplierOrderID"])));
+                }
+                finally
+                {
+                    Query("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0;" +
+                        "DELETE FROM WareContactsInfo WHERE WHContactID = @p1; SELECT 1", order, contact);
+                }
+            }
+        }
+
         [Fact]
         public void PurchaseOrderListWithNoNumberListsTheOrders()
         {
