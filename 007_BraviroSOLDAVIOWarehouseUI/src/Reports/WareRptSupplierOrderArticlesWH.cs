@@ -52,7 +52,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.SupplierOrderDate.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.SupplierOrderDate.ColumnName, Convert.ToInt32(CriteriaTypes.LessThanOrEqualCriteria))] = null;
             
-            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactName.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
+            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
 
@@ -72,7 +72,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.SupplierOrderDate.ColumnName, Convert.ToInt32(CriteriaTypes.LessThanOrEqualCriteria))] = filterFormParameters["XMLDocDateTo"];
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.SupplierOrderDate.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = filterFormParameters["XMLDocDateFrom"];
 
-            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactName.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLConatct"];
+            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLConatct"];
             FilterParameters[String.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLWhouse"];
             FilterParameters[String.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLArticle"];
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = filterFormParameters["XMLDocType"];
