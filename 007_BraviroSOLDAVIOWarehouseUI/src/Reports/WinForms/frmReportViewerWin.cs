@@ -761,8 +761,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports.WinForms
                     arrySelectItemsCenters = SelectedFinCenters;
                     goToLevelCompleted = GoDownLevel(arrySelectItemsCodes, arrySelectItemsCenters);
                     if (goToLevelCompleted) return;
+                    arrySelectItemsCodes = new ArrayList();
+                    arrySelectItemsCenters = new ArrayList();
                 }
             }
+
+            if (gridReport.SelectedItems.Count <= 0)
+                return;
 
             if (gridReport.Columns.ThisKeyPosition("ROWKEY") > 0 && gridReport.Columns.ThisKeyPosition("ROWKEYCENTER") > 0)
             {
