@@ -215,10 +215,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
             #endregion
             
-            // PrintAll ignores the grid and re-queries the ledger over WareMembers, even in stock
-            // card mode. A normal print sends exactly the table bound to the grid, so it follows
-            // the current tree selection.
-            if (printAll)
+            // In ledger mode, PrintAll ignores the grid and re-queries the ledger over WareMembers.
+            // A normal print, and any print in stock card mode, sends exactly the table bound to
+            // the grid, so it follows the current tree selection.
+            if (printAll && SelectedArticleID == null)
                 grv.DataForView = GetAllLedger().DefaultView;
             else
                 grv.DataForView = (grdMain.DataSource as DataTable).DefaultView;
