@@ -286,16 +286,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 tColumn.TotalFormatString = "###,###,###.##";
                 grdMain.Columns.Add(tColumn);
                 tColumn = new UltraGridColumn();
-                tColumn.Caption = "نام کالا";
-                tColumn.Key = "ArticleName";
-                tColumn.DataMember = "ArticleName";
-                tColumn.Width = grdMain.Width * 35 / 100;
-                tColumn.HeaderAlignment = Janus.Windows.GridEX.TextAlignment.Far;
-                tColumn.FormatString = "###,###,###.##";
-                tColumn.TotalFormatString = "###,###,###.##";
-                tColumn.Required = true;
-                grdMain.Columns.Add(tColumn);
-                tColumn = new UltraGridColumn();
                 tColumn.Caption = " واحد ";
                 tColumn.Key = "MeasureUnit";
                 tColumn.DataMember = "MeasureUnit";
