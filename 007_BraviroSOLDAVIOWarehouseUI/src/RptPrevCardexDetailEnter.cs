@@ -766,6 +766,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     // cost gives 3,250.
                     queryCol.Add(new QueryParameter("(ISNULL(WHCardexValueEnter, 0) * ISNULL(WHCardexPriceEnter, 0)) + ISNULL(WHCardexTransportCost, 0) + ISNULL(WHCardexOtherCost, 0)  AS Price"));
                     queryCol.Add(new QueryParameter("WHCardexPriceEnter"));
+                    queryCol.Add(new QueryParameter("WHCardexPriceEnter AS WHCardexPrice"));
                 }
                     OrderBy order = new OrderBy();
                 Criteria crit = null;

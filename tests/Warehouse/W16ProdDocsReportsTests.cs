@@ -101,6 +101,26 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void PricedReceiptDetailShowsTheUnitPrice()
+        {
+            using (var s = new OwnStock())
+            {
+                s.Doc(1, 5, 10, 0, 4.0);
+                FrmRptFilter filter;
+                FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptCardexDetailEnter, s, out filter, true);
+                try
+                {
+                    var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevCardexDetailEnter>(prev);
+                    ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
+                    UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
+                    Assert.Equal(4.0, Convert.ToDouble(grid.GetRow(0).Cells["WHCardexPrice"].Value));
+                    Assert.Equal(40.0, Convert.ToDouble(grid.GetRow(0).Cells["Price"].Value));
+                }
+                finally { prev.Dispose(); filter.Dispose(); }
+            }
+        }
+
+        [Fact]
         public void PricedReceiptListGivesTheDocumentTotal()
         {
             using (var s = new OwnStock())
