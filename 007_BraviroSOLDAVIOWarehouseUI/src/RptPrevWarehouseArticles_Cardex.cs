@@ -348,7 +348,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             c.HeaderAlignment = TextAlignment.Far;
             c.FormatString = "###,###,###.##";
             c.TotalFormatString = "###,###,###.##";
-            c.Visible = showCurrencyColumns;
+            c.Visible = true;
             grd.Columns.Add(c);
 
             c = new UltraGridColumn();
