@@ -906,6 +906,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                             frmRptView.ReportFileName = CnstRptName_SupplierOrderListByArticleP;
                         else if (_RepType == ReportTypes.ExitRequestListByArticle)
                             frmRptView.ReportFileName = CnstRptName_ExitRequestListByArticleP;
+                        else if (_RepType == ReportTypes.FirstPeriodArticle)
+                            frmRptView.ReportFileName = CnstRptName_FirstP;
                     }
                     else
                     {
@@ -921,6 +923,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                             frmRptView.ReportFileName = CnstRptName_SupplierOrderListByArticle;
                         else if (_RepType == ReportTypes.ExitRequestListByArticle)
                             frmRptView.ReportFileName = CnstRptName_ExitRequestListByArticle;
+                        else if (_RepType == ReportTypes.FirstPeriodArticle)
+                            frmRptView.ReportFileName = CnstRptName_First;
                     }
                     break;
 
@@ -940,6 +944,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                             frmRptView.ReportFileName = CnstRptName_SupplierOrderListByWarehouseP;
                         else if (_RepType == ReportTypes.ExitRequestListByArticle)
                             frmRptView.ReportFileName = CnstRptName_ExitRequestListByWarehouseP;
+                        else if (_RepType == ReportTypes.FirstPeriodArticle)
+                            frmRptView.ReportFileName = CnstRptName_FirstP;
                     }
                     else
                     {
@@ -955,6 +961,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                             frmRptView.ReportFileName = CnstRptName_SupplierOrderListByWarehouse;
                         else if (_RepType == ReportTypes.ExitRequestListByArticle)
                             frmRptView.ReportFileName = CnstRptName_ExitRequestListByWarehouse;
+                        else if (_RepType == ReportTypes.FirstPeriodArticle)
+                            frmRptView.ReportFileName = CnstRptName_First;
                     }
                     break;
             };
