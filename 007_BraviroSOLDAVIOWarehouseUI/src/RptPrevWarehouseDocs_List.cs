@@ -1442,10 +1442,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			// Starts as an empty table, so any report type outside the two groups below binds an
 			// empty grid rather than null.
 			DataTable dt = new DataTable();
-			if (_RepType == ReportTypes.EnterDocList || _RepType == ReportTypes.ReturnFromDocList)
+			if (_RepType == ReportTypes.EnterDocList || _RepType == ReportTypes.ReturnToDocList)
 			{
-                // With prices shown, the receiving directions (enter, return from) and the issuing
-                // directions (exit, return to) use different priced procedures. The "_Acc" one
+                // With prices shown, the receiving directions (enter, return to) and the issuing
+                // directions (exit, return from) use different priced procedures. The "_Acc" one
                 // serves the issuing side. Without prices both sides share the plain list
                 // procedure.
                 if (ShowCurrencyColumns)
@@ -1479,7 +1479,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                                                           DocNoTo == null ? (decimal?) null : (decimal) DocNoTo);
                 }
 			}
-			else if (_RepType == ReportTypes.ExitDocList || _RepType == ReportTypes.ReturnToDocList)
+			else if (_RepType == ReportTypes.ExitDocList || _RepType == ReportTypes.ReturnFromDocList)
 			{
                 if (ShowCurrencyColumns)
                 {

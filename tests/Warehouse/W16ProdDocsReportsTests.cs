@@ -137,5 +137,24 @@ namespace Braviro.Tests.Warehouse
                 finally { prev.Dispose(); filter.Dispose(); }
             }
         }
+
+        [Fact]
+        public void PricedReturnToListGivesTheDocumentTotal()
+        {
+            using (var s = new OwnStock())
+            {
+                // A return to the warehouse receives 2 at 4.
+                s.Doc(3, 8, 2, 0, 4.0);
+                FrmRptFilter filter;
+                FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptReturnToDocList, s, out filter, true);
+                try
+                {
+                    var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevWarehouseDocs_List>(prev);
+                    ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
+                    Assert.Equal(8.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"]));
+                }
+                finally { prev.Dispose(); filter.Dispose(); }
+            }
+        }
     }
 }
