@@ -287,8 +287,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 wareMembers.Add(warehouseNode.Tag);
                 DataTable DT = dockMang.Sp_Rpt_SupplierOrdersList_GetResult(MinnorDocTypes, ContactMembers
                     , ArticleMembers, CatMembers, wareMembers
-                    , WarePeriodID, DocDateFrom, DocDateTo, Convert.ToDecimal(SelectedDocNo)
-                                                        , Convert.ToDecimal(SelectedDocNo)
+                    , WarePeriodID, DocDateFrom, DocDateTo
+                    , (DocNoFrom == null ? (System.Nullable<decimal>)null : (decimal)DocNoFrom)
+                    , (DocNoTo == null ? (System.Nullable<decimal>)null : (decimal)DocNoTo)
                                                         , 0);
                 for (int i = 0; i < DT.Rows.Count; i++)
                 {
