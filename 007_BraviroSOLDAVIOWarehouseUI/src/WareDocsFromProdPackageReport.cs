@@ -542,10 +542,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 for (int row = 0; row < dataTableWare.Rows.Count; row++)
                 {
                     var exitValue = dataTableWare.Rows[row][ProdSheetMaterialCutPrintTableBase.CutPrintUseFullMaterila.ColumnName];
-                    // A zero amount ends the loop with break, not continue, so every later
-                    // material row of this report is also left out.
+                    // A zero amount skips only that row with continue, so later material rows
+                    // of this report are still included.
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     // GetPosition finds an existing line for the same article. Repeated articles
                     // add to that line instead of adding a new one.
                     int position = GetPosition(dtCutAndPrintingToPackagingEnterDocItems,
@@ -649,7 +649,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     var exitValue = dataTablePaperUsage.Rows[row][
                         ProdSheetPaperUsageTableBase.CutPrintWastgeWeightLayer.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtCutAndPrintingToWastageEnter,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(
@@ -802,7 +802,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     var exitValue = dataTableWare.Rows[row][ProdSheetMaterialCutPrintTableBase.CutPrintUseFullMaterila.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtCutAndPrintingToPackagingEnterDocItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTableWare.Rows[row][ProdSheetMaterialCutPrintTableBase.WHArticleID.ColumnName]));
@@ -895,7 +895,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     var exitValue = dataTablePaperUsage.Rows[row][
                         ProdSheetPaperUsageTableBase.CutPrintWastgeWeightLayer.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtCutAndPrintingToWastageEnter,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(
@@ -946,7 +946,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             #endregion
             // Each non-null document gets a new GUID, written both to the document and to setDtG
-            // row i. The kind of document, wastage or enter, decides which report column receives
+            // row i % gridRows.Length. The kind of document, wastage or enter, decides which report column receives
             // it.
             for (int i = 0; i < arrTables.Count; i++)
             {
@@ -955,13 +955,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     if ((long)((arrTables[i] as DataTable)).Rows[0][WareDocsTableBase.WHID.ColumnName] == (long)dr2[ProdPaperSettingsTableBase.WareProdWastage.ColumnName])
                     {
                         Guid guid = System.Guid.NewGuid();
-                        setDtG.Rows[i][ProdPackageReportHTableBase.CutAndPrintWastageGUID.ColumnName] = guid;
+                        setDtG.Rows[i % gridRows.Length][ProdPackageReportHTableBase.CutAndPrintWastageGUID.ColumnName] = guid;
                         (arrTables[i] as DataTable).Rows[0][WareDocsTableBase.WHDocGUID.ColumnName] = guid;
                     }
                     else
                     {
                         Guid guid = System.Guid.NewGuid();
-                        setDtG.Rows[i][ProdPackageReportHTableBase.CutAndPrintEnterGUID.ColumnName] = guid;
+                        setDtG.Rows[i % gridRows.Length][ProdPackageReportHTableBase.CutAndPrintEnterGUID.ColumnName] = guid;
                         (arrTables[i] as DataTable).Rows[0][WareDocsTableBase.WHDocGUID.ColumnName] = guid;
                     }
                 }
@@ -1040,9 +1040,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     var exitValue =
                         dataTablePaperUsage.Rows[row][ProdSheetMaterialCutPrintTableBase.ProdPackageReportAUsageValue.ColumnName];
                     // This check converts to float, while the enter paths use decimal, and it
-                    // still ends the loop at the first zero usage.
+                    // skips only the row with zero usage.
                     if (System.Convert.ToSingle(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtCutAndPrintingToPackageExitItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdSheetMaterialCutPrintTableBase.WHArticleID.ColumnName]));
@@ -1181,7 +1181,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     var exitValue =
                         dataTablePaperUsage.Rows[row][ProdSheetMaterialCutPrintTableBase.ProdPackageReportAUsageValue.ColumnName];
                     if (System.Convert.ToSingle(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtCutAndPrintingToPackageExitItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdSheetMaterialCutPrintTableBase.WHArticleID.ColumnName]));
@@ -1329,7 +1329,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     // used as the article ID for the line.
                     var exitValue = dataTablePaperUsage.Rows[row][ProdPackageReportTableBase.ProdPackageReportHPackageQty.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtProductPackageToCartonEnterItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdPackageReportHTableBase.ProductCode.ColumnName]));
@@ -1420,7 +1420,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     var exitValue = dataTablePaperUsage.Rows[row][ProdSheetPaperUsageTableBase.PackagingWastageWeightLayer.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtProductPackageToWastageEnter,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdPaperWestageSettingsTableBase.ProdWastageArticleID.ColumnName]));
@@ -1564,7 +1564,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     var exitValue = dataTablePaperUsage.Rows[row][ProdPackageReportTableBase.ProdPackageReportHPackageQty.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtProductPackageToCartonEnterItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdPackageReportHTableBase.ProductCode.ColumnName]));
@@ -1652,7 +1652,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     var exitValue = dataTablePaperUsage.Rows[row][ProdSheetPaperUsageTableBase.PackagingWastageWeightLayer.ColumnName];
                     if (System.Convert.ToDecimal(exitValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtProductPackageToWastageEnter,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdPaperWestageSettingsTableBase.ProdWastageArticleID.ColumnName]));
@@ -1707,13 +1707,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     if ((long)((arrTables[i] as DataTable)).Rows[0][WareDocsTableBase.WHID.ColumnName] == (long)dr2[ProdPaperSettingsTableBase.WareProdWastage.ColumnName])
                     {
                         Guid guid = System.Guid.NewGuid();
-                        setDtG.Rows[i][ProdPackageReportHTableBase.PackageToCartonWastageGUID.ColumnName] = guid;
+                        setDtG.Rows[i % gridRows.Length][ProdPackageReportHTableBase.PackageToCartonWastageGUID.ColumnName] = guid;
                         (arrTables[i] as DataTable).Rows[0][WareDocsTableBase.WHDocGUID.ColumnName] = guid;
                     }
                     else
                     {
                         Guid guid = System.Guid.NewGuid();
-                        setDtG.Rows[i][ProdPackageReportHTableBase.PackageToCartonEnterGUID.ColumnName] = guid;
+                        setDtG.Rows[i % gridRows.Length][ProdPackageReportHTableBase.PackageToCartonEnterGUID.ColumnName] = guid;
                         (arrTables[i] as DataTable).Rows[0][WareDocsTableBase.WHDocGUID.ColumnName] = guid;
                     }
                 }
@@ -1792,10 +1792,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     var exitValue1 =
                         dataTablePaperUsage.Rows[row][ProdsheetMaterialPackagingTableBase.PackagingWastageproductionMaterial.ColumnName];
                     // The exit amount is useful material plus wastage-production material. For
-                    // example, 40 + 2.5 = 42.5. A sum of zero ends the loop for this report.
+                    // example, 40 + 2.5 = 42.5. A sum of zero skips that row.
                     float exitValueResultt = (Convert.ToSingle(exitValue) + Convert.ToSingle(exitValue1));
                     if (Convert.ToSingle(exitValueResultt) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtProductPackageToCartonExitItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdsheetMaterialPackagingTableBase.WHArticleID.ColumnName]));
@@ -1937,7 +1937,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     // in the combined variant.
                     float exitValueResultt = (Convert.ToSingle(exitValue) + Convert.ToSingle(exitValue1));
                     if (exitValueResultt == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtProductPackageToCartonExitItems,
                         WarehouseCardexTableBase.WHArticleID.ColumnName,
                         System.Convert.ToInt64(dataTablePaperUsage.Rows[row][ProdsheetMaterialPackagingTableBase.WHArticleID.ColumnName]));
