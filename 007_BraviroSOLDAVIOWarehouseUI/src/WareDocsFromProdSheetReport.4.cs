@@ -264,15 +264,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 
 
-            // Each UPDATE runs as its own statement through ImportExportCommon. It is separate
-            // from the SaveEnterAndExitAndWastageForProdSheetReportDocs call below, so the reports
-            // already carry the GUID in the database before that save is attempted.
+            // Each UPDATE runs as its own statement through ImportExportCommon, and only after the
+            // SaveEnterAndExitAndWastageForProdSheetReportDocs call below has succeeded.
             for (int i = 0; i < dataTableHAfterSet.Rows.Count; i++)
             {
                 dataTableHAfterSet.Rows[i][ProdSheetReportLaminetHTableBase.ProdSheetRptLaminetGUIDEnter.ColumnName] = gu;
-                string strUpdateQ = string.Format("UPDATE ProdSheetReportLaminetH SET {0} = '{1}' Where {2} = {3}",
-                  ProdSheetReportLaminetHTableBase.ProdSheetRptLaminetGUIDEnter.ColumnName, gu, ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName, Convert.ToInt64(dataTableHAfterSet.Rows[i][ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName]));
-                ImportExportCommon.ExecuteQueryScalar(connectionString, strUpdateQ);
             }
             // Drops the null placeholders before saving. i is stepped back after RemoveAt so the
             // element that shifts into slot i is checked too. With [null, t, null], the result is
@@ -290,7 +286,15 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // true and the failure message otherwise. Exceptions thrown earlier in the method skip
             // both messages.
             if (wareDocsBFL.SaveEnterAndExitAndWastageForProdSheetReportDocs(arrayListForAllWareDocs, arrayListForAllWHCardex, dataTableHAfterSet))
+            {
+                for (int i = 0; i < dataTableHAfterSet.Rows.Count; i++)
+                {
+                    string strUpdateQ = string.Format("UPDATE ProdSheetReportLaminetH SET {0} = '{1}' Where {2} = {3}",
+                      ProdSheetReportLaminetHTableBase.ProdSheetRptLaminetGUIDEnter.ColumnName, gu, ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName, Convert.ToInt64(dataTableHAfterSet.Rows[i][ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName]));
+                    ImportExportCommon.ExecuteQueryScalar(connectionString, strUpdateQ);
+                }
                 MessageBox.ShowMessage(".عملیات با موفقیت انجام شد", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             else
                 MessageBox.ShowMessage(".انجام عملیات ناموفق بود ", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -337,14 +341,15 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             dtWareDocs_First.Rows.Add(drWareDoc);
             DataTable dtWHCardex_First = MakeWHCardexTable();
             #region wareDoc records
-            // rowIndex counts checked rows, so each value is read from the header row at the same
-            // position in dataTableH, not from the checked grid row itself.
+            // Each value is read from the header row in dataTableH whose report ID matches the
+            // checked grid row.
             foreach (GridEXRow gridEXRow in checkedRows)
             {
                 // The product article and quantity come from the ProdSheetReportChop column names,
                 // applied to the hotmelt header table.
-                string strWArticleID = Utility.ConvertObjectToString(dataTableH.Rows[rowIndex][ProdSheetReportChopTableBase.WArticleUppaperID.ColumnName]);
-                string strWHQty = Utility.ConvertObjectToString(dataTableH.Rows[rowIndex][ProdSheetReportChopTableBase.ProdSheetReportChopQtyPrint.ColumnName]);
+                DataRow drH = dataTableH.Select(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName + "= " + gridEXRow.Cells[ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName].Value.ToString())[0];
+                string strWArticleID = Utility.ConvertObjectToString(drH[ProdSheetReportChopTableBase.WArticleUppaperID.ColumnName]);
+                string strWHQty = Utility.ConvertObjectToString(drH[ProdSheetReportChopTableBase.ProdSheetReportChopQtyPrint.ColumnName]);
                 int index = GetPosition(dtWHCardex_First, WarehouseCardexTableBase.WHArticleID.ColumnName, strWArticleID);
                 if (index == -1)
                 {
@@ -407,7 +412,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             {
                 // Each report adds its cut, general and other wastage. Rows with 2, 3 and 1 give
                 // 6, and a second report with 4, 0 and 0 brings the total to 10.
-                doubleSumWastagewWeight += Utility.ConvertObjectToDouble(dataTableH.Rows[rowIndex][ProdSheetReportChopTableBase.ProdSheetReportChopWasteageCut.ColumnName]) + Utility.ConvertObjectToDouble(dataTableH.Rows[rowIndex][ProdSheetReportChopTableBase.ProdSheetReportChopWasteage.ColumnName]) + Utility.ConvertObjectToDouble(dataTableH.Rows[rowIndex][ProdSheetReportChopTableBase.ProdSheetReportChopWasteageOther.ColumnName]);
+                DataRow drH = dataTableH.Select(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName + "= " + gridEXRow.Cells[ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName].Value.ToString())[0];
+                doubleSumWastagewWeight += Utility.ConvertObjectToDouble(drH[ProdSheetReportChopTableBase.ProdSheetReportChopWasteageCut.ColumnName]) + Utility.ConvertObjectToDouble(drH[ProdSheetReportChopTableBase.ProdSheetReportChopWasteage.ColumnName]) + Utility.ConvertObjectToDouble(drH[ProdSheetReportChopTableBase.ProdSheetReportChopWasteageOther.ColumnName]);
                 rowIndex++;
             }
             string strWHQtyWastageWeight = Utility.ConvertObjectToString(doubleSumWastagewWeight);
