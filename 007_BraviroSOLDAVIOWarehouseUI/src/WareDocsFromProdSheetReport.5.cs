@@ -343,10 +343,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             for (count = 0; count < prodReportTable.Rows.Count; count++)
             {
                 prodReportTable.Rows[count][ProdSheetReportSliterTableBase.ProdSheetReportSliterGUIDEnter.ColumnName] = headerTableGuid;
-                // These updates run one row at a time and before the save below. If the save then
-                // fails, the rows already carry the GUID in the database.
-                string udpateQueryStr = string.Format("UPDATE ProdSheetReportSliter SET {0} = '{1}' Where {2} = {3}", ProdSheetReportSliterTableBase.ProdSheetReportSliterGUIDEnter.ColumnName, headerTableGuid, ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName, prodReportTable.Rows[count][ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName].ToString());
-                ImportExportCommon.ExecuteQueryScalar(conStr, udpateQueryStr);
             }
             // When the header list has a null, the lines list has nothing at that point, so
             // removing the nulls keeps the header and line lists in step.
@@ -361,10 +357,18 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 }
             }
             var wareDocsBFL = new WareDocsBFL();
-            // The message shows whether the combined save succeeded. The GUID updates above have
-            // already been written either way.
+            // The message shows whether the combined save succeeded. The GUID updates are
+            // written only when it did.
             if (wareDocsBFL.SaveEnterAndExitAndWastageForProdSheetReportDocs(cardexTableArrayList, headerTableArrayList, prodReportTable))
+            {
+                // These updates run one row at a time and only after the save has succeeded.
+                for (count = 0; count < prodReportTable.Rows.Count; count++)
+                {
+                    string udpateQueryStr = string.Format("UPDATE ProdSheetReportSliter SET {0} = '{1}' Where {2} = {3}", ProdSheetReportSliterTableBase.ProdSheetReportSliterGUIDEnter.ColumnName, headerTableGuid, ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName, prodReportTable.Rows[count][ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName].ToString());
+                    ImportExportCommon.ExecuteQueryScalar(conStr, udpateQueryStr);
+                }
                 MessageBox.ShowMessage(".عملیات با موفقیت انجام شد", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            }
             else
                 MessageBox.ShowMessage(".انجام عملیات ناموفق بود ", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 
