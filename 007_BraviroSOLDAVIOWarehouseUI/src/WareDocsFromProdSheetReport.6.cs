@@ -64,11 +64,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 
                 DataTable dtWHCardexs = this.MakeWHCardexTable();
-                // Both loops read the data table by Index, not the checked grid row, so they
-                // assume the checked rows sit at the same positions as the first rows of the
-                // table; checking a non-leading row reads another row's article and quantities.
-                string myArticleUppaperID = Utility.ConvertObjectToString(tblProdSheetReportChop.Rows[Index][ProdSheetReportChopTableBase.WArticleUppaperID.ColumnName]);
-                string myQty = Utility.ConvertObjectToString(tblProdSheetReportChop.Rows[Index][ProdSheetReportChopTableBase.ProdSheetReportChopQtyPrint.ColumnName]);
+                // Both loops read the data row bound to each checked grid row, so the article and
+                // quantities always come from the checked row itself.
+                string myArticleUppaperID = Utility.ConvertObjectToString(((DataRowView)gridRowItem.DataRow).Row[ProdSheetReportChopTableBase.WArticleUppaperID.ColumnName]);
+                string myQty = Utility.ConvertObjectToString(((DataRowView)gridRowItem.DataRow).Row[ProdSheetReportChopTableBase.ProdSheetReportChopQtyPrint.ColumnName]);
                 // The cardex table is created fresh for each row, so GetPosition on it finds
                 // nothing and a new line is always added; the merge branch below only matters if a
                 // table ever holds more than one line.
@@ -113,8 +112,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
 
 
-            // Index must restart at zero so the waste pass reads the same table rows as the entry
-            // pass.
+            // Index restarts at zero for the waste pass.
             Index = 0;
             // Waste documents are appended after all entry documents, so for N checked rows the
             // list holds N entry documents then N waste documents in the same row order.
@@ -147,9 +145,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 // The three waste columns are summed as doubles before being stored as text, e.g.
                 // cut 1.5 + waste 2 + other 0.5 gives "4", which fills declared value, quantity
                 // and entry value alike.
-                string myQty = Utility.ConvertObjectToString(Utility.ConvertObjectToDouble(tblProdSheetReportChop.Rows[Index][ProdSheetReportChopTableBase.ProdSheetReportChopWasteageCut.ColumnName])
-                                                       + Utility.ConvertObjectToDouble(tblProdSheetReportChop.Rows[Index][ProdSheetReportChopTableBase.ProdSheetReportChopWasteage.ColumnName])//Wasteage
-                                                       + Utility.ConvertObjectToDouble(tblProdSheetReportChop.Rows[Index][ProdSheetReportChopTableBase.ProdSheetReportChopWasteageOther.ColumnName]));//WasteageOther
+                string myQty = Utility.ConvertObjectToString(Utility.ConvertObjectToDouble(((DataRowView)gridRowItem.DataRow).Row[ProdSheetReportChopTableBase.ProdSheetReportChopWasteageCut.ColumnName])
+                                                       + Utility.ConvertObjectToDouble(((DataRowView)gridRowItem.DataRow).Row[ProdSheetReportChopTableBase.ProdSheetReportChopWasteage.ColumnName])//Wasteage
+                                                       + Utility.ConvertObjectToDouble(((DataRowView)gridRowItem.DataRow).Row[ProdSheetReportChopTableBase.ProdSheetReportChopWasteageOther.ColumnName]));//WasteageOther
                 int pos = this.GetPosition(dtWHCardexs, WarehouseCardexTableBase.WHArticleID.ColumnName, myArticleUppaperID);
                 if (pos == -1)
                 {
