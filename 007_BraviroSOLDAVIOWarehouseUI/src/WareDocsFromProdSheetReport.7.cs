@@ -69,10 +69,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
 				DataTable dtWHCardexs = MakeWHCardexTable();
 
-				// The article and quantity are read from dt by the counter i, not from the
-				// GridEXRow. The counter moves by one for each checked row.
-				string whArticleID = Utility.ConvertObjectToString(dt.Rows[i][Braviro.SOLDAVIO.Data.Base.ProdSheetReportSliterTableBase.WArticleUsageInChoperID.ColumnName]);
-				string whCardexDeclareValue = Utility.ConvertObjectToString(dt.Rows[i][Braviro.SOLDAVIO.Data.Base.ProdSheetReportSliterTableBase.ProdSheetReportSliterQtyTolid.ColumnName]);
+				// The article and quantity are read from the data row behind the checked GridEXRow.
+				string whArticleID = Utility.ConvertObjectToString(((DataRowView)row.DataRow)[Braviro.SOLDAVIO.Data.Base.ProdSheetReportSliterTableBase.WArticleUsageInChoperID.ColumnName]);
+				string whCardexDeclareValue = Utility.ConvertObjectToString(((DataRowView)row.DataRow)[Braviro.SOLDAVIO.Data.Base.ProdSheetReportSliterTableBase.ProdSheetReportSliterQtyTolid.ColumnName]);
 				// A table fresh from MakeWHCardexTable is searched here. A result of -1 means the
 				// article has no line yet, so a new one is created.
 				int iPosition = GetPosition(dtWHCardexs, Braviro.SOLDAVIO.Data.Base.WarehouseCardexTableBase.WHArticleID.ColumnName, whArticleID);
@@ -159,8 +158,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 				double sumWasteageHotmelt = 0;
 				double sumWasteageOther = 0;
 
-				// Each wastage type is summed over every row of dtReport.
-				foreach (DataRow drReportItems in dtReport.Rows)
+				// Each wastage type is taken from the data row behind the current checked row.
+				foreach (DataRow drReportItems in new DataRow[] { ((DataRowView)row.DataRow).Row })
 				{
 					sumWasteageLaminet += Utility.ConvertObjectToDouble(drReportItems[Braviro.SOLDAVIO.Data.Base.ProdSheetReportSliterTableBase.ProdSheetReportSliterWasteageLaminet.ColumnName]);
 					sumWasteageTrim += Utility.ConvertObjectToDouble(drReportItems[Braviro.SOLDAVIO.Data.Base.ProdSheetReportSliterTableBase.ProdSheetReportSliterWasteageTrim.ColumnName]);
