@@ -80,7 +80,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     object cardexValue = dtChopRptArticles.Rows[j][ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAUsageValue.ColumnName];
                     if (Convert.ToDecimal(cardexValue) == 0)
-                        break;
+                        continue;
                     // Column 0 of the fetched usage row is used as the article key, so it has to
                     // hold a long. GetPosition returns -1 when no cardex row has that article yet.
                     int position = GetPosition(dtCardex, WarehouseCardexTableBase.WHArticleID.ColumnName, (long)dtChopRptArticles.Rows[j][0]);
@@ -101,7 +101,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     else
                     {
                         dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexQty.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexQty.ColumnName]) + Convert.ToSingle(cardexValue);
-                        dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName]) + Convert.ToSingle(cardexValue);
+                        dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueExit.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueExit.ColumnName]) + Convert.ToSingle(cardexValue);
                         dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName]) + Convert.ToSingle(cardexValue);
                     }
                 }
@@ -134,16 +134,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             // Each report row gets the non-wastage GUID in the table that is passed to the save
             // call. It is also written straight to the database row by row, as separate calls that
-            // run before the save call below.
+            // run only after the save call below succeeds.
             for (int i = 0; i < dtRptChop.Rows.Count; i++)
             {
                 dtRptChop.Rows[i][ProdSheetReportChopTableBase.ProdSheetReportChopGUIDExit.ColumnName] = guidWareDocsEnter;
-                string updateQuery = string.Format("UPDATE ProdSheetReportChop SET {0} = '{1}' Where {2} = {3}",
-                         ProdSheetReportChopTableBase.ProdSheetReportChopGUIDExit.ColumnName,
-                         guidWareDocsEnter,
-                         ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName,
-                         Convert.ToInt64(dtRptChop.Rows[i][ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName]));
-                QUARERIO.SharedGeneralLedger.ImportExport.ImportExportCommon.ExecuteQueryScalar(connectionString, updateQuery);
             }
             // Stepping i back after RemoveAt makes the loop check the item that moved into the
             // freed slot. For example, [A, null, null, B] becomes [A, B] with no null skipped.
@@ -157,10 +151,21 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             WareDocsBFL wareDocsBFL = new WareDocsBFL();
             // The message depends only on the boolean this call returns. The UPDATE statements
-            // above have already run by then, whatever the result.
+            // run only when that result is true.
             if (wareDocsBFL.SaveEnterAndExitAndWastageForProdSheetReportDocs(dtWareDocsList, dtCardexList, dtRptChop))
+            {
+                for (int i = 0; i < dtRptChop.Rows.Count; i++)
+                {
+                    string updateQuery = string.Format("UPDATE ProdSheetReportChop SET {0} = '{1}' Where {2} = {3}",
+                             ProdSheetReportChopTableBase.ProdSheetReportChopGUIDExit.ColumnName,
+                             guidWareDocsEnter,
+                             ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName,
+                             Convert.ToInt64(dtRptChop.Rows[i][ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName]));
+                    QUARERIO.SharedGeneralLedger.ImportExport.ImportExportCommon.ExecuteQueryScalar(connectionString, updateQuery);
+                }
                 MessageBox.ShowMessage(".عملیات با موفقیت انجام شد", "",
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             else
                 MessageBox.ShowMessage(".انجام عملیات ناموفق بود ", "",
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -221,7 +226,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     object cardexValue = dtChopRptArticles.Rows[j][ProdSheetLaminetAUsageDTableBase.ProdSheetLaminetAUsageValue.ColumnName];
                     if (Convert.ToDecimal(cardexValue) == 0)
-                        break;
+                        continue;
                     // Column 0 comes from SELECT * over the joined header and detail, so it is the
                     // first header column that acts as the key here. It has to unbox to long.
                     int position = GetPosition(dtCardex, WarehouseCardexTableBase.WHArticleID.ColumnName, (long)dtChopRptArticles.Rows[j][0]);
@@ -242,7 +247,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     else
                     {
                         dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexQty.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexQty.ColumnName]) + Convert.ToSingle(cardexValue);
-                        dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName]) + Convert.ToSingle(cardexValue);
+                        dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueExit.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueExit.ColumnName]) + Convert.ToSingle(cardexValue);
                         dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName]) + Convert.ToSingle(cardexValue);
                     }
                 }
@@ -272,16 +277,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 }
             }
             // Every lamination header row in the table gets the non-wastage GUID, both in memory
-            // and through an immediate UPDATE per row.
+            // and, once the save call succeeds, through an UPDATE per row.
             for (int i = 0; i < dtRptChop.Rows.Count; i++)
             {
                 dtRptChop.Rows[i][ProdSheetReportLaminetHTableBase.ProdSheetRptLaminetGUIDExit.ColumnName] = guidWareDocsEnter;
-                string updateQuery = string.Format("UPDATE ProdSheetReportLaminetH SET {0} = '{1}' Where {2} = {3}"
-                    , ProdSheetReportLaminetHTableBase.ProdSheetRptLaminetGUIDExit.ColumnName
-                    , guidWareDocsEnter
-                    , ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName
-                    , Convert.ToInt64(dtRptChop.Rows[i][ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName]));
-                QUARERIO.SharedGeneralLedger.ImportExport.ImportExportCommon.ExecuteQueryScalar(connectionString, updateQuery);
             }
             // Removing the nulls leaves only real document tables, in the same order as the cardex
             // tables that were added alongside them.
@@ -295,8 +294,19 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
             WareDocsBFL wareDocsBFL = new WareDocsBFL();
             if (wareDocsBFL.SaveEnterAndExitAndWastageForProdSheetReportDocs(dtWareDocsList, dtCardexList, dtRptChop))
+            {
+                for (int i = 0; i < dtRptChop.Rows.Count; i++)
+                {
+                    string updateQuery = string.Format("UPDATE ProdSheetReportLaminetH SET {0} = '{1}' Where {2} = {3}"
+                        , ProdSheetReportLaminetHTableBase.ProdSheetRptLaminetGUIDExit.ColumnName
+                        , guidWareDocsEnter
+                        , ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName
+                        , Convert.ToInt64(dtRptChop.Rows[i][ProdSheetReportLaminetHTableBase.ProdSheetRptHID.ColumnName]));
+                    QUARERIO.SharedGeneralLedger.ImportExport.ImportExportCommon.ExecuteQueryScalar(connectionString, updateQuery);
+                }
                 MessageBox.ShowMessage(".عملیات با موفقیت انجام شد", "",
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             else
                 MessageBox.ShowMessage(".انجام عملیات ناموفق بود ", "",
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -353,7 +363,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     object cardexValue = dtChopRptArticles.Rows[j][ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopAUsageValue.ColumnName];
                     if (Convert.ToDecimal(cardexValue) == 0)
-                        break;
+                        continue;
                     int position = GetPosition(dtCardex, WarehouseCardexTableBase.WHArticleID.ColumnName, (long)dtChopRptArticles.Rows[j][0]);
                     if (position == -1)
                     {
@@ -372,7 +382,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     else
                     {
                         dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexQty.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexQty.ColumnName]) + Convert.ToSingle(cardexValue);
-                        dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName]) + Convert.ToSingle(cardexValue);
+                        dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueExit.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexValueExit.ColumnName]) + Convert.ToSingle(cardexValue);
                         dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName] = Convert.ToSingle(dtCardex.Rows[position][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName]) + Convert.ToSingle(cardexValue);
                     }
                 }
@@ -399,8 +409,16 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                         (dtWareDocsList[i] as DataTable).Rows[0][WareDocsTableBase.WHDocGUID.ColumnName] = guidWareDocsEnter;
                 }
             }
-            // The document list is passed as built in the loop above, and the report table carries
+            // The document list is passed without its null placeholders, and the report table carries
             // whatever GUID values it already had.
+            for (int i = 0; i < dtWareDocsList.Count; i++)
+            {
+                if (dtWareDocsList[i] == null)
+                {
+                    dtWareDocsList.RemoveAt(i);
+                    i--;
+                }
+            }
             WareDocsBFL wareDocsBFL = new WareDocsBFL();
             if (wareDocsBFL.SaveEnterAndExitAndWastageForProdSheetReportDocs(dtWareDocsList, dtCardexList, dtRptChop))
                 MessageBox.ShowMessage(".عملیات با موفقیت انجام شد", "",

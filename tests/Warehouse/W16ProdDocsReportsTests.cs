@@ -74,6 +74,54 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void IssueFromAPrintReportTakesTheUsageRowsAfterAZeroOne()
+        {
+            DateTime day = new DateTime(2031, 6, 9);
+            Query("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) SELECT 1, '0002', 'انبار چاپ', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WarehouseInfo WHERE WHCode = '0002');" +
+                "INSERT INTO WareContactsInfo (WHContactCode, WHContactName) SELECT '120003', 'انبار لمینت' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WareContactsInfo WHERE WHContactCode = '120003');" +
+                "UPDATE ProdPaperSettings SET WareProdWastage = COALESCE(WareProdWastage, 0); SELECT 1");
+            long store = Convert.ToInt64(Scalar("SELECT MIN(WHID) FROM WarehouseInfo WHERE WHCode = '0002'"));
+            long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES ('شیفت W16 صفر')");
+            long period = App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2031-03-21', '2032-03-20', 1, 'W16 zero')");
+            long doc = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WMainDocCode, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
+                "VALUES (@p0, 1, @p1, 5, 1, '1', 1, @p2, 1, 0, 1)", store, period, day.AddDays(-1));
+            long[] articles = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                articles[i] = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)", "W16" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
+                    "VALUES (@p0, 1, @p1, 30, 30, 0, @p2, 1)", articles[i], doc, day.AddDays(-1));
+            }
+            long report = Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
+                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
+                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
+                "VALUES (1, 0, 0, 0, @p0, 1, 1, @p1, @p1, 0, 0, 0, 0, 1, 1, @p2, 0)", shift, day, period);
+            // The report's first usage row is nothing of the first article; the second uses 3.8 of the second.
+            Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 0)", report, articles[0]);
+            Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 3.8)", report, articles[1]);
+            frmWareDocsFromProdReport form = new frmWareDocsFromProdReport(RegisterDocType.Exit);
+            try
+            {
+                form.Show();
+                Get<ComboBox>(form, "cmbProdReportType").SelectedValue = 1L;
+                Get<ComboBox>(form, "cmbIssuanceType").SelectedValue = 1L;
+                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
+                Get<DateTimePicker>(form, "dtProdReport").SetValue(day);
+                Get<Button>(form, "btnShow").PerformClick();
+                Get<GridEX>(Get<WareDocFromProdReportBase>(form, "UcDocsProdReport"), "gridRowsH").GetRows().Single().IsChecked = true;
+                Assert.Equal(new[] { ".عملیات با موفقیت انجام شد" }, ReadingMessageBoxes(() => Get<Button>(form, "btnOk").PerformClick()));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            // The zero row is left out and the row after it is issued.
+            DataTable issued = Query("SELECT c.WHArticleID, c.WHCardexValueExit FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHDocExitRole = 1", period);
+            Assert.Equal(articles[1], Convert.ToInt64(issued.Rows.Cast<DataRow>().Single()["WHArticleID"]));
+            Assert.Equal(3.8, Convert.ToDouble(issued.Rows[0]["WHCardexValueExit"]), 3);
+        }
+
+        [Fact]
         public void NegativeStockAndReturnToListsFillTheColumnsTheyBind()
         {
             using (var s = new OwnStock())
