@@ -91,11 +91,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 {
                     object component = ArticleComponentUsageData.Rows[i][ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageValue.ColumnName];
 
-                    // The loop stops at the first zero usage value, so any usage rows after it for
-                    // this report are never added to the stock-card table; rows are read in the
-                    // order the query returns them.
+                    // Usage rows with a zero value are skipped; the others are added to the
+                    // stock-card table in the order the query returns them.
                     if (Convert.ToDecimal(component) == 0)
-                        break;
+                        continue;
                     // Column 0 of the usage row is cast straight to long as the article key; a
                     // usage row whose first column is not a non-null bigint throws here. A
                     // position of -1 means the article has no stock-card line yet.
@@ -117,10 +116,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     else
                     {
                         // A repeated article adds its usage onto the existing line's quantity,
-                        // entry value and declared value, going through float; for example 12.5
+                        // exit value and declared value, going through float; for example 12.5
                         // then 7.5 gives a quantity of 20.
                         cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexQty.ColumnName] = Convert.ToSingle(cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexQty.ColumnName]) + Convert.ToSingle(component);
-                        cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName] = Convert.ToSingle(cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName]) + Convert.ToSingle(component);
+                        cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexValueExit.ColumnName] = Convert.ToSingle(cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexValueExit.ColumnName]) + Convert.ToSingle(component);
                         cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName] = Convert.ToSingle(cardexTable.Rows[pos][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName]) + Convert.ToSingle(component);
                     }
                 }
@@ -160,19 +159,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
 
             // Every report that SetGUIDforProdReportTable placed in the update table is stamped
-            // with the store GUID, both in memory and in the database, whether or not its document
-            // became the wastage one or was dropped as empty.
+            // with the store GUID, both in memory and, once the save call below succeeds, in the
+            // database, whether or not its document became the wastage one or was dropped as empty.
             for (int i = 0; i < updateReportTable.Rows.Count; i++)
             {
                 updateReportTable.Rows[i][ProdSheetReportSliterTableBase.ProdSheetReportSliterGUIDExit.ColumnName] = storeDocGuid;
-                string query = string.Format("UPDATE ProdSheetReportSliter SET {0} = '{1}' Where {2} = {3}"
-                                                                                                           , ProdSheetReportSliterTableBase.ProdSheetReportSliterGUIDExit.ColumnName
-                                                                                                           , storeDocGuid
-                                                                                                           , ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName
-                                                                                                           , Convert.ToInt64(updateReportTable.Rows[i][ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName]));
-                // Each update runs as its own statement on the connection string, before the save
-                // call below; if that save later fails, these report rows still hold the GUID.
-                var dt = ImportExportCommon.ExecuteQueryScalar(connStr, query);
             }
 
 
@@ -195,7 +186,19 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // The documents, their stock-card lines and the report table go to the facade
             // together, and only its boolean result decides which message the user sees.
             if (wareDocFacade.SaveEnterAndExitAndWastageForProdSheetReportDocs(docsTableList, cardexTableList, updateReportTable))
+            {
+                for (int i = 0; i < updateReportTable.Rows.Count; i++)
+                {
+                    string query = string.Format("UPDATE ProdSheetReportSliter SET {0} = '{1}' Where {2} = {3}"
+                                                                                                               , ProdSheetReportSliterTableBase.ProdSheetReportSliterGUIDExit.ColumnName
+                                                                                                               , storeDocGuid
+                                                                                                               , ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName
+                                                                                                               , Convert.ToInt64(updateReportTable.Rows[i][ProdSheetReportSliterTableBase.ProdSheetReportSliterID.ColumnName]));
+                    // Each update runs as its own statement on the connection string.
+                    var dt = ImportExportCommon.ExecuteQueryScalar(connStr, query);
+                }
                 MGS.Infra.UI.Messages.MessageBox.ShowMessage(".عملیات با موفقیت انجام شد", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             else
                 MGS.Infra.UI.Messages.MessageBox.ShowMessage(".انجام عملیات ناموفق بود ", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -341,7 +344,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         protected object[] GetProdSheetRptHotmeltHID(Criteria cr)
         {
             QueryParameterCollection columns = new QueryParameterCollection();
-            QueryParameter param = new QueryParameter(ProdSheetHotmeltAUsageHTableBase.ProdSheetHotmeltAUsageHID.ColumnName);
+            QueryParameter param = new QueryParameter(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName);
             columns.Add(param);
             Query myQuery = Query.SelectQuery(ProdSheetReportHotmeltHTableBase.DataTableName, columns, cr);
             QueryBFL queryBfl = new QueryBFL();
