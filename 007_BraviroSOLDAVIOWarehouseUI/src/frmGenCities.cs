@@ -154,7 +154,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
             Reports.WareRptCities Rpt = new Reports.WareRptCities();
 
-            Rpt.CountryID = cmbCountryID.SelectedValue.ToString();
+            Rpt.CountryID = Convert.ToString(cmbCountryID.SelectedValue);
 
             Rpt.MdiParent = MdiParent;
             Rpt.ShowReportWinViewer();
