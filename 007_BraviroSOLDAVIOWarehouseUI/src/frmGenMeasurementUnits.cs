@@ -97,6 +97,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 					// base unit is selected. Otherwise the stored ID may not be in the list yet.
 					FillcmbGenMeasureUnitName(e.Row[GenMeasurementUnitsTableBase.GenMeasureType.ColumnName]);
 					cmbGenMeasureUnitName.SelectedValue = e.Row[GenMeasurementUnitsTableBase.Gen_GenMeasureUnitID.ColumnName];
+					txtGenMeasureConversion.Text = Convert.ToString(e.Row[GenMeasurementUnitsTableBase.GenMeasureConversion.ColumnName]);
 					// Keeps the compound group enabled only when the loaded record's flag is set.
 					grpGenMeasureIsCompound.Enabled = chkGenMeasureIsCompound.Checked;
 				}

@@ -102,5 +102,28 @@ namespace Braviro.Tests.Warehouse
                 Scalar("DELETE FROM GenMeasurementUnits WHERE GenMeasureUnitName = 'B5 واحد'");
             }
         }
+
+        [Fact]
+        public void CompoundUnitSavedAgainKeepsItsConversion()
+        {
+            long baseUnit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('B5 گرم', 0, 0, 1)");
+            long box = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType, GenMeasureConversion, Gen_GenMeasureUnitID) VALUES ('B5 کیلو', 0, 1, 1, 1000, @p0)", baseUnit);
+            frmGenMeasurementUnits form = new frmGenMeasurementUnits();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = Get<UltraNavigator>(form, "GenMeasurementUnitsNavigator");
+                nav.PerformClick(nav.btnLast);
+                Assert.Equal("B5 کیلو", Get<TextBox>(form, "txtGenMeasureUnitName").Text);
+                nav.PerformClick(nav.btnEdit);
+                nav.PerformClick(nav.btnOk);
+                Assert.Equal(1000m, Convert.ToDecimal(Scalar("SELECT GenMeasureConversion FROM GenMeasurementUnits WHERE GenMeasureUnitID = @p0", box)));
+            }
+            finally
+            {
+                form.Dispose();
+                Scalar("DELETE FROM GenMeasurementUnits WHERE GenMeasureUnitID IN (@p0, @p1)", box, baseUnit);
+            }
+        }
     }
 }
