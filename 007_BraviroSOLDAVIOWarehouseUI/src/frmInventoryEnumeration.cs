@@ -170,7 +170,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     rowInventoryEnumrations[InventoryEnumrationsTableBase.GenMeasureUnitID.ColumnName] = txtGenMeasurement.Tag;
                     rowInventoryEnumrations[InventoryEnumrationsTableBase.InventoryEnumrationLevel.ColumnName] = EnumerationLevel;
                     // The quantity is stored as the text typed, while ValidateFields compares the
-                    // integer conversions of both boxes.
+                    // decimal conversions of both boxes.
                     rowInventoryEnumrations[InventoryEnumrationsTableBase.InventoryEnumrationQty.ColumnName] = Utility.ConvertObjectToString(txtInventoryEnumrationQty.Text);
 
                     int result = inventoryEnumrationsBFL.Insert(rowInventoryEnumrations); ;
@@ -422,10 +422,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     {
                         if (!string.IsNullOrEmpty(txtInventoryEnumrationQtyConfrim.Text))
                         {
-                            // Both boxes must be non-empty and equal after integer conversion; the
+                            // Both boxes must be non-empty and equal after decimal conversion; the
                             // first failing check sets the message and focus, and one message box
                             // is shown at the end.
-                            if (Utility.ConvertObjectToInt(txtInventoryEnumrationQty.Text) == Utility.ConvertObjectToInt(txtInventoryEnumrationQtyConfrim.Text))
+                            if (Utility.ConvertObjectToDecimal(txtInventoryEnumrationQty.Text) == Utility.ConvertObjectToDecimal(txtInventoryEnumrationQtyConfrim.Text))
                             {
                                 result = true;
                             }

@@ -26,7 +26,7 @@ namespace Braviro.Tests.Warehouse
         }
 
         /// <summary>Counts tag 1 in the given round as the counting screen is used: tag number, quantity twice, Save.</summary>
-        private static void Count(long inventory, int level, string qty)
+        private static void Count(long inventory, int level, string qty, string confirm = null)
         {
             frmInventoryEnumeration form = new frmInventoryEnumeration(inventory, level);
             try
@@ -36,7 +36,7 @@ namespace Braviro.Tests.Warehouse
                 tagNo.Text = "1";
                 form.GetType().GetMethod("txtInventoryTagNo_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { tagNo, EventArgs.Empty });
                 Get<MGS.Infra.UI.Controls.TextBox>(form, "txtInventoryEnumrationQty").Text = qty;
-                Get<MGS.Infra.UI.Controls.TextBox>(form, "txtInventoryEnumrationQtyConfrim").Text = qty;
+                Get<MGS.Infra.UI.Controls.TextBox>(form, "txtInventoryEnumrationQtyConfrim").Text = confirm ?? qty;
                 Button save = Get<Button>(form, "btnSave");
                 Assert.True(save.Enabled, "round " + level + " refused at status " + Status(inventory));
                 save.PerformClick();
@@ -76,6 +76,29 @@ namespace Braviro.Tests.Warehouse
                     }
                     finally { decision.Dispose(); }
                     Assert.Equal(8.0, Convert.ToDouble(Query("SELECT InventoryTagQtyConfirm FROM InventoryTag WHERE InventoryID = @p0", inventory).Rows[0][0]));
+                }
+                finally
+                {
+                    Query("DELETE e FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID WHERE g.WHID = @p0;" +
+                        "DELETE FROM InventoryTag WHERE WHID = @p0; DELETE FROM InventoryInfo WHERE WHID = @p0; DELETE FROM WareContactsInfo WHERE WHContactID = @p1; SELECT 1", s.WH, contact);
+                }
+            }
+        }
+
+        [Fact]
+        public void CountWhoseConfirmationDiffersInTheFractionIsRefused()
+        {
+            using (var s = new OwnStock())
+            {
+                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('C2INF', 'شمارشگر', 1)");
+                try
+                {
+                    s.Doc(1, 5, 10, 0, 3.0);
+                    long inventory = Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID, InventoryType) " +
+                        "VALUES (@p0, 1, @p1, @p1, @p2, @p3, 2)", s.Period, OwnStock.Day.AddDays(1), s.WH, contact);
+                    new InventoryInfoBFL().GenerateInventoryTags(inventory);
+                    Assert.Equal(new[] { "لطفا در وارد کردن تعداد دقت نمایید" }, ReadingMessageBoxes(() => Count(inventory, 1, "2.5", "3.5")));
+                    Assert.Equal(1, Status(inventory));
                 }
                 finally
                 {
