@@ -106,7 +106,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 						if(this.GridWestage.GetRow(i).RowType==Janus.Windows.GridEX.RowType.Record) 
 						{
 							// With no article picked yet there is nothing to compare.
-							if(this.GridWestage.GetRow().Cells["WHArticleID"].Value!=null)
+							if(this.GridWestage.GetRow().Cells["WHArticleID"].Value!=null && this.GridWestage.GetRow(i).Cells["WHArticleID"].Value!=null)
 							{
 								if(this.GridWestage.GetRow(i).Cells["WHArticleID"].Value.ToString().Trim()==this.GridWestage.GetRow().Cells["WHArticleID"].Value.ToString().Trim())
 								{
