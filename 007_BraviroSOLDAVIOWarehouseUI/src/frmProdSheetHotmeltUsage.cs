@@ -275,7 +275,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse lWarehouse = new Braviro.SOLDAVIO.WarehouseUI.Controls.Warehouse();
                     Object lWarehouseId = lRowProdPaperSetting[ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName];
                     lWarehouse.SetValue(lWarehouseId);
-                    lWarearticles.WarehouseControl = null;
+                    lWarearticles.WarehouseControl = lWarehouse;
                 }
                 lWarearticles.Width = e.Column.Width;
                 lWarearticle = (DataRow)e.Row.Cells["WHArticleInfo"].Value;
@@ -396,9 +396,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             Double lGridCellPrev;
             if (gridRows.GetRow(gridRows.Row).RowType == RowType.Record)
             {
-                lGridCell = Convert.ToDouble(gridRows.GetRow(gridRows.Row).Cells["GRIDROW"].Value);
+                lGridCell = this.GetRowSequence(gridRows.Row);
                 if (gridRows.Row >= 1)
-                    lGridCellPrev = Convert.ToDouble(gridRows.GetRow(gridRows.Row - 1).Cells["GRIDROW"].Value);
+                    lGridCellPrev = this.GetRowSequence(gridRows.Row - 1);
                 else
                     lGridCellPrev = lGridCell - 1;
             }
@@ -406,7 +406,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             {
                 // On the new-row line there is no current value, so both bounds are set one past
                 // the ceiling of the row above, e.g. 2.5 above gives 4.
-                lGridCell = Math.Ceiling(Convert.ToDouble(gridRows.GetRow(gridRows.Row - 1).Cells["GRIDROW"].Value)) + 1.0;
+                lGridCell = Math.Ceiling(this.GetRowSequence(gridRows.Row - 1)) + 1.0;
                 lGridCellPrev = lGridCell;
             }
             else
@@ -420,12 +420,20 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
             lDataRow = lTable.NewRow();
             lDataRow[ProdSheetHotmeltAUsageDTableBase.ProdSheetHotmeltAUsageSequence.ColumnName] = value;
-            lDataRow[ProdSheetHotmeltAUsageDTableBase.ProdSheetHotmeltAUsageID.ColumnName] = _BindManager.CurrentRow[ProdSheetHotmeltAUsageDTableBase.ProdSheetHotmeltAUsageID.ColumnName];
+            lDataRow[ProdSheetHotmeltAUsageDTableBase.ProdSheetHotmeltAUsageHID.ColumnName] = _BindManager.CurrentRow[ProdSheetHotmeltAUsageHTableBase.ProdSheetHotmeltAUsageHID.ColumnName];
             // The row goes into the table at the grid's current index, and the grid is rebound and
             // moved there so the new row is the one selected.
             lTable.Rows.InsertAt(lDataRow, lIndex);
             gridRows.SetDataSource(lTable);
             gridRows.MoveTo(lIndex);
+        }
+
+        private double GetRowSequence(int row)
+        {
+            object lValue = gridRows.GetRow(row).Cells["GRIDROW"].Value;
+            if (lValue == null || lValue == System.DBNull.Value)
+                return this.GetGridRowVal(row);
+            return Convert.ToDouble(lValue);
         }
 
         /// <summary>
