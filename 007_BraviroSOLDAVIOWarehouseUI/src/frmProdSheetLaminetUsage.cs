@@ -296,7 +296,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     Object whObj = row[ProdPaperSettingsTableBase.WareProdRowArticle.ColumnName];
                     wh.SetValue(whObj);
 
-                    ctlWareAricle.WarehouseControl = null;
+                    ctlWareAricle.WarehouseControl = wh;
                 }
                 
                 //---- set warehouse field
@@ -432,9 +432,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             double prev;
             if (gridRows.GetRow(gridRows.Row).RowType == Janus.Windows.GridEX.RowType.Record)
             {
-                next = Convert.ToDouble(gridRows.GetRow(gridRows.Row).Cells["GRIDROW"].Value);
+                next = GetRowSequence(gridRows.Row);
                 if (gridRows.Row >= 1)
-                    prev = Convert.ToDouble(gridRows.GetRow(gridRows.Row - 1).Cells["GRIDROW"].Value);
+                    prev = GetRowSequence(gridRows.Row - 1);
                 else prev = next - 1;
             }
             else
@@ -444,7 +444,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 // 2.5 gives 4, and an empty grid gives 0.
                 if (gridRows.Row > 0)
                 {
-                    next = Math.Ceiling(Convert.ToDouble(gridRows.GetRow(gridRows.Row - 1).Cells["GRIDROW"].Value)) + 1;
+                    next = Math.Ceiling(GetRowSequence(gridRows.Row - 1)) + 1;
                     prev = next;
                 }
                 else
@@ -462,8 +462,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             dr = dt.NewRow();
 
             dr[ProdSheetLaminetAUsageDTableBase.ProdSheetLaminetAUsageSequence.ColumnName] = val;
-            dr[ProdSheetLaminetAUsageDTableBase.ProdSheetLaminetAUsageID.ColumnName] =
-                _BindManager.CurrentRow[ProdSheetLaminetAUsageDTableBase.ProdSheetLaminetAUsageID.ColumnName];
+            dr[ProdSheetLaminetAUsageDTableBase.ProdSheetLaminetAUsageHID.ColumnName] =
+                _BindManager.CurrentRow[ProdSheetLaminetAUsageHTableBase.ProdSheetLaminetAUsageHID.ColumnName];
 
             // Inserting into the table and rebinding moves the selection, so MoveTo puts the
             // cursor back on the inserted row.
@@ -472,6 +472,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             gridRows.MoveTo(curRow);
 
 
+        }
+
+        private double GetRowSequence(int row)
+        {
+            object val = gridRows.GetRow(row).Cells["GRIDROW"].Value;
+            if (val == null || val == DBNull.Value)
+                return GetGridRowVal(row);
+            return Convert.ToDouble(val);
         }
 
         /// <summary>
