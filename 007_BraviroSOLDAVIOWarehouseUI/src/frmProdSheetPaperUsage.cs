@@ -488,9 +488,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
             if (gridRows.GetRow(gridRows.Row).RowType == RowType.Record)
             {
-                cur = Convert.ToDouble(gridRows.GetRow(gridRows.Row).Cells["GRIDROW"].Value);
+                cur = GetRowSequence(gridRows.Row);
                 if (gridRows.Row >= 1)
-                    down = Convert.ToDouble(gridRows.GetRow(gridRows.Row - 1).Cells["GRIDROW"].Value);
+                    down = GetRowSequence(gridRows.Row - 1);
                 else
                     down = cur - 1;
             }
@@ -498,7 +498,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             {
                 if (gridRows.Row > 0)
                 {
-                    cur = Math.Ceiling(Convert.ToDouble(gridRows.GetRow(gridRows.Row - 1).Cells["GRIDROW"].Value)) + 1;
+                    cur = Math.Ceiling(GetRowSequence(gridRows.Row - 1)) + 1;
                     down = cur;
                 }
                 else
@@ -525,6 +525,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             dt.Rows.InsertAt(dr, newRow);
             gridRows.SetDataSource(dt);
             gridRows.MoveTo(newRow);
+        }
+
+        private double GetRowSequence(int row)
+        {
+            object val = gridRows.GetRow(row).Cells["GRIDROW"].Value;
+            if (val == null || val == DBNull.Value)
+                return GetGridRowVal(row);
+            return Convert.ToDouble(val);
         }
 
         private void DeleteSelectedRows()

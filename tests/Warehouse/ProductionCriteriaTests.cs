@@ -143,6 +143,42 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void PaperUsageMenuInsertsAboveARowBegunOnTheNewRowLine()
+        {
+            string code = "PN" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string sql = "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)";
+            long first = Insert(sql, code + "A"), second = Insert(sql, code + "B");
+            long shift = Shift("شیفت درج بالا");
+            frmProdSheetPaperUsage form = new frmProdSheetPaperUsage();
+            try
+            {
+                form.Show();
+                UltraNavigator nav = NewPaperUsage(form, code, shift);
+                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                // A record begun on the new-row line has no sequence until the grid is left; the menu inserts above it.
+                grid.MoveToNewRecord();
+                Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(first));
+                Type(grid, "ProdSheetPaperUsageDTotalUsage", c => c.Text = "30");
+                grid.UpdateData();
+                grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "درج رديف").PerformClick();
+                Assert.Equal(2, grid.RowCount);
+                Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(second));
+                foreach (string key in new[] { "ProdSheetPaperUsageDTotalUsage", "ProdSheetPaperUsageDGetWarehouse", "ProdSheetPaperUsageDFirstWastage", "ProdSheetPaperUsageDEndWastage" })
+                    Type(grid, key, c => c.Text = "1");
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            DataTable saved = Query(
+                "SELECT d.WHArticleID FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
+                "WHERE h.ProdSheetPaperUsageNo = @p0 ORDER BY d.ProdSheetPaperUsageDSequence", code);
+            Assert.Equal(new[] { second, first }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
+        }
+
+        [Fact]
         public void ShiftCalculationListDropsDownOnAClickAndItsNullEntryIsNoShift()
         {
             long shift = Shift("شیفت تهی");
