@@ -148,7 +148,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             col.Caption = "کد و نام کالا";
             col.Key = "WareAricleCode";
             col.EditType = EditType.LookUp;
-            col.OwnerDrawnMode = ColumnOwnerDrawnMode.RowNumber;
+            col.OwnerDrawnMode = ColumnOwnerDrawnMode.None;
             col.HeaderAlignment = TextAlignment.Center;
             col.LookupCodeDataMember = ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode.ColumnName;
             col.DataMember = ProdSheetReportSliterArticleUsageTableBase.WHArticleNameCode.ColumnName;
