@@ -107,7 +107,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
 
 
-            if (e.Column.Key == WarehouseCardexTableBase.ProdOrderNo.ColumnName)
+            if (e.Column.Key == WarehouseCardexTableBase.ProdOrderNo.ColumnName
+                && gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.ProdOrderNo.ColumnName].Value != DBNull.Value)
             {
                 SetArticleWithProdId(Convert.ToInt64(
                     gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.ProdOrderNo.ColumnName].Value
@@ -130,15 +131,17 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
 
             // The computed total is enter price times entered amount. For example, a price of 12.5
-            // and an amount of 4 give 50. The check covers null on the declared value and on the
-            // price, but it reads WHCardexValueEnter without checking it. CalcSumPrice then runs
-            // even if the product was not recomputed.
+            // and an amount of 4 give 50. The check covers null on the declared value, on the
+            // price and on WHCardexValueEnter. CalcSumPrice then runs even if the product was not
+            // recomputed.
             if ((e.Column.Key == WarehouseCardexTableBase.WHCardexValueEnter.ColumnName
             || e.Column.Key == WarehouseCardexTableBase.WHCardexPriceEnter.ColumnName
             || e.Column.Key == WarehouseCardexTableBase.WHCardexPriceEnterFactor.ColumnName
             ) && wmianDocsType == WMianDocsTypes.EnterDocs)
             {
                 if (gridRows.GetRow(gridRows.Row).Cells["WHCardexDeclareValue"].Value != null 
+                    && gridRows.GetRow(gridRows.Row).Cells["WHCardexValueEnter"].Value != null
+                    && gridRows.GetRow(gridRows.Row).Cells["WHCardexValueEnter"].Value != DBNull.Value
                     && gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.WHCardexPriceEnter.ColumnName].Value != null 
                     && !(gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.WHCardexPriceEnter.ColumnName].Value == DBNull.Value))
                     gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.WHCardexPriceEnterCalc.ColumnName].Value =
@@ -159,12 +162,19 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     var artid = gridRows.GetRow().Cells["WHArticleID"].Value;
                     var doc = gridRows.GetRow().Cells["WHParentDocsNo"].Value;
                     if (doc == null || artid == null || doc == DBNull.Value || artid == DBNull.Value )
+                    {
+                        gridRows.GetRow().Cells["WHParentCardexID"].Value = null;
+                        gridRows.GetRow().Cells[WarehouseCardexTableBase.ParentWHDocDate.ColumnName].Value = null;
                         return ;
+                    }
 
-                    // Leaving early keeps any earlier WHParentCardexID, so a parent document with
-                    // no line for this article keeps the old link.
+                    // Leaving early clears WHParentCardexID, the document number and its date, so a
+                    // parent document with no line for this article keeps no old link.
                     if (warehouseCardex.GetWHParentCardexID(doc, artid) == null)
                     {
+                        gridRows.GetRow().Cells["WHParentCardexID"].Value = null;
+                        gridRows.GetRow().Cells["WHParentDocsNo"].Value = null;
+                        gridRows.GetRow().Cells[WarehouseCardexTableBase.ParentWHDocDate.ColumnName].Value = null;
                         return;
                     }
                     var o = warehouseCardex.GetWHParentCardexID(doc, artid)["WHCardexID"];
@@ -196,7 +206,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 if (gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.ProdOrderNo.ColumnName].Value != null
             && !(gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.ProdOrderNo.ColumnName].Value == DBNull.Value))
                 {
-                    if (Convert.ToDouble(gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.WHCardexValueExit.ColumnName].Value)
+                    if (Utility.ConvertObjectToDouble(gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.WHCardexValueExit.ColumnName].Value)
                         > GetUsedPOrderValue(Convert.ToInt64(gridRows.GetRow(gridRows.Row).Cells[WarehouseCardexTableBase.ProdOrderNo.ColumnName].Value)))
                     {
                         // Answering No resets the exit amount to 0 and moves the current column
@@ -214,8 +224,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             }
 
             // This runs after the return-document block above, so the date is read from the
-            // WHParentCardexID that block may have just set. If that block returned early, the
-            // date comes from the old ID.
+            // WHParentCardexID that block may have just set. If that block returned early, it
+            // has already cleared the date.
             if (e.Column.Key == "WHParentDocsNo")
             {
                 gridRows.GetRow().Cells[WarehouseCardexTableBase.ParentWHDocDate.ColumnName].Value = GetDocDate(gridRows.GetRow().Cells[WarehouseCardexTableBase.WHParentCardexID.ColumnName].Value);

@@ -50,6 +50,26 @@ namespace Braviro.Tests.Warehouse
             });
         }
 
+        [Fact]
+        public void DeliveredAmountOfAPricedReceiptRowCanBeCleared()
+        {
+            SavedReceipt((nav, typeRow, wh) =>
+            {
+                frmWareDoc form = (frmWareDoc)nav.FindForm();
+                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                MethodInfo cellUpdated = typeof(frmWareDoc).GetMethod("gridRows_CellUpdated", BindingFlags.Instance | BindingFlags.NonPublic);
+                nav.PerformClick(nav.btnEdit);
+                grid.SetValue("WHCardexPriceEnter", 10m);
+                cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WHCardexPriceEnter"]) });
+                Assert.Equal(70m, Convert.ToDecimal(grid.GetValue("WHCardexPriceEnterCalc")));
+                // مقدار تحویلی cleared: the cell holds a database null.
+                grid.SetValue("WHCardexValueEnter", DBNull.Value);
+                cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WHCardexValueEnter"]) });
+                Assert.Equal(DBNull.Value, grid.GetValue("WHCardexValueEnter"));
+                Answering(() => nav.PerformClick(nav.btnCancel));
+            });
+        }
+
         /// <summary>A receipt of one row (quantity 7) typed and saved; then runs with its navigator,
         /// a way to type another row of the article (quantity and value) and the warehouse.</summary>
         private static void SavedReceipt(Action<UltraNavigator, Action<decimal>, long> then)
@@ -140,6 +160,50 @@ namespace Braviro.Tests.Warehouse
             }
             finally { form.Dispose(); }
             Assert.Equal(opening, Convert.ToInt64(Scalar("SELECT c.WHParentCardexID FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WHID = @p0 AND d.WMinnorDocsID = 8 AND c.WHArticleID = @p1", wh, held)));
+        }
+
+        [Fact]
+        public void AReturnMovedToADocumentWithoutItsArticleAsksForTheDocumentAgain()
+        {
+            string code = "Q" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, 'تحویل دهنده')", code);
+            long wh = Insert("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) VALUES (@p0, @p1, 'انبار', 1)", contact, code);
+            long unit = Insert("INSERT INTO GenMeasurementUnits (GenMeasureUnitName, GenMeasureDecimalPoint, GenMeasureIsCompound, GenMeasureType) VALUES ('عدد', 0, 0, 5)");
+            string sqlArticle = "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, @p1, @p0, 1, 0)";
+            long[] articles = { Insert(sqlArticle, code + "A", unit), Insert(sqlArticle, code + "B", unit) };
+            long period = App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, @p0, @p1, 1, 'Q')",
+                new DateTime(2044, 3, 20), new DateTime(2045, 3, 20));
+            // Receipt 1 holds article A, receipt 2 article B.
+            long[] receipts = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                receipts[i] = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WMainDocCode, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
+                    "VALUES (@p0, @p1, @p2, 5, 1, '1', @p3, @p4, 1, 0, @p3)", wh, contact, period, i + 1, new DateTime(2044, 5, 1));
+                Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHID, WarePeriodID, WHCardexQty, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexPriceEnter, WHCardexEffectiveDate, WHCardexSequence) " +
+                    "VALUES (@p0, @p1, @p2, @p3, @p4, 10, 10, 10, 0, 100, @p5, 1)", articles[i], unit, receipts[i], wh, period, new DateTime(2044, 5, 1));
+            }
+            Insert("INSERT INTO WareDocAccess (WHID, WMinnorDocsID) VALUES (@p0, 9)", wh);
+
+            frmWareDoc form = new frmWareDoc(WMianDocsTypes.ReturnFromWare);
+            try
+            {
+                UltraNavigator nav = NewDocument(form, wh, new DateTime(2044, 6, 1), contact, 9L);
+                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                MethodInfo cellUpdated = typeof(frmWareDoc).GetMethod("gridRows_CellUpdated", BindingFlags.Instance | BindingFlags.NonPublic);
+                AddLine(grid, "WHArticleID", articles[0], "WareAricleCode", code + "A", "UnitID", unit, "UnitName", "عدد",
+                    "WHCardexQty", 1m, "WHCardexValueExit", 1m);
+                // A row of article A returned to receipt 1 (linked to its line), then moved to receipt 2.
+                foreach (long receipt in receipts)
+                {
+                    grid.SetValue("WHParentDocsNo", receipt);
+                    cellUpdated.Invoke(form, new object[] { grid, new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["WHParentDocsNo"]) });
+                    grid.UpdateData();
+                }
+                Assert.Equal(new[] { "لطفا شماره رسید را وارد کنيد" }, ReadingMessageBoxes(() => nav.PerformClick(nav.btnOk)));
+                Answering(() => nav.PerformClick(nav.btnCancel));
+            }
+            finally { form.Dispose(); }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM WareDocs WHERE WHID = @p0 AND WMinnorDocsID = 9", wh)));
         }
 
         /// <summary>The screen shown on the warehouse and a document started (جدید) with its date,
