@@ -187,7 +187,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
       DataRowBase row = GetProductionOrederById(prodOrderId);
       // Article, quantity and unit are filled only when the order has a product code. The contract
       // code is handled separately below, so either can be set without the other.
-      if (row[ProductionOrders2TableBase.ProductCode.ColumnName] != null)
+      if (row[ProductionOrders2TableBase.ProductCode.ColumnName] != null && row[ProductionOrders2TableBase.ProductCode.ColumnName] != DBNull.Value)
       {
         long aid = Convert.ToInt64(row[ProductionOrders2TableBase.ProductCode.ColumnName]);
         double prodorderQty = Convert.ToDouble(row[ProductionOrders2TableBase.ProdOrderQty.ColumnName]);
