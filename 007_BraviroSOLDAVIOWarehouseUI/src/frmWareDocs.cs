@@ -95,7 +95,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private void InitcmbWHID()
         {
             cmbWHID.DisplayMember = WarehouseInfoTableBase.WHName.ColumnName;
-            cmbWHID.ValueMember = WarehouseInfoTableBase.WHName.ColumnName;
+            cmbWHID.ValueMember = WarehouseInfoTableBase.WHID.ColumnName;
             cmbWHID.DataMember = WareDocsTable.WHID.ColumnName;
         }
         private void InitcmbWHContactID()
