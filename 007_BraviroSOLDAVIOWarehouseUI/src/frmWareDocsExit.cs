@@ -458,9 +458,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			double minRow, maxRow;
 			if(gridRows.GetRow(gridRows.Row).RowType == RowType.Record)
 			{
-				maxRow = Convert.ToDouble(gridRows.GetRow(gridRows.Row).Cells["GRIDROW"].Value);
+				maxRow = GetSequenceAt(gridRows.Row);
 				if(gridRows.Row >= 1)
-					minRow = Convert.ToDouble(gridRows.GetRow(gridRows.Row-1).Cells["GRIDROW"].Value);
+					minRow = GetSequenceAt(gridRows.Row-1);
 				else
 					minRow = maxRow - 1;
 			}
@@ -471,7 +471,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 				// On an empty grid it is 0.
 				if(gridRows.Row > 0)
 				{
-					maxRow = Math.Ceiling(Convert.ToDouble(gridRows.GetRow(gridRows.Row-1).Cells["GRIDROW"].Value)) + 1;
+					maxRow = Math.Ceiling(GetSequenceAt(gridRows.Row-1)) + 1;
 					minRow = maxRow;
 				}
 				else
@@ -503,6 +503,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			gridRows.MoveTo(r);
 			
 		}
+
+        private double GetSequenceAt(int row)
+        {
+            object v = gridRows.GetRow(row).Cells["GRIDROW"].Value;
+            if(v == null || v == System.DBNull.Value)
+                return GetGridRowVal(row);
+            return Convert.ToDouble(v);
+        }
 
         private void DeleteSelectedRows()
         {
