@@ -302,16 +302,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
             #region ProdSheetReportChop GUID
             // The identifier is set on the in-memory rows that are passed to the save below. It is
-            // also written straight to the database for each report with its own query, before the
-            // documents themselves are saved.
+            // also written straight to the database for each report with its own query, once the
+            // documents themselves have been saved.
             for (i = 0; i < prodReportTable.Rows.Count; i++)
             {
                 prodReportTable.Rows[i][ProdSheetReportChopTableBase.ProdSheetReportChopGUIDEnter.ColumnName] = guidID;
-
-                string sqlCmd = string.Format("UPDATE ProdSheetReportChop SET {0} = '{1}' Where {2} = {3}",
-                ProdSheetReportChopTableBase.ProdSheetReportChopGUIDEnter.ColumnName, guidID, ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName, Convert.ToInt64(prodReportTable.Rows[i][ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName]));
-
-                ImportExportCommon.ExecuteQueryScalar(connStr, sqlCmd);
             }
             #endregion
 
@@ -331,7 +326,16 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             WareDocsBFL benefit = new WareDocsBFL();
             // The result of the save picks the message. Both outcomes use the same icon.
             if (benefit.SaveEnterAndExitAndWastageForProdSheetReportDocs(listDT, cardexListForDT, prodReportTable))
+            {
+                for (i = 0; i < prodReportTable.Rows.Count; i++)
+                {
+                    string sqlCmd = string.Format("UPDATE ProdSheetReportChop SET {0} = '{1}' Where {2} = {3}",
+                    ProdSheetReportChopTableBase.ProdSheetReportChopGUIDEnter.ColumnName, guidID, ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName, Convert.ToInt64(prodReportTable.Rows[i][ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName]));
+
+                    ImportExportCommon.ExecuteQueryScalar(connStr, sqlCmd);
+                }
                 MGS.Infra.UI.Messages.MessageBox.ShowMessage(@".عملیات با موفقیت انجام شد", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            }
             else
                 MGS.Infra.UI.Messages.MessageBox.ShowMessage(@".انجام عملیات ناموفق بود ", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
