@@ -573,15 +573,15 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			double prevval,value;
 			if(this.gridRows.GetRow(this.gridRows.Row).RowType == Janus.Windows.GridEX.RowType.Record)
 			{
-				value = Convert.ToDouble(this.gridRows.GetRow(this.gridRows.Row).Cells["GRIDROW"].Value);
+				value = GetSequenceAt(this.gridRows.Row);
 				if(this.gridRows.Row < 1)
 					prevval = value -1;
 				else
-					prevval = Convert.ToDouble(this.gridRows.GetRow(this.gridRows.Row -1).Cells["GRIDROW"].Value);
+					prevval = GetSequenceAt(this.gridRows.Row -1);
 			}
 			else if(this.gridRows.Row > 0)
 			{
-				value = Math.Ceiling(Convert.ToDouble(this.gridRows.GetRow(this.gridRows.Row - 1).Cells["GRIDROW"].Value))+1;
+				value = Math.Ceiling(GetSequenceAt(this.gridRows.Row - 1))+1;
 				prevval = value;
 			}
 			else
@@ -605,6 +605,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			this.gridRows.SetDataSource(dt);
 
 			this.gridRows.MoveTo(insertRow);
+		}
+
+		private double GetSequenceAt(int row)
+		{
+			object v = this.gridRows.GetRow(row).Cells["GRIDROW"].Value;
+			if(v == null || v == System.DBNull.Value)
+				return GetGridRowVal(row);
+			return Convert.ToDouble(v);
 		}
 
 		private void DeleteSelectedRows()
