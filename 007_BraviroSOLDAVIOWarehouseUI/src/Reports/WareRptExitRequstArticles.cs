@@ -32,7 +32,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestCode.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.LessThanOrEqualCriteria))] = null;
-            FilterParameters[string.Format("{0}/{1}", WareContactsInfoTableBase.WHContactName.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
+            FilterParameters[string.Format("{0}/{1}", WareContactsInfoTableBase.WHContactID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
@@ -66,7 +66,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestCode.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = filterFormParameters["XMLDocFrom"];
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = filterFormParameters["XMLDocDateFrom"];
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.LessThanOrEqualCriteria))] = filterFormParameters["XMLDocDateTo"];
-            FilterParameters[string.Format("{0}/{1}", WareContactsInfoTableBase.WHContactName.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLConatct"];
+            FilterParameters[string.Format("{0}/{1}", WareContactsInfoTableBase.WHContactID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLConatct"];
             FilterParameters[string.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLWhouse"];
             FilterParameters[string.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLArticle"];
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLDocType"];
