@@ -49,7 +49,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[String.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestCode.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.GreaterThanOrEqualCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.LessThanOrEqualCriteria))] = null;
-            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactName.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
+            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[String.Format("{0}/{1}", WareExitRequestTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
@@ -65,7 +65,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[String.Format("{0}/{1}", WareExitRequestTableBase.WareExitRequestConfirmDate.ColumnName, Convert.ToInt32(CriteriaTypes.LessThanOrEqualCriteria))] = filterFormParameters["XMLDocDateTo"];
             // The requesting unit filter is an In criterion on the contact name column, not on an
             // id, so matching depends on the name values the form supplies.
-            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactName.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLConatct"];
+            FilterParameters[String.Format("{0}/{1}", WareContactsInfoTableBase.WHContactID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLConatct"];
             FilterParameters[String.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLWhouse"];
             FilterParameters[String.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLArticle"];
             FilterParameters[String.Format("{0}/{1}", WareExitRequestTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLDocType"];
