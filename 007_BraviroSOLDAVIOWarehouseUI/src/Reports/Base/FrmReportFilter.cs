@@ -53,7 +53,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports.Base
                 cmbPeriod.DropDownStyle = ComboBoxStyle.DropDownList;
                 cmbPeriod.DisplayMember = WarePeriodsInfoTableBase.WarePeriodComment.ColumnName;
                 cmbPeriod.ValueMember = WarePeriodsInfoTableBase.WarePeriodID.ColumnName;
-                cmbPeriod.DataSource = new WarePeriodsInfoBFL().GetAll();
+                cmbPeriod.DataSource = (DataTable)new WarePeriodsInfoBFL().GetAll();
                 AddField("دوره انبار", cmbPeriod);
                 cmbPeriod.BindingContext = BindingContext;
                 if (App.CurrentWarePeriodID > 0)
