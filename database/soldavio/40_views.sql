@@ -2042,9 +2042,10 @@ LEFT JOIN `SuppliersInfo` s ON s.`SupplierID` = c.`SupplierID`
 LEFT JOIN `SalesCustomersInfo` k ON k.`CustomerID` = c.`CustomerID`
 LEFT JOIN `v_StaffsInfo` f ON f.`StaffID` = c.`StaffID`;
 
--- Suppliers with their city.
+-- Suppliers with their city, and the warehouse contact kept for each (the report filters on it).
 CREATE OR REPLACE VIEW `v_rpt_SupplierInfo` AS
 SELECT s.`SupplierID`,
+       k.`WHContactID`,
        s.`CityID`,
        s.`FinAccIndependentID`,
        s.`SupplierCode`,
@@ -2071,7 +2072,8 @@ SELECT s.`SupplierID`,
        n.`CountryPreTel`
 FROM `SuppliersInfo` s
 LEFT JOIN `GenCities` c ON c.`CityID` = s.`CityID`
-LEFT JOIN `GenCountries` n ON n.`CountryID` = c.`CountryID`;
+LEFT JOIN `GenCountries` n ON n.`CountryID` = c.`CountryID`
+LEFT JOIN `WareContactsInfo` k ON k.`SupplierID` = s.`SupplierID`;
 
 -- Staff list.
 CREATE OR REPLACE VIEW `v_rpt_StaffsInfo` AS

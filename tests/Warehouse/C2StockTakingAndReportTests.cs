@@ -280,6 +280,23 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void SupplierReportListsTheChosenSupplier()
+        {
+            string name = "C2 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long supplier = Insert("INSERT INTO SuppliersInfo (CityID, SupplierCode, SupplierName) VALUES (1, @p0, @p0)", name);
+            long contact = Insert("INSERT INTO WareContactsInfo (SupplierID, WHContactCode, WHContactName) VALUES (@p0, @p1, @p1)", supplier, name);
+            try
+            {
+                DataTable rows = RowsForContact(new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptSuppliersInfo(), name);
+                Assert.Equal(new[] { supplier }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["SupplierID"])));
+            }
+            finally
+            {
+                Query("DELETE FROM WareContactsInfo WHERE WHContactID = @p0; DELETE FROM SuppliersInfo WHERE SupplierID = @p1; SELECT 1", contact, supplier);
+            }
+        }
+
+        [Fact]
         public void PurchaseOrderListWithNoNumberListsTheOrders()
         {
             OnSupplierOrderReport(FrmRptFilter.ReportTypes.RptSupplierOrdersList, "17", "(@p0, @p1, '1', 5)", (ctrl, wh, order) =>
