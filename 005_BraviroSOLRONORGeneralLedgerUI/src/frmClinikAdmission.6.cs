@@ -35,9 +35,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             if (_BindManager.CurrentRow != null)
             {
-                // The balance check runs only when the grid row is already flagged as discharged.
-                // A row that is not yet discharged goes straight to the discharge update below.
-                if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
+                // A row not yet discharged is neither discharged nor printed while a balance
+                // remains. A row already discharged is printed again.
+                if (!Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
                 {
                     if (HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
                     {
@@ -254,7 +254,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         }
 
         /// <summary>
-        /// Unlike the print buttons, the balance check here applies while the row is not yet
+        /// As with the print buttons, the balance check applies while the row is not yet
         /// discharged. The update below then always writes the discharge fields, even for an
         /// admission already discharged.
         /// </summary>
@@ -442,7 +442,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             if (_BindManager.CurrentRow != null)
             {
-                if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
+                if (!Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
                 {
                     if (HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
                     {
@@ -526,7 +526,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             {
                 var admissionBfl = new Braviro.SOLRONOR.BizFacadeLayer.ClinikAdmissionBFL();
 
-                if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
+                if (!Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
                 {
                     if (HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
                     {
