@@ -1,4 +1,4 @@
--- Reference rows the production report screens read (helper W3).
+-- Reference rows the production report screens read.
 -- 190: production order status of a production report (FrmProdSheetReportLaminet, FrmProdSheetReportChop,
 -- FrmProdSheetReportSliter). The laminate report uses the status code as the combo index, so the
 -- codes start at 0.

@@ -13,7 +13,7 @@ using static Braviro.Tests.Warehouse.ProductionCriteriaTests;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Clinic jobs of issue 17: drug rows typed count first, repeat settlements, the program after an invoice; an account code typed in a voucher.</summary>
+    /// <summary>Clinic jobs: drug rows typed count first, repeat settlements, the program after an invoice; an account code typed in a voucher.</summary>
     [Collection("solronor")]
     public class L17ClinikTests
     {

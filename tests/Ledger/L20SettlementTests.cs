@@ -11,7 +11,7 @@ using static Braviro.Tests.Warehouse.ProductionCriteriaTests;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Issue 20: a settlement after کپی احکام still counts the days of the decree the copy closed, up to the copy;
+    /// <summary>A settlement after کپی احکام still counts the days of the decree the copy closed, up to the copy;
     /// a leave counts the days typed for it on the leave screen.</summary>
     [Collection("solronor")]
     public class L20SettlementTests

@@ -10,7 +10,7 @@ using static Braviro.Tests.Data.DbFixture;
 
 namespace Braviro.Tests.Warehouse
 {
-    /// <summary>The base-data and request screens of helper W2, driven through their own controls.</summary>
+    /// <summary>The base-data and request screens, driven through their own controls.</summary>
     [Collection("db")]
     public class W2ScreensTests
     {
