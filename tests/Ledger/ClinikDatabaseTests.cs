@@ -19,7 +19,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>Clinic jobs whose numbers, prices and rows the database keeps, driven through their screens as MainForm opens them.</summary>
     [Collection("solronor")]
-    public class L6ClinikDatabaseTests
+    public class ClinikDatabaseTests
     {
         /// <summary>The data the report stand-in last showed for the named report; its window is closed.</summary>
         private static DataTable Shown(string report)
@@ -88,7 +88,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void InvoiceOpensForAnAdmissionAndTheManualInvoicePrints() { Run(typeof(L6ClinikDatabaseTests), nameof(Invoices)); }
+        public void InvoiceOpensForAnAdmissionAndTheManualInvoicePrints() { Run(typeof(ClinikDatabaseTests), nameof(Invoices)); }
 
         public static void ReceiptNumbers()
         {
@@ -118,7 +118,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ReceiptsAreNumberedInTurn() { Run(typeof(L6ClinikDatabaseTests), nameof(ReceiptNumbers)); }
+        public void ReceiptsAreNumberedInTurn() { Run(typeof(ClinikDatabaseTests), nameof(ReceiptNumbers)); }
 
         public static void DrugPrice()
         {
@@ -157,7 +157,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ExtraDrugBoxShowsTheDrugsLatestPrice() { Run(typeof(L6ClinikDatabaseTests), nameof(DrugPrice)); }
+        public void ExtraDrugBoxShowsTheDrugsLatestPrice() { Run(typeof(ClinikDatabaseTests), nameof(DrugPrice)); }
 
         public static void ShiftF3OnLastDrug()
         {
@@ -176,7 +176,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ShiftF3OnTheLastRecordStaysThere() { Run(typeof(L6ClinikDatabaseTests), nameof(ShiftF3OnLastDrug)); }
+        public void ShiftF3OnTheLastRecordStaysThere() { Run(typeof(ClinikDatabaseTests), nameof(ShiftF3OnLastDrug)); }
 
         public static void DeputyReport()
         {
@@ -188,7 +188,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void DeputyReportFindsTheAdmissionOfThePeriodTyped() { Run(typeof(L6ClinikDatabaseTests), nameof(DeputyReport)); }
+        public void DeputyReportFindsTheAdmissionOfThePeriodTyped() { Run(typeof(ClinikDatabaseTests), nameof(DeputyReport)); }
 
         public static void DoctorReport()
         {
@@ -204,7 +204,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void DoctorInvoiceTotalsPreviewFromTheirMenuItem() { Run(typeof(L6ClinikDatabaseTests), nameof(DoctorReport)); }
+        public void DoctorInvoiceTotalsPreviewFromTheirMenuItem() { Run(typeof(ClinikDatabaseTests), nameof(DoctorReport)); }
 
         public static void SettingsEntry()
         {
@@ -225,6 +225,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void SettingsListEntryAdded() { Run(typeof(L6ClinikDatabaseTests), nameof(SettingsEntry)); }
+        public void SettingsListEntryAdded() { Run(typeof(ClinikDatabaseTests), nameof(SettingsEntry)); }
     }
 }

@@ -10,7 +10,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>The admission payment dialog and the person master, driven through their controls.</summary>
     [Collection("solronor")]
-    public class L3ClinikScreenTests
+    public class AdmissionPaymentAndPersonTests
     {
         private static object Admission(string column)
         {
@@ -45,7 +45,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void AdmissionPaymentsUpdateThePaidTotalAndTheBalance() { Run(typeof(L3ClinikScreenTests), nameof(Payments)); }
+        public void AdmissionPaymentsUpdateThePaidTotalAndTheBalance() { Run(typeof(AdmissionPaymentAndPersonTests), nameof(Payments)); }
 
         public static void Person()
         {
@@ -70,6 +70,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void PersonSavedAsTheChosenKind() { Run(typeof(L3ClinikScreenTests), nameof(Person)); }
+        public void PersonSavedAsTheChosenKind() { Run(typeof(AdmissionPaymentAndPersonTests), nameof(Person)); }
     }
 }

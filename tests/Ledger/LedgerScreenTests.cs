@@ -15,7 +15,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>The voucher search and the ledger report filter, driven through their controls.</summary>
     [Collection("solronor")]
-    public class L2LedgerScreenTests
+    public class LedgerScreenTests
     {
         private const long Period = 9201;
 
@@ -75,7 +75,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void VoucherSearchFindsASavedVoucher() { Run(typeof(L2LedgerScreenTests), nameof(Search)); }
+        public void VoucherSearchFindsASavedVoucher() { Run(typeof(LedgerScreenTests), nameof(Search)); }
 
         public static void Balance()
         {
@@ -107,6 +107,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void BalanceReportFromTheFilterShowsTheAccountsFigures() { Run(typeof(L2LedgerScreenTests), nameof(Balance)); }
+        public void BalanceReportFromTheFilterShowsTheAccountsFigures() { Run(typeof(LedgerScreenTests), nameof(Balance)); }
     }
 }

@@ -14,7 +14,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>Rows typed into the grids of the personnel and base-data screens.</summary>
     [Collection("solronor")]
-    public class L6GridTests
+    public class PersonnelGridTests
     {
         /// <summary>Starts the edit of the current row's cell in this column and types the text into its editor.</summary>
         private static void Type(UltraGrid grid, string key, string text)
@@ -56,7 +56,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void VacationEndDateComesFromTheTypedDayCountOnTheNewRow() { Run(typeof(L6GridTests), nameof(Vacation)); }
+        public void VacationEndDateComesFromTheTypedDayCountOnTheNewRow() { Run(typeof(PersonnelGridTests), nameof(Vacation)); }
 
         public static void RequiredPerson()
         {
@@ -86,6 +86,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void PresenceRowWithoutItsPersonIsAskedForAndNotSaved() { Run(typeof(L6GridTests), nameof(RequiredPerson)); }
+        public void PresenceRowWithoutItsPersonIsAskedForAndNotSaved() { Run(typeof(PersonnelGridTests), nameof(RequiredPerson)); }
     }
 }

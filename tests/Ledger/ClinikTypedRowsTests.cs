@@ -15,7 +15,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>Clinic jobs: drug rows typed count first, repeat settlements, the program after an invoice; an account code typed in a voucher.</summary>
     [Collection("solronor")]
-    public class L17ClinikTests
+    public class ClinikTypedRowsTests
     {
         public static void DrugCountFirst()
         {
@@ -43,17 +43,17 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void DrugRowsTypedCountFirstAreSavedPricedByTheDrug() { Run(typeof(L17ClinikTests), nameof(DrugCountFirst)); }
+        public void DrugRowsTypedCountFirstAreSavedPricedByTheDrug() { Run(typeof(ClinikTypedRowsTests), nameof(DrugCountFirst)); }
 
         public static void RepeatSettlement()
         {
             const long period = 91704;
-            long person = L12ClinikJobsTests.Person("L17-TS");
+            long person = ClinikJobsTests.Person("L17-TS");
             Sql("DELETE d FROM ClinikTasviehDetail d JOIN ClinikTasviehHeader h ON h.TasviehHeaderId = d.TasviehHeaderId WHERE h.FinPeriodId = @P; DELETE FROM ClinikTasviehHeader WHERE FinPeriodId = @P;" +
                 "DELETE FROM ClinikHokm WHERE CustomerId = @C; DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P;" +
                 "INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES (@P, '2026-03-21', '2027-03-20', 'L17', 2, 1405);" +
                 "INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-03-21', '2026-04-29', 500000)", "@P", period, "@C", person);
-            L12ClinikJobsTests.InPeriod(period);
+            ClinikJobsTests.InPeriod(period);
             foreach (var kind in new[] { GeneralEnum.TasviehPersonelType.TasviehEydypersonel, GeneralEnum.TasviehPersonelType.TasviehmorakhasyPersonel })
             for (int i = 0; i < 2; i++)
                 using (var frm = new frmClinikTasviehPersonel(kind))
@@ -73,7 +73,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void SecondSettlementOfAKindOffersOnlyTheDaysTheFirstLeft() { Run(typeof(L17ClinikTests), nameof(RepeatSettlement)); }
+        public void SecondSettlementOfAKindOffersOnlyTheDaysTheFirstLeft() { Run(typeof(ClinikTypedRowsTests), nameof(RepeatSettlement)); }
 
         public static void VoucherAccountTyped()
         {
@@ -98,7 +98,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void VoucherRowTakesAnAccountCodeTyped() { Run(typeof(L17ClinikTests), nameof(VoucherAccountTyped)); }
+        public void VoucherRowTakesAnAccountCodeTyped() { Run(typeof(ClinikTypedRowsTests), nameof(VoucherAccountTyped)); }
 
         [Fact]
         public void ProgramKeepsRunningWhenAnUndisposedInvoiceThrowsOnTheFinalizerThread()

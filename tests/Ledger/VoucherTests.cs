@@ -14,7 +14,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>A voucher entered on the voucher screen: header and rows.</summary>
     [Collection("solronor")]
-    public class L3VoucherTests
+    public class VoucherTests
     {
         private const long Period = 9301;
 
@@ -66,6 +66,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void VoucherEnteredOnTheScreenIsSavedWithItsRows() { Run(typeof(L3VoucherTests), nameof(Voucher)); }
+        public void VoucherEnteredOnTheScreenIsSavedWithItsRows() { Run(typeof(VoucherTests), nameof(Voucher)); }
     }
 }

@@ -14,7 +14,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>The ledger/clinic program's start (App.Main) and its main window.</summary>
     [Collection("solronor")]
-    public class L1StartTests
+    public class LedgerStartTests
     {
         public static void RunMain()
         {
@@ -43,11 +43,11 @@ namespace Braviro.Tests.Ledger
         public void MainSignsInAndEndsAtTheValidationMessage()
         {
             // In a domain of its own: Main leaves its UI-thread handlers attached when it returns.
-            AppDomain domain = AppDomain.CreateDomain("L1Start", null, AppDomain.CurrentDomain.SetupInformation);
+            AppDomain domain = AppDomain.CreateDomain("LedgerStart", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
                 var runner = (SolronorDomain)domain.CreateInstanceAndUnwrap(typeof(SolronorDomain).Assembly.FullName, typeof(SolronorDomain).FullName);
-                runner.Invoke(typeof(L1StartTests).AssemblyQualifiedName, nameof(RunMain));
+                runner.Invoke(typeof(LedgerStartTests).AssemblyQualifiedName, nameof(RunMain));
             }
             finally
             {
@@ -100,6 +100,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void MainFormOpensEveryScreenFromItsMenu() { Run(typeof(L1StartTests), nameof(OpenEveryScreen)); }
+        public void MainFormOpensEveryScreenFromItsMenu() { Run(typeof(LedgerStartTests), nameof(OpenEveryScreen)); }
     }
 }

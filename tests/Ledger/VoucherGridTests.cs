@@ -15,7 +15,7 @@ namespace Braviro.Tests.Ledger
     /// <summary>Rows of the voucher screen entered by keyboard (Down pressed in the amount editor, rows
     /// typed) and deleted on its grid menu, one with a cell still being typed into.</summary>
     [Collection("solronor")]
-    public class L20VoucherGridTests
+    public class VoucherGridTests
     {
         private const long Period = 9401;
 
@@ -177,22 +177,22 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void DownInTheAmountEditorCommitsTheAmountAndStartsTheNextRow() { Run(typeof(L20VoucherGridTests), nameof(DownInAmount)); }
+        public void DownInTheAmountEditorCommitsTheAmountAndStartsTheNextRow() { Run(typeof(VoucherGridTests), nameof(DownInAmount)); }
 
         [Fact]
-        public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(L20VoucherGridTests), nameof(TypedRows)); }
+        public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(VoucherGridTests), nameof(TypedRows)); }
 
         [Fact]
-        public void AnAccountCodeTypedWithoutAClickIsTheOneSavedWhenTheScreensRightKeyArrives() { Run(typeof(L20VoucherGridTests), nameof(TypedAfterRight)); }
+        public void AnAccountCodeTypedWithoutAClickIsTheOneSavedWhenTheScreensRightKeyArrives() { Run(typeof(VoucherGridTests), nameof(TypedAfterRight)); }
 
         [Fact]
-        public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(L20VoucherGridTests), nameof(TypedDebitLast)); }
+        public void TheRowStartedUnderADebitTypedLastIsNotSaved() { Run(typeof(VoucherGridTests), nameof(TypedDebitLast)); }
 
         [Fact]
-        public void RowDeletedWhileItsCellIsEditedTakesTheTypedTextWithIt() { Run(typeof(L20VoucherGridTests), nameof(DeleteWhileEditing)); }
+        public void RowDeletedWhileItsCellIsEditedTakesTheTypedTextWithIt() { Run(typeof(VoucherGridTests), nameof(DeleteWhileEditing)); }
 
         [Fact]
-        public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(L20VoucherGridTests), nameof(DeleteAllPicked)); }
+        public void AllRowsPickedOnTheMenuAreDeleted() { Run(typeof(VoucherGridTests), nameof(DeleteAllPicked)); }
 
         public static void PastedRows()
         {
@@ -210,7 +210,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void RowsPastedIntoANewVoucherAreNumberedInTurn() { Run(typeof(L20VoucherGridTests), nameof(PastedRows)); }
+        public void RowsPastedIntoANewVoucherAreNumberedInTurn() { Run(typeof(VoucherGridTests), nameof(PastedRows)); }
 
         public static void F5UnderRowWithoutAmount()
         {
@@ -232,7 +232,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void F5InTheDebitEditorUnderARowWithoutAmountCopiesNothing() { Run(typeof(L20VoucherGridTests), nameof(F5UnderRowWithoutAmount)); }
+        public void F5InTheDebitEditorUnderARowWithoutAmountCopiesNothing() { Run(typeof(VoucherGridTests), nameof(F5UnderRowWithoutAmount)); }
 
         /// <summary>The test run with the errors a handler lets out while a key is typed, reported to
         /// the program's handler, gathered in the list it is given.</summary>
@@ -257,7 +257,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ACentreTypedThatMatchesNothingRaisesNoError() { Run(typeof(L20VoucherGridTests), nameof(UnknownCentre)); }
+        public void ACentreTypedThatMatchesNothingRaisesNoError() { Run(typeof(VoucherGridTests), nameof(UnknownCentre)); }
 
         public static void CentreRetyped()
         {
@@ -275,7 +275,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ACentrePickedThenRetypedAsOneThatMatchesNothingRaisesNoError() { Run(typeof(L20VoucherGridTests), nameof(CentreRetyped)); }
+        public void ACentrePickedThenRetypedAsOneThatMatchesNothingRaisesNoError() { Run(typeof(VoucherGridTests), nameof(CentreRetyped)); }
 
         public static void OkWhileEditing()
         {
@@ -298,9 +298,9 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void TheGridReachedByTabFromTheHeaderTakesTheRowsTyped() { Run(typeof(L20VoucherGridTests), nameof(TabbedIn)); }
+        public void TheGridReachedByTabFromTheHeaderTakesTheRowsTyped() { Run(typeof(VoucherGridTests), nameof(TabbedIn)); }
 
         [Fact]
-        public void OkClickedWhileTheLastAmountIsTypedSavesBothRows() { Run(typeof(L20VoucherGridTests), nameof(OkWhileEditing)); }
+        public void OkClickedWhileTheLastAmountIsTypedSavesBothRows() { Run(typeof(VoucherGridTests), nameof(OkWhileEditing)); }
     }
 }

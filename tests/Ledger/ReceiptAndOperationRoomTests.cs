@@ -12,7 +12,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>The receipt and operating-room screens, driven through their controls as MainForm opens them.</summary>
     [Collection("solronor")]
-    public class L5ClinikScreenTests
+    public class ReceiptAndOperationRoomTests
     {
         public static void Receipt()
         {
@@ -38,7 +38,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ReceiptSavedWithTheAccountTypedAsItsCode() { Run(typeof(L5ClinikScreenTests), nameof(Receipt)); }
+        public void ReceiptSavedWithTheAccountTypedAsItsCode() { Run(typeof(ReceiptAndOperationRoomTests), nameof(Receipt)); }
 
         public static void ChequeReceipt()
         {
@@ -58,7 +58,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ChequeReceiptReachedFromACashOneCannotBeDeleted() { Run(typeof(L5ClinikScreenTests), nameof(ChequeReceipt)); }
+        public void ChequeReceiptReachedFromACashOneCannotBeDeleted() { Run(typeof(ReceiptAndOperationRoomTests), nameof(ChequeReceipt)); }
 
         public static void OperationRoom()
         {
@@ -81,6 +81,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void OperationRoomRecordFoundByFileNumberAndItsTimesSaved() { Run(typeof(L5ClinikScreenTests), nameof(OperationRoom)); }
+        public void OperationRoomRecordFoundByFileNumberAndItsTimesSaved() { Run(typeof(ReceiptAndOperationRoomTests), nameof(OperationRoom)); }
     }
 }

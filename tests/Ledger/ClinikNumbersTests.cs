@@ -9,12 +9,12 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>The numbers the database gives new admissions and receipts, as their screens show them once saved.</summary>
     [Collection("solronor")]
-    public class L17NumbersTests
+    public class ClinikNumbersTests
     {
         public static void AdmissionNumbers()
         {
             const long period = 91701;
-            L12ClinikJobsTests.InPeriod(period);
+            ClinikJobsTests.InPeriod(period);
             Sql("DELETE FROM ClinikOperationRoom WHERE FinPeriodId = @P; DELETE FROM ClinikParts WHERE FinPeriodId = @P; DELETE FROM ClinikAdmission WHERE FinPeriodId = @P;" +
                 "DELETE FROM ClinikCustomersInfo WHERE CustomerCode = 'L17-DR'; DELETE FROM ClinikOpration WHERE OprationCode = 'L17-OP';" +
                 "INSERT INTO ClinikCustomersInfo (CustomerCode, CustomerFullName, CustomerTypeID, CustomerStatus) VALUES ('L17-DR', 'Dr Nadery', 3, 1);" +
@@ -22,14 +22,14 @@ namespace Braviro.Tests.Ledger
             long doctor = Convert.ToInt64(Sql("SELECT CustomerID FROM ClinikCustomersInfo WHERE CustomerCode = 'L17-DR'"));
             long operation = Convert.ToInt64(Sql("SELECT Id FROM ClinikOpration WHERE OprationCode = 'L17-OP'"));
             var clinical = new long[2];
-            using (frmClinikAdmission frm = L12ClinikJobsTests.AdmissionScreen())
+            using (frmClinikAdmission frm = ClinikJobsTests.AdmissionScreen())
             using (CloseDialogs(new System.Collections.Generic.List<string>(), 50))
             {
                 frm.Show();
                 // Two admissions saved one after the other: the boxes show each one's numbers at once.
                 for (int i = 0; i < 2; i++)
                 {
-                    L12ClinikJobsTests.TypeAdmission(frm, doctor, operation);
+                    ClinikJobsTests.TypeAdmission(frm, doctor, operation);
                     string code = Find<TextBox>(frm, "txtAdmissionCode").Text;
                     Assert.Equal("000000" + (i + 1), code);
                     clinical[i] = Convert.ToInt64(Find<TextBox>(frm, "txtClinicalCode").Text);
@@ -41,12 +41,12 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void NewAdmissionsNumberedOneAfterTheOtherAndShownAtOnce() { Run(typeof(L17NumbersTests), nameof(AdmissionNumbers)); }
+        public void NewAdmissionsNumberedOneAfterTheOtherAndShownAtOnce() { Run(typeof(ClinikNumbersTests), nameof(AdmissionNumbers)); }
 
         public static void ReceiptNumber()
         {
             const long period = 91702;
-            L12ClinikJobsTests.InPeriod(period);
+            ClinikJobsTests.InPeriod(period);
             Sql("DELETE FROM ClinikReceipt WHERE FinPeriodId = @P", "@P", period);
             using (frmReceipt frm = new frmReceipt())
             {
@@ -63,6 +63,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void SavedReceiptShowsTheNumberTheDatabaseGaveIt() { Run(typeof(L17NumbersTests), nameof(ReceiptNumber)); }
+        public void SavedReceiptShowsTheNumberTheDatabaseGaveIt() { Run(typeof(ClinikNumbersTests), nameof(ReceiptNumber)); }
     }
 }

@@ -14,17 +14,17 @@ namespace Braviro.Tests.Ledger
     /// <summary>A settlement after کپی احکام still counts the days of the decree the copy closed, up to the copy;
     /// a leave counts the days typed for it on the leave screen.</summary>
     [Collection("solronor")]
-    public class L20SettlementTests
+    public class SettlementTests
     {
         /// <summary>A person with one decree from 1405/07/01 (to endDate) in a period of their own.</summary>
         private static long Prepare(long period, string code, string endDate, long pay)
         {
-            long person = L12ClinikJobsTests.Person(code);
+            long person = ClinikJobsTests.Person(code);
             Sql("DELETE d FROM ClinikTasviehDetail d JOIN ClinikTasviehHeader h ON h.TasviehHeaderId = d.TasviehHeaderId WHERE h.FinPeriodId = @P; DELETE FROM ClinikTasviehHeader WHERE FinPeriodId = @P;" +
                 "DELETE FROM ClinikHokm WHERE CustomerId = @C; DELETE FROM ClinikVacations WHERE CustomerId = @C; DELETE FROM FinPeriodInfo WHERE FinPeriodID = @P;" +
                 "INSERT INTO FinPeriodInfo (FinPeriodID, FinPeriodStartDate, FinPeriodEndDate, FinPeriodDesc, FinPeriodStatus, FinPeriodYear) VALUES (@P, '2026-03-21', '2027-03-20', 'L20', 2, 1405);" +
                 "INSERT INTO ClinikHokm (CustomerId, HokmStatus, HokmStartDate, HokmEndDate, DailyHokmSalaryPrice) VALUES (@C, 1, '2026-09-23', @E, @D)", "@P", period, "@C", person, "@E", endDate, "@D", pay);
-            L12ClinikJobsTests.InPeriod(period);
+            ClinikJobsTests.InPeriod(period);
             return person;
         }
 
@@ -111,12 +111,12 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void SettlementAfterACopiedDecreeCountsTheDaysOfTheDecreeItClosed() { Run(typeof(L20SettlementTests), nameof(SettleAfterCopy)); }
+        public void SettlementAfterACopiedDecreeCountsTheDaysOfTheDecreeItClosed() { Run(typeof(SettlementTests), nameof(SettleAfterCopy)); }
 
         [Fact]
-        public void SettlementAfterCopyingAnOpenDecreeCountsItUpToTheCopy() { Run(typeof(L20SettlementTests), nameof(SettleAfterCopyOfOpenDecree)); }
+        public void SettlementAfterCopyingAnOpenDecreeCountsItUpToTheCopy() { Run(typeof(SettlementTests), nameof(SettleAfterCopyOfOpenDecree)); }
 
         [Fact]
-        public void LeaveSettlementCountsTheLeaveDaysTyped() { Run(typeof(L20SettlementTests), nameof(TypedLeave)); }
+        public void LeaveSettlementCountsTheLeaveDaysTyped() { Run(typeof(SettlementTests), nameof(TypedLeave)); }
     }
 }

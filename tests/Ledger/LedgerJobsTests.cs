@@ -17,7 +17,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>E-book periods, currency rates and asset purchases, typed into the screens MainForm opens.</summary>
     [Collection("solronor")]
-    public class L6LedgerJobsTests
+    public class LedgerJobsTests
     {
         /// <summary>Behind the licence check, as App.Main goes on: the settings, then MainForm, whose menu item opens the screen.</summary>
         private static Form Open(MainForm main, string item)
@@ -85,7 +85,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void EBookPeriodIsSavedAndEdited() { Run(typeof(L6LedgerJobsTests), nameof(EBookPeriod)); }
+        public void EBookPeriodIsSavedAndEdited() { Run(typeof(LedgerJobsTests), nameof(EBookPeriod)); }
 
         public static void CurrencyRate()
         {
@@ -115,7 +115,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void CurrencyRatesTypedForACurrencyAreSavedAndTheLatestIsUsed() { Run(typeof(L6LedgerJobsTests), nameof(CurrencyRate)); }
+        public void CurrencyRatesTypedForACurrencyAreSavedAndTheLatestIsUsed() { Run(typeof(LedgerJobsTests), nameof(CurrencyRate)); }
 
         public static void AssetPurchase()
         {
@@ -143,6 +143,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void AssetPurchaseTypedInTheGridIsSaved() { Run(typeof(L6LedgerJobsTests), nameof(AssetPurchase)); }
+        public void AssetPurchaseTypedInTheGridIsSaved() { Run(typeof(LedgerJobsTests), nameof(AssetPurchase)); }
     }
 }

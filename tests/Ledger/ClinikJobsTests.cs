@@ -15,7 +15,7 @@ namespace Braviro.Tests.Ledger
 {
     /// <summary>Clinic jobs (staff in/out, operating room, ward, productivity pay, settlements) through their screens.</summary>
     [Collection("solronor")]
-    public class L12ClinikJobsTests
+    public class ClinikJobsTests
     {
         /// <summary>The program's settings, in a financial period of the test's own.</summary>
         internal static void InPeriod(long period)
@@ -81,7 +81,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void StaffInOutDaySavedAndFoundAgain() { Run(typeof(L12ClinikJobsTests), nameof(InputOutput)); }
+        public void StaffInOutDaySavedAndFoundAgain() { Run(typeof(ClinikJobsTests), nameof(InputOutput)); }
 
         public static void OperationRoomRows()
         {
@@ -128,7 +128,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void OperationRoomRecordSavedWithAnOperationAndADrugRow() { Run(typeof(L12ClinikJobsTests), nameof(OperationRoomRows)); }
+        public void OperationRoomRecordSavedWithAnOperationAndADrugRow() { Run(typeof(ClinikJobsTests), nameof(OperationRoomRows)); }
 
         /// <summary>Admission L12-709 with its operating-room record in the period, and drug group L12-G (3 x 20,000); gives the group's id.</summary>
         private static long DrugGroupRecord(long period)
@@ -188,10 +188,10 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void OperationRoomRecordWithADrugGroupOpensWithItsOwnRows() { Run(typeof(L12ClinikJobsTests), nameof(DrugGroupShown)); }
+        public void OperationRoomRecordWithADrugGroupOpensWithItsOwnRows() { Run(typeof(ClinikJobsTests), nameof(DrugGroupShown)); }
 
         [Fact]
-        public void OperationRoomDrugGroupRowsSavedUnderTheRecord() { Run(typeof(L12ClinikJobsTests), nameof(DrugGroupRows)); }
+        public void OperationRoomDrugGroupRowsSavedUnderTheRecord() { Run(typeof(ClinikJobsTests), nameof(DrugGroupRows)); }
 
         /// <summary>
         /// The admission screen as its constructor builds it when its own date check passes: the
@@ -237,7 +237,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionRows)); }
+        public void AdmissionCreatedOperatingRoomAndWardRecordsFoundByTheirScreens() { Run(typeof(ClinikJobsTests), nameof(AdmissionRows)); }
 
         /// <summary>Admission L12-713 of Ali Moradi in the period, with its doctor and operation, as the SQL columns and values given add to it.</summary>
         private static void AdmissionOfPeriod(long period, string columns, string values)
@@ -272,7 +272,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void AdmissionEditedBeforeItsOperatingRoomRecordGivesItTheDeviceCountAndTimes() { Run(typeof(L12ClinikJobsTests), nameof(AdmissionDeviceAndTimes)); }
+        public void AdmissionEditedBeforeItsOperatingRoomRecordGivesItTheDeviceCountAndTimes() { Run(typeof(ClinikJobsTests), nameof(AdmissionDeviceAndTimes)); }
 
         public static void PrintWithBalance()
         {
@@ -291,7 +291,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void AdmissionWithABalanceIsNotDischargedByItsPrint() { Run(typeof(L12ClinikJobsTests), nameof(PrintWithBalance)); }
+        public void AdmissionWithABalanceIsNotDischargedByItsPrint() { Run(typeof(ClinikJobsTests), nameof(PrintWithBalance)); }
 
         /// <summary>The operating-room and ward screens find the admission by its file number.</summary>
         private static void FoundByTheirScreens(string code, string patient)
@@ -353,7 +353,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void NewAdmissionSavedWithItsOperatingRoomWardAndInvoiceRows() { Run(typeof(L12ClinikJobsTests), nameof(NewAdmission)); }
+        public void NewAdmissionSavedWithItsOperatingRoomWardAndInvoiceRows() { Run(typeof(ClinikJobsTests), nameof(NewAdmission)); }
 
         public static void Settlement()
         {
@@ -397,7 +397,7 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void SettlementSavedWithItsDetailRowsAndTextComment() { Run(typeof(L12ClinikJobsTests), nameof(Settlement)); }
+        public void SettlementSavedWithItsDetailRowsAndTextComment() { Run(typeof(ClinikJobsTests), nameof(Settlement)); }
 
         public static void ProductivitySearch()
         {
@@ -428,6 +428,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void ProductivityPaySearchedByItsMonths() { Run(typeof(L12ClinikJobsTests), nameof(ProductivitySearch)); }
+        public void ProductivityPaySearchedByItsMonths() { Run(typeof(ClinikJobsTests), nameof(ProductivitySearch)); }
     }
 }
