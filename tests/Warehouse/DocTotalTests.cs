@@ -12,7 +12,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>The document total of a receipt on frmWareDoc while its lines are typed.</summary>
     [Collection("db")]
-    public class W20DocTotalTests
+    public class DocTotalTests
     {
         [Fact]
         public void TotalCountsTheLineBeingTyped()

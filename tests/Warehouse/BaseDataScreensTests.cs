@@ -12,7 +12,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>The base-data and request screens, driven through their own controls.</summary>
     [Collection("db")]
-    public class W2ScreensTests
+    public class BaseDataScreensTests
     {
         [Fact]
         public void CountryAddedInTheGridIsSaved()

@@ -10,7 +10,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Browsing the article screen with its navigator shows the radios and section grids of the article it is on.</summary>
     [Collection("db")]
-    public class W20ArticleBrowseTests
+    public class ArticleBrowseTests
     {
         [Fact]
         public void NextShowsTheNextArticlesWarehouses()

@@ -18,7 +18,7 @@ namespace Braviro.Tests.Warehouse
     /// the accounting documents, each through its screen or report control.
     /// </summary>
     [Collection("db")]
-    public class C2StockTakingAndReportTests
+    public class StockTakingAndReportTests
     {
         private static int Status(long inventory)
         {

@@ -20,7 +20,7 @@ namespace Braviro.Tests.Warehouse
     /// python3-pyftpdlib, started on 127.0.0.1 on a free port for the test).
     /// </summary>
     [Collection("db")]
-    public class F2FtpTests
+    public class FtpTests
     {
         [Fact]
         public void FileSentFromFrmFtpAndBackupCopiedByRestoreArriveOnTheServer()

@@ -16,7 +16,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Issue documents from production reports, and the negative-stock and return-to lists.</summary>
     [Collection("db")]
-    public class W16ProdDocsReportsTests
+    public class ProdDocsReportsTests
     {
         [Fact]
         public void IssueFromPrintReportsChecksTheStockOfTheStoreItIsMadeIn()
@@ -132,10 +132,10 @@ namespace Braviro.Tests.Warehouse
                 foreach (var type in new[] { FrmRptFilter.ReportTypes.RptNegativeArticles, FrmRptFilter.ReportTypes.RptReturnToDocList })
                 {
                     FrmRptFilter filter;
-                    FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(type, s, out filter);
+                    FrmRptPrev prev = StockTakingAndReportTests.OpenReport(type, s, out filter);
                     try
                     {
-                        var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
+                        var ctrl = StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
                         ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
                         DataRow row = ((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0];
                         if (type == FrmRptFilter.ReportTypes.RptNegativeArticles)
@@ -155,10 +155,10 @@ namespace Braviro.Tests.Warehouse
             {
                 s.Doc(1, 5, 10, 0, 4.0);
                 FrmRptFilter filter;
-                FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptCardexDetailEnter, s, out filter, true);
+                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptCardexDetailEnter, s, out filter, true);
                 try
                 {
-                    var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevCardexDetailEnter>(prev);
+                    var ctrl = StockTakingAndReportTests.ReportControl<RptPrevCardexDetailEnter>(prev);
                     ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
                     UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
                     Assert.Equal(4.0, Convert.ToDouble(grid.GetRow(0).Cells["WHCardexPrice"].Value));
@@ -175,10 +175,10 @@ namespace Braviro.Tests.Warehouse
             {
                 s.Doc(1, 5, 10, 0, 4.0);
                 FrmRptFilter filter;
-                FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptEnterDocList, s, out filter, true);
+                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptEnterDocList, s, out filter, true);
                 try
                 {
-                    var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
+                    var ctrl = StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
                     ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
                     Assert.Equal(40.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"]));
                 }
@@ -194,10 +194,10 @@ namespace Braviro.Tests.Warehouse
                 // A return to the warehouse receives 2 at 4.
                 s.Doc(3, 8, 2, 0, 4.0);
                 FrmRptFilter filter;
-                FrmRptPrev prev = C2StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptReturnToDocList, s, out filter, true);
+                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptReturnToDocList, s, out filter, true);
                 try
                 {
-                    var ctrl = C2StockTakingAndReportTests.ReportControl<RptPrevWarehouseDocs_List>(prev);
+                    var ctrl = StockTakingAndReportTests.ReportControl<RptPrevWarehouseDocs_List>(prev);
                     ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
                     Assert.Equal(8.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"]));
                 }

@@ -13,7 +13,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>An article's warehouses on the article screen: the allowed ones ticked, the opening stock typed.</summary>
     [Collection("db")]
-    public class V11ArticleWarehousesTests
+    public class ArticleWarehousesTests
     {
         [Fact]
         public void WarehousesTickedOnAnEditedArticleAreSaved()

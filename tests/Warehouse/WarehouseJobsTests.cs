@@ -16,7 +16,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Warehouses, production orders, transfers, articles and export/import driven through their screens.</summary>
     [Collection("db")]
-    public class D11WarehouseJobsTests
+    public class WarehouseJobsTests
     {
         private static string Code(string prefix)
         {

@@ -12,7 +12,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Lookup and choice boxes: a box emptied by New reads as empty, so the first item of the list is written when chosen.</summary>
     [Collection("db")]
-    public class W16LookupTests
+    public class LookupTests
     {
         [Fact]
         public void NewArticleAfterOneWithAnotherUnitTakesTheFirstUnit()

@@ -13,11 +13,11 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Every enabled menu item and toolbar button of MainForm opens its screen without an exception.</summary>
     [Collection("db")]
-    public class W6MenuTests
+    public class WarehouseMenuTests
     {
         /// <summary>
         /// Not clicked: menuExitApp ends the program; restoreToolStripMenuItem copies a file from and
-        /// to the FTP server, which only F2FtpTests starts.
+        /// to the FTP server, which only FtpTests starts.
         /// </summary>
         private static readonly string[] Skipped = { "menuExitApp", "restoreToolStripMenuItem" };
 

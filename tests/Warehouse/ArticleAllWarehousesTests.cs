@@ -13,7 +13,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>An article made with the article screen's warehouse box on "all warehouses" is for all warehouses, so a receipt's article cell takes it.</summary>
     [Collection("db")]
-    public class W20ArticleAllWarehousesTests
+    public class ArticleAllWarehousesTests
     {
         [Fact]
         public void NewArticleUnderAllWarehousesIsTakenByAReceipt()

@@ -11,7 +11,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Status boxes: the user picks the status from the list while adding a record.</summary>
     [Collection("db")]
-    public class W16StatusTests
+    public class StatusChangerTests
     {
         [Fact]
         public void PeriodMadeOnItsScreenKeepsThePickedActiveStatus()

@@ -12,7 +12,7 @@ using static Braviro.Tests.Data.DbFixture;
 namespace Braviro.Tests.Warehouse
 {
     [Collection("db")]
-    public class W16DailySheetTests
+    public class DailySheetTests
     {
         [Fact]
         public void CalculatedShiftGivesTheDailySheetReportOneRowPerSheetReport()

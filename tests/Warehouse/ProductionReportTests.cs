@@ -16,7 +16,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>Production reports typed into their screens and saved, and the document-report link to them.</summary>
     [Collection("db")]
-    public class W3ProductionReportTests
+    public class ProductionReportTests
     {
         /// <summary>An article with a code and name of its own (both are unique).</summary>
         private static long Article(string code)

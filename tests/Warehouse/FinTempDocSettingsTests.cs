@@ -15,7 +15,7 @@ namespace Braviro.Tests.Warehouse
 {
     /// <summary>A temporary-voucher template saved through its settings screen, then used to send a document to the ledger.</summary>
     [Collection("db")]
-    public class W6FinTempDocSettingsTests
+    public class FinTempDocSettingsTests
     {
         // Return-to-warehouse documents (FinEntityInfoDefines.FinEntityIDs.RetToDocs) and the reference fields of that entity.
         private const long Entity = 3, WHIDField = 301, QtyField = 326, PriceField = 328, ArticleItem = 3;
