@@ -16,7 +16,6 @@ using MGS.Infra.UI.Utils;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data.Base;
 using Infra = MGS.Infra.UI.Messages;
-using Sh_srvGeneral = MGS.Infra.UI.Messages.Sh_srvGeneral;
 using MGS.Infra.Tiers.Interfaces;
 #endregion
 #region Area WarehouseUI.FrmWareArticlesInfo.Preserved.Using

@@ -39,6 +39,4 @@ namespace MGS.Infra.UI.Messages
             return ShowMessage(ex == null ? "" : ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
-
-    public static class Sh_srvGeneral { }
 }
