@@ -19,6 +19,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     using MGS.Security.Common;
     using MGS.Security.WinUI;
     using Braviro.SOLRONOR.BizFacadeLayer;
+    using Braviro.SOLRONOR.Common;
     using Braviro.SOLRONOR.Data.Base;
     using Braviro.QUARERIO.SharedGeneralLedger;
 
@@ -210,7 +211,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 this.txtPersonelyPercent .TextChanged +=new System.EventHandler (this.txtPersonelyPercent_TextChanged )  ; 
               
             ClinikCustomersInfoBFL cliniDoctorCustomersBfl = new ClinikCustomersInfoBFL ();
-               cliniDoctorCustomersBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 3);
+               cliniDoctorCustomersBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Doctors);
 
                this.CmbDoctor.DataMember =ClinikAdmissionTableBase.DoctorId .ColumnName ; 
                this.chkIsShared.DataMember =ClinikAdmissionTableBase.IsShared .ColumnName ;
@@ -259,11 +260,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                ClinikCustomersInfoBFL clinikCustomersAnesthesiaTechBfl = new ClinikCustomersInfoBFL();
                ClinikCustomersInfoBFL clinikCustomersScropBfl = new ClinikCustomersInfoBFL();
 
-               cliniDoctorCustomersBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 3);
-               clinikCustomersSecertaryBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 4);
-               clinikCustomersAnesthesiaBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 6);
-               clinikCustomersAnesthesiaTechBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 7);
-               clinikCustomersScropBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 5);
+               cliniDoctorCustomersBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Doctors);
+               clinikCustomersSecertaryBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Secretary);
+               clinikCustomersAnesthesiaBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.AnesthesiaDoctor);
+               clinikCustomersAnesthesiaTechBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.TechAnesthesia);
+               clinikCustomersScropBfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Scrob);
                ClinikDevicesBFL cliniDeviceBfl = new ClinikDevicesBFL();
                
 

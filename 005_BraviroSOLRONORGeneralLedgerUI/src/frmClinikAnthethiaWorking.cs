@@ -7,6 +7,7 @@ using System.Data.Odbc;
 
 using Braviro.QUARERIO.SharedGeneralLedger;
 using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.Common;
 
 using MGS.Infra.UI;
 using MGS.Infra.Common.Utils;
@@ -76,7 +77,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // This one service instance is reused by the substitute column, so both lookups list
             // only customers with CustomerTypeID 6. Changing its Criteria changes both columns.
             ClinikCustomersInfoBFL clinikCustomersInfo = new ClinikCustomersInfoBFL();
-            clinikCustomersInfo.Criteria = Criteria.EqualCriteria(Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 6);
+            clinikCustomersInfo.Criteria = Criteria.EqualCriteria(Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.AnesthesiaDoctor);
             col2.LookupCodeDataMember = Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerCode.ColumnName;
             col2.LookupTextDataMember = Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;
             col2.LookupValueDataMember = Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerID.ColumnName;

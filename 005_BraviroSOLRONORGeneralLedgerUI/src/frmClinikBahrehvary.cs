@@ -14,6 +14,7 @@ using Braviro.SOLRONOR.Data;
 using MGS.Infra.UI.Controls;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.Common;
 using MGS.Infra.Common.Utils;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;
@@ -67,7 +68,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             ClinikCustomersInfoBFL bfl = new ClinikCustomersInfoBFL();
             // The staff lookup lists only customers with CustomerTypeID 1. It shows code and name
             // and stores CustomerID.
-            bfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 1);
+            bfl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Personel);
             col.LookupCodeDataMember = Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerCode.ColumnName;
             col.LookupTextDataMember = Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;
             col.LookupValueDataMember = Braviro.SOLRONOR.Data.Base.ClinikCustomersInfoTableBase.CustomerID.ColumnName;

@@ -12,6 +12,7 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.Tiers;
 using ButtonStyle = MGS.Infra.UI.Controls.ButtonStyle;
 using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.QUARERIO.SharedGeneralLedger;
 using MGS.Infra.Common.Utils;
@@ -87,7 +88,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 var srvProduct = new ClinikCustomersInfoBFL();
                 // The personnel lookup offers only customers of type 1 whose department code is 2
                 // or 4.
-                srvProduct.Criteria = Criteria.AndCriteria(Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 1), Criteria.OrCriteria(Criteria.EqualCriteria(ClinikCustomersInfoTableBase.DepartmentCode.ColumnName, 2), Criteria.EqualCriteria(ClinikCustomersInfoTableBase.DepartmentCode.ColumnName , 4)));
+                srvProduct.Criteria = Criteria.AndCriteria(Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Personel), Criteria.OrCriteria(Criteria.EqualCriteria(ClinikCustomersInfoTableBase.DepartmentCode.ColumnName, 2), Criteria.EqualCriteria(ClinikCustomersInfoTableBase.DepartmentCode.ColumnName , 4)));
                 colCustomerCode.LookupCodeDataMember = ClinikCustomersInfoTableBase.CustomerCode.ColumnName;
                 colCustomerCode.LookupTextDataMember = ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;
                 colCustomerCode.LookupValueDataMember = ClinikCustomersInfoTableBase.CustomerID.ColumnName;

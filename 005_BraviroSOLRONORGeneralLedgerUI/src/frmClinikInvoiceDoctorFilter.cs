@@ -18,6 +18,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
     using MGS.Infra.UI.Utils;
     using MGS.Infra.UI.Controls.Ultra;
     using Braviro.SOLRONOR.BizFacadeLayer;
+    using Braviro.SOLRONOR.Common;
     using Braviro.QUARERIO.SharedGeneralLedger;
     using MGS.Security.Common.Share;
     using GeneralLedgerUI;
@@ -58,7 +59,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             InitializeComponent();
             var oClinikCustomersInfo_BFL = new ClinikCustomersInfoBFL();
             // Only customers whose CustomerTypeID equals 3 are listed in the doctor lookup.
-            oClinikCustomersInfo_BFL.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 3);
+            oClinikCustomersInfo_BFL.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Doctors);
             cmbSrchDoctor.TextMember = ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;
             cmbSrchDoctor.ValueMember = ClinikCustomersInfoTableBase.CustomerID.ColumnName;
             cmbSrchDoctor.CodeMember = ClinikCustomersInfoTableBase.CustomerCode.ColumnName;

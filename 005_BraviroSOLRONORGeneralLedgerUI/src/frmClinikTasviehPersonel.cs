@@ -548,7 +548,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             column.EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType.AutoSuggestEdit;
             ClinikCustomersInfoBFL bl = new ClinikCustomersInfoBFL();
             // The employee lookup offers only customers whose CustomerTypeID equals 1.
-            bl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 1);
+            bl.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Personel);
 
             column.LookupCodeDataMember = ClinikCustomersInfoTableBase.CustomerCode.ColumnName;
             column.LookupTextDataMember = ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;

@@ -6,6 +6,7 @@ using MGS.Data;
 using MGS.Data.Helper;
 using MGS.Infra.UI.Messages;
 using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.Common;
 using Braviro.SOLRONOR.Data;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.QUARERIO.SharedGeneralLedger;
@@ -23,7 +24,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             InitializeComponent();
             ClinikCustomersInfoBFL clinikCustomersInfo =new ClinikCustomersInfoBFL();
             // The lookup lists only rows whose CustomerTypeID equals 1.
-            clinikCustomersInfo.Criteria =MGS.Data.Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName,1);
+            clinikCustomersInfo.Criteria =MGS.Data.Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName,(int)ClinikCustomerType.Personel);
             cmbPersonel.TextMember = ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;
             cmbPersonel.ValueMember = ClinikCustomersInfoTableBase.CustomerID.ColumnName;
             cmbPersonel.CodeMember = ClinikCustomersInfoTableBase.CustomerCode.ColumnName;

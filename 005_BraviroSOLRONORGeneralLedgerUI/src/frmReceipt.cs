@@ -297,7 +297,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             //Doctor
             ClinikCustomersInfoBFL BFU = new ClinikCustomersInfoBFL();
-            BFU.Criteria = MGS.Data.Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 3);
+            BFU.Criteria = MGS.Data.Criteria.EqualCriteria(ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Doctors);
             // fillCombos runs after frmReceipt_Load has set CmbDoctor.DataMember, so this
             // assignment is the one left in effect.
             CmbDoctor.DataMember = ClinikAdmissionTableBase.DoctorId.ColumnName;

@@ -11,6 +11,7 @@ using MGS.Infra.UI.Controls.Ultra.Grid;
 using MGS.Infra.UI.Controls;
 using MGS.Infra.UI.Utils;
 using MGS.Infra.Common.Utils;
+using Braviro.SOLRONOR.Common;
 using EditType = MGS.Infra.UI.Controls.Ultra.Grid.EditType;
 
 namespace Braviro.SOLRONOR.GeneralLedgerUI
@@ -369,7 +370,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             BizFacadeLayer.ClinikCustomersInfoBFL fl1 = new BizFacadeLayer.ClinikCustomersInfoBFL();
             // The lookup lists only customers whose CustomerTypeID is 1. It stores CustomerID and
             // searches by code or name prefix.
-            fl1.Criteria = MGS.Data.Criteria.EqualCriteria(Data.Base.ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, 1);
+            fl1.Criteria = MGS.Data.Criteria.EqualCriteria(Data.Base.ClinikCustomersInfoTableBase.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Personel);
             col.LookupCodeDataMember = Data.Base.ClinikCustomersInfoTableBase.CustomerCode.ColumnName;
             col.LookupTextDataMember = Data.Base.ClinikCustomersInfoTableBase.CustomerFullName.ColumnName;
             col.LookupValueDataMember = Data.Base.ClinikCustomersInfoTableBase.CustomerID.ColumnName;

@@ -8,6 +8,7 @@ using MGS.Data;
 using MGS.Data.Helper;
 using MGS.Infra.UI.Controls;
 using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.Common;
 using System.Windows.Forms;
 using Braviro.SOLRONOR.Data.Base;
 using Braviro.SOLRONOR.Data;
@@ -19,7 +20,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
         private void InitComboes()
         {
             ClinikCustomersInfoBFL customerBussLayer = new ClinikCustomersInfoBFL();
-            customerBussLayer.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTable.CustomerTypeID.ColumnName, 1);
+            customerBussLayer.Criteria = Criteria.EqualCriteria(ClinikCustomersInfoTable.CustomerTypeID.ColumnName, (int)ClinikCustomerType.Personel);
             
             cmbName.DataMember = ClinikHokmTable.CustomerId.ColumnName;
             cmbName.TextMember = ClinikCustomersInfoTable.CustomerFullName.ColumnName;

@@ -1,10 +1,6 @@
 namespace Braviro.SOLRONOR.Common
 {
-    /// <summary>
-    /// The kinds of person in ClinikCustomersInfo (CustomerTypeID). The screens also filter on
-    /// the plain values: 1 staff, 3 doctors, 4 secretaries, 5 scrub nurses, 6 anesthetists and
-    /// 7 anesthesia technicians.
-    /// </summary>
+    /// <summary>The kinds of person in ClinikCustomersInfo (CustomerTypeID).</summary>
     public enum ClinikCustomerType
     {
         Personel = 1,
