@@ -26,7 +26,7 @@ namespace MGS.Infra.UI.Controls
             _box.TextMaskFormat = MaskFormat.IncludeLiterals;
             _box.RightToLeft = RightToLeft.No;
             // Changed tells of a new date: it is raised once the box holds a whole date, so that
-            // Value then holds "yyyy/MM/dd" (frmClinikAdmission.6.cs:234 reads its year), and not
+            // Value then holds "yyyy/MM/dd" (frmClinikAdmission.KeysAndInvoices.cs reads its year), and not
             // while a date is half typed or the box is cleared.
             _box.TextChanged += (s, e) => { if (Value.Length > 0) Changed?.Invoke(this, EventArgs.Empty); };
             _box.KeyDown += (s, e) => OnKeyDown(e);
