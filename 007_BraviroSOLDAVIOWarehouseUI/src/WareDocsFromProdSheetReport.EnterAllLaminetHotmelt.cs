@@ -37,7 +37,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             ArrayList arrayListForAllWareDocs = new ArrayList();
             ArrayList arrayListForAllWHCardex = new ArrayList();
             DataRow drWareDoc = null;
-            int rowIndex = 0;
             //the first documents
             DataTable dtWareDocs_First = MakeWHDocsTable();
             drWareDoc = dtWareDocs_First.NewRow();
@@ -99,7 +98,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName] = Convert.ToSingle(dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName]) + Convert.ToSingle(strWHQty);
                     dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName] = Convert.ToSingle(dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName]) + Convert.ToSingle(strWHQty);
                 }
-                rowIndex++;
             }
             #endregion
             // The document table always holds its single header row, so this test really asks
@@ -115,8 +113,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 arrayListForAllWareDocs.Add(null);
             }
 
-            // Reset so the second pass counts the checked rows from zero again.
-            rowIndex = 0;
             //the Second documents
             DataTable dtWareDocs_Second = MakeWHDocsTable();
             drWareDoc = dtWareDocs_Second.NewRow();
@@ -160,7 +156,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
                 doubleSumWastagewWeightChop += Utility.ConvertObjectToDouble(dataTableD.Rows[0][ProdSheetReportLaminetDTableBase.ProdSheetRptDWastageWeightChop.ColumnName]);
 
-                rowIndex++;
             }
             // The totals are passed on as strings, just like the product quantities, and are
             // written into the cardex columns in that form.
@@ -320,7 +315,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             ArrayList arrayListForAllWareDocs = new ArrayList();
             ArrayList arrayListForAllWHCardex = new ArrayList();
             DataRow drWareDoc = null;
-            int rowIndex = 0;
             //the first documents
             DataTable dtWareDocs_First = MakeWHDocsTable();
             drWareDoc = dtWareDocs_First.NewRow();
@@ -369,7 +363,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName] = Convert.ToSingle(dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexValueEnter.ColumnName]) + Convert.ToSingle(strWHQty);
                     dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName] = Convert.ToSingle(dtWHCardex_First.Rows[index][WarehouseCardexTableBase.WHCardexDeclareValue.ColumnName]) + Convert.ToSingle(strWHQty);
                 }
-                rowIndex++;
             }
             #endregion
             if (dtWareDocs_First.Rows.Count > 0 && dtWHCardex_First.Rows.Count > 0)
@@ -382,7 +375,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 arrayListForAllWareDocs.Add(null);
             }
 
-            rowIndex = 0;
             //the Second documents
             DataTable dtWareDocs_Second = MakeWHDocsTable();
             drWareDoc = dtWareDocs_Second.NewRow();
@@ -414,7 +406,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 // 6, and a second report with 4, 0 and 0 brings the total to 10.
                 DataRow drH = dataTableH.Select(ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName + "= " + gridEXRow.Cells[ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName].Value.ToString())[0];
                 doubleSumWastagewWeight += Utility.ConvertObjectToDouble(drH[ProdSheetReportChopTableBase.ProdSheetReportChopWasteageCut.ColumnName]) + Utility.ConvertObjectToDouble(drH[ProdSheetReportChopTableBase.ProdSheetReportChopWasteage.ColumnName]) + Utility.ConvertObjectToDouble(drH[ProdSheetReportChopTableBase.ProdSheetReportChopWasteageOther.ColumnName]);
-                rowIndex++;
             }
             string strWHQtyWastageWeight = Utility.ConvertObjectToString(doubleSumWastagewWeight);
 

@@ -34,7 +34,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             ArrayList arrWHCardex = new ArrayList();
 
             DataRow dr = null;
-            int Index = 0;
 
             foreach (GridEXRow gridRowItem in gridRowsData)
             {
@@ -108,12 +107,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     arrWHDocs.Add(null);
                 }
 
-                Index++;
             }
 
 
-            // Index restarts at zero for the waste pass.
-            Index = 0;
             // Waste documents are appended after all entry documents, so for N checked rows the
             // list holds N entry documents then N waste documents in the same row order.
             foreach (GridEXRow gridRowItem in gridRowsData)
@@ -178,7 +174,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     arrWHDocs.Add(null);
                 }
 
-                Index++;
             }
 
 

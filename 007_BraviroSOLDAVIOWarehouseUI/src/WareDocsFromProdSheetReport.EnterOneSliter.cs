@@ -35,7 +35,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 			ArrayList alWHCardexs = new ArrayList();
 			DataRow dRow = null;
 
-			int i = 0;
 			foreach (GridEXRow row in checkedRows)
 			{
 
@@ -117,12 +116,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 				{
 					alWHDocs.Add(null);
 				}
-				i += 1;
 			}
 
 
 
-			i = 0;
 			foreach (GridEXRow row in checkedRows)
 			{
 
@@ -342,7 +339,6 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 				{
 					alWHDocs.Add(null);
 				}
-				i += 1;
 			}
 
 
