@@ -72,11 +72,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
       ProductionOrdersBFL prodOrderBfl = new ProductionOrdersBFL();
       
       string msg = string.Empty;
-      bool error = false;
-      // The import fills msg and error through ref; the returned table is passed to the error
+      bool success = false;
+      // The import fills msg and success through ref; the returned table is passed to the error
       // screen together with msg.
-      var dt = prodOrderBfl.UpdateNewOrdersFromAccess(App.OleDBConnectionString, ref msg, ref error);
-      if (error)
+      var dt = prodOrderBfl.UpdateNewOrdersFromAccess(App.OleDBConnectionString, ref msg, ref success);
+      if (success)
         MessageBox.ShowMessage("بروز رسانی با موفقیت انجام شد");
       else
       {
