@@ -301,7 +301,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     // 1-based. This row's own debit and credit are added on the client. Example:
                     // prior debit 500, prior credit 200, this row's debit 100 gives debit 600,
                     // credit 200 and remainder 400.
-                    System.Data.DataTable dtRDswsdf = finTransRowBFL.GetTransRowMoreInfo(
+                    System.Data.DataTable moreInfo = finTransRowBFL.GetTransRowMoreInfo(
                                                                 System.Convert.ToInt64(txtTransactionNo.Text),
                                                                 gridRows.GetRow().Position + 1,
                                                                 gridRows.GetRow().Cells["FinAccCode"].Value.ToString(),
@@ -310,11 +310,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
                     // When no summary row comes back, all sums and counts stay 0 and the remainder
                     // flag stays "-".
-                    if (dtRDswsdf.Rows.Count > 0)
+                    if (moreInfo.Rows.Count > 0)
                     {
-                        SumDebitPriceTillNow = System.Convert.ToDouble(dtRDswsdf.Rows[0]["SumDebitPriceBeforeThisRow"]);
-                        SumCreditPriceTillNow = System.Convert.ToDouble(dtRDswsdf.Rows[0]["SumCreditPriceBeforeThisRow"]);
-                        SumRemPriceTillNow = System.Convert.ToDouble(dtRDswsdf.Rows[0]["SumRemPriceBeforeThisRow"]);
+                        SumDebitPriceTillNow = System.Convert.ToDouble(moreInfo.Rows[0]["SumDebitPriceBeforeThisRow"]);
+                        SumCreditPriceTillNow = System.Convert.ToDouble(moreInfo.Rows[0]["SumCreditPriceBeforeThisRow"]);
+                        SumRemPriceTillNow = System.Convert.ToDouble(moreInfo.Rows[0]["SumRemPriceBeforeThisRow"]);
 
                         // A null or DBNull amount in the current row adds nothing to the totals.
                         if ((gridRows.GetRow()).Cells["DebitPrice"].Value != null &&
@@ -331,9 +331,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                             SumRemPriceTillNow -= System.Convert.ToDouble((gridRows.GetRow()).Cells["CreditPrice"].Value);
                         }
 
-                        CountOfThisCodeTillNow = System.Convert.ToInt64(dtRDswsdf.Rows[0]["CountOfThisCodeBeforeThisRow"]);
-                        CountOfRowsTillNow = System.Convert.ToInt64(dtRDswsdf.Rows[0]["CountOfRowsBeforeThisRow"]);
-                        CountOfAllRows = System.Convert.ToInt64(dtRDswsdf.Rows[0]["CountOfAllRows"]);
+                        CountOfThisCodeTillNow = System.Convert.ToInt64(moreInfo.Rows[0]["CountOfThisCodeBeforeThisRow"]);
+                        CountOfRowsTillNow = System.Convert.ToInt64(moreInfo.Rows[0]["CountOfRowsBeforeThisRow"]);
+                        CountOfAllRows = System.Convert.ToInt64(moreInfo.Rows[0]["CountOfAllRows"]);
 
                         // A remainder of zero or more is shown as debit. A negative remainder is
                         // flipped to positive and shown as credit, so -150 displays as 150 credit.
