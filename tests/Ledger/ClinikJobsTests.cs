@@ -206,6 +206,19 @@ namespace Braviro.Tests.Ledger
             return frm;
         }
 
+        /// <summary>The steps given done on the admission screen, shown; gives the messages its dialogs showed (they are closed).</summary>
+        private static System.Collections.Generic.List<string> OnAdmissionScreen(Action<frmClinikAdmission> steps)
+        {
+            var messages = new System.Collections.Generic.List<string>();
+            using (frmClinikAdmission frm = AdmissionScreen())
+            using (CloseDialogs(messages, 50))
+            {
+                frm.Show();
+                steps(frm);
+            }
+            return messages;
+        }
+
         public static void AdmissionRows()
         {
             const long period = 91204;
@@ -221,17 +234,13 @@ namespace Braviro.Tests.Ledger
                 "FROM ClinikCustomersInfo c, ClinikOpration o WHERE c.CustomerCode = 'L12-DR' AND o.OprationCode = 'L12-OP'",
                 "@P", period);
             // The admission is edited and saved: its operating-room and ward records are created.
-            var messages = new System.Collections.Generic.List<string>();
-            using (frmClinikAdmission frm = AdmissionScreen())
-            using (CloseDialogs(messages, 50))
+            Assert.Empty(OnAdmissionScreen(frm =>
             {
-                frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 nav.PerformClick(nav.btnOk);
                 Assert.Equal(EditModeStyle.None, frm._BindManager.EditMode);
-            }
-            Assert.Empty(messages);
+            }));
             // The operating-room and ward screens find them by the file number.
             FoundByTheirScreens("L12-704", "Mina Sadeghi");
         }
@@ -258,16 +267,12 @@ namespace Braviro.Tests.Ledger
             const long period = 91213;
             AdmissionOfPeriod(period, ", DeviceOneCount, StartTime, EndTimet, TotalTime", ", 2, '08:00', '09:30', '1:30'");
             // Edited and saved before it has an operating-room record: the record made gets the device count and times.
-            var messages = new System.Collections.Generic.List<string>();
-            using (frmClinikAdmission frm = AdmissionScreen())
-            using (CloseDialogs(messages, 50))
+            Assert.Empty(OnAdmissionScreen(frm =>
             {
-                frm.Show();
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
                 nav.PerformClick(nav.btnEdit);
                 nav.PerformClick(nav.btnOk);
-            }
-            Assert.Empty(messages);
+            }));
             Assert.Equal("2 08:00-09:30", Sql("SELECT CONCAT(o.DeviceOneCount, ' ', o.StartTime, '-', o.EndTimet) FROM ClinikOperationRoom o JOIN ClinikAdmission a ON a.AdmissionId = o.AdmissionId WHERE a.FinPeriodId = @P", "@P", period));
         }
 
@@ -279,13 +284,7 @@ namespace Braviro.Tests.Ledger
             const long period = 91214;
             AdmissionOfPeriod(period, ", TotalPriceOfFile, RemainPrice", ", 3000000, 500000");
             // Printed while 500,000 is still owed: refused, and the patient is not discharged.
-            var messages = new System.Collections.Generic.List<string>();
-            using (frmClinikAdmission frm = AdmissionScreen())
-            using (CloseDialogs(messages, 50))
-            {
-                frm.Show();
-                Find<Button>(frm, "btnPrintPreview").PerformClick();
-            }
+            var messages = OnAdmissionScreen(frm => Find<Button>(frm, "btnPrintPreview").PerformClick());
             Assert.Contains(messages, m => m.Contains("بیمار دارای مانده حساب است"));
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT IsDischarge FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period)));
         }

@@ -18,32 +18,30 @@ namespace Braviro.Tests.Warehouse
     [Collection("db")]
     public class ProdDocsReportsTests
     {
-        [Fact]
-        public void IssueFromPrintReportsChecksTheStockOfTheStoreItIsMadeIn()
+        /// <summary>
+        /// The print store (code 0002) and the laminate store's contact (12 + 0003) the screen looks up, a shift and a period of the names given, and two
+        /// new articles received into the store the day before (30 of the first, as many as given of the second); the step given adds the day's print
+        /// reports (shift, period, articles). The issue screen then shows the shift's print reports of the day, and the steps given run on it.
+        /// </summary>
+        private static (long Store, long Period, long[] Articles) IssueFromPrintReports(DateTime day, string shiftName, string periodName, int secondStock,
+            Action<long, long, long[]> addReports, Action<frmWareDocsFromProdReport> onScreen)
         {
-            DateTime day = new DateTime(2031, 6, 2);
-            // The print store (code 0002) and the laminate store's contact (12 + 0003) the screen looks up.
             Query("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) SELECT 1, '0002', 'انبار چاپ', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WarehouseInfo WHERE WHCode = '0002');" +
                 "INSERT INTO WareContactsInfo (WHContactCode, WHContactName) SELECT '120003', 'انبار لمینت' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WareContactsInfo WHERE WHContactCode = '120003');" +
                 "UPDATE ProdPaperSettings SET WareProdWastage = COALESCE(WareProdWastage, 0); SELECT 1");
             long store = Convert.ToInt64(Scalar("SELECT MIN(WHID) FROM WarehouseInfo WHERE WHCode = '0002'"));
-            long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES ('شیفت W16')");
-            long period = App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2031-03-21', '2032-03-20', 1, 'W16')");
+            long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES (@p0)", shiftName);
+            long period = App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2031-03-21', '2032-03-20', 1, @p0)", periodName);
             long doc = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WMainDocCode, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
                 "VALUES (@p0, 1, @p1, 5, 1, '1', 1, @p2, 1, 0, 1)", store, period, day.AddDays(-1));
-            // The store holds 30 of the first article and 2 of the second; report 1 uses 3.8 of the first, report 2 3.8 of the second.
             long[] articles = new long[2];
             for (int i = 0; i < 2; i++)
             {
                 articles[i] = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)", "W16" + Guid.NewGuid().ToString("N").Substring(0, 8));
                 Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
-                    "VALUES (@p0, 1, @p1, @p2, @p2, 0, @p3, 1)", articles[i], doc, i == 0 ? 30 : 2, day.AddDays(-1));
-                long report = Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
-                    "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
-                    "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
-                    "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, @p3, 0)", i + 1, shift, day, period);
-                Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 3.8)", report, articles[i]);
+                    "VALUES (@p0, 1, @p1, @p2, @p2, 0, @p3, 1)", articles[i], doc, i == 0 ? 30 : secondStock, day.AddDays(-1));
             }
+            addReports(shift, period, articles);
             frmWareDocsFromProdReport form = new frmWareDocsFromProdReport(RegisterDocType.Exit);
             try
             {
@@ -53,6 +51,38 @@ namespace Braviro.Tests.Warehouse
                 Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
                 Get<DateTimePicker>(form, "dtProdReport").SetValue(day);
                 Get<Button>(form, "btnShow").PerformClick();
+                onScreen(form);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            return (store, period, articles);
+        }
+
+        /// <summary>Adds a print report of the day, numbered as given, for the shift and period; gives its id.</summary>
+        private static long PrintReport(int no, long shift, DateTime day, long period)
+        {
+            return Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
+                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
+                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
+                "VALUES (@p0, 0, 0, 0, @p1, 1, 1, @p2, @p2, 0, 0, 0, 0, 1, 1, @p3, 0)", no, shift, day, period);
+        }
+
+        [Fact]
+        public void IssueFromPrintReportsChecksTheStockOfTheStoreItIsMadeIn()
+        {
+            DateTime day = new DateTime(2031, 6, 2);
+            // The store holds 30 of the first article and 2 of the second; report 1 uses 3.8 of the first, report 2 3.8 of the second.
+            var made = IssueFromPrintReports(day, "شیفت W16", "W16", 2, (shift, period, articles) =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    long report = PrintReport(i + 1, shift, day, period);
+                    Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 3.8)", report, articles[i]);
+                }
+            }, form =>
+            {
                 GridEXRow[] reports = Get<GridEX>(Get<WareDocFromProdReportBase>(form, "UcDocsProdReport"), "gridRowsH").GetRows();
                 foreach (GridEXRow r in reports)
                     r.IsChecked = true;
@@ -62,14 +92,10 @@ namespace Braviro.Tests.Warehouse
                 Assert.EndsWith(": 2 < 3.8", refused);
                 reports.Single(r => Convert.ToInt32(r.Cells["ProdSheetReportChopNo"].Value) == 2).IsChecked = false;
                 Assert.Equal(new[] { ".عملیات با موفقیت انجام شد" }, ReadingMessageBoxes(() => Get<Button>(form, "btnOk").PerformClick()));
-            }
-            finally
-            {
-                form.Dispose();
-            }
-            DataTable issued = Query("SELECT d.WHID, c.WHArticleID, c.WHCardexValueExit FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHDocExitRole = 1", period);
-            Assert.Equal(store, Convert.ToInt64(issued.Rows.Cast<DataRow>().Single()["WHID"]));
-            Assert.Equal(articles[0], Convert.ToInt64(issued.Rows[0]["WHArticleID"]));
+            });
+            DataTable issued = Query("SELECT d.WHID, c.WHArticleID, c.WHCardexValueExit FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHDocExitRole = 1", made.Period);
+            Assert.Equal(made.Store, Convert.ToInt64(issued.Rows.Cast<DataRow>().Single()["WHID"]));
+            Assert.Equal(made.Articles[0], Convert.ToInt64(issued.Rows[0]["WHArticleID"]));
             Assert.Equal(3.8, Convert.ToDouble(issued.Rows[0]["WHCardexValueExit"]), 3);
         }
 
@@ -77,47 +103,20 @@ namespace Braviro.Tests.Warehouse
         public void IssueFromAPrintReportTakesTheUsageRowsAfterAZeroOne()
         {
             DateTime day = new DateTime(2031, 6, 9);
-            Query("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) SELECT 1, '0002', 'انبار چاپ', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WarehouseInfo WHERE WHCode = '0002');" +
-                "INSERT INTO WareContactsInfo (WHContactCode, WHContactName) SELECT '120003', 'انبار لمینت' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WareContactsInfo WHERE WHContactCode = '120003');" +
-                "UPDATE ProdPaperSettings SET WareProdWastage = COALESCE(WareProdWastage, 0); SELECT 1");
-            long store = Convert.ToInt64(Scalar("SELECT MIN(WHID) FROM WarehouseInfo WHERE WHCode = '0002'"));
-            long shift = Insert("INSERT INTO StaffShiftsInfo (StaffShiftName) VALUES ('شیفت W16 صفر')");
-            long period = App.CurrentWarePeriodID = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate, WarePeriodStatus, WarePeriodComment) VALUES (1, '2031-03-21', '2032-03-20', 1, 'W16 zero')");
-            long doc = Insert("INSERT INTO WareDocs (WHID, WHContactID, WarePeriodID, WMinnorDocsID, WMainDocID, WMainDocCode, WHDocNo, WHDocDate, WHDocEnterRole, WHDocExitRole, WHDocSequence) " +
-                "VALUES (@p0, 1, @p1, 5, 1, '1', 1, @p2, 1, 0, 1)", store, period, day.AddDays(-1));
-            long[] articles = new long[2];
-            for (int i = 0; i < 2; i++)
+            var made = IssueFromPrintReports(day, "شیفت W16 صفر", "W16 zero", 30, (shift, period, articles) =>
             {
-                articles[i] = Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)", "W16" + Guid.NewGuid().ToString("N").Substring(0, 8));
-                Insert("INSERT INTO WarehouseCardex (WHArticleID, GenMeasureUnitID, WHDocID, WHCardexDeclareValue, WHCardexValueEnter, WHCardexValueExit, WHCardexEffectiveDate, WHCardexSequence) " +
-                    "VALUES (@p0, 1, @p1, 30, 30, 0, @p2, 1)", articles[i], doc, day.AddDays(-1));
-            }
-            long report = Insert("INSERT INTO ProdSheetReportChop (ProdSheetReportChopNo, ProdSheetReportChopWasteageCut, ProdSheetReportChopWasteage, ProdSheetReportChopWasteageOther, " +
-                "StaffShiftID, WArticleUppaperID, ProdOrderID, ProdSheetReportChopDate, ProdSheetReportChopPrepareDate, ProdSheetReportChopHeight, ProdSheetReportChopTotalPackage, " +
-                "ProdSheetReportChopWidth, ProdSheetReportChopQtyPrint, WArticleProductCodeID, TurnDirectionID, WarePeriodID, ProductionOrderStatus) " +
-                "VALUES (1, 0, 0, 0, @p0, 1, 1, @p1, @p1, 0, 0, 0, 0, 1, 1, @p2, 0)", shift, day, period);
-            // The report's first usage row is nothing of the first article; the second uses 3.8 of the second.
-            Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 0)", report, articles[0]);
-            Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 3.8)", report, articles[1]);
-            frmWareDocsFromProdReport form = new frmWareDocsFromProdReport(RegisterDocType.Exit);
-            try
+                long report = PrintReport(1, shift, day, period);
+                // The report's first usage row is nothing of the first article; the second uses 3.8 of the second.
+                Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 0)", report, articles[0]);
+                Insert("INSERT INTO ProdSheetReportChopArticleUsage (ProdSheetReportChopID, WHArticleID, ProdSheetReportChopAUsageValue) VALUES (@p0, @p1, 3.8)", report, articles[1]);
+            }, form =>
             {
-                form.Show();
-                Get<ComboBox>(form, "cmbProdReportType").SelectedValue = 1L;
-                Get<ComboBox>(form, "cmbIssuanceType").SelectedValue = 1L;
-                Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
-                Get<DateTimePicker>(form, "dtProdReport").SetValue(day);
-                Get<Button>(form, "btnShow").PerformClick();
                 Get<GridEX>(Get<WareDocFromProdReportBase>(form, "UcDocsProdReport"), "gridRowsH").GetRows().Single().IsChecked = true;
                 Assert.Equal(new[] { ".عملیات با موفقیت انجام شد" }, ReadingMessageBoxes(() => Get<Button>(form, "btnOk").PerformClick()));
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            });
             // The zero row is left out and the row after it is issued.
-            DataTable issued = Query("SELECT c.WHArticleID, c.WHCardexValueExit FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHDocExitRole = 1", period);
-            Assert.Equal(articles[1], Convert.ToInt64(issued.Rows.Cast<DataRow>().Single()["WHArticleID"]));
+            DataTable issued = Query("SELECT c.WHArticleID, c.WHCardexValueExit FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHDocExitRole = 1", made.Period);
+            Assert.Equal(made.Articles[1], Convert.ToInt64(issued.Rows.Cast<DataRow>().Single()["WHArticleID"]));
             Assert.Equal(3.8, Convert.ToDouble(issued.Rows[0]["WHCardexValueExit"]), 3);
         }
 
@@ -148,61 +147,48 @@ namespace Braviro.Tests.Warehouse
             }
         }
 
-        [Fact]
-        public void PricedReceiptDetailShowsTheUnitPrice()
+        /// <summary>The document the step given adds to a stock of its own, shown by the report of that type opened with prices; the check runs on the report, its first tree node picked.</summary>
+        private static void PricedReport<T>(FrmRptFilter.ReportTypes type, Action<OwnStock> doc, Action<T> check) where T : RptPrevBase
         {
             using (var s = new OwnStock())
             {
-                s.Doc(1, 5, 10, 0, 4.0);
+                doc(s);
                 FrmRptFilter filter;
-                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptCardexDetailEnter, s, out filter, true);
+                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(type, s, out filter, true);
                 try
                 {
-                    var ctrl = StockTakingAndReportTests.ReportControl<RptPrevCardexDetailEnter>(prev);
+                    var ctrl = StockTakingAndReportTests.ReportControl<T>(prev);
                     ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
-                    UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
-                    Assert.Equal(4.0, Convert.ToDouble(grid.GetRow(0).Cells["WHCardexPrice"].Value));
-                    Assert.Equal(40.0, Convert.ToDouble(grid.GetRow(0).Cells["Price"].Value));
+                    check(ctrl);
                 }
                 finally { prev.Dispose(); filter.Dispose(); }
             }
+        }
+
+        [Fact]
+        public void PricedReceiptDetailShowsTheUnitPrice()
+        {
+            PricedReport<RptPrevCardexDetailEnter>(FrmRptFilter.ReportTypes.RptCardexDetailEnter, s => s.Doc(1, 5, 10, 0, 4.0), ctrl =>
+            {
+                UltraGrid grid = Get<UltraGrid>(ctrl, "grdMain");
+                Assert.Equal(4.0, Convert.ToDouble(grid.GetRow(0).Cells["WHCardexPrice"].Value));
+                Assert.Equal(40.0, Convert.ToDouble(grid.GetRow(0).Cells["Price"].Value));
+            });
         }
 
         [Fact]
         public void PricedReceiptListGivesTheDocumentTotal()
         {
-            using (var s = new OwnStock())
-            {
-                s.Doc(1, 5, 10, 0, 4.0);
-                FrmRptFilter filter;
-                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptEnterDocList, s, out filter, true);
-                try
-                {
-                    var ctrl = StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
-                    ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
-                    Assert.Equal(40.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"]));
-                }
-                finally { prev.Dispose(); filter.Dispose(); }
-            }
+            PricedReport<RptPrevBase>(FrmRptFilter.ReportTypes.RptEnterDocList, s => s.Doc(1, 5, 10, 0, 4.0), ctrl =>
+                Assert.Equal(40.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"])));
         }
 
         [Fact]
         public void PricedReturnToListGivesTheDocumentTotal()
         {
-            using (var s = new OwnStock())
-            {
-                // A return to the warehouse receives 2 at 4.
-                s.Doc(3, 8, 2, 0, 4.0);
-                FrmRptFilter filter;
-                FrmRptPrev prev = StockTakingAndReportTests.OpenReport(FrmRptFilter.ReportTypes.RptReturnToDocList, s, out filter, true);
-                try
-                {
-                    var ctrl = StockTakingAndReportTests.ReportControl<RptPrevWarehouseDocs_List>(prev);
-                    ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes[0];
-                    Assert.Equal(8.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"]));
-                }
-                finally { prev.Dispose(); filter.Dispose(); }
-            }
+            // A return to the warehouse receives 2 at 4.
+            PricedReport<RptPrevWarehouseDocs_List>(FrmRptFilter.ReportTypes.RptReturnToDocList, s => s.Doc(3, 8, 2, 0, 4.0), ctrl =>
+                Assert.Equal(8.0, Convert.ToDouble(((DataTable)Get<UltraGrid>(ctrl, "grdMain").DataSource).Rows[0]["WHDocPriceTotal"])));
         }
     }
 }

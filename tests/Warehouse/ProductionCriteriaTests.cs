@@ -104,19 +104,35 @@ namespace Braviro.Tests.Warehouse
             Assert.Equal(95.0, Convert.ToDouble(saved.Rows[0][1]));
         }
 
-        [Fact]
-        public void PaperUsageMenuInsertsARowAndTheNewRowLineTakesTheColumnDefaults()
+        /// <summary>Two articles (the code with A, then B) and a shift; a new paper-usage sheet numbered with the code gets its rows by the steps given (the grid, the first and second article) and is saved. Gives the two articles.</summary>
+        private static long[] SavedPaperUsageOfTwoArticles(string code, string shiftName, Action<UltraGrid, long, long> rows)
         {
-            string code = "PM" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string sql = "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)";
             long first = Insert(sql, code + "A"), second = Insert(sql, code + "B");
-            long shift = Shift("شیفت درج");
+            long shift = Shift(shiftName);
             frmProdSheetPaperUsage form = new frmProdSheetPaperUsage();
             try
             {
                 form.Show();
                 UltraNavigator nav = NewPaperUsage(form, code, shift);
                 UltraGrid grid = Get<UltraGrid>(form, "gridRows");
+                rows(grid, first, second);
+                grid.UpdateData();
+                nav.PerformClick(nav.btnOk);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            return new[] { first, second };
+        }
+
+        [Fact]
+        public void PaperUsageMenuInsertsARowAndTheNewRowLineTakesTheColumnDefaults()
+        {
+            string code = "PM" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            SavedPaperUsageOfTwoArticles(code, "شیفت درج", (grid, first, second) =>
+            {
                 // The grid's own menu item inserts a row into the empty grid (on its new-row line).
                 grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "درج رديف").PerformClick();
                 Assert.Equal(1, grid.RowCount);
@@ -129,13 +145,7 @@ namespace Braviro.Tests.Warehouse
                 grid.MoveToNewRecord();
                 Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(second));
                 Type(grid, "ProdSheetPaperUsageDTotalUsage", c => c.Text = "10");
-                grid.UpdateData();
-                nav.PerformClick(nav.btnOk);
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            });
             DataTable saved = Query(
                 "SELECT d.ProdSheetPaperUsageDFirstWastage, d.ProdSheetPaperUsageDEndWastage FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
                 "WHERE h.ProdSheetPaperUsageNo = @p0 ORDER BY d.WHArticleID", code);
@@ -146,15 +156,8 @@ namespace Braviro.Tests.Warehouse
         public void PaperUsageMenuInsertsAboveARowBegunOnTheNewRowLine()
         {
             string code = "PN" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string sql = "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHArticleType, WHIsSaleable) VALUES (@p0, 1, @p0, 1, 0)";
-            long first = Insert(sql, code + "A"), second = Insert(sql, code + "B");
-            long shift = Shift("شیفت درج بالا");
-            frmProdSheetPaperUsage form = new frmProdSheetPaperUsage();
-            try
+            long[] articles = SavedPaperUsageOfTwoArticles(code, "شیفت درج بالا", (grid, first, second) =>
             {
-                form.Show();
-                UltraNavigator nav = NewPaperUsage(form, code, shift);
-                UltraGrid grid = Get<UltraGrid>(form, "gridRows");
                 // A record begun on the new-row line has no sequence until the grid is left; the menu inserts above it.
                 grid.MoveToNewRecord();
                 Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(first));
@@ -165,17 +168,11 @@ namespace Braviro.Tests.Warehouse
                 Type(grid, "WareAricleCode", c => ((Braviro.SOLDAVIO.WarehouseUI.Controls.WareArticles)c).SetValue(second));
                 foreach (string key in new[] { "ProdSheetPaperUsageDTotalUsage", "ProdSheetPaperUsageDGetWarehouse", "ProdSheetPaperUsageDFirstWastage", "ProdSheetPaperUsageDEndWastage" })
                     Type(grid, key, c => c.Text = "1");
-                grid.UpdateData();
-                nav.PerformClick(nav.btnOk);
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            });
             DataTable saved = Query(
                 "SELECT d.WHArticleID FROM ProdSheetPaperUsageD d JOIN ProdSheetPaperUsageH h ON h.ProdSheetPaperUsageID = d.ProdSheetPaperUsageID " +
                 "WHERE h.ProdSheetPaperUsageNo = @p0 ORDER BY d.ProdSheetPaperUsageDSequence", code);
-            Assert.Equal(new[] { second, first }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
+            Assert.Equal(new[] { articles[1], articles[0] }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
         }
 
         [Fact]

@@ -44,38 +44,20 @@ namespace Braviro.Tests.Warehouse
             finally { form.Dispose(); }
         }
 
-        [Fact]
-        public void SecondCountAndDecisionReachTheirStatus()
+        /// <summary>A stock-taking of a stock of its own (10 received at 3), counted by a new contact of the code given, its tags made;
+        /// the check runs on it, and the stock-taking and contact are deleted after.</summary>
+        private static void WithInventory(string counterCode, Action<long> check)
         {
             using (var s = new OwnStock())
             {
-                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('C2INV', 'شمارشگر', 1)");
+                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES (@p0, 'شمارشگر', 1)", counterCode);
                 try
                 {
                     s.Doc(1, 5, 10, 0, 3.0);
                     long inventory = Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID, InventoryType) " +
                         "VALUES (@p0, 1, @p1, @p1, @p2, @p3, 2)", s.Period, OwnStock.Day.AddDays(1), s.WH, contact);
                     new InventoryInfoBFL().GenerateInventoryTags(inventory);
-                    Assert.Equal(1, Status(inventory));
-
-                    Count(inventory, 1, "8");
-                    Assert.Equal(3, Status(inventory));
-                    Count(inventory, 2, "8");
-                    Assert.Equal(5, Status(inventory));
-
-                    frmInventoryDecision decision = new frmInventoryDecision(inventory);
-                    try
-                    {
-                        decision.Show();
-                        Get<RadioButton>(decision, "rdoByEnum3").Checked = true;
-                        Get<Button>(decision, "btnMakeDecision").PerformClick();
-                        Answering(() => Get<Button>(decision, "btnSave").PerformClick());
-                        Assert.Equal(9, Status(inventory));
-                        Answering(() => Get<Button>(decision, "btnApply").PerformClick());
-                        Assert.Equal(10, Status(inventory));
-                    }
-                    finally { decision.Dispose(); }
-                    Assert.Equal(8.0, Convert.ToDouble(Query("SELECT InventoryTagQtyConfirm FROM InventoryTag WHERE InventoryID = @p0", inventory).Rows[0][0]));
+                    check(inventory);
                 }
                 finally
                 {
@@ -86,26 +68,41 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
-        public void CountWhoseConfirmationDiffersInTheFractionIsRefused()
+        public void SecondCountAndDecisionReachTheirStatus()
         {
-            using (var s = new OwnStock())
+            WithInventory("C2INV", inventory =>
             {
-                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName, StaffID) VALUES ('C2INF', 'شمارشگر', 1)");
+                Assert.Equal(1, Status(inventory));
+
+                Count(inventory, 1, "8");
+                Assert.Equal(3, Status(inventory));
+                Count(inventory, 2, "8");
+                Assert.Equal(5, Status(inventory));
+
+                frmInventoryDecision decision = new frmInventoryDecision(inventory);
                 try
                 {
-                    s.Doc(1, 5, 10, 0, 3.0);
-                    long inventory = Insert("INSERT INTO InventoryInfo (WarePeriodID, InventoryDoc, InventoryStartDateTime, InventoryEndDateTime, WHID, WHContactID, InventoryType) " +
-                        "VALUES (@p0, 1, @p1, @p1, @p2, @p3, 2)", s.Period, OwnStock.Day.AddDays(1), s.WH, contact);
-                    new InventoryInfoBFL().GenerateInventoryTags(inventory);
-                    Assert.Equal(new[] { "لطفا در وارد کردن تعداد دقت نمایید" }, ReadingMessageBoxes(() => Count(inventory, 1, "2.5", "3.5")));
-                    Assert.Equal(1, Status(inventory));
+                    decision.Show();
+                    Get<RadioButton>(decision, "rdoByEnum3").Checked = true;
+                    Get<Button>(decision, "btnMakeDecision").PerformClick();
+                    Answering(() => Get<Button>(decision, "btnSave").PerformClick());
+                    Assert.Equal(9, Status(inventory));
+                    Answering(() => Get<Button>(decision, "btnApply").PerformClick());
+                    Assert.Equal(10, Status(inventory));
                 }
-                finally
-                {
-                    Query("DELETE e FROM InventoryEnumrations e JOIN InventoryTag g ON g.InventoryTagID = e.InventoryTagID WHERE g.WHID = @p0;" +
-                        "DELETE FROM InventoryTag WHERE WHID = @p0; DELETE FROM InventoryInfo WHERE WHID = @p0; DELETE FROM WareContactsInfo WHERE WHContactID = @p1; SELECT 1", s.WH, contact);
-                }
-            }
+                finally { decision.Dispose(); }
+                Assert.Equal(8.0, Convert.ToDouble(Query("SELECT InventoryTagQtyConfirm FROM InventoryTag WHERE InventoryID = @p0", inventory).Rows[0][0]));
+            });
+        }
+
+        [Fact]
+        public void CountWhoseConfirmationDiffersInTheFractionIsRefused()
+        {
+            WithInventory("C2INF", inventory =>
+            {
+                Assert.Equal(new[] { "لطفا در وارد کردن تعداد دقت نمایید" }, ReadingMessageBoxes(() => Count(inventory, 1, "2.5", "3.5")));
+                Assert.Equal(1, Status(inventory));
+            });
         }
 
         /// <summary>Opens a report of the warehouse program for one warehouse as the filter's OK button does.</summary>
