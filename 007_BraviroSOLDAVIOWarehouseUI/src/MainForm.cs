@@ -1266,6 +1266,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         /// </summary>
         private void restoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!App.HaveUserPermition("SOLDAVIO_TOOLS_BACKUPFILE_VIEW", true))
+                return;
+
             CopyFile(System.Configuration.ConfigurationManager.AppSettings["FileNameFromRemoteServer"].Trim(),
                 System.Configuration.ConfigurationManager.AppSettings["FileNameFromLocalServer"].Trim(),
                 System.Configuration.ConfigurationManager.AppSettings["UserName"].Trim(),
