@@ -2129,6 +2129,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         /// </summary>
         private void BackUpftp_Click(object sender, EventArgs e)
         {
+            if (!App.HaveUserPermition("SOLDAVIO_TOOLS_BACKUPFILE_VIEW", true))
+                return;
+
             frmFtp frm = new frmFtp();
             frm.MdiParent = this;
             frm.Show();
