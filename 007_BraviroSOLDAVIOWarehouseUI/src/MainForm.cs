@@ -1983,6 +1983,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         /// <param name="e"></param>
         private void mnuUpdateFirstAmount_Click(object sender, EventArgs e)
         {
+            if (!App.HaveUserPermition("SOLDAVIO_WAREPERIODS_WAREPERIODINFO_EDIT", true))
+                return;
+
             // Updates opening stock for every article in the current period, so it asks first. Any
             // answer but Yes does nothing. The success message appears only when
             // UpdateFirstAmounts returns true, and nothing is shown here when it returns false.
