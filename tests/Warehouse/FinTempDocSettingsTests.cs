@@ -28,6 +28,27 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void FieldWrittenRightAfterAnOperatorMustBeAFieldOfTheEntity()
+        {
+            FrmFinTempDocSettings form = new FrmFinTempDocSettings();
+            try
+            {
+                form.Show();
+                Get<ComboBox>(form, "cmbFinEntityID").SelectedValue = Entity;
+                UltraNavigator nav = Get<UltraNavigator>(form, "TemplatesNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                AddLine(Get<UltraGrid>(form, "gridItems"), "FinEntityInfoTemplateItemAccCode", "1105",
+                    "FinEntityInfoTemplateItemPriceFormula", "(@Param_" + QtyField + "*@Param_999)");
+                Assert.Contains("فيلد @Param_999 در فيلدهاي اين نوع سند نيست", ReadingMessageBoxes(() => nav.PerformClick(nav.btnOk)));
+            }
+            finally
+            {
+                form.Dispose();
+                RemoveTemplates("SELECT FinEntityInfoTemplateID FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityID = " + Entity);
+            }
+        }
+
+        [Fact]
         public void TemplateSavedOnTheScreenMakesTheVoucherOfADocumentSentToTheLedger()
         {
             RemoveTemplates("SELECT FinEntityInfoTemplateID FROM SOLRONOR.FinEntityInfoTemplates WHERE FinEntityID = " + Entity);

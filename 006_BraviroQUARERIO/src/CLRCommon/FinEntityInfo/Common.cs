@@ -10,8 +10,7 @@ namespace Braviro.QUARERIO.CLRCommon.FinEntityInfo
     {
         #region param names
         /// <summary>
-        /// Marker that GetParamIDs looks for; the text after it, up to the next space, must parse
-        /// as a decimal id.
+        /// Marker that GetParamIDs looks for; the digits right after it are the id.
         /// </summary>
         public const string Cnst_ParamPrefix = "@Param_";
         #endregion
@@ -311,26 +310,25 @@ namespace Braviro.QUARERIO.CLRCommon.FinEntityInfo
             string strParamID = string.Empty;
             Decimal paramID = 0;
 
-            // The loop ends only through the catch, which sets startIndex to -1, or when the scan
-            // passes the end of the string.
+            // The loop ends when no further prefix exists, when the scan passes the end of the
+            // string, or through the catch (a prefix with no digits after it), which sets
+            // startIndex to -1.
             while (startIndex < formula.Length && startIndex >= 0)
             {
 
                 try
                 {
-                    // When no further prefix exists, IndexOf returns -1 and the next IndexOf
-                    // throws on a negative start. That exception lands in the catch and is the
-                    // normal way out of the loop.
                     ParamIndex = formula.IndexOf(Cnst_ParamPrefix, startIndex);
-                    SpaceIndex = formula.IndexOf(" ", ParamIndex);
-                    // With no trailing space the token runs to the last character. The +1 in the
-                    // length below then covers that character, where otherwise it covers the
-                    // space.
-                    if (SpaceIndex < 0)
-                        SpaceIndex = formula.Length - 1; //We are at the end of string
-                    strParamID = formula.Substring(ParamIndex + Cnst_ParamPrefix.Length, SpaceIndex - ParamIndex - Cnst_ParamPrefix.Length + 1);
+                    if (ParamIndex < 0)
+                        break;
+                    // The id runs up to the first character that is not a digit (a space, an
+                    // operator, a parenthesis) or to the end of the string.
+                    SpaceIndex = ParamIndex + Cnst_ParamPrefix.Length;
+                    while (SpaceIndex < formula.Length && char.IsDigit(formula[SpaceIndex]))
+                        SpaceIndex++;
+                    strParamID = formula.Substring(ParamIndex + Cnst_ParamPrefix.Length, SpaceIndex - ParamIndex - Cnst_ParamPrefix.Length);
                     paramID = Decimal.Parse(strParamID);
-                    startIndex = SpaceIndex + 1;
+                    startIndex = SpaceIndex;
                 }
                 catch
                 {
