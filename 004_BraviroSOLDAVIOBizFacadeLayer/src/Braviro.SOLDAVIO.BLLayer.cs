@@ -15,10 +15,10 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
     {
         /// <summary>
         /// Returns article info rows that belong to category SelectedCats and are also linked to
-        /// warehouse SelectedWarehouse. It nests two IN subqueries, so no rows come back if either
-        /// link is missing.
+        /// warehouse SelectedWarehouse; with no warehouse (null) the category alone decides. It
+        /// nests IN subqueries, so no rows come back if a link asked for is missing.
         /// </summary>
-        public DataTable GetArticles(long SelectedCats, long SelectedWarehouse)
+        public DataTable GetArticles(long SelectedCats, long? SelectedWarehouse)
         {
             Query query;
             WareArticlesInfoBFL BFL = new WareArticlesInfoBFL();
@@ -38,9 +38,9 @@ namespace Braviro.SOLDAVIO.BizFacadeLayer
             query = Query.SelectQuery(Braviro.SOLDAVIO.Data.Base.WareArticlesWarehouseTableBase.DataTableName, queryParameterCollection, criteria);
 
             Criteria criteria2 = Criteria.InCriteria(Braviro.SOLDAVIO.Data.Base.WareArticlesCatTableBase.WHArticleID.ColumnName, query);
-            Criteria criteria3 = Criteria.AndCriteria(Criteria.EqualCriteria(Braviro.SOLDAVIO.Data.Base.WareArticlesCatTableBase.GenCatID.ColumnName, SelectedCats), criteria2);
+            Criteria criteria3 = Criteria.AndCriteria(Criteria.EqualCriteria(Braviro.SOLDAVIO.Data.Base.WareArticlesCatTableBase.GenCatID.ColumnName, SelectedCats), SelectedWarehouse.HasValue ? criteria2 : null);
             // Middle subquery: ids of articles in the chosen category, restricted to those
-            // warehouse ids.
+            // warehouse ids when a warehouse is given.
             query = Query.SelectQuery(Braviro.SOLDAVIO.Data.Base.WareArticlesCatTableBase.DataTableName, queryParameterCollection, criteria3);
             criteria4 = Criteria.InCriteria(Braviro.SOLDAVIO.Data.Base.WareArticlesInfoTableBase.WHArticleID.ColumnName, query);
             table = (DataTable)BFL.GetByCriteria(criteria4);

@@ -537,7 +537,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             DataTable DtArticle = new DataTable();
             // Convert.ToInt16 throws OverflowException for an ID outside the Int16 range.
             SelectedCats = Convert.ToInt16(e.Row.Cells["IDKEY"].Value);
-            DtArticle = Firstservice.GetArticles(SelectedCats, Convert.ToInt64(DBNull.Value));
+            DtArticle = Firstservice.GetArticles(SelectedCats, null);
             for (int i = 0; i < DtArticle.Rows.Count; i++)
             {
                 if (!dtArticleInfoSearch.Rows.Contains(DtArticle.Rows[i][WareArticlesInfoTableBase.WHArticleID.ColumnName]))

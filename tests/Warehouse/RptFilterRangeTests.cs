@@ -4,7 +4,9 @@ using System.Globalization;
 using System.Linq;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.WarehouseUI;
+using Braviro.SOLDAVIO.WarehouseUI.Controls;
 using Braviro.Tests.Data;
+using Janus.Windows.GridEX;
 using Xunit;
 using static Braviro.Tests.Ui;
 
@@ -60,6 +62,30 @@ namespace Braviro.Tests.Warehouse
             // The filter's pattern list adds the articles the chosen pattern gives.
             DataTable found = new WarePatternLayersBFL().GetArticlesBYPattern(9101);
             Assert.Equal(new[] { "PT1" }, found.Rows.Cast<DataRow>().Select(r => (string)r["GenArticleCode"]));
+        }
+
+        [Fact]
+        public void ACategoryDoubleClickedInItsSearchAddsItsArticles()
+        {
+            string name = "CT" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long category = DbFixture.Insert("INSERT INTO GenCategories (GenCatTypeITD, GenCatDescription) VALUES (1, @p0)", name);
+            long article = DbFixture.Insert("INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable) VALUES (@p0, 1, @p0, 0)", name);
+            DbFixture.Insert("INSERT INTO WareArticlesCat (WHArticleID, GenCatID) VALUES (@p0, @p1)", article, category);
+            FrmRptFilter form = new FrmRptFilter(FrmRptFilter.ReportTypes.RptLedgerArticle, "گزارش");
+            try
+            {
+                form.Show();
+                Get<MGS.Infra.UI.Controls.TabControl>(form, "tbctrlReports").SelectedTab = Get<System.Windows.Forms.TabPage>(form, "tbpageArticle");
+                WareSearch search = Get<WareSearch>(form, "CatSearch");
+                Get<System.Windows.Forms.TextBox>(search, "txtSearch").Text = name;
+                typeof(GridEX).GetMethod("View_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(search.getgridCodes, new object[] { null, new System.Windows.Forms.DataGridViewCellEventArgs(0, 0) });
+                Assert.Equal(new object[] { article }, form.SelectedArticles.ToArray());
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
     }
 }
