@@ -277,6 +277,42 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void ExitRequestReportsKeepToThePeriodChosen()
+        {
+            string name = "C2 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p0)", name);
+            // Two warehouse periods of the year the filter's dates span, a request of the contact in each.
+            long[] periods = { Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate) VALUES (1, '2031-03-21', '2031-09-22')"),
+                Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate) VALUES (1, '2031-09-23', '2032-03-20')") };
+            long[] requests = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                requests[i] = Insert("INSERT INTO WareExitRequest (WHContactID, WHID, WarePeriodID, WareExitRequestCode, WareExitRequestConfirmDate, WMinnorDocsID) " +
+                    "VALUES (@p0, 1, @p1, @p2, @p3, 1)", contact, periods[i], "C2" + i, new DateTime(2031, 5 + 6 * i, 1));
+                Insert("INSERT INTO WareExitRequestArticles (WareExitRequestID, WHArticleID, WareExitRequestARow, WareExitRequestValue) VALUES (@p0, 1, 1, 5)", requests[i]);
+            }
+            try
+            {
+                App.CurrentWarePeriodID = periods[0];
+                App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
+                App.CurrentPeriodEndDate = new DateTime(2032, 3, 20);
+                // The filter form offers the current period; the lists keep to it.
+                foreach (var report in new Braviro.SOLDAVIO.WarehouseUI.Reports.Base.ShRptGeneralBase[] { new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptExitRequstArticles(),
+                    new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptExitRequest(), new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptExitRequestArticlesWH() })
+                {
+                    RowsForContact(report, name);
+                    report.LoadData();
+                    Assert.Equal(new[] { requests[0] }, report.CurrentDataTable.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["WareExitRequestID"])));
+                }
+            }
+            finally
+            {
+                Query("DELETE FROM WareExitRequestArticles WHERE WareExitRequestID IN (@p0, @p1); DELETE FROM WareExitRequest WHERE WareExitRequestID IN (@p0, @p1);" +
+                    "DELETE FROM WarePeriodsInfo WHERE WarePeriodID IN (@p2, @p3); DELETE FROM WareContactsInfo WHERE WHContactID = @p4; SELECT 1", requests[0], requests[1], periods[0], periods[1], contact);
+            }
+        }
+
+        [Fact]
         public void SupplierReportListsTheChosenSupplier()
         {
             string name = "C2 " + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -22,8 +22,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
         }
 
         /// <summary>
-        /// Same filter keys as the single-request report, except there is no period entry, so the
-        /// period shown on the form is never applied.
+        /// Same filter keys as the single-request report.
         /// </summary>
         protected override void SetFilterParametersDictioanary()
         {
@@ -36,13 +35,10 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[string.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
+            FilterParameters[string.Format("{0}/{1}", WarePeriodsInfoTableBase.WarePeriodID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = null;
         }
 
 
-        /// <summary>
-        /// Shows the period filter even though SetFilterParametersDictioanary registers no period
-        /// key for it.
-        /// </summary>
         void setFilterItems()
         {
             FilterItems.ShowDocumentStatus = false;
@@ -70,6 +66,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[string.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLWhouse"];
             FilterParameters[string.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLArticle"];
             FilterParameters[string.Format("{0}/{1}", WareExitRequestTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLDocType"];
+            FilterParameters[string.Format("{0}/{1}", WarePeriodsInfoTableBase.WarePeriodID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = filterFormParameters["WarePeriodID"];
         }
 
 
