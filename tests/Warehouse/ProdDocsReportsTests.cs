@@ -147,6 +147,29 @@ namespace Braviro.Tests.Warehouse
             }
         }
 
+        [Fact]
+        public void StaffReportShowsEachCountInItsOwnColumn()
+        {
+            long resource = Insert("INSERT INTO ProductionResourceManagement (StaffShiftID, ProdResourceDate, ProdResourceUnit, ProdResourceAvailableQty, ProdResourceOverTimeQty) " +
+                "VALUES (1, '2031-06-02', 1, 7, 2)");
+            var report = new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptProductionResourceManagement();
+            try
+            {
+                // As the resource screen's print button opens it.
+                report.ProdResourceID = resource.ToString();
+                report.ShowReportWinViewer();
+                UltraGrid grid = report.ReportWinViewer.Grid;
+                Func<string, double> shown = caption => Convert.ToDouble(grid.GetRow(0).Cells[grid.Columns.Single(c => c.Caption == caption)].Value);
+                Assert.Equal(7.0, shown("حاضر به کار"));
+                Assert.Equal(2.0, shown("تعداد اضافه کار"));
+            }
+            finally
+            {
+                report.ReportWinViewer?.GetForm().Dispose();
+                Query("DELETE FROM ProductionResourceManagement WHERE ProdResourceID = @p0; SELECT 1", resource);
+            }
+        }
+
         /// <summary>The document the step given adds to a stock of its own, shown by the report of that type opened with prices; the check runs on the report, its first tree node picked.</summary>
         private static void PricedReport<T>(FrmRptFilter.ReportTypes type, Action<OwnStock> doc, Action<T> check) where T : RptPrevBase
         {

@@ -128,11 +128,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             col.Caption = "حاضر به کار";
 
             col.Width = ReportWinViewer.Grid.Width * 15 / 100;
-            // The "present" column is bound to the overtime quantity field with the key
-            // "ProdResourceOverTimeQty", the same field and key as the overtime count column added
-            // later.
-            col.DataMember = ProductionResourceManagementTableBase.ProdResourceOverTimeQty.ColumnName;
-            col.Key = "ProdResourceOverTimeQty";
+            col.DataMember = ProductionResourceManagementTableBase.ProdResourceAvailableQty.ColumnName;
+            col.Key = "ProdResourceAvailableQty";
             ReportWinViewer.Grid.Columns.Add(col);
 
             col = new UltraGridColumn();
