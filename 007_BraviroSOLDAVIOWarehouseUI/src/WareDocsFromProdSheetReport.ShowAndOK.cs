@@ -25,7 +25,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         private void ShowProdSheetHotmelt()
         {
             Criteria crProdDate = Criteria.EqualCriteria(
-                ProdSheetReportChopTableBase.ProdSheetReportChopDate.ColumnName, ProdDate);
+                ProdSheetReportHotmeltHTableBase.ProdSheetRptHDate.ColumnName, ProdDate);
 
             // The shift filter takes its column name from the sliter table, so both tables must
             // name that column the same.
@@ -36,14 +36,14 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // Sorts by the sheet number cast to bigint, so "10" comes after "9" and not after "1".
             // A non-numeric number fails the query.
             order.Add(new OrderByItem(string.Format("CAST ({0} AS bigint)",
-                    ProdSheetReportChopTableBase.ProdSheetReportChopNo.ColumnName), OrderingType.Ascending));
+                    ProdSheetReportHotmeltHTableBase.ProdSheetRptHNo.ColumnName), OrderingType.Ascending));
 
             Criteria cr = Criteria.AndCriteria(crProdDate, crStaffShiftID);
 
             DataSet dsProdSheetHeadDetail = new DataSet();
 
             //Prod Sheet
-            ProdSheetReportChopBFL dbHotmelt = new ProdSheetReportChopBFL();
+            ProdSheetReportHotmeltHBFL dbHotmelt = new ProdSheetReportHotmeltHBFL();
             dbHotmelt.Criteria = cr;
             DataTable dtHotmelt = (DataTable)(dbHotmelt.GetAll(order).Copy());
             // Rows.Count is never negative, so this never returns and an empty result still goes
@@ -53,21 +53,21 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             dsProdSheetHeadDetail.Tables.Add(dtHotmelt);
 
             //Art
-            ProdSheetReportChopArticleUsageBFL dbArticleUsage = new ProdSheetReportChopArticleUsageBFL();
+            ProdSheetHotmeltAUsageHBFL dbArticleUsage = new ProdSheetHotmeltAUsageHBFL();
             // The detail rows are limited to the sheet IDs that this same criteria returns.
             object[] iDsHotmelt = GetProdSheetRptHotmeltHID(cr);
 
             
             Criteria crDetailgrid = Criteria.InCriteria(
-                ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopID.ColumnName, iDsHotmelt);
+                ProdSheetHotmeltAUsageHTableBase.ProdSheetRptHID.ColumnName, iDsHotmelt);
             dbArticleUsage.Criteria = crDetailgrid;
 
             dsProdSheetHeadDetail.Tables.Add(dbArticleUsage.GetAll().Copy());
 
             // The last argument creates constraints, so a usage row whose parent ID is not in the
             // master table throws when the relation is added.
-            DataRelation dataRelation = new DataRelation("relation1", dsProdSheetHeadDetail.Tables[0].Columns[ProdSheetReportChopTableBase.ProdSheetReportChopID.ColumnName],
-                dsProdSheetHeadDetail.Tables[1].Columns[ProdSheetReportChopArticleUsageTableBase.ProdSheetReportChopID.ColumnName], true);
+            DataRelation dataRelation = new DataRelation("relation1", dsProdSheetHeadDetail.Tables[0].Columns[ProdSheetReportHotmeltHTableBase.ProdSheetRptHID.ColumnName],
+                dsProdSheetHeadDetail.Tables[1].Columns[ProdSheetHotmeltAUsageHTableBase.ProdSheetRptHID.ColumnName], true);
             dataRelation.Nested = true;
             // The relation is added only when there are master rows. With none, the grid gets no
             // child table and InitDetailGrid is skipped.

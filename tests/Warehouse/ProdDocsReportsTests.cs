@@ -21,10 +21,11 @@ namespace Braviro.Tests.Warehouse
         /// <summary>
         /// The print store (code 0002) and the laminate store's contact (12 + 0003) the screen looks up, a shift and a period of the names given, and two
         /// new articles received into the store the day before (30 of the first, as many as given of the second); the step given adds the day's print
-        /// reports (shift, period, articles). The issue screen then shows the shift's print reports of the day, and the steps given run on it.
+        /// reports (shift, period, articles). The issue screen then shows the shift's reports of the day of the type given (print unless told), and the
+        /// steps given run on it.
         /// </summary>
         private static (long Store, long Period, long[] Articles) IssueFromPrintReports(DateTime day, string shiftName, string periodName, int secondStock,
-            Action<long, long, long[]> addReports, Action<frmWareDocsFromProdReport> onScreen)
+            Action<long, long, long[]> addReports, Action<frmWareDocsFromProdReport> onScreen, long reportType = 1)
         {
             Query("INSERT INTO WarehouseInfo (WHContactID, WHCode, WHName, WHType) SELECT 1, '0002', 'انبار چاپ', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WarehouseInfo WHERE WHCode = '0002');" +
                 "INSERT INTO WareContactsInfo (WHContactCode, WHContactName) SELECT '120003', 'انبار لمینت' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM WareContactsInfo WHERE WHContactCode = '120003');" +
@@ -46,7 +47,7 @@ namespace Braviro.Tests.Warehouse
             try
             {
                 form.Show();
-                Get<ComboBox>(form, "cmbProdReportType").SelectedValue = 1L;
+                Get<ComboBox>(form, "cmbProdReportType").SelectedValue = reportType;
                 Get<ComboBox>(form, "cmbIssuanceType").SelectedValue = 1L;
                 Get<ComboBox>(form, "cmbStaffShiftID").SelectedValue = shift;
                 Get<DateTimePicker>(form, "dtProdReport").SetValue(day);
@@ -118,6 +119,28 @@ namespace Braviro.Tests.Warehouse
             DataTable issued = Query("SELECT c.WHArticleID, c.WHCardexValueExit FROM WareDocs d JOIN WarehouseCardex c ON c.WHDocID = d.WHDocID WHERE d.WarePeriodID = @p0 AND d.WHDocExitRole = 1", made.Period);
             Assert.Equal(made.Articles[1], Convert.ToInt64(issued.Rows.Cast<DataRow>().Single()["WHArticleID"]));
             Assert.Equal(3.8, Convert.ToDouble(issued.Rows[0]["WHCardexValueExit"]), 3);
+        }
+
+        [Fact]
+        public void HotmeltReportsShowTheShiftsHotmeltSheetsWithTheirUsage()
+        {
+            DateTime day = new DateTime(2031, 6, 16);
+            long hotmelt = 0, usage = 0;
+            IssueFromPrintReports(day, "شیفت W16 هات ملت", "W16 hotmelt", 30, (shift, period, articles) =>
+            {
+                // The same day and shift hold a print report and a hotmelt report with its usage sheet.
+                PrintReport(1, shift, day, period);
+                hotmelt = Insert("INSERT INTO ProdSheetReportHotmeltH (StaffShiftID, WHArticleID1, ProdSheetRptHNo, ProdSheetRptHPrepareDate, ProdSheetRptHDate, ProdSheetRPTHLayerCount, WarePeriodID) " +
+                    "VALUES (@p0, @p1, '7', @p2, @p2, 1, @p3)", shift, articles[0], day, period);
+                usage = Insert("INSERT INTO ProdSheetHotmeltAUsageH (WarePeriodID, ProdSheetHotmeltAUsageNo, ProdSheetHotmeltAUsagePrepareDate, ProdSheetRptHID) VALUES (@p0, '1', @p1, @p2)", period, day, hotmelt);
+            }, form =>
+            {
+                // Only the hotmelt report is listed, with its usage sheet nested under it.
+                GridEXRow report = Get<GridEX>(Get<WareDocFromProdReportBase>(form, "UcDocsProdReport"), "gridRowsH").GetRows().Single();
+                Assert.Equal(hotmelt, Convert.ToInt64(report.Cells["ProdSheetRptHID"].Value));
+                DataRow header = ((DataRowView)report.DataRow).Row;
+                Assert.Equal(usage, Convert.ToInt64(header.GetChildRows(header.Table.ChildRelations[0]).Single()["ProdSheetHotmeltAUsageHID"]));
+            }, 3);
         }
 
         [Fact]
