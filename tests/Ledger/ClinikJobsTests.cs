@@ -13,7 +13,7 @@ using static Braviro.Tests.Ledger.LedgerProgram;
 
 namespace Braviro.Tests.Ledger
 {
-    /// <summary>Clinic jobs (staff in/out, operating room, ward, productivity pay, settlements) through their screens.</summary>
+    /// <summary>Clinic jobs (staff in/out, operating room, ward, productivity pay, settlements, decrees) through their screens.</summary>
     [Collection("solronor")]
     public class ClinikJobsTests
     {
@@ -428,5 +428,24 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void ProductivityPaySearchedByItsMonths() { Run(typeof(ClinikJobsTests), nameof(ProductivitySearch)); }
+
+        public static void DecreeRaise()
+        {
+            using (var frm = new Braviro.SOLRONOR.GeneralLedgerUI.Clinik.frmClinikHokm())
+            {
+                frm.Show();
+                UltraNavigator nav = Find<UltraNavigator>(frm, "HokmNavigator");
+                nav.PerformClick(nav.btnAddNew);
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtMonthlyHokmSalaryPrice").Text = "20000001";
+                var percent = Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtSalaryIncreasePercent");
+                percent.Text = "110";
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(percent, new object[] { new KeyEventArgs(Keys.Return) });
+                // A monthly salary of 20,000,001 raised by 110 percent is 22,000,001 to the rial.
+                Assert.Equal("22000001", Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtMonthlyHokmSalaryPrice").Text);
+            }
+        }
+
+        [Fact]
+        public void DecreeSalaryRaisedByItsPercentKeepsEveryDigit() { Run(typeof(ClinikJobsTests), nameof(DecreeRaise)); }
     }
 }

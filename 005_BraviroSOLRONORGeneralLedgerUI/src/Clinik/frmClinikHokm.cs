@@ -313,12 +313,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Clinik
             {
                 // input must parse as a whole Int64 once separators are removed, so a decimal
                 // point or any other character throws FormatException. percent is parsed by
-                // Convert.ToSingle under the current culture, so its decimal separator must match
-                // that culture. The product is computed in float, which holds integers exactly
-                // only up to 16,777,216. Above that, the low digits of the amount can shift.
-                // Convert.ToInt64 rounds the float half to even, so 2.5 becomes 2 and 3.5 becomes
-                // 4.
-                txt.Text = Convert.ToInt64(Convert.ToInt64(input.Replace(",","").Replace("،", "")) * Convert.ToSingle(percent) / 100f).ToString();
+                // Convert.ToDecimal under the current culture, so its decimal separator must match
+                // that culture. The product is computed in decimal, so every digit of the amount
+                // is kept. Convert.ToInt64 rounds the decimal half to even, so 2.5 becomes 2 and
+                // 3.5 becomes 4.
+                txt.Text = Convert.ToInt64(Convert.ToInt64(input.Replace(",","").Replace("،", "")) * Convert.ToDecimal(percent) / 100m).ToString();
             }
         }
         /// <summary>
