@@ -316,8 +316,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         }
 
         /// <summary>
-        /// Foreign-patient invoice, two copies. For a discharged row, any non-blank RemainPrice
-        /// text blocks printing, even "0". The other buttons go through HasRemain instead.
+        /// Foreign-patient invoice, two copies. As with the other print buttons, a row not yet
+        /// discharged is neither discharged nor printed while HasRemain finds a balance.
         /// </summary>
         private void btnInvoiceForeign_Click(object sender, EventArgs e)
         {
@@ -326,9 +326,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 var admissionBfl = new Braviro.SOLRONOR.BizFacadeLayer.ClinikAdmissionBFL();
                 //بروزرسانی تاریخ ترخیص بیمار
                 var row = admissionBfl.GetByCriteria(Criteria.EqualCriteria(SOLRONOR.Data.Base.ClinikOperationRoomTableBase.AdmissionId.ColumnName, Convert.ToInt64(_BindManager.CurrentRow[ClinikAdmissionTableBase.AdmissionId.ColumnName]))).Rows[0];
-                if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
+                if (!Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
                 {
-                    if (!(string.IsNullOrWhiteSpace(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString())))
+                    if (HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
                     {
                         MessageBox.ShowMessage("بیمار دارای مانده حساب است و اجازه ترخیص ندارید");
                         return;
@@ -471,7 +471,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         }
 
         /// <summary>
-        /// Single-copy form of the foreign invoice, with the same non-blank RemainPrice rule.
+        /// Single-copy form of the foreign invoice, with the same balance check.
         /// </summary>
         private void btnPrintForeignInvoiceOneCopy_Click(object sender, EventArgs e)
         {
@@ -481,9 +481,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 var admissionBfl = new Braviro.SOLRONOR.BizFacadeLayer.ClinikAdmissionBFL();
                 //بروزرسانی تاریخ ترخیص بیمار
                 var row = admissionBfl.GetByCriteria(Criteria.EqualCriteria(SOLRONOR.Data.Base.ClinikOperationRoomTableBase.AdmissionId.ColumnName, Convert.ToInt64(_BindManager.CurrentRow[ClinikAdmissionTableBase.AdmissionId.ColumnName]))).Rows[0];
-                if (Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
+                if (!Convert.ToBoolean(_BindManager.CurrentRow[ClinikAdmissionTableBase.IsDischarge.ColumnName]))
                 {
-                    if (!(string.IsNullOrWhiteSpace(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString())))
+                    if (HasRemain(_BindManager.CurrentRow[ClinikAdmissionTableBase.RemainPrice.ColumnName].ToString()))
                     {
                         MessageBox.ShowMessage("بیمار دارای مانده حساب است و اجازه ترخیص ندارید");
                         return;

@@ -283,9 +283,10 @@ namespace Braviro.Tests.Ledger
         {
             const long period = 91214;
             AdmissionOfPeriod(period, ", TotalPriceOfFile, RemainPrice", ", 3000000, 500000");
-            // Printed while 500,000 is still owed: refused, and the patient is not discharged.
-            var messages = OnAdmissionScreen(frm => Find<Button>(frm, "btnPrintPreview").PerformClick());
-            Assert.Contains(messages, m => m.Contains("بیمار دارای مانده حساب است"));
+            // Printed while 500,000 is still owed, as the admission (preview or two copies) or as the foreign invoice (two copies or one): refused each time, and the patient is not discharged.
+            string[] prints = { "btnPrintPreview", "button1", "btnInvoiceForeign", "btnPrintForeignInvoiceOneCopy" };
+            var messages = OnAdmissionScreen(frm => { foreach (string print in prints) Find<Button>(frm, print).PerformClick(); });
+            Assert.Equal(prints.Length, messages.FindAll(m => m.Contains("بیمار دارای مانده حساب است")).Count);
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT IsDischarge FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period)));
         }
 
