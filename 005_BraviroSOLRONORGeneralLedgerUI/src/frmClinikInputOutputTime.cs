@@ -229,13 +229,15 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         /// <summary>
         /// Restores the initial filter on a new service instance instead of clearing the search
-        /// filter.
+        /// filter. The new service takes the grid's detail relation, so details load with each
+        /// master row.
         /// </summary>
         private void btnRemoveFilter_Click(object sender, EventArgs e)
         {
             var srvLedger = new ClinikInputOutputTimeBFL();
             srvLedger.Criteria = Criteria.AndCriteria(Criteria.EqualCriteria(ClinikInputOutputTimeTableBase.PartType.ColumnName, InputType),
                  Criteria.EqualCriteria(ClinikInputOutputTimeTableBase.FinePeriodId.ColumnName, App.finAccSysInfo.CurrentFinPeriodID));
+            srvLedger.Relations.Add(gridResult.Relation);
             _BindManager.Service = srvLedger;
             _BindManager.LoadData();
         }
