@@ -215,6 +215,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
         {
             ClinikBahrehVaryHeaderBFL bfl = new ClinikBahrehVaryHeaderBFL();
             bfl.Criteria = Criteria.EqualCriteria(ClinikBahrehVaryHeaderTableBase.FinPeriodId.ColumnName, App.finAccSysInfo.CurrentFinPeriodID);
+            bfl.Relations.Add(gridResult.Relation);
             _BindManager.Service = bfl;
             _BindManager.LoadData();
         }
