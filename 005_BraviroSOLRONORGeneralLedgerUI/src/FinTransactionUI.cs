@@ -153,10 +153,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
                 if (finMask.FinAccItem != null && finMask.FinAccItem.FinAccDataRow != null)
                 {
-                    e.Row.Cells["FinAccCodeInfo"].Value = finMask.FinAccItem.FinAccDataRow;
-
-                    // A non-leaf or blocked account cancels the update. FinAccID and the code are
-                    // still assigned from the mask afterwards.
+                    // A non-leaf or blocked account cancels the update and leaves the row's
+                    // account as it was.
                     if (!(finMask.FinAccItem.IsLastLevel(Convert.ToInt64(finMask.FinAccItem.FinAccDataRow[FinAccCodesTableBase.FinAccID.ColumnName]))))
                     {
                         MessageBox.ShowMessage("سرفصل انتخاب شده تا آخرين سطح نميباشد.");
@@ -169,6 +167,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         e.CancelUpdate = true;
                     }
 
+                    if (e.CancelUpdate)
+                        return;
+
+                    e.Row.Cells["FinAccCodeInfo"].Value = finMask.FinAccItem.FinAccDataRow;
                     e.Row.Cells["FinAccID"].Value = finMask.FinAccItem.FinID;
                     e.Value = finMask.FinAccItem.CompleteCode;
 

@@ -91,6 +91,16 @@ namespace Braviro.Tests.Ledger
             Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid => Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r")));
         }
 
+        public static void GroupAccountRetyped()
+        {
+            Assert.Equal("943001 rent 1200000 0, 943007 fee 0 1200000", Voucher(grid =>
+            {
+                Type(grid, "943001\rrent\t1200000\r943007\rfee\t\t1200000\r");
+                // The last row's account retyped as the group above it, which is refused.
+                Type(grid, "943\r");
+            }));
+        }
+
         public static void TypedAfterRight()
         {
             // The screen sends a Right key after putting the first character of a typed account code
@@ -181,6 +191,9 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void TwoRowsTypedGoInOrderIntoTheirOwnRows() { Run(typeof(VoucherGridTests), nameof(TypedRows)); }
+
+        [Fact]
+        public void AGroupAccountTypedOverARowsAccountIsRefusedAndTheRowKeepsItsAccount() { Run(typeof(VoucherGridTests), nameof(GroupAccountRetyped)); }
 
         [Fact]
         public void AnAccountCodeTypedWithoutAClickIsTheOneSavedWhenTheScreensRightKeyArrives() { Run(typeof(VoucherGridTests), nameof(TypedAfterRight)); }
