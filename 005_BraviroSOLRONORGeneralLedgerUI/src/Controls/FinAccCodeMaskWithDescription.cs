@@ -270,6 +270,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI.Controls
                 // Clears the message first, then disposes the provider.
                 _errProvider.SetError(this, "");
                 _errProvider.Dispose();
+                _errProvider = null;
             }
         }
 
