@@ -147,13 +147,13 @@ namespace Braviro.SOLDAVIO.Data.Base{
                 }
                 set {this[ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageValue.ColumnName] = (System.Single)value; }
             }
-            public System.Single  ProdSheetReportSliterAUsageRate
+            public System.Single?  ProdSheetReportSliterAUsageRate
             {
                 get
                 {
-                    return (System.Single)this[ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate.ColumnName];
+                    return this[ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate.ColumnName] as System.Single?;
                 }
-                set {this[ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate.ColumnName] = (System.Single)value; }
+                set {this[ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAUsageRate.ColumnName] = value; }
             }
             public System.Int64  WHArticleID
             {

@@ -4,6 +4,7 @@ using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
 using MGS.Data;
+using MGS.Infra.Tiers;
 using Xunit;
 
 namespace Braviro.Tests.Data
@@ -37,6 +38,21 @@ namespace Braviro.Tests.Data
 
             bfl.Delete(key);
             Assert.Equal(0L, bfl.FindWHId("TST1"));
+        }
+
+        /// <summary>The row of the facade's table (view) whose column holds value.</summary>
+        private static DataRow Read(BusinessFacadeLayerBase bfl, string column, object value)
+        {
+            return ((DataTable)bfl.GetByCriteria(Criteria.EqualCriteria(column, value))).Rows[0];
+        }
+
+        [Fact]
+        public void EmptyNullableColumnsReadAsNull()
+        {
+            long usage = DbFixture.Insert("DELETE FROM ProdSheetReportSliterArticleUsage WHERE ProdSheetReportSliterID = 990401;" +
+                "INSERT INTO ProdSheetReportSliterArticleUsage (ProdSheetReportSliterID, ProdSheetReportSliterASequence, ProdSheetReportSliterAUsageValue, WHArticleID, ProdSheetReportSliterAArticleType) VALUES (990401, 1, 5, 1, 1)");
+            DataRow row = Read(new ProdSheetReportSliterArticleUsageBFL(), ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAID.ColumnName, usage);
+            Assert.Null(new ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterArticleUsageDataRowBase(row).ProdSheetReportSliterAUsageRate);
         }
     }
 }
