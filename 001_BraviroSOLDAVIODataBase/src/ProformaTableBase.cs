@@ -332,21 +332,19 @@ namespace Braviro.SOLDAVIO.Data.Base
 			/// <summary>
 			/// Get or set the value of SalesManID column.
 			/// </summary>
-            public long SalesManID
+            public long? SalesManID
 			{
-				// SalesManID and PriceListID allow null, but these getters throw
-				// InvalidCastException when the value is DBNull.
-				get{ return (long) this[ProformaTableBase.SalesManID.ColumnName];}
-				set{this[ProformaTableBase.SalesManID.ColumnName]=(long)value;}
+				get{ return this[ProformaTableBase.SalesManID.ColumnName] as long?;}
+				set{this[ProformaTableBase.SalesManID.ColumnName]=value;}
 			}
 			
 			/// <summary>
 			/// Get or set the value of PriceListID column.
 			/// </summary>
-            public long PriceListID
+            public long? PriceListID
 			{
-				get{ return (long) this[ProformaTableBase.PriceListID.ColumnName];}
-				set{this[ProformaTableBase.PriceListID.ColumnName]=(long)value;}
+				get{ return this[ProformaTableBase.PriceListID.ColumnName] as long?;}
+				set{this[ProformaTableBase.PriceListID.ColumnName]=value;}
 			}
 			
 			/// <summary>

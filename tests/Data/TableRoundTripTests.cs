@@ -40,6 +40,10 @@ namespace Braviro.Tests.Data
             Assert.Equal(0L, bfl.FindWHId("TST1"));
         }
 
+        // Tables no facade of the programs reads, read and written the way every facade does.
+        [DataTableType(typeof(ProformaTableBase))]
+        private class ProformaFacade : BusinessFacadeLayerBase { }
+
         /// <summary>The row of the facade's table (view) whose column holds value.</summary>
         private static DataRow Read(BusinessFacadeLayerBase bfl, string column, object value)
         {
@@ -53,6 +57,12 @@ namespace Braviro.Tests.Data
                 "INSERT INTO ProdSheetReportSliterArticleUsage (ProdSheetReportSliterID, ProdSheetReportSliterASequence, ProdSheetReportSliterAUsageValue, WHArticleID, ProdSheetReportSliterAArticleType) VALUES (990401, 1, 5, 1, 1)");
             DataRow row = Read(new ProdSheetReportSliterArticleUsageBFL(), ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAID.ColumnName, usage);
             Assert.Null(new ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterArticleUsageDataRowBase(row).ProdSheetReportSliterAUsageRate);
+
+            long proforma = DbFixture.Insert("DELETE FROM Proforma WHERE ProformaCompleteNo = 'TST-P1';" +
+                "INSERT INTO Proforma (CustomerID, ProformaCompleteNo, ProformaDate, ProformaNo, ProformaStatus) VALUES (1, 'TST-P1', NOW(), 1, 1)");
+            var proformaRow = new ProformaTableBase.ProformaDataRowBase(Read(new ProformaFacade(), ProformaTableBase.ProformaID.ColumnName, proforma));
+            Assert.Null(proformaRow.SalesManID);
+            Assert.Null(proformaRow.PriceListID);
         }
     }
 }
