@@ -3,9 +3,12 @@ using System.Data;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
+using Braviro.SOLRONOR.BizFacadeLayer;
+using Braviro.SOLRONOR.Data.Base;
 using MGS.Data;
 using MGS.Infra.Tiers;
 using Xunit;
+using static Braviro.Tests.Ledger.SolronorDomain;
 
 namespace Braviro.Tests.Data
 {
@@ -63,6 +66,15 @@ namespace Braviro.Tests.Data
             var proformaRow = new ProformaTableBase.ProformaDataRowBase(Read(new ProformaFacade(), ProformaTableBase.ProformaID.ColumnName, proforma));
             Assert.Null(proformaRow.SalesManID);
             Assert.Null(proformaRow.PriceListID);
+
+            Run(typeof(TableRoundTripTests), nameof(CostCentreWithoutCostGroup));
+        }
+
+        public static void CostCentreWithoutCostGroup()
+        {
+            Sql("DELETE FROM tblMarakezAmval WHERE CodeMarkaz = 990402; INSERT INTO tblMarakezAmval (CodeMarkaz, CodeSherkat, IDMarkazHazineh) VALUES (990402, 1, 1)");
+            DataRow row = Read(new tblMarakezAmvalBFL(), tblMarakezAmvalTableBase.CodeMarkaz.ColumnName, 990402L);
+            Assert.Null(new tblMarakezAmvalTableBase.tblMarakezAmvalDataRowBase(row).GoroohHazineh);
         }
     }
 }

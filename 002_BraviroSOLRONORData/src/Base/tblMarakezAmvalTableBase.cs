@@ -208,8 +208,6 @@ namespace Braviro.SOLRONOR.Data.Base
 			sect = DataTableBase.AddDataColumn(true, "sect", typeof(System.String), null, 50, false);
 			CodeMarkazNew = DataTableBase.AddDataColumn(true, "CodeMarkazNew", typeof(System.String), null, 20, false);
 			CodeMarkazOld = DataTableBase.AddDataColumn(true, "CodeMarkazOld", typeof(System.String), null, 20, false);
-			// GoroohHazineh is declared nullable, yet its typed property is a plain Int32. Reading
-			// a DBNull value through it fails when it is cast.
 			GoroohHazineh = DataTableBase.AddDataColumn(true, "GoroohHazineh", typeof(System.Int32), null, 2, false);
 			// IDMarkazHazineh is not nullable, but it is not part of the key. Uniqueness comes
 			// only from CodeMarkaz.
@@ -339,10 +337,8 @@ namespace Braviro.SOLRONOR.Data.Base
 			}
 
 			/// <summary><DataColumn Name(GoroohHazineh */
-			public System.Int32 GoroohHazineh {
-				// GoroohHazineh can be null in the table, but this cast to Int32 throws on DBNull,
-				// so callers must check the value before reading it.
-				get { return (System.Int32)this[tblMarakezAmvalTableBase.GoroohHazineh.ColumnName]; }
+			public System.Int32? GoroohHazineh {
+				get { return this[tblMarakezAmvalTableBase.GoroohHazineh.ColumnName] as System.Int32?; }
 				set { this[tblMarakezAmvalTableBase.GoroohHazineh.ColumnName] = value; }
 			}
 
