@@ -71,10 +71,8 @@ namespace Braviro.SOLDAVIO.Data.Base
 VchHdrID = AddDataColumn(false,"VchHdrID",typeof(System.Int64),null,8,false);
 VchItmSequence = AddDataColumn(false,"VchItmSequence",typeof(System.Int64),null,8,false);
 VchItmDate = AddDataColumn(true,"VchItmDate",typeof(System.DateTime),null,8,false);
-// Debit and Credit are Single with a declared size of 8, so the length does not match the type;
-// values carry about seven significant digits.
-Debit = AddDataColumn(false,"Debit",typeof(System.Single),null,8,false);
-Credit = AddDataColumn(false,"Credit",typeof(System.Single),null,8,false);
+Debit = AddDataColumn(false,"Debit",typeof(System.Double),null,8,false);
+Credit = AddDataColumn(false,"Credit",typeof(System.Double),null,8,false);
 VchItmComment = AddDataColumn(true,"VchItmComment",typeof(System.String),null,255,false);
 RefrenceNo = AddDataColumn(true,"RefrenceNo",typeof(System.String),null,20,false);
 
@@ -167,11 +165,11 @@ Columns.Add(RefrenceNo);
                 }
             }
 			
-            public System.Single Debit
+            public System.Double Debit
             {
                 get 
                 {
-                    return (System.Single)(base[VchAccItmTableBase.Debit.ColumnName]);
+                    return (System.Double)(base[VchAccItmTableBase.Debit.ColumnName]);
                 }
                   
                 set
@@ -180,11 +178,11 @@ Columns.Add(RefrenceNo);
                 }
             }
 			
-            public System.Single Credit
+            public System.Double Credit
             {
                 get 
                 {
-                    return (System.Single)(base[VchAccItmTableBase.Credit.ColumnName]);
+                    return (System.Double)(base[VchAccItmTableBase.Credit.ColumnName]);
                 }
                   
                 set

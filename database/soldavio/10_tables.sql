@@ -1466,8 +1466,8 @@ CREATE TABLE `VchAccItm` (
   `VchHdrID` BIGINT NOT NULL,
   `VchItmSequence` BIGINT NOT NULL,
   `VchItmDate` DATETIME NULL,
-  `Debit` FLOAT NOT NULL,
-  `Credit` FLOAT NOT NULL,
+  `Debit` DOUBLE NOT NULL,
+  `Credit` DOUBLE NOT NULL,
   `VchItmComment` VARCHAR(255) NULL,
   `RefrenceNo` VARCHAR(20) NULL,
   PRIMARY KEY (`VchItmID`)

@@ -76,5 +76,20 @@ namespace Braviro.Tests.Data
             DataRow row = Read(new tblMarakezAmvalBFL(), tblMarakezAmvalTableBase.CodeMarkaz.ColumnName, 990402L);
             Assert.Null(new tblMarakezAmvalTableBase.tblMarakezAmvalDataRowBase(row).GoroohHazineh);
         }
+
+        [Fact]
+        public void AmountsOfMoreThanSevenDigitsKeepThemAll()
+        {
+            DbFixture.Scalar("DELETE FROM VchAccItm WHERE VchHdrID = 990403");
+            var bfl = new VchAccItmBFL();
+            DataTable items = (DataTable)bfl.CreateData();
+            DataRow item = items.NewRow();
+            item[VchAccItmTableBase.VchHdrID.ColumnName] = 990403L;
+            item[VchAccItmTableBase.VchItmSequence.ColumnName] = 1L;
+            item[VchAccItmTableBase.Debit.ColumnName] = 12345678.91;
+            item[VchAccItmTableBase.Credit.ColumnName] = 0;
+            bfl.Insert(item);
+            Assert.Equal(12345678.91, Convert.ToDouble(Read(bfl, VchAccItmTableBase.VchItmID.ColumnName, item[VchAccItmTableBase.VchItmID.ColumnName])[VchAccItmTableBase.Debit.ColumnName]));
+        }
     }
 }
