@@ -47,6 +47,9 @@ namespace Braviro.Tests.Data
         [DataTableType(typeof(ProformaTableBase))]
         private class ProformaFacade : BusinessFacadeLayerBase { }
 
+        [DataTableType(typeof(tblForooshAmvalSatrTableBase))]
+        private class AssetSaleFacade : BusinessFacadeLayerBase { }
+
         /// <summary>The row of the facade's table (view) whose column holds value.</summary>
         private static DataRow Read(BusinessFacadeLayerBase bfl, string column, object value)
         {
@@ -90,6 +93,26 @@ namespace Braviro.Tests.Data
             item[VchAccItmTableBase.Credit.ColumnName] = 0;
             bfl.Insert(item);
             Assert.Equal(12345678.91, Convert.ToDouble(Read(bfl, VchAccItmTableBase.VchItmID.ColumnName, item[VchAccItmTableBase.VchItmID.ColumnName])[VchAccItmTableBase.Debit.ColumnName]));
+
+            Run(typeof(TableRoundTripTests), nameof(AssetSale));
+        }
+
+        public static void AssetSale()
+        {
+            Sql("DELETE FROM tblForooshAmvalSatr WHERE SHomarehSanad = 990404");
+            var bfl = new AssetSaleFacade();
+            DataTable sales = (DataTable)bfl.CreateData();
+            DataRow sale = sales.NewRow();
+            sale[tblForooshAmvalSatrTableBase.ShomarehSabt.ColumnName] = 1;
+            sale[tblForooshAmvalSatrTableBase.CodeSherkat.ColumnName] = 1;
+            sale[tblForooshAmvalSatrTableBase.SHomarehSanad.ColumnName] = 990404;
+            sale[tblForooshAmvalSatrTableBase.RadifSanad.ColumnName] = 1;
+            sale[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName] = 12345678.91;
+            sale[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName] = 98765432.1;
+            bfl.Insert(sale);
+            DataRow read = Read(bfl, tblForooshAmvalSatrTableBase.ForooshId.ColumnName, sale[tblForooshAmvalSatrTableBase.ForooshId.ColumnName]);
+            Assert.Equal(12345678.91, Convert.ToDouble(read[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName]));
+            Assert.Equal(98765432.1, Convert.ToDouble(read[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName]));
         }
     }
 }

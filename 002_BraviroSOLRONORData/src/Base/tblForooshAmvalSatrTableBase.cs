@@ -122,23 +122,22 @@ namespace Braviro.SOLRONOR.Data.Base
             SHomarehSanad = DataTableBase.AddDataColumn(false, "SHomarehSanad", typeof(System.Int32), null, 4, false);
             RadifSanad = DataTableBase.AddDataColumn(false, "RadifSanad", typeof(System.Int32), null, 2, false);
             SHomarehPelak = DataTableBase.AddDataColumn(true, "SHomarehPelak", typeof(string), null, 18, false);
-            // Money and value columns below use System.Single, which holds about seven significant
-            // digits; 123456789 stored as a Single reads back as 123456792.
-            MablaghForoosh = DataTableBase.AddDataColumn(true, "MablaghForoosh", typeof(System.Single), null, 8, false);
-            GhimatTamamShodeh = DataTableBase.AddDataColumn(true, "GhimatTamamShodeh", typeof(System.Single), null, 8, false);
+            // Money and value columns below use System.Double, as their 8-byte database columns.
+            MablaghForoosh = DataTableBase.AddDataColumn(true, "MablaghForoosh", typeof(System.Double), null, 8, false);
+            GhimatTamamShodeh = DataTableBase.AddDataColumn(true, "GhimatTamamShodeh", typeof(System.Double), null, 8, false);
             CodeGoroh = DataTableBase.AddDataColumn(true, "CodeGoroh", typeof(System.Int32), null, 2, false);
             CodeZirGoroh = DataTableBase.AddDataColumn(true, "CodeZirGoroh", typeof(System.Int32), null, 2, false);
             RadifPelak = DataTableBase.AddDataColumn(true, "RadifPelak", typeof(System.Int32), null, 4, false);
             CodeVazeet = DataTableBase.AddDataColumn(true, "CodeVazeet", typeof(System.Int32), null, 2, false);
             SalForosh = DataTableBase.AddDataColumn(true, "SalForosh", typeof(string), null, 4, false);
-            ArzeshDaftariFirst = DataTableBase.AddDataColumn(true, "ArzeshDaftariFirst", typeof(System.Single), null, 8, false);
-            ArzeshDaftariEnd = DataTableBase.AddDataColumn(true, "ArzeshDaftariEnd", typeof(System.Single), null, 8, false);
-            ZakhirehEstehlakFirst = DataTableBase.AddDataColumn(true, "ZakhirehEstehlakFirst", typeof(System.Single), null, 8, false);
-            ZakhirehEstehlakEnd = DataTableBase.AddDataColumn(true, "ZakhirehEstehlakEnd", typeof(System.Single), null, 8, false);
-            HazinehAnbashtehFirst = DataTableBase.AddDataColumn(true, "HazinehAnbashtehFirst", typeof(System.Single), null, 8, false);
-            HazinehAnbashtehEnd = DataTableBase.AddDataColumn(true, "HazinehAnbashtehEnd", typeof(System.Single), null, 8, false);
-            Tamirat = DataTableBase.AddDataColumn(true, "Tamirat", typeof(System.Single), null, 8, false);
-            Tadilat = DataTableBase.AddDataColumn(true, "Tadilat", typeof(System.Single), null, 8, false);
+            ArzeshDaftariFirst = DataTableBase.AddDataColumn(true, "ArzeshDaftariFirst", typeof(System.Double), null, 8, false);
+            ArzeshDaftariEnd = DataTableBase.AddDataColumn(true, "ArzeshDaftariEnd", typeof(System.Double), null, 8, false);
+            ZakhirehEstehlakFirst = DataTableBase.AddDataColumn(true, "ZakhirehEstehlakFirst", typeof(System.Double), null, 8, false);
+            ZakhirehEstehlakEnd = DataTableBase.AddDataColumn(true, "ZakhirehEstehlakEnd", typeof(System.Double), null, 8, false);
+            HazinehAnbashtehFirst = DataTableBase.AddDataColumn(true, "HazinehAnbashtehFirst", typeof(System.Double), null, 8, false);
+            HazinehAnbashtehEnd = DataTableBase.AddDataColumn(true, "HazinehAnbashtehEnd", typeof(System.Double), null, 8, false);
+            Tamirat = DataTableBase.AddDataColumn(true, "Tamirat", typeof(System.Double), null, 8, false);
+            Tadilat = DataTableBase.AddDataColumn(true, "Tadilat", typeof(System.Double), null, 8, false);
             // These depreciation amounts are Int32, so they range from -2147483648 to 2147483647,
             // and fractions cannot be stored in them.
             MablaghEstehlak = DataTableBase.AddDataColumn(true, "MablaghEstehlak", typeof(System.Int32), null, 4, false);
@@ -157,7 +156,7 @@ namespace Braviro.SOLRONOR.Data.Base
             // follow string rules, not date rules.
             TarikhSanadHesabForosh = DataTableBase.AddDataColumn(true, "TarikhSanadHesabForosh", typeof(string), null, 8, false);
             TarikhMohasebeh = DataTableBase.AddDataColumn(true, "TarikhMohasebeh", typeof(string), null, 8, false);
-            MablaghForooshSori = DataTableBase.AddDataColumn(true, "MablaghForooshSori", typeof(System.Single), null, 8, false);
+            MablaghForooshSori = DataTableBase.AddDataColumn(true, "MablaghForooshSori", typeof(System.Double), null, 8, false);
             CodeGoroh2 = DataTableBase.AddDataColumn(true, "CodeGoroh2", typeof(string), null, 2, false);
             CodeKol2 = DataTableBase.AddDataColumn(true, "CodeKol2", typeof(string), null, 8, false);
             CodeMoeen2 = DataTableBase.AddDataColumn(true, "CodeMoeen2", typeof(string), null, 10, false);
@@ -320,14 +319,14 @@ namespace Braviro.SOLRONOR.Data.Base
                 // depends on DataRowBase.
                 set { this[tblForooshAmvalSatrTableBase.SHomarehPelak.ColumnName] = value; }
             }
-            public System.Single MablaghForoosh
+            public System.Double MablaghForoosh
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName] = value; }
             }
-            public System.Single GhimatTamamShodeh
+            public System.Double GhimatTamamShodeh
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.GhimatTamamShodeh.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.GhimatTamamShodeh.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.GhimatTamamShodeh.ColumnName] = value; }
             }
             public System.Int32 CodeGoroh
@@ -355,44 +354,44 @@ namespace Braviro.SOLRONOR.Data.Base
                 get { return (string)this[tblForooshAmvalSatrTableBase.SalForosh.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.SalForosh.ColumnName] = value; }
             }
-            public System.Single ArzeshDaftariFirst
+            public System.Double ArzeshDaftariFirst
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.ArzeshDaftariFirst.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.ArzeshDaftariFirst.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.ArzeshDaftariFirst.ColumnName] = value; }
             }
-            public System.Single ArzeshDaftariEnd
+            public System.Double ArzeshDaftariEnd
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName] = value; }
             }
-            public System.Single ZakhirehEstehlakFirst
+            public System.Double ZakhirehEstehlakFirst
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.ZakhirehEstehlakFirst.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.ZakhirehEstehlakFirst.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.ZakhirehEstehlakFirst.ColumnName] = value; }
             }
-            public System.Single ZakhirehEstehlakEnd
+            public System.Double ZakhirehEstehlakEnd
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.ZakhirehEstehlakEnd.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.ZakhirehEstehlakEnd.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.ZakhirehEstehlakEnd.ColumnName] = value; }
             }
-            public System.Single HazinehAnbashtehFirst
+            public System.Double HazinehAnbashtehFirst
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.HazinehAnbashtehFirst.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.HazinehAnbashtehFirst.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.HazinehAnbashtehFirst.ColumnName] = value; }
             }
-            public System.Single HazinehAnbashtehEnd
+            public System.Double HazinehAnbashtehEnd
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.HazinehAnbashtehEnd.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.HazinehAnbashtehEnd.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.HazinehAnbashtehEnd.ColumnName] = value; }
             }
-            public System.Single Tamirat
+            public System.Double Tamirat
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.Tamirat.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.Tamirat.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.Tamirat.ColumnName] = value; }
             }
-            public System.Single Tadilat
+            public System.Double Tadilat
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.Tadilat.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.Tadilat.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.Tadilat.ColumnName] = value; }
             }
             public System.Int32 MablaghEstehlak
@@ -457,9 +456,9 @@ namespace Braviro.SOLRONOR.Data.Base
                 get { return (string)this[tblForooshAmvalSatrTableBase.TarikhMohasebeh.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.TarikhMohasebeh.ColumnName] = value; }
             }
-            public System.Single MablaghForooshSori
+            public System.Double MablaghForooshSori
             {
-                get { return (System.Single)this[tblForooshAmvalSatrTableBase.MablaghForooshSori.ColumnName]; }
+                get { return (System.Double)this[tblForooshAmvalSatrTableBase.MablaghForooshSori.ColumnName]; }
                 set { this[tblForooshAmvalSatrTableBase.MablaghForooshSori.ColumnName] = value; }
             }
             public string CodeGoroh2
