@@ -142,9 +142,7 @@ namespace Braviro.SOLDAVIO.Data.Base
             WareContactsInfoTableBase.WHForAllWarehouse = DataTableBase.AddDataColumn(false, "WHForAllWarehouse", typeof(bool), 1, 1, false);
             WareContactsInfoTableBase.WHEnterRole = DataTableBase.AddDataColumn(false, "WHEnterRole", typeof(bool), 1, 1, false);
             WareContactsInfoTableBase.WHExitRole = DataTableBase.AddDataColumn(false, "WHExitRole", typeof(bool), 1, 1, false);
-            // FinAccID is declared float, unlike the long identifiers in this table, and the row
-            // property casts it to float.
-            WareContactsInfoTableBase.FinAccID = DataTableBase.AddDataColumn(true, "FinAccID", typeof(float), null, 9, false);
+            WareContactsInfoTableBase.FinAccID = DataTableBase.AddDataColumn(true, "FinAccID", typeof(long), null, 8, false);
         }
         
         /// <summary>
@@ -407,13 +405,13 @@ namespace Braviro.SOLDAVIO.Data.Base
             /// <summary>
             /// کد حساب مالی
             /// </summary>
-            public float FinAccID
+            public long FinAccID
             {
                 get
                 {
-                    // This column is nullable and stored as float, so DBNull or a value of another
-                    // numeric type throws InvalidCastException.
-                    return ((float)(this[WareContactsInfoTableBase.FinAccID.ColumnName]));
+                    // This column is nullable, so reading it while it holds DBNull throws
+                    // InvalidCastException.
+                    return ((long)(this[WareContactsInfoTableBase.FinAccID.ColumnName]));
                 }
                 set
                 {

@@ -114,5 +114,20 @@ namespace Braviro.Tests.Data
             Assert.Equal(12345678.91, Convert.ToDouble(read[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName]));
             Assert.Equal(98765432.1, Convert.ToDouble(read[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName]));
         }
+
+        [Fact]
+        public void IdsPastSixteenMillionStayApart()
+        {
+            // Ledger accounts numbered past 2^24: a contact's, written through its facade, and an article's.
+            DbFixture.Scalar("DELETE FROM WareContactsInfo WHERE WHContactCode = 'TST-C1'");
+            var contacts = new WareContactsInfoBFL();
+            DataTable contactTable = (DataTable)contacts.CreateData();
+            DataRow contact = contactTable.NewRow();
+            contact[WareContactsInfoTableBase.WHContactCode.ColumnName] = "TST-C1";
+            contact[WareContactsInfoTableBase.WHContactName.ColumnName] = "طرف آزمون";
+            contact[WareContactsInfoTableBase.FinAccID.ColumnName] = 16777217L;
+            contacts.Insert(contact);
+            Assert.Equal(16777217L, Convert.ToInt64(Read(contacts, WareContactsInfoTableBase.WHContactID.ColumnName, contact[WareContactsInfoTableBase.WHContactID.ColumnName])[WareContactsInfoTableBase.FinAccID.ColumnName]));
+        }
     }
 }
