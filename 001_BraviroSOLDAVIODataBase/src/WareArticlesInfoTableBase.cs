@@ -191,9 +191,9 @@ namespace Braviro.SOLDAVIO.Data.Base
 			WHArticleInfo2 = DataTableBase.AddDataColumn(true, "WHArticleInfo2", typeof(string), null, 255, false);
 			WHArticleInfo3 = DataTableBase.AddDataColumn(true, "WHArticleInfo3", typeof(string), null, 255, false);
 			WHArticleInfo4 = DataTableBase.AddDataColumn(true, "WHArticleInfo4", typeof(string), null, 255, false);
-			// FinAccID and WHArticleType are declared as float. The row properties cast to float,
-			// so the column type and the accessors must change together.
-			FinAccID = DataTableBase.AddDataColumn(true, "FinAccID", typeof(float), null, 9, false);
+			// WHArticleType is declared as float. Its row property casts to float, so the column
+			// type and the accessor must change together.
+			FinAccID = DataTableBase.AddDataColumn(true, "FinAccID", typeof(long), null, 8, false);
 			WHArticleType = DataTableBase.AddDataColumn(true, "WHArticleType", typeof(float), null, 9, false);
 			WHIsSaleable = DataTableBase.AddDataColumn(false, "WHIsSaleable", typeof(bool), null, 1, false);
 		}
@@ -597,17 +597,15 @@ namespace Braviro.SOLDAVIO.Data.Base
 			/// <summary>
 			/// (WareArticlesInfo.FinAccID) Name FinAccID
 			/// </summary>
-			public float FinAccID
+			public long FinAccID
 			{
 				set
 				{
-					this[WareArticlesInfoTableBase.FinAccID.ColumnName] = (float)value;
+					this[WareArticlesInfoTableBase.FinAccID.ColumnName] = (long)value;
 				}
 				get
 				{
-					// The cell must hold a boxed float. A double or decimal in it makes this
-					// unboxing throw InvalidCastException.
-					return (float)this[WareArticlesInfoTableBase.FinAccID.ColumnName];
+					return (long)this[WareArticlesInfoTableBase.FinAccID.ColumnName];
 				}
 			}
 			/// <summary>

@@ -1556,7 +1556,7 @@ CREATE TABLE `WareArticlesInfo` (
   `WHArticleInfo2` VARCHAR(255) NULL,
   `WHArticleInfo3` VARCHAR(255) NULL,
   `WHArticleInfo4` VARCHAR(255) NULL,
-  `FinAccID` FLOAT NULL,
+  `FinAccID` BIGINT NULL,
   `WHArticleType` FLOAT NULL,
   `WHIsSaleable` TINYINT(1) NOT NULL,
   PRIMARY KEY (`WHArticleID`)

@@ -128,6 +128,10 @@ namespace Braviro.Tests.Data
             contact[WareContactsInfoTableBase.FinAccID.ColumnName] = 16777217L;
             contacts.Insert(contact);
             Assert.Equal(16777217L, Convert.ToInt64(Read(contacts, WareContactsInfoTableBase.WHContactID.ColumnName, contact[WareContactsInfoTableBase.WHContactID.ColumnName])[WareContactsInfoTableBase.FinAccID.ColumnName]));
+
+            long article = DbFixture.Insert("DELETE FROM WareArticlesInfo WHERE GenArticleCode = 'TST-A1';" +
+                "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable, FinAccID) VALUES ('TST-A1', 1, 'کالای آزمون', 0, 16777217)");
+            Assert.Equal(16777217L, Convert.ToInt64(Read(new WareArticlesInfoBFL(), WareArticlesInfoTableBase.WHArticleID.ColumnName, article)[WareArticlesInfoTableBase.FinAccID.ColumnName]));
         }
     }
 }
