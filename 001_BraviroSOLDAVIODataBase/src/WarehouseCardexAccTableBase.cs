@@ -57,11 +57,11 @@ namespace Braviro.SOLDAVIO.Data.Base {
         /// with no parent.
         /// </summary>
         private static void InitDataColumns() {
-            WhAccCardexID = MGS.Data.DataTableBase.AddDataColumn(false, "WhAccCardexID", typeof(float), null, 17, true); 
+            WhAccCardexID = MGS.Data.DataTableBase.AddDataColumn(false, "WhAccCardexID", typeof(long), null, 8, true); 
             WHCardexID = MGS.Data.DataTableBase.AddDataColumn(false, "WHCardexID", typeof(long), null, 8, false); 
             WhAccCardexParty = MGS.Data.DataTableBase.AddDataColumn(false, "WhAccCardexParty", typeof(string), null, 30, false); 
             WhAccCardexSequence = MGS.Data.DataTableBase.AddDataColumn(false, "WhAccCardexSequence", typeof(int), null, 4, false); 
-            ParentWhAccCardexID = MGS.Data.DataTableBase.AddDataColumn(true, "ParentWhAccCardexID", typeof(float), null, 17, false); 
+            ParentWhAccCardexID = MGS.Data.DataTableBase.AddDataColumn(true, "ParentWhAccCardexID", typeof(long), null, 8, false); 
             WhAccCardexCurrentPrice = MGS.Data.DataTableBase.AddDataColumn(false, "WhAccCardexCurrentPrice", typeof(float), null, 8, false); 
             WHAccCardexValueEnter = MGS.Data.DataTableBase.AddDataColumn(false, "WHAccCardexValueEnter", typeof(float), null, 8, false); 
             WHAccCardexValueExit = MGS.Data.DataTableBase.AddDataColumn(false, "WHAccCardexValueExit", typeof(float), null, 8, false); 
@@ -99,8 +99,8 @@ namespace Braviro.SOLDAVIO.Data.Base {
         public class WarehouseCardexAccDataRowBase : DataRowBase {
             public WarehouseCardexAccDataRowBase(System.Data.DataRow ownerDataRow) : base(ownerDataRow) {}
 
-            public float WhAccCardexID {
-                get { return (float)this[WarehouseCardexAccTableBase.WhAccCardexID.ColumnName]; }
+            public long WhAccCardexID {
+                get { return (long)this[WarehouseCardexAccTableBase.WhAccCardexID.ColumnName]; }
                 set { this[WarehouseCardexAccTableBase.WhAccCardexID.ColumnName] = value; }
             }
 
@@ -123,8 +123,8 @@ namespace Braviro.SOLDAVIO.Data.Base {
             /// The getter casts directly. A row with no parent holds DBNull here and throws, so
             /// callers test for null before reading.
             /// </summary>
-            public float ParentWhAccCardexID {
-                get { return (float)this[WarehouseCardexAccTableBase.ParentWhAccCardexID.ColumnName]; }
+            public long ParentWhAccCardexID {
+                get { return (long)this[WarehouseCardexAccTableBase.ParentWhAccCardexID.ColumnName]; }
                 set { this[WarehouseCardexAccTableBase.ParentWhAccCardexID.ColumnName] = value; }
             }
 

@@ -1799,7 +1799,7 @@ CREATE TABLE `WarehouseCardexAcc` (
   `WHCardexID` BIGINT NOT NULL,
   `WhAccCardexParty` VARCHAR(30) NOT NULL,
   `WhAccCardexSequence` INT NOT NULL,
-  `ParentWhAccCardexID` FLOAT NULL,
+  `ParentWhAccCardexID` BIGINT NULL,
   `WhAccCardexCurrentPrice` FLOAT NOT NULL,
   `WHAccCardexValueEnter` FLOAT NOT NULL,
   `WHAccCardexValueExit` FLOAT NOT NULL,

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
@@ -132,6 +133,13 @@ namespace Braviro.Tests.Data
             long article = DbFixture.Insert("DELETE FROM WareArticlesInfo WHERE GenArticleCode = 'TST-A1';" +
                 "INSERT INTO WareArticlesInfo (GenArticleCode, GenMeasureUnitID, WHArticleName, WHIsSaleable, FinAccID) VALUES ('TST-A1', 1, 'کالای آزمون', 0, 16777217)");
             Assert.Equal(16777217L, Convert.ToInt64(Read(new WareArticlesInfoBFL(), WareArticlesInfoTableBase.WHArticleID.ColumnName, article)[WareArticlesInfoTableBase.FinAccID.ColumnName]));
+
+            // Accounting cardex lines numbered past 2^24 are each read as their own row.
+            DbFixture.Scalar("DELETE FROM WarehouseCardexAcc WHERE WHCardexID = 990405;" +
+                "INSERT INTO WarehouseCardexAcc (WhAccCardexID, WHCardexID, WhAccCardexParty, WhAccCardexSequence, WhAccCardexCurrentPrice, WHAccCardexValueEnter, WHAccCardexValueExit) " +
+                "VALUES (16777216, 990405, 'T', 1, 1, 1, 0), (16777217, 990405, 'T', 2, 1, 0, 1)");
+            DataTable lines = (DataTable)new WarehouseCardexAccBFL().GetByCriteria(Criteria.EqualCriteria(WarehouseCardexAccTableBase.WHCardexID.ColumnName, 990405L));
+            Assert.Equal(new[] { 16777216L, 16777217L }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[WarehouseCardexAccTableBase.WhAccCardexID.ColumnName])).OrderBy(x => x));
         }
     }
 }
