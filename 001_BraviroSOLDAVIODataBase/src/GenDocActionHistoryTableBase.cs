@@ -67,9 +67,7 @@ namespace Braviro.SOLDAVIO.Data.Base
 
 		private static void InitDataColumns()
 		{
-			// The key column is declared as System.Single, so the row accessor exposes it as float
-			// and unboxing a value of any other type throws.
-			GenDocActionHistoryID = DataTableBase.AddDataColumn(false, "GenDocActionHistoryID", typeof(System.Single), null, 9, true);
+			GenDocActionHistoryID = DataTableBase.AddDataColumn(false, "GenDocActionHistoryID", typeof(System.Int64), null, 8, true);
 			UserID = DataTableBase.AddDataColumn(false, "UserID", typeof(System.Int64), null, 8, false);
 			GenDocTypeCode = DataTableBase.AddDataColumn(false, "GenDocTypeCode", typeof(System.Int32), null, 2, false);
 			GenDocID = DataTableBase.AddDataColumn(false, "GenDocID", typeof(System.Int64), null, 8, false);
@@ -133,10 +131,8 @@ namespace Braviro.SOLDAVIO.Data.Base
 			{
 			}
 
-			public System.Single GenDocActionHistoryID {
-				// Unboxes to float. A value stored as another numeric type throws
-				// InvalidCastException.
-				get { return (System.Single)this[GenDocActionHistoryTableBase.GenDocActionHistoryID.ColumnName]; }
+			public System.Int64 GenDocActionHistoryID {
+				get { return (System.Int64)this[GenDocActionHistoryTableBase.GenDocActionHistoryID.ColumnName]; }
 				set { this[GenDocActionHistoryTableBase.GenDocActionHistoryID.ColumnName] = value; }
 			}
 

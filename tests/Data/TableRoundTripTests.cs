@@ -140,6 +140,13 @@ namespace Braviro.Tests.Data
                 "VALUES (16777216, 990405, 'T', 1, 1, 1, 0), (16777217, 990405, 'T', 2, 1, 0, 1)");
             DataTable lines = (DataTable)new WarehouseCardexAccBFL().GetByCriteria(Criteria.EqualCriteria(WarehouseCardexAccTableBase.WHCardexID.ColumnName, 990405L));
             Assert.Equal(new[] { 16777216L, 16777217L }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[WarehouseCardexAccTableBase.WhAccCardexID.ColumnName])).OrderBy(x => x));
+
+            // So are a document's status history rows.
+            DbFixture.Scalar("DELETE FROM GenDocActionHistory WHERE GenDocID = 990405;" +
+                "INSERT INTO GenDocActionHistory (GenDocActionHistoryID, UserID, GenDocTypeCode, GenDocID, GenDocActionHistoryDocStatus, GenDocActionHistoryDate) " +
+                "VALUES (16777216, 1, 1, 990405, 1, NOW()), (16777217, 1, 1, 990405, 2, NOW())");
+            DataTable history = (DataTable)new GenDocActionHistoryBFL().GetByCriteria(Criteria.EqualCriteria(GenDocActionHistoryTableBase.GenDocID.ColumnName, 990405L));
+            Assert.Equal(2, history.Rows.Count);
         }
     }
 }
