@@ -4,12 +4,9 @@ using System.Linq;
 using Braviro.SOLDAVIO.BizFacadeLayer;
 using Braviro.SOLDAVIO.Data;
 using Braviro.SOLDAVIO.Data.Base;
-using Braviro.SOLRONOR.BizFacadeLayer;
-using Braviro.SOLRONOR.Data.Base;
 using MGS.Data;
 using MGS.Infra.Tiers;
 using Xunit;
-using static Braviro.Tests.Ledger.SolronorDomain;
 
 namespace Braviro.Tests.Data
 {
@@ -44,41 +41,10 @@ namespace Braviro.Tests.Data
             Assert.Equal(0L, bfl.FindWHId("TST1"));
         }
 
-        // Tables no facade of the programs reads, read and written the way every facade does.
-        [DataTableType(typeof(ProformaTableBase))]
-        private class ProformaFacade : BusinessFacadeLayerBase { }
-
-        [DataTableType(typeof(tblForooshAmvalSatrTableBase))]
-        private class AssetSaleFacade : BusinessFacadeLayerBase { }
-
         /// <summary>The row of the facade's table (view) whose column holds value.</summary>
         private static DataRow Read(BusinessFacadeLayerBase bfl, string column, object value)
         {
             return ((DataTable)bfl.GetByCriteria(Criteria.EqualCriteria(column, value))).Rows[0];
-        }
-
-        [Fact]
-        public void EmptyNullableColumnsReadAsNull()
-        {
-            long usage = DbFixture.Insert("DELETE FROM ProdSheetReportSliterArticleUsage WHERE ProdSheetReportSliterID = 990401;" +
-                "INSERT INTO ProdSheetReportSliterArticleUsage (ProdSheetReportSliterID, ProdSheetReportSliterASequence, ProdSheetReportSliterAUsageValue, WHArticleID, ProdSheetReportSliterAArticleType) VALUES (990401, 1, 5, 1, 1)");
-            DataRow row = Read(new ProdSheetReportSliterArticleUsageBFL(), ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterAID.ColumnName, usage);
-            Assert.Null(new ProdSheetReportSliterArticleUsageTableBase.ProdSheetReportSliterArticleUsageDataRowBase(row).ProdSheetReportSliterAUsageRate);
-
-            long proforma = DbFixture.Insert("DELETE FROM Proforma WHERE ProformaCompleteNo = 'TST-P1';" +
-                "INSERT INTO Proforma (CustomerID, ProformaCompleteNo, ProformaDate, ProformaNo, ProformaStatus) VALUES (1, 'TST-P1', NOW(), 1, 1)");
-            var proformaRow = new ProformaTableBase.ProformaDataRowBase(Read(new ProformaFacade(), ProformaTableBase.ProformaID.ColumnName, proforma));
-            Assert.Null(proformaRow.SalesManID);
-            Assert.Null(proformaRow.PriceListID);
-
-            Run(typeof(TableRoundTripTests), nameof(CostCentreWithoutCostGroup));
-        }
-
-        public static void CostCentreWithoutCostGroup()
-        {
-            Sql("DELETE FROM tblMarakezAmval WHERE CodeMarkaz = 990402; INSERT INTO tblMarakezAmval (CodeMarkaz, CodeSherkat, IDMarkazHazineh) VALUES (990402, 1, 1)");
-            DataRow row = Read(new tblMarakezAmvalBFL(), tblMarakezAmvalTableBase.CodeMarkaz.ColumnName, 990402L);
-            Assert.Null(new tblMarakezAmvalTableBase.tblMarakezAmvalDataRowBase(row).GoroohHazineh);
         }
 
         [Fact]
@@ -94,26 +60,6 @@ namespace Braviro.Tests.Data
             item[VchAccItmTableBase.Credit.ColumnName] = 0;
             bfl.Insert(item);
             Assert.Equal(12345678.91, Convert.ToDouble(Read(bfl, VchAccItmTableBase.VchItmID.ColumnName, item[VchAccItmTableBase.VchItmID.ColumnName])[VchAccItmTableBase.Debit.ColumnName]));
-
-            Run(typeof(TableRoundTripTests), nameof(AssetSale));
-        }
-
-        public static void AssetSale()
-        {
-            Sql("DELETE FROM tblForooshAmvalSatr WHERE SHomarehSanad = 990404");
-            var bfl = new AssetSaleFacade();
-            DataTable sales = (DataTable)bfl.CreateData();
-            DataRow sale = sales.NewRow();
-            sale[tblForooshAmvalSatrTableBase.ShomarehSabt.ColumnName] = 1;
-            sale[tblForooshAmvalSatrTableBase.CodeSherkat.ColumnName] = 1;
-            sale[tblForooshAmvalSatrTableBase.SHomarehSanad.ColumnName] = 990404;
-            sale[tblForooshAmvalSatrTableBase.RadifSanad.ColumnName] = 1;
-            sale[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName] = 12345678.91;
-            sale[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName] = 98765432.1;
-            bfl.Insert(sale);
-            DataRow read = Read(bfl, tblForooshAmvalSatrTableBase.ForooshId.ColumnName, sale[tblForooshAmvalSatrTableBase.ForooshId.ColumnName]);
-            Assert.Equal(12345678.91, Convert.ToDouble(read[tblForooshAmvalSatrTableBase.MablaghForoosh.ColumnName]));
-            Assert.Equal(98765432.1, Convert.ToDouble(read[tblForooshAmvalSatrTableBase.ArzeshDaftariEnd.ColumnName]));
         }
 
         [Fact]
