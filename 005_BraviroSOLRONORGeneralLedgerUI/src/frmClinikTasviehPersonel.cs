@@ -695,6 +695,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 headerBFL.Criteria = Criteria.AndCriteria(Criteria.EqualCriteria(ClinikTasviehHeaderTableBase.TasviehType.ColumnName, (int)TasviehType),
                                                         Criteria.LikeCriteria(ClinikTasviehHeaderTableBase.TasviehComment.ColumnName, "%" + txtSearch.Text + "%")
                     );
+                headerBFL.Relations.Add(gridResult.Relation);
                 _BindManager.Service = headerBFL;
                 _BindManager.LoadData();
             }
