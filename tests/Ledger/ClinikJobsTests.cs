@@ -77,6 +77,12 @@ namespace Braviro.Tests.Ledger
                 Find<DateTimePicker>(frm, "txtToInputDate").SetValue(day.AddDays(1));
                 Find<Button>(frm, "btnSearch").PerformClick();
                 Assert.Equal(day, Find<DateTimePicker>(frm, "txtInputDate").GregorianValue);
+                // Searched for days without it, then the filter removed: the day comes back with its row.
+                Find<DateTimePicker>(frm, "txtFromInputDate").SetValue(day.AddDays(10));
+                Find<DateTimePicker>(frm, "txtToInputDate").SetValue(day.AddDays(11));
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Find<Button>(frm, "btnRemoveFilter").PerformClick();
+                Assert.Equal(person, Convert.ToInt64(Find<UltraGrid>(frm, "gridResult").GetValue("CustomerId")));
             }
         }
 

@@ -79,21 +79,7 @@ namespace MGS.Infra.UI.Utils
         private object[] _savedKey;
         private Criteria _givenCriteria;
 
-        private IBusinessFacadeLayerBase _service;
-
-        /// <summary>The facade bound. One swapped in with no relations of its own (a screen's search
-        /// or remove-filter) takes over those of the facade it replaces, so the detail grids go on
-        /// showing and saving the record's rows.</summary>
-        public IBusinessFacadeLayerBase Service
-        {
-            get { return _service; }
-            set
-            {
-                if (value != null && _service != null && value != _service && value.Relations.Count == 0)
-                    foreach (FacadeRelation rel in _service.Relations.ToList()) value.Relations.Add(rel);
-                _service = value;
-            }
-        }
+        public IBusinessFacadeLayerBase Service { get; set; }
 
         public event CommandExecEventHandler BeforeCommandExec;
         public event CommandExecEventHandler AfterCommandExec;
