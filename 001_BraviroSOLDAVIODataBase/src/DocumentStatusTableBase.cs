@@ -122,10 +122,6 @@ namespace Braviro.SOLDAVIO.Data.Base
 		public class DocumentStatusDataRowBase : DataRowBase
 		{
               
-			/// <summary>
-			/// Getters cast without a DBNull check, so StaffID throws when
-			/// empty.
-			/// </summary>
 			public DocumentStatusDataRowBase(DataRow ownerDataRow)
 				: base(ownerDataRow)
 			{
@@ -142,11 +138,11 @@ namespace Braviro.SOLDAVIO.Data.Base
 					this[DocumentStatusTableBase.DocStatusID.ColumnName] = value;
 				} 
 			}
-			public long StaffID
+			public long? StaffID
 			{ 
 				get 
 				{ 
-					return (long)this[DocumentStatusTableBase.StaffID.ColumnName];
+					return this[DocumentStatusTableBase.StaffID.ColumnName] as long?;
 				} 
 				set
 				{
