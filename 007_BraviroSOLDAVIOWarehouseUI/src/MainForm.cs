@@ -1193,8 +1193,8 @@ namespace Braviro.SOLDAVIO.WarehouseUI
         /// <summary>
         /// Downloads fileName with FtpWebRequest and uploads the same bytes under FileToCopy. The
         /// same user name and password are used for both sides. The whole file is held in memory in
-        /// between, so its size is bounded by available memory. Any exception in either step
-        /// returns false.
+        /// between, so its size is bounded by available memory. Any exception in either step, or
+        /// an upload that fails, returns false.
         /// </summary>
         public static bool CopyFile(string fileName, string FileToCopy, string userName, string password)
         {
@@ -1211,9 +1211,9 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                 FtpWebResponse resp = (FtpWebResponse)Ftp.GetResponse();
                 Stream respstr = resp.GetResponseStream();
 
-                Upload(ConfigurationManager.AppSettings["FtpServer"] + FileToCopy, ToByteArray(respstr), userName, password);
+                bool uploaded = Upload(ConfigurationManager.AppSettings["FtpServer"] + FileToCopy, ToByteArray(respstr), userName, password);
 
-                respstr.Close(); return true;
+                respstr.Close(); return uploaded;
             }
             catch { return false; }
         }
@@ -1269,10 +1269,11 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             if (!App.HaveUserPermition("SOLDAVIO_TOOLS_BACKUPFILE_VIEW", true))
                 return;
 
-            CopyFile(System.Configuration.ConfigurationManager.AppSettings["FileNameFromRemoteServer"].Trim(),
+            if (!CopyFile(System.Configuration.ConfigurationManager.AppSettings["FileNameFromRemoteServer"].Trim(),
                 System.Configuration.ConfigurationManager.AppSettings["FileNameFromLocalServer"].Trim(),
                 System.Configuration.ConfigurationManager.AppSettings["UserName"].Trim(),
-                System.Configuration.ConfigurationManager.AppSettings["Password"].Trim());
+                System.Configuration.ConfigurationManager.AppSettings["Password"].Trim()))
+                MGS.Infra.UI.Messages.MessageBox.ShowMessage("سیستم قادر به انتقال فایل ، روی سرور نیست\nلطفا از درست بودن تنظیمات برنامه ، مطمئن شوید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
         
 
         }

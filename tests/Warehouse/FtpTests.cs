@@ -79,6 +79,12 @@ namespace Braviro.Tests.Warehouse
                 // Tools > Restore: the backup is fetched and put back on the server as SOLDAVIO.sql.
                 Get<ToolStripMenuItem>(main, "restoreToolStripMenuItem").PerformClick();
                 Assert.Equal(File.ReadAllBytes(Path.Combine(served, "backup", "SOLDAVIO.sql")), File.ReadAllBytes(Path.Combine(served, "SOLDAVIO.sql")));
+
+                // A copy the server refuses (into a folder it lacks) is told to the user.
+                settings.Remove("FileNameFromLocalServer");
+                settings.Add("FileNameFromLocalServer", "missing/SOLDAVIO.sql");
+                answer = ReadingMessageBoxes(() => Get<ToolStripMenuItem>(main, "restoreToolStripMenuItem").PerformClick()).LastOrDefault();
+                Assert.Equal("سیستم قادر به انتقال فایل ، روی سرور نیست\nلطفا از درست بودن تنظیمات برنامه ، مطمئن شوید", answer);
             }
             finally
             {
