@@ -279,7 +279,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
 
         public void ShowCategoriesForm()
         {
-            if (!App.HaveUserPermition("SSHWHS_BASEINFO_GENCATEGORIES_VIEW", true))
+            if (!App.HaveUserPermition("SOLDAVIO_BASEINFO_GENCATEGORIES_VIEW", true))
                 return;
 
             if (App.frmCategoriesIns == null || App.frmCategoriesIns.IsDisposed)

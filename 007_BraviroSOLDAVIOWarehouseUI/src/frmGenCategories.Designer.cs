@@ -82,13 +82,13 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             // 
             // GridCategories
             // 
-            this.GridCategories.AddPermissionName = "SSHWHS_BASEINFO_GENCATEGORIES_NEW";
+            this.GridCategories.AddPermissionName = "SOLDAVIO_BASEINFO_GENCATEGORIES_NEW";
             this.GridCategories.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.True;
             this.GridCategories.AlternatingColors = true;
             this.GridCategories.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.GridCategories.DeletePermissionName = "SSHWHS_BASEINFO_GENCATEGORIES_DELETE";
+            this.GridCategories.DeletePermissionName = "SOLDAVIO_BASEINFO_GENCATEGORIES_DELETE";
             this.GridCategories.EditLock = true;
             this.GridCategories.EnterKeyBehavior = Janus.Windows.GridEX.EnterKeyBehavior.CurrentCellDown;
             this.GridCategories.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
@@ -99,7 +99,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
             this.GridCategories.SelfSecuritySupport = true;
             this.GridCategories.Size = new System.Drawing.Size(372, 219);
             this.GridCategories.TabIndex = 6;
-            this.GridCategories.UpdatePermissionName = "SSHWHS_BASEINFO_GENCATEGORIES_EDIT";
+            this.GridCategories.UpdatePermissionName = "SOLDAVIO_BASEINFO_GENCATEGORIES_EDIT";
             this.GridCategories.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2007;
             // 
             // lblGenCatType
