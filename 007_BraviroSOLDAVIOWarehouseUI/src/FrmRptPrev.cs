@@ -659,7 +659,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI
                     (ctrl as RptPrevWarehouseArticles_DocListContact).WarePeriodID = FilterForm.SelectedPeriodID;
                     (ctrl as RptPrevWarehouseArticles_DocListContact).CatMembers = FilterForm.SelectedCategories;
                     (ctrl as RptPrevWarehouseArticles_DocListContact).MainDocTypes = new ArrayList();
-                    (ctrl as RptPrevWarehouseArticles_DocListContact).MainDocTypes.Add(2);
+                    (ctrl as RptPrevWarehouseArticles_DocListContact).MainDocTypes.Add(3);
                     (ctrl as RptPrevWarehouseArticles_DocListContact).ShowCurrencyColumns = FilterForm.OptionCurrencySelected;
                     (ctrl as RptPrevWarehouseArticles_DocListContact).Dock = DockStyle.Fill;
                 }
