@@ -257,21 +257,29 @@ namespace Braviro.Tests.Warehouse
             {
                 string name = "C2 " + Guid.NewGuid().ToString("N").Substring(0, 8);
                 long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES (@p0, @p0)", name);
-                long order = Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
-                    "VALUES (@p0, @p1, @p2, '19', 10, @p3, 1)", s.WH, s.Period, contact, OwnStock.Day);
+                // An order of the contact in the current period and one in another period of the year.
+                long period = Insert("INSERT INTO WarePeriodsInfo (FinPeriodID, WarePeriodStartDate, WarePeriodEndDate) VALUES (1, '2031-09-23', '2032-03-20')");
+                long[] orders = new[] { s.Period, period }.Select(p => Insert("INSERT INTO SupplierOrders (WHID, WarePeriodID, WHContactID, SupplierOrderCode, WMinnorDocsID, SupplierOrderDate, SupplierOrderUrgency) " +
+                    "VALUES (@p0, @p1, @p2, '19', 10, @p3, 1)", s.WH, p, contact, OwnStock.Day)).ToArray();
                 try
                 {
-                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5); SELECT 1", s.Article, order);
+                    Query("INSERT INTO SupplierOrderArticles (WHArticleID, SupplierOrderID, SupplierOrderASequence, SupplierOrderValue) VALUES (@p0, @p1, '1', 5), (@p0, @p2, '1', 5); SELECT 1", s.Article, orders[0], orders[1]);
                     App.CurrentWarePeriodID = s.Period;
                     App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
                     App.CurrentPeriodEndDate = new DateTime(2032, 3, 20);
-                    DataTable rows = RowsForContact(new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptSupplierOrderArticles(), name);
-                    Assert.Equal(new[] { order }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["SupplierOrderID"])));
+                    // The filter form offers the current period; the lists keep to it.
+                    foreach (var report in new Braviro.SOLDAVIO.WarehouseUI.Reports.Base.ShRptGeneralBase[] { new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptSupplierOrderArticles(),
+                        new Braviro.SOLDAVIO.WarehouseUI.Reports.WareRptSupplierOrderArticlesWH() })
+                    {
+                        RowsForContact(report, name);
+                        report.LoadData();
+                        Assert.Equal(new[] { orders[0] }, report.CurrentDataTable.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["SupplierOrderID"])));
+                    }
                 }
                 finally
                 {
-                    Query("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID = @p0; DELETE FROM SupplierOrders WHERE SupplierOrderID = @p0;" +
-                        "DELETE FROM WareContactsInfo WHERE WHContactID = @p1; SELECT 1", order, contact);
+                    Query("DELETE FROM SupplierOrderArticles WHERE SupplierOrderID IN (@p0, @p1); DELETE FROM SupplierOrders WHERE SupplierOrderID IN (@p0, @p1);" +
+                        "DELETE FROM WarePeriodsInfo WHERE WarePeriodID = @p2; DELETE FROM WareContactsInfo WHERE WHContactID = @p3; SELECT 1", orders[0], orders[1], period, contact);
                 }
             }
         }

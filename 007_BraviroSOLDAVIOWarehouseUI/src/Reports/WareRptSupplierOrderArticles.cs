@@ -64,6 +64,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[String.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = null;
 
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = null;
+            FilterParameters[String.Format("{0}/{1}", WarePeriodsInfoTableBase.WarePeriodID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = null;
     
         }
 
@@ -99,6 +100,7 @@ namespace Braviro.SOLDAVIO.WarehouseUI.Reports
             FilterParameters[String.Format("{0}/{1}", WarehouseInfoTableBase.WHID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLWhouse"];
             FilterParameters[String.Format("{0}/{1}", WareArticlesInfoTableBase.WHArticleID.ColumnName, Convert.ToInt32(CriteriaTypes.InCriteria))] = filterFormParameters["XMLArticle"];
             FilterParameters[String.Format("{0}/{1}", SupplierOrdersTableBase.WMinnorDocsID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = filterFormParameters["XMLDocType"];
+            FilterParameters[String.Format("{0}/{1}", WarePeriodsInfoTableBase.WarePeriodID.ColumnName, Convert.ToInt32(CriteriaTypes.EqualCriteria))] = filterFormParameters["WarePeriodID"];
          
         }
 
