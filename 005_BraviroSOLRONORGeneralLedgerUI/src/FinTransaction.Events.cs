@@ -70,7 +70,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             // A whole-text match replaces the cell only when the entire value equals the search
             // text. After replacing, the search moves to the next match; when none is left it
             // returns without a message.
-            if (e.wholetextSearch && gridRows.GetValue(gridRows.CurrentColumn.Index).ToString() == e.FindString)
+            if (e.wholetextSearch && System.Convert.ToString(gridRows.GetValue(gridRows.CurrentColumn.Index)) == e.FindString)
             {
               
                     gridRows.SetValue( gridRows.CurrentColumn.Index, e.ReplaceString);
@@ -79,7 +79,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                 if (result == -1)
                     return;
             }
-            else if (!e.wholetextSearch && !gridRows.GetValue(gridRows.CurrentColumn.Index).ToString().Trim().IndexOf(e.FindString).Equals(-1))
+            else if (!e.wholetextSearch && !System.Convert.ToString(gridRows.GetValue(gridRows.CurrentColumn.Index)).Trim().IndexOf(e.FindString).Equals(-1))
             {
                 int temp0 = gridRows.GetValue(gridRows.CurrentColumn.Index).ToString().IndexOf(e.FindString);
                 string cellText = gridRows.GetValue(gridRows.CurrentColumn.Index).ToString();

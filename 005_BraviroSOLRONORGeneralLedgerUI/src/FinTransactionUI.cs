@@ -584,8 +584,8 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         frmQuickSrch.PageMode = FrmQuickSearch.ActiveTabPage.Find;
 
                         // Ctrl+F differs from F3 here: it prefills only when a current column
-                        // exists and does not check the value for null.
-                        if (gridRows.CurrentColumn != null)
+                        // exists and its value is not null; otherwise the last search text stays.
+                        if (gridRows.CurrentColumn != null && gridRows.GetValue(gridRows.CurrentColumn.Key) != null)
                             frmQuickSrch.DefaultSearchText = gridRows.GetValue(gridRows.CurrentColumn.Key).ToString();
 
                         frmQuickSrch.Show();
@@ -605,7 +605,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
                         frmQuickSrch.PageMode = FrmQuickSearch.ActiveTabPage.Replace;
 
-                        if (gridRows.CurrentColumn != null)
+                        if (gridRows.CurrentColumn != null && gridRows.GetValue(gridRows.CurrentColumn.Key) != null)
                             frmQuickSrch.DefaultSearchText = gridRows.GetValue(gridRows.CurrentColumn.Key).ToString();
 
                         frmQuickSrch.Show();
