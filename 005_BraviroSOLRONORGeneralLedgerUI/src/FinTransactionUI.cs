@@ -277,8 +277,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     if (frmQuickSrch == null || frmQuickSrch.IsDisposed)
                         frmQuickSrch = new FrmQuickSearch();
 
+                    frmQuickSrch.FindNext -= new FrmQuickSearch.FindNextEventHandler(frmQuickSrch_FindNext);
                     frmQuickSrch.FindNext += new FrmQuickSearch.FindNextEventHandler(frmQuickSrch_FindNext) ;
+                    frmQuickSrch.FindFirst -= new FrmQuickSearch.FindFirstEventHandler(frmQuickSrch_FindFirst);
                     frmQuickSrch.FindFirst += new FrmQuickSearch.FindFirstEventHandler(frmQuickSrch_FindFirst) ;
+                    frmQuickSrch.Replace -= new FrmQuickSearch.ReplaceEventHandler(frmQuickSrch_Replace);
                     // Replace is wired only in Edit/AddNew mode. In other modes the replace part
                     // is hidden.
                     if (BindManager.EditMode == EditModeStyle.Edit || BindManager.EditMode == EditModeStyle.AddNew)
@@ -286,6 +289,7 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     else
                         frmQuickSrch.HiddenReplace = true;
 
+                    frmQuickSrch.Goto -= new FrmQuickSearch.GotoEventHandler(frmQuickSrch_Goto);
                     frmQuickSrch.Goto += new FrmQuickSearch.GotoEventHandler(frmQuickSrch_Goto);
 
                     frmQuickSrch.PageMode = FrmQuickSearch.ActiveTabPage.Find;
@@ -571,14 +575,18 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         if (frmQuickSrch == null || frmQuickSrch.IsDisposed)
                             frmQuickSrch = new FrmQuickSearch();
 
+                        frmQuickSrch.FindNext -= new FrmQuickSearch.FindNextEventHandler(frmQuickSrch_FindNext);
                         frmQuickSrch.FindNext += new FrmQuickSearch.FindNextEventHandler(frmQuickSrch_FindNext) ;
+                        frmQuickSrch.FindFirst -= new FrmQuickSearch.FindFirstEventHandler(frmQuickSrch_FindFirst);
                         frmQuickSrch.FindFirst += new FrmQuickSearch.FindFirstEventHandler(frmQuickSrch_FindFirst) ;
+                        frmQuickSrch.Replace -= new FrmQuickSearch.ReplaceEventHandler(frmQuickSrch_Replace);
 
                         if (BindManager.EditMode == EditModeStyle.Edit || BindManager.EditMode == EditModeStyle.AddNew)
                             frmQuickSrch.Replace += new FrmQuickSearch.ReplaceEventHandler(frmQuickSrch_Replace);
                         else
                             frmQuickSrch.HiddenReplace = true;
 
+                        frmQuickSrch.Goto -= new FrmQuickSearch.GotoEventHandler(frmQuickSrch_Goto);
                         frmQuickSrch.Goto += new FrmQuickSearch.GotoEventHandler(frmQuickSrch_Goto);
 
                         frmQuickSrch.PageMode = FrmQuickSearch.ActiveTabPage.Find;
@@ -597,10 +605,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         if (frmQuickSrch == null || frmQuickSrch.IsDisposed)
                             frmQuickSrch = new FrmQuickSearch();
 
+                        frmQuickSrch.FindNext -= new FrmQuickSearch.FindNextEventHandler(frmQuickSrch_FindNext);
                         frmQuickSrch.FindNext += new FrmQuickSearch.FindNextEventHandler(frmQuickSrch_FindNext) ;
+                        frmQuickSrch.FindFirst -= new FrmQuickSearch.FindFirstEventHandler(frmQuickSrch_FindFirst);
                         frmQuickSrch.FindFirst += new FrmQuickSearch.FindFirstEventHandler(frmQuickSrch_FindFirst) ;
                         // Ctrl+H always wires Replace and opens on the Replace page, whatever the
                         // edit mode.
+                        frmQuickSrch.Replace -= new FrmQuickSearch.ReplaceEventHandler(frmQuickSrch_Replace);
                         frmQuickSrch.Replace += new FrmQuickSearch.ReplaceEventHandler(frmQuickSrch_Replace);
 
                         frmQuickSrch.PageMode = FrmQuickSearch.ActiveTabPage.Replace;

@@ -315,5 +315,44 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void OkClickedWhileTheLastAmountIsTypedSavesBothRows() { Run(typeof(VoucherGridTests), nameof(OkWhileEditing)); }
+
+        /// <summary>A key (with its modifiers) pressed in the grid.</summary>
+        private static void Key(UltraGrid grid, Keys k)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(k) });
+        }
+
+        public static void SearchAndReplace()
+        {
+            Assert.Equal("943001 fee 500 0, 943007 rent 0 500", Voucher(grid =>
+            {
+                // Ctrl+F, then Ctrl+H and Replace, in the started row's description, which has no value yet.
+                grid.CurrentColumn = grid.RootTable.Columns["FinTransactionsDDesc"];
+                Key(grid, Keys.Control | Keys.F);
+                Key(grid, Keys.Control | Keys.H);
+                FrmQuickSearch search = Get<FrmQuickSearch>(grid.FindForm(), "frmQuickSrch");
+                Action replace = () =>
+                {
+                    search.DefaultSearchText = "rent";
+                    Get<System.Windows.Forms.TextBox>(search, "txtReplace").Text = "fee";
+                    All(search).OfType<Button>().Single(b => b.Text == "جايگزيني").PerformClick();
+                };
+                replace();
+                AddLine(grid, "FinAccID", 9402L, "FinAccCode", "943001", "FinTransactionsDDesc", "rent", "DebitPrice", 500m);
+                AddLine(grid, "FinAccID", 9403L, "FinAccCode", "943007", "FinTransactionsDDesc", "rent", "CreditPrice", 500m);
+                // F3 pressed twice on the first description, the search window still open; one
+                // click on Replace replaces that row's text only.
+                grid.MoveTo(0);
+                grid.CurrentColumn = grid.RootTable.Columns["FinTransactionsDDesc"];
+                Key(grid, Keys.F3);
+                Key(grid, Keys.F3);
+                search.PageMode = FrmQuickSearch.ActiveTabPage.Replace;
+                replace();
+                search.Close();
+            }));
+        }
+
+        [Fact]
+        public void F3PressedAgainWithTheSearchOpenReplacesOnceAndSearchingFromAnEmptyCellRaisesNoError() { Run(typeof(VoucherGridTests), nameof(SearchAndReplace)); }
     }
 }
