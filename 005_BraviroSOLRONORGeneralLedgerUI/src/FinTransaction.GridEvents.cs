@@ -111,19 +111,19 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                             // side; otherwise it goes to credit, so exactly one side is filled.
                             if (gr.Cells["DebitPrice"].Value != DBNull.Value && gr.Cells["DebitPrice"].Value != null)
                             {
-                                float rate = GeneralCRBFL.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
+                                decimal rate = GeneralCRBFL.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
                                 // A rate of 0 means no rate was found; the amount is then left as
                                 // it is, but the other side is still cleared.
                                 if (rate != 0)
-                                    gr.Cells["DebitPrice"].Value = rate * Convert.ToSingle(gr.Cells["CurrencyPrice"].Value);
+                                    gr.Cells["DebitPrice"].Value = rate * Convert.ToDecimal(gr.Cells["CurrencyPrice"].Value);
                                 gr.Cells["CreditPrice"].Value = DBNull.Value;
 
                             }
                             else
                             {
-                                float rate = GeneralCRBFL.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
+                                decimal rate = GeneralCRBFL.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
                                 if (rate != 0)
-                                    gridRows.GetRow().Cells["CreditPrice"].Value = rate * Convert.ToSingle(gr.Cells["CurrencyPrice"].Value);
+                                    gridRows.GetRow().Cells["CreditPrice"].Value = rate * Convert.ToDecimal(gr.Cells["CurrencyPrice"].Value);
                                 gridRows.GetRow().Cells["DebitPrice"].Value = DBNull.Value;
                             }
 

@@ -480,19 +480,19 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                                     // for CurrencyID. If credit is empty the result goes to
                                     // credit, otherwise it goes to debit, and the other side is
                                     // always cleared. For example, a rate of 2.5 and a currency
-                                    // price of 40 give 100. The arithmetic is done in float.
-                                    float currencyFactor = objCurrencyRate.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
+                                    // price of 40 give 100. The arithmetic is done in decimal.
+                                    decimal currencyFactor = objCurrencyRate.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
                                     // With a zero rate the amount is left as it was, but the
                                     // opposite side is still cleared.
                                     if (currencyFactor != 0)
-                                        gridRows.GetRow().Cells["CreditPrice"].Value = currencyFactor * Convert.ToSingle(gridRows.GetRow().Cells["CurrencyPrice"].Value);
+                                        gridRows.GetRow().Cells["CreditPrice"].Value = currencyFactor * Convert.ToDecimal(gridRows.GetRow().Cells["CurrencyPrice"].Value);
                                     gridRows.GetRow().Cells["DebitPrice"].Value = DBNull.Value;
                                 }
                                 else
                                 {
-                                    float currencyFactor = objCurrencyRate.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
+                                    decimal currencyFactor = objCurrencyRate.GetLastRate(gridRows.GetRow().Cells["CurrencyID"].Value);
                                     if (currencyFactor != 0)
-                                        gridRows.GetRow().Cells["DebitPrice"].Value = currencyFactor * Convert.ToSingle(gridRows.GetRow().Cells["CurrencyPrice"].Value);
+                                        gridRows.GetRow().Cells["DebitPrice"].Value = currencyFactor * Convert.ToDecimal(gridRows.GetRow().Cells["CurrencyPrice"].Value);
                                     gridRows.GetRow().Cells["CreditPrice"].Value = DBNull.Value;
                                 }
 

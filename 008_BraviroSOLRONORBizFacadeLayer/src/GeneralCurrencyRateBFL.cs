@@ -19,7 +19,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
         #endregion
 
         /// <summary>The currency's rate of the latest rate date up to today; 0 when it has none.</summary>
-        public float GetLastRate(object currencyID)
+        public decimal GetLastRate(object currencyID)
         {
             if (currencyID == null || currencyID == DBNull.Value || currencyID.ToString().Trim() == "")
                 return 0;
@@ -27,7 +27,7 @@ namespace Braviro.SOLRONOR.BizFacadeLayer
                 "SELECT CurrencyRatePrice FROM GeneralCurrencyRate WHERE CurrencyID = @CurrencyID AND CueerncyRateDate <= NOW() " +
                 "ORDER BY CueerncyRateDate DESC, CurrencyRateID DESC LIMIT 1",
                 "@CurrencyID", currencyID);
-            return rate == null || rate == DBNull.Value ? 0 : Convert.ToSingle(rate);
+            return rate == null || rate == DBNull.Value ? 0 : Convert.ToDecimal(rate);
         }
     }
 }

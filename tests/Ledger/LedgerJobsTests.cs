@@ -111,7 +111,7 @@ namespace Braviro.Tests.Ledger
             Assert.Equal(Solar(1403, 5, 10), Convert.ToDateTime(Sql("SELECT CueerncyRateDate FROM GeneralCurrencyRate WHERE CurrencyID = @C AND CurrencyRatePrice = 11000", "@C", currency)));
             Assert.Equal(Solar(1403, 6, 1), Convert.ToDateTime(Sql("SELECT CueerncyRateDate FROM GeneralCurrencyRate WHERE CurrencyID = @C AND CurrencyRatePrice = 11500", "@C", currency)));
             // A voucher row in this currency gets the later rate.
-            Assert.Equal(11500f, new GeneralCurrencyRateBFL().GetLastRate(currency));
+            Assert.Equal(11500m, new GeneralCurrencyRateBFL().GetLastRate(currency));
         }
 
         [Fact]

@@ -123,9 +123,9 @@ namespace Braviro.Tests.Ledger
                 "INSERT INTO GeneralCurrencyRate (CurrencyID, CueerncyRateDate, CurrencyRatePrice) VALUES " +
                 "(9101, '2024-01-01', 10), (9101, '2024-06-01', 12), (9101, NOW() + INTERVAL 30 DAY, 99)");
             var bfl = new GeneralCurrencyRateBFL();
-            Assert.Equal(12f, bfl.GetLastRate(9101));
-            Assert.Equal(0f, bfl.GetLastRate(9102));
-            Assert.Equal(0f, bfl.GetLastRate(DBNull.Value));
+            Assert.Equal(12m, bfl.GetLastRate(9101));
+            Assert.Equal(0m, bfl.GetLastRate(9102));
+            Assert.Equal(0m, bfl.GetLastRate(DBNull.Value));
         }
 
         [Fact]

@@ -354,5 +354,23 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void F3PressedAgainWithTheSearchOpenReplacesOnceAndSearchingFromAnEmptyCellRaisesNoError() { Run(typeof(VoucherGridTests), nameof(SearchAndReplace)); }
+
+        public static void F9InCurrency()
+        {
+            Assert.Equal("943001 rent 0 1462646250, 943007 fee 1462646250 0", Voucher(grid =>
+            {
+                // 2500.25 of a currency whose rate is 585000, then F9: the amount goes to credit.
+                Sql("UPDATE FinAccCodes SET FinAccHaveCurrency = 1 WHERE FinAccID = 9402; DELETE FROM GeneralCurrencyRate WHERE CurrencyID = 9401; DELETE FROM GeneralCurrencyInfo WHERE CurrencyID = 9401;" +
+                    "INSERT INTO GeneralCurrencyInfo (CurrencyID, CurrencyPersianName) VALUES (9401, 'T'); INSERT INTO GeneralCurrencyRate (CurrencyID, CueerncyRateDate, CurrencyRatePrice) VALUES (9401, '2024-01-01', 585000)");
+                AddLine(grid, "FinAccID", 9402L, "FinAccCode", "943001", "FinTransactionsDDesc", "rent", "CurrencyID", 9401L, "CurrencyPrice", 2500.25m);
+                grid.MoveTo(0);
+                grid.CurrentColumn = grid.RootTable.Columns["CurrencyPrice"];
+                Key(grid, Keys.F9);
+                AddLine(grid, "FinAccID", 9403L, "FinAccCode", "943007", "FinTransactionsDDesc", "fee", "DebitPrice", 1462646250m);
+            }));
+        }
+
+        [Fact]
+        public void F9OnALineInCurrencyPostsTheAmountToTheRial() { Run(typeof(VoucherGridTests), nameof(F9InCurrency)); }
     }
 }
