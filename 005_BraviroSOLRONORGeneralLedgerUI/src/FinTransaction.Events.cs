@@ -592,11 +592,11 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
 
         private void BindManager_EditModeChanged(object sender, MGS.Infra.UI.Utils.EditModeChangedEventArgs e)
         {
-            // Entering Edit resets the voucher type to its first item only when more than one type
-            // exists.
+            // Entering Edit gives a voucher that has no type the first item, only when more than
+            // one type exists; a voucher's own type is kept.
             if (e.EditMode == MGS.Infra.UI.EditModeStyle.Edit)
             {
-                if (cmbTransactionType.Items.Count > 1)
+                if (cmbTransactionType.Items.Count > 1 && cmbTransactionType.SelectedIndex < 0)
                     cmbTransactionType.SelectedIndex = 0;
             }
             else if (e.EditMode == MGS.Infra.UI.EditModeStyle.None)

@@ -50,6 +50,8 @@ namespace Braviro.Tests.Ledger
                 UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator");
                 nav.PerformClick(nav.btnAddNew);
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtTransactionTitle").Text = "اجاره دی";
+                // An opening voucher (the second type); it keeps its type when edited and saved again below.
+                Find<MGS.Infra.UI.Controls.ComboBox>(frm, "cmbTransactionType").SelectedIndex = 1;
                 UltraGrid grid = Find<UltraGrid>(frm, "gridRows");
                 grid.Focus();
                 AddRow(grid, 9302, "940001", 500m, null);
@@ -58,7 +60,11 @@ namespace Braviro.Tests.Ledger
                 Assert.Empty(messages);
                 Assert.Single(accepted);
                 Assert.False(nav.btnOk.Enabled);
+                nav.PerformClick(nav.btnEdit);
+                nav.PerformClick(nav.btnOk);
+                Assert.False(nav.btnOk.Enabled);
             }
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT FinTransactionType FROM FinTransactionsH WHERE FinPeriodID = @P", "@P", Period)));
             Assert.Equal("اجاره دی", Sql("SELECT FinTransactionsHTitle FROM FinTransactionsH WHERE FinPeriodID = @P", "@P", Period));
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT FinTransactionsNo FROM FinTransactionsH WHERE FinPeriodID = @P", "@P", Period)));
             Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM FinTransactionRow r JOIN FinTransactionsH h ON h.FinTransactionsHID = r.FinTransactionsHID WHERE h.FinPeriodID = @P", "@P", Period)));
@@ -66,6 +72,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void VoucherEnteredOnTheScreenIsSavedWithItsRows() { Run(typeof(VoucherTests), nameof(Voucher)); }
+        public void VoucherEnteredOnTheScreenIsSavedWithItsRowsAndKeepsItsTypeWhenEdited() { Run(typeof(VoucherTests), nameof(Voucher)); }
     }
 }
