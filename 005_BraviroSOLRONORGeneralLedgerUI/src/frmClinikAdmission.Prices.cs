@@ -517,13 +517,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     {
                         if (Convert.ToInt64(dt.Rows[0]["KAnesthesiaPercentCountAfter"]) < Convert.ToSingle(txtKAnesthesia.Text))
                             txtKAnesthesiaPrice.Text = Convert.ToInt64(
-                                Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentCountAfter"]) *
-                                Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentPrice"]) +
-                                Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentPriceAfter"]) *
-                              (Convert.ToSingle(txtKAnesthesia.Text) - Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentCountAfter"]))).ToString();
+                                Convert.ToDecimal(dt.Rows[0]["KAnesthesiaPercentCountAfter"]) *
+                                Convert.ToDecimal(dt.Rows[0]["KAnesthesiaPercentPrice"]) +
+                                Convert.ToDecimal(dt.Rows[0]["KAnesthesiaPercentPriceAfter"]) *
+                              (Convert.ToDecimal(txtKAnesthesia.Text) - Convert.ToDecimal(dt.Rows[0]["KAnesthesiaPercentCountAfter"]))).ToString();
                         else
                             txtKAnesthesiaPrice.Text = Convert.ToInt64(
-                        Convert.ToSingle(dt.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToSingle(txtKAnesthesia.Text)).ToString();
+                        Convert.ToDecimal(dt.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToDecimal(txtKAnesthesia.Text)).ToString();
                     }
                 }
             }

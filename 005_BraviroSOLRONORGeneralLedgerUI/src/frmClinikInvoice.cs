@@ -155,13 +155,13 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // 10*100 + 5*80 = 1400. At or below the count it is a flat base*units, so
                         // 10 units gives 1000 either way.
                         if (Convert.ToSingle(dtb.Rows[0]["KAnesthesiaPercentCountAfter"]) < Convert.ToSingle(txtKAnesthesia.Text))
-                            txtTempKAnesthesia.Text = (Convert.ToSingle(dtb.Rows[0]["KAnesthesiaPercentCountAfter"]) 
-                                * Convert.ToSingle(dtb.Rows[0]["KAnesthesiaPercentPrice"])
-                                + Convert.ToSingle(dtb.Rows[0]["KAnesthesiaPercentPriceAfter"]) 
-                                * (Convert.ToSingle(txtKAnesthesia.Text) - Convert.ToSingle(dtb.Rows[0]["KAnesthesiaPercentCountAfter"])))
-                                .ToString();
+                            txtTempKAnesthesia.Text = Math.Round(Convert.ToDecimal(dtb.Rows[0]["KAnesthesiaPercentCountAfter"]) 
+                                * Convert.ToDecimal(dtb.Rows[0]["KAnesthesiaPercentPrice"])
+                                + Convert.ToDecimal(dtb.Rows[0]["KAnesthesiaPercentPriceAfter"]) 
+                                * (Convert.ToDecimal(txtKAnesthesia.Text) - Convert.ToDecimal(dtb.Rows[0]["KAnesthesiaPercentCountAfter"])), 0, MidpointRounding.AwayFromZero)
+                                .ToString("0");
                         else
-                            txtTempKAnesthesia.Text = (Convert.ToSingle(dtb.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToSingle(txtKAnesthesia.Text)).ToString();
+                            txtTempKAnesthesia.Text = Math.Round(Convert.ToDecimal(dtb.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToDecimal(txtKAnesthesia.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                 }
             }

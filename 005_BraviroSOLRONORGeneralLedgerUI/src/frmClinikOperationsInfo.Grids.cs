@@ -77,13 +77,12 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     // This is the same tiered rule applied to the anesthesia columns.
                     if (!string.IsNullOrWhiteSpace(txtKAnesthesia.Text))
                     {
-                        // The arithmetic is done in float and written back with ToString. Large
-                        // fees can lose precision, and the result uses the current culture's
-                        // number format.
+                        // The arithmetic is done in decimal and written back rounded to a whole
+                        // number, so large fees keep every digit.
                         if (Convert.ToSingle(data.Rows[0]["KAnesthesiaPercentCountAfter"]) < Convert.ToSingle(txtKAnesthesia.Text))
-                            txtKAnesthesiaPrice.Text = (Convert.ToSingle(data.Rows[0]["KAnesthesiaPercentCountAfter"]) * Convert.ToSingle(data.Rows[0]["KAnesthesiaPercentPrice"]) + Convert.ToSingle(data.Rows[0]["KAnesthesiaPercentPriceAfter"]) * (Convert.ToSingle(txtKAnesthesia.Text) - Convert.ToSingle(data.Rows[0]["KAnesthesiaPercentCountAfter"]))).ToString();
+                            txtKAnesthesiaPrice.Text = Math.Round(Convert.ToDecimal(data.Rows[0]["KAnesthesiaPercentCountAfter"]) * Convert.ToDecimal(data.Rows[0]["KAnesthesiaPercentPrice"]) + Convert.ToDecimal(data.Rows[0]["KAnesthesiaPercentPriceAfter"]) * (Convert.ToDecimal(txtKAnesthesia.Text) - Convert.ToDecimal(data.Rows[0]["KAnesthesiaPercentCountAfter"])), 0, MidpointRounding.AwayFromZero).ToString("0");
                         else
-                            txtKAnesthesiaPrice.Text = (Convert.ToSingle(data.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToSingle(txtKAnesthesia.Text)).ToString();
+                            txtKAnesthesiaPrice.Text = Math.Round(Convert.ToDecimal(data.Rows[0]["KAnesthesiaPercentPrice"]) * Convert.ToDecimal(txtKAnesthesia.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                 }
             }

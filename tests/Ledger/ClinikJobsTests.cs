@@ -454,5 +454,56 @@ namespace Braviro.Tests.Ledger
 
         [Fact]
         public void DecreeSalaryRaisedByItsPercentKeepsEveryDigit() { Run(typeof(ClinikJobsTests), nameof(DecreeRaise)); }
+
+        /// <summary>25 anesthesia units typed on the screen under the latest K tariff (the first 10 units at 1,000,001, the rest at 800,001); gives the anesthesia price it shows.</summary>
+        private static string TariffFees(Form frm, string anesthesiaPrice)
+        {
+            Sql("DELETE FROM ClinikKpercents WHERE KpercentDescription = 'L12-K';" +
+                "INSERT INTO ClinikKpercents (KDoctorPercentCountAfter, KDoctorPercentPrice, KDoctorPercentPriceAfter, KDiscountDoctorCountAfter, KDiscountDoctorPrice, KDiscountDoctorPriceAfter, " +
+                "KAnesthesiaPercentCountAfter, KAnesthesiaPercentPrice, KAnesthesiaPercentPriceAfter, KpercentDate, KpercentDescription) VALUES (10, 1500001, 1000001, 10, 1500001, 1000001, 10, 1000001, 800001, NOW(), 'L12-K')");
+            try
+            {
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtKAnesthesia").Text = "25";
+                return Find<MGS.Infra.UI.Controls.TextBox>(frm, anesthesiaPrice).Text;
+            }
+            finally { Sql("DELETE FROM ClinikKpercents WHERE KpercentDescription = 'L12-K'"); }
+        }
+
+        public static void FeesOfTariff()
+        {
+            const long period = 91216;
+            Sql("DELETE FROM ClinikInvoice WHERE AdmissionId IN (SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P)", "@P", period);
+            AdmissionOfPeriod(period, "", "");
+            object id = Sql("SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period);
+            Sql("INSERT INTO ClinikInvoice (AdmissionId, IsDischarge) VALUES (@A, 0)", "@A", id);
+            // 10 x 1,000,001 + 15 x 800,001, to the rial, on the invoice, the admission and the operating room alike.
+            const string fees = "22000025";
+            var messages = new System.Collections.Generic.List<string>();
+            using (CloseDialogs(messages, 50))
+            {
+                using (var frm = new frmClinikInvoice(Convert.ToInt64(id)))
+                {
+                    frm.Show();
+                    Assert.Equal(fees, TariffFees(frm, "txtTempKAnesthesia"));
+                }
+                using (frmClinikAdmission frm = AdmissionScreen())
+                {
+                    frm.Show();
+                    UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                    nav.PerformClick(nav.btnEdit);
+                    Assert.Equal(fees, TariffFees(frm, "txtKAnesthesiaPrice"));
+                }
+                using (frmClinikOperationsInfo frm = new frmClinikOperationsInfo())
+                {
+                    frm.Show();
+                    UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                    nav.PerformClick(nav.btnAddNew);
+                    Assert.Equal(fees, TariffFees(frm, "txtKAnesthesiaPrice"));
+                }
+            }
+        }
+
+        [Fact]
+        public void AnesthesiaFeeOfTheTariffKeepsEveryDigit() { Run(typeof(ClinikJobsTests), nameof(FeesOfTariff)); }
     }
 }
