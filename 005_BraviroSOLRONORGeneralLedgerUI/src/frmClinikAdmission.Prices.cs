@@ -492,26 +492,26 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // 80,000, 12 units give 10 × 100,000 + 2 × 80,000 = 1,160,000.
                         if (Convert.ToSingle(dt.Rows[0]["KDoctorPercentCountAfter"]) < Convert.ToSingle(txtKDoctor.Text))
                             txtKDoctorPrice.Text = Convert.ToInt64(
-                                Convert.ToSingle(dt.Rows[0]["KDoctorPercentCountAfter"]) *
-                                Convert.ToSingle(dt.Rows[0]["KDoctorPercentPrice"]) +
-                                Convert.ToSingle(dt.Rows[0]["KDoctorPercentPriceAfter"]) *
-                              (Convert.ToSingle(txtKDoctor.Text) - Convert.ToSingle(dt.Rows[0]["KDoctorPercentCountAfter"]))).ToString();
+                                Convert.ToDecimal(dt.Rows[0]["KDoctorPercentCountAfter"]) *
+                                Convert.ToDecimal(dt.Rows[0]["KDoctorPercentPrice"]) +
+                                Convert.ToDecimal(dt.Rows[0]["KDoctorPercentPriceAfter"]) *
+                              (Convert.ToDecimal(txtKDoctor.Text) - Convert.ToDecimal(dt.Rows[0]["KDoctorPercentCountAfter"]))).ToString();
                         else
                             txtKDoctorPrice.Text = Convert.ToInt64(
-                        Convert.ToSingle(dt.Rows[0]["KDoctorPercentPrice"]) * Convert.ToSingle(txtKDoctor.Text)).ToString();
+                        Convert.ToDecimal(dt.Rows[0]["KDoctorPercentPrice"]) * Convert.ToDecimal(txtKDoctor.Text)).ToString();
                     }
 
                     if (!string.IsNullOrWhiteSpace(txtKDoctorDiscount.Text))
                     {
                         if (Convert.ToSingle(dt.Rows[0]["KDiscountDoctorCountAfter"]) < Convert.ToSingle(txtKDoctorDiscount.Text))
                             txtKDoctorDiscountPrice.Text = Convert.ToInt64(
-                                Convert.ToSingle(dt.Rows[0]["KDiscountDoctorCountAfter"]) *
-                                Convert.ToSingle(dt.Rows[0]["KDiscountDoctorPrice"]) +
-                                Convert.ToSingle(dt.Rows[0]["KDiscountDoctorPriceAfter"]) *
-                              (Convert.ToSingle(txtKDoctorDiscount.Text) - Convert.ToSingle(dt.Rows[0]["KDiscountDoctorCountAfter"]))).ToString();
+                                Convert.ToDecimal(dt.Rows[0]["KDiscountDoctorCountAfter"]) *
+                                Convert.ToDecimal(dt.Rows[0]["KDiscountDoctorPrice"]) +
+                                Convert.ToDecimal(dt.Rows[0]["KDiscountDoctorPriceAfter"]) *
+                              (Convert.ToDecimal(txtKDoctorDiscount.Text) - Convert.ToDecimal(dt.Rows[0]["KDiscountDoctorCountAfter"]))).ToString();
                         else
                             txtKDoctorDiscountPrice.Text = Convert.ToInt64(
-                        Convert.ToSingle(dt.Rows[0]["KDiscountDoctorPrice"]) * Convert.ToSingle(txtKDoctorDiscount.Text)).ToString();
+                        Convert.ToDecimal(dt.Rows[0]["KDiscountDoctorPrice"]) * Convert.ToDecimal(txtKDoctorDiscount.Text)).ToString();
                     }
                     if (!string.IsNullOrWhiteSpace(txtKAnesthesia.Text))
                     {

@@ -185,12 +185,12 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // columns. Example: count 8, base 50, after 40, 12 units gives 8*50 + 4*40
                         // = 560.
                         if (Convert.ToSingle(dtb.Rows[0]["KDoctorPercentCountAfter"]) < Convert.ToSingle(txtKDoctor.Text))
-                            txtKDoctorPrice.Text = (Convert.ToSingle(dtb.Rows[0]["KDoctorPercentCountAfter"])
-                                * Convert.ToSingle(dtb.Rows[0]["KDoctorPercentPrice"])
-                                + Convert.ToSingle(dtb.Rows[0]["KDoctorPercentPriceAfter"])
-                                * (Convert.ToSingle(txtKDoctor.Text) - Convert.ToSingle(dtb.Rows[0]["KDoctorPercentCountAfter"]))).ToString();
+                            txtKDoctorPrice.Text = Math.Round(Convert.ToDecimal(dtb.Rows[0]["KDoctorPercentCountAfter"])
+                                * Convert.ToDecimal(dtb.Rows[0]["KDoctorPercentPrice"])
+                                + Convert.ToDecimal(dtb.Rows[0]["KDoctorPercentPriceAfter"])
+                                * (Convert.ToDecimal(txtKDoctor.Text) - Convert.ToDecimal(dtb.Rows[0]["KDoctorPercentCountAfter"])), 0, MidpointRounding.AwayFromZero).ToString("0");
                         else
-                            txtKDoctorPrice.Text = (Convert.ToSingle(dtb.Rows[0]["KDoctorPercentPrice"]) * Convert.ToSingle(txtKDoctor.Text)).ToString();
+                            txtKDoctorPrice.Text = Math.Round(Convert.ToDecimal(dtb.Rows[0]["KDoctorPercentPrice"]) * Convert.ToDecimal(txtKDoctor.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                 }
             }

@@ -60,9 +60,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                         // count equal to the threshold still uses the flat rate, because the
                         // comparison is strict.
                         if (Convert.ToSingle(data.Rows[0]["KDoctorPercentCountAfter"]) < Convert.ToSingle(txtKDoctor.Text))
-                            txtKDoctorPrice.Text = (Convert.ToSingle(data.Rows[0]["KDoctorPercentCountAfter"]) * Convert.ToSingle(data.Rows[0]["KDoctorPercentPrice"]) + Convert.ToSingle(data.Rows[0]["KDoctorPercentPriceAfter"]) * (Convert.ToSingle(txtKDoctor.Text) - Convert.ToSingle(data.Rows[0]["KDoctorPercentCountAfter"]))).ToString();
+                            txtKDoctorPrice.Text = Math.Round(Convert.ToDecimal(data.Rows[0]["KDoctorPercentCountAfter"]) * Convert.ToDecimal(data.Rows[0]["KDoctorPercentPrice"]) + Convert.ToDecimal(data.Rows[0]["KDoctorPercentPriceAfter"]) * (Convert.ToDecimal(txtKDoctor.Text) - Convert.ToDecimal(data.Rows[0]["KDoctorPercentCountAfter"])), 0, MidpointRounding.AwayFromZero).ToString("0");
                         else
-                            txtKDoctorPrice.Text = (Convert.ToSingle(data.Rows[0]["KDoctorPercentPrice"]) * Convert.ToSingle(txtKDoctor.Text)).ToString();
+                            txtKDoctorPrice.Text = Math.Round(Convert.ToDecimal(data.Rows[0]["KDoctorPercentPrice"]) * Convert.ToDecimal(txtKDoctor.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                     // This is the same tiered rule applied to the discounted surgeon columns. The
                     // discount count field is read here, but it only takes effect when this
@@ -70,9 +70,9 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
                     if (!string.IsNullOrWhiteSpace(txtKDoctorDiscount.Text))
                     {
                         if (Convert.ToSingle(data.Rows[0]["KDiscountDoctorCountAfter"]) < Convert.ToSingle(txtKDoctorDiscount.Text))
-                            txtKDoctorDiscountPrice.Text = (Convert.ToSingle(data.Rows[0]["KDiscountDoctorCountAfter"]) * Convert.ToSingle(data.Rows[0]["KDiscountDoctorPrice"]) + Convert.ToSingle(data.Rows[0]["KDiscountDoctorPriceAfter"]) * (Convert.ToSingle(txtKDoctorDiscount.Text) - Convert.ToSingle(data.Rows[0]["KDiscountDoctorCountAfter"]))).ToString();
+                            txtKDoctorDiscountPrice.Text = Math.Round(Convert.ToDecimal(data.Rows[0]["KDiscountDoctorCountAfter"]) * Convert.ToDecimal(data.Rows[0]["KDiscountDoctorPrice"]) + Convert.ToDecimal(data.Rows[0]["KDiscountDoctorPriceAfter"]) * (Convert.ToDecimal(txtKDoctorDiscount.Text) - Convert.ToDecimal(data.Rows[0]["KDiscountDoctorCountAfter"])), 0, MidpointRounding.AwayFromZero).ToString("0");
                         else
-                            txtKDoctorDiscountPrice.Text = (Convert.ToSingle(data.Rows[0]["KDiscountDoctorPrice"]) * Convert.ToSingle(txtKDoctorDiscount.Text)).ToString();
+                            txtKDoctorDiscountPrice.Text = Math.Round(Convert.ToDecimal(data.Rows[0]["KDiscountDoctorPrice"]) * Convert.ToDecimal(txtKDoctorDiscount.Text), 0, MidpointRounding.AwayFromZero).ToString("0");
                     }
                     // This is the same tiered rule applied to the anesthesia columns.
                     if (!string.IsNullOrWhiteSpace(txtKAnesthesia.Text))

@@ -455,7 +455,7 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void DecreeSalaryRaisedByItsPercentKeepsEveryDigit() { Run(typeof(ClinikJobsTests), nameof(DecreeRaise)); }
 
-        /// <summary>25 anesthesia units typed on the screen under the latest K tariff (the first 10 units at 1,000,001, the rest at 800,001); gives the anesthesia price it shows.</summary>
+        /// <summary>13 doctor units and 25 anesthesia units typed on the screen under the latest K tariff (the first 10 units at 1,500,001 and 1,000,001, the rest at 1,000,001 and 800,001); gives the doctor and anesthesia prices it shows.</summary>
         private static string TariffFees(Form frm, string anesthesiaPrice)
         {
             Sql("DELETE FROM ClinikKpercents WHERE KpercentDescription = 'L12-K';" +
@@ -463,8 +463,9 @@ namespace Braviro.Tests.Ledger
                 "KAnesthesiaPercentCountAfter, KAnesthesiaPercentPrice, KAnesthesiaPercentPriceAfter, KpercentDate, KpercentDescription) VALUES (10, 1500001, 1000001, 10, 1500001, 1000001, 10, 1000001, 800001, NOW(), 'L12-K')");
             try
             {
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtKDoctor").Text = "13";
                 Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtKAnesthesia").Text = "25";
-                return Find<MGS.Infra.UI.Controls.TextBox>(frm, anesthesiaPrice).Text;
+                return Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtKDoctorPrice").Text + " " + Find<MGS.Infra.UI.Controls.TextBox>(frm, anesthesiaPrice).Text;
             }
             finally { Sql("DELETE FROM ClinikKpercents WHERE KpercentDescription = 'L12-K'"); }
         }
@@ -476,8 +477,8 @@ namespace Braviro.Tests.Ledger
             AdmissionOfPeriod(period, "", "");
             object id = Sql("SELECT AdmissionId FROM ClinikAdmission WHERE FinPeriodId = @P", "@P", period);
             Sql("INSERT INTO ClinikInvoice (AdmissionId, IsDischarge) VALUES (@A, 0)", "@A", id);
-            // 10 x 1,000,001 + 15 x 800,001, to the rial, on the invoice, the admission and the operating room alike.
-            const string fees = "22000025";
+            // 10 x 1,500,001 + 3 x 1,000,001 and 10 x 1,000,001 + 15 x 800,001, to the rial, on the invoice, the admission and the operating room alike.
+            const string fees = "18000013 22000025";
             var messages = new System.Collections.Generic.List<string>();
             using (CloseDialogs(messages, 50))
             {
@@ -504,6 +505,6 @@ namespace Braviro.Tests.Ledger
         }
 
         [Fact]
-        public void AnesthesiaFeeOfTheTariffKeepsEveryDigit() { Run(typeof(ClinikJobsTests), nameof(FeesOfTariff)); }
+        public void DoctorAndAnesthesiaFeesOfTheTariffKeepEveryDigit() { Run(typeof(ClinikJobsTests), nameof(FeesOfTariff)); }
     }
 }
