@@ -297,10 +297,10 @@ namespace Braviro.SOLRONOR.GeneralLedgerUI
             }
             else if (!string.IsNullOrWhiteSpace(txtDoctorPercent.Text))
             {
-                // The doctor discount is taken straight from the doctor share, without adding the
-                // previous discount back.
+                // Same add-back as the anesthesia discount: doctor share plus the current doctor
+                // discount is the gross doctor fee.
                 txtDoctorDiscount.Text = Convert.ToInt64(
-                       (ConvertToInt(txtDoctorPercent.Text)) * (float.Parse(txtDoctorDiscountPercent.Text) / 100f)).ToString();
+                       (ConvertToInt(txtDoctorPercent.Text) + ConvertToInt(txtDoctorDiscount.Text)) * (float.Parse(txtDoctorDiscountPercent.Text) / 100f)).ToString();
             }
             txtStayNight_KeyDown(this, new KeyEventArgs(Keys.Return));
 

@@ -455,6 +455,26 @@ namespace Braviro.Tests.Ledger
         [Fact]
         public void DecreeSalaryRaisedByItsPercentKeepsEveryDigit() { Run(typeof(ClinikJobsTests), nameof(DecreeRaise)); }
 
+        public static void DoctorDiscountChanged()
+        {
+            const long period = 91215;
+            AdmissionOfPeriod(period, ", KDoctorPrice, DoctorPercent", ", 1000000, 1000000");
+            string discount = null;
+            Assert.Empty(OnAdmissionScreen(frm =>
+            {
+                UltraNavigator nav = Find<UltraNavigator>(frm, "ultraNavigator1");
+                nav.PerformClick(nav.btnEdit);
+                // 10% of the doctor's 1,000,000 taken off, then changed to 20%: 200,000 of the same 1,000,000.
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtDoctorDiscountPercent").Text = "10";
+                Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtDoctorDiscountPercent").Text = "20";
+                discount = Find<MGS.Infra.UI.Controls.TextBox>(frm, "txtDoctorDiscount").Text;
+            }));
+            Assert.Equal("200000", discount.Replace(",", ""));
+        }
+
+        [Fact]
+        public void DoctorDiscountPercentChangedIsTakenOfTheWholeDoctorShare() { Run(typeof(ClinikJobsTests), nameof(DoctorDiscountChanged)); }
+
         /// <summary>13 doctor units and 25 anesthesia units typed on the screen under the latest K tariff (the first 10 units at 1,500,001 and 1,000,001, the rest at 1,000,001 and 800,001); gives the doctor and anesthesia prices it shows.</summary>
         private static string TariffFees(Form frm, string anesthesiaPrice)
         {
