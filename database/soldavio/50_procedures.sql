@@ -613,8 +613,8 @@ BEGIN
     SELECT c.WHDocID, c.WHDocNo, c.WHDocDate, c.WHID, c.WHCode, c.WHName, c.WHContactID, c.WHContactCode, c.WHContactName,
            c.WMainDocCode, c.WMainDocName, c.WMinnorDocsID, c.WMinnorDocsName, c.WHDocsStatus, c.WHCardexID, c.WHCardexSequence,
            c.WHArticleID, c.GenArticleCode, c.WHArticleName, c.GenMeasureUnitName, c.WHCardexValueEnter, c.WHCardexValueExit,
-           c.WHCardexPriceEnter, c.WHCardexPrice, 
-           COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexEnterTotal,
+           c.WHCardexPriceEnter, c.WHCardexPrice, COALESCE(c.WHCardexValueEnter, 0) + COALESCE(c.WHCardexValueExit, 0) AS Amount,
+           COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexPriceEnterTotal,
            c.FinAccCenterID, c.FinAccCenterCode, c.FinAccCenterPersianName, c.SupplierOrderID, c.SupplierOrderCode,
            c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment,
            c.WHDocContactName, c.WHDocTruckCode
@@ -652,6 +652,8 @@ BEGIN
            c.WHArticleID, c.GenArticleCode, c.WHArticleName, c.GenMeasureUnitName, c.WHCardexValueEnter, c.WHCardexValueExit,
            c.WHCardexPriceEnter, c.WHCardexPrice, c.WhAccCardexCurrentPrice, c.WhAccCardexCurrentPriceTotal,
            COALESCE(c.WHCardexValueEnter, 0) * COALESCE(c.WHCardexPriceEnter, 0) AS WHCardexEnterTotal,
+           COALESCE(c.WHCardexValueEnter, 0) + COALESCE(c.WHCardexValueExit, 0) AS Amount, c.WHCardexValueExit * c.WHCardexPrice AS WHCardexPriceExitTotal,
+           (COALESCE(c.WHCardexValueEnter, 0) + COALESCE(c.WHCardexValueExit, 0)) * c.WHCardexPrice AS WHCardexTotalPrice,
            c.FinAccCenterID, c.FinAccCenterCode, c.FinAccCenterPersianName, c.SupplierOrderID, c.SupplierOrderCode,
            c.WareExitRequestID, c.WareExitRequestCode, c.ProdOrderID, c.ProdOrderNo, c.WHCardexComment, c.WHDocComment,
            c.WHDocContactName, c.WHDocTruckCode

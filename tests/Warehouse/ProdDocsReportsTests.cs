@@ -230,6 +230,38 @@ namespace Braviro.Tests.Warehouse
         }
 
         [Fact]
+        public void PricedByArticleListsShowTheQuantityAndValue()
+        {
+            // 10 received at 4 and 3 returned from the warehouse at 4 to a contact: the receipts by article show the value 40,
+            // the returns from the warehouse by contact the quantity 3 and the value 12.
+            using (var s = new OwnStock())
+            {
+                s.Doc(1, 5, 10, 0, 4.0);
+                long contact = Insert("INSERT INTO WareContactsInfo (WHContactCode, WHContactName) VALUES ('C2', 'C2')");
+                Query("UPDATE WareDocs SET WHContactID = @p0 WHERE WHDocID = @p1; SELECT 1", contact, s.Doc(4, 9, 0, 3, 4.0)["WHDocID"]);
+                try
+                {
+                    foreach (var type in new[] { FrmRptFilter.ReportTypes.RptEnterDocListByArticle, FrmRptFilter.ReportTypes.RptReturnFromDocListByArticle })
+                    {
+                        bool enter = type == FrmRptFilter.ReportTypes.RptEnterDocListByArticle;
+                        FrmRptFilter filter;
+                        FrmRptPrev prev = StockTakingAndReportTests.OpenReport(type, s, out filter, true, enter ? null : "chkOptionContactGroupBy");
+                        try
+                        {
+                            var ctrl = StockTakingAndReportTests.ReportControl<RptPrevBase>(prev);
+                            ctrl.TreeSide.SelectedNode = ctrl.TreeSide.Nodes.Cast<TreeNode>().First(n => Convert.ToInt64(n.Tag) == (enter ? s.WH : contact));
+                            GridEXRow row = Get<UltraGrid>(ctrl, "grdMain").GetRow(0);
+                            Assert.Equal(enter ? "40" : "3/12", enter ? Convert.ToString(row.Cells["WHCardexPriceEnterTotal"].Value)
+                                : row.Cells["Amount"].Value + "/" + row.Cells["WHCardexTotalPrice"].Value);
+                        }
+                        finally { prev.Dispose(); filter.Dispose(); }
+                    }
+                }
+                finally { Query("DELETE FROM WareContactsInfo WHERE WHContactID = @p0; SELECT 1", contact); }
+            }
+        }
+
+        [Fact]
         public void PricedReturnToListGivesTheDocumentTotal()
         {
             // A return to the warehouse receives 2 at 4.

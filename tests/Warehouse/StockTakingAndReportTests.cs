@@ -105,8 +105,8 @@ namespace Braviro.Tests.Warehouse
             });
         }
 
-        /// <summary>Opens a report of the warehouse program for one warehouse as the filter's OK button does.</summary>
-        internal static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter, bool prices = false)
+        /// <summary>Opens a report of the warehouse program for one warehouse, with the grouping option named if any, as the filter's OK button does.</summary>
+        internal static FrmRptPrev OpenReport(FrmRptFilter.ReportTypes type, OwnStock s, out FrmRptFilter filter, bool prices = false, string option = null)
         {
             App.CurrentWarePeriodID = s.Period;
             App.CurrentPeriodStartDate = new DateTime(2031, 3, 21);
@@ -116,6 +116,8 @@ namespace Braviro.Tests.Warehouse
             Get<DataTable>(filter, "dtWHsearch").Rows.Add("C2", "C2", s.WH);
             if (prices)
                 ((CheckBox)Get<Panel>(filter, "pnlOptions").Controls["chkOptionCurrencyVisible"]).Checked = true;
+            if (option != null)
+                ((RadioButton)Get<Panel>(filter, "pnlRadioOption").Controls[option]).Checked = true;
             FrmRptPrev prev = new FrmRptPrev(type, filter);
             prev.Show();
             return prev;
